@@ -1,0 +1,6 @@
+namespace LibEmpresa.DataObjects
+{
+	public partial class UsuarioRow
+	{
+	}
+}

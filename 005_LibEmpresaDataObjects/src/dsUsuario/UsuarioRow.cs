@@ -1,0 +1,6 @@
+namespace LibEmpresa.DataObjects.dsUsuario
+{
+	public partial class UsuarioRow
+	{
+	}
+}

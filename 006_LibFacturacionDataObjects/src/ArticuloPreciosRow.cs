@@ -1,0 +1,269 @@
+namespace LibFacturacion.DataObjects
+{
+    using C1.Data;
+    using LibFacturacion.DataObjects;
+    
+    
+    /// <summary>
+    /// Typed view over one ArticuloPrecios row, a price tier per product and idClientePrecio. Desde
+    /// and Hasta give a numeric range, and Precio, Fijo and Porcentaje sit at ordinals 6 to 8.
+    /// </summary>
+    public class ArticuloPreciosRow
+    {
+        private C1.Data.C1DataRow _c1DataRow;
+        
+        internal ArticuloPreciosRow(C1.Data.C1DataRow dr)
+        {
+            _c1DataRow = dr;
+        }
+        
+        /// <summary>
+        /// Returns null unless the row is from the ArticuloPrecios rowset, so callers must check
+        /// the result.
+        /// </summary>
+        public static ArticuloPreciosRow Obj(C1.Data.C1DataRow dr)
+        {
+            if ((((dr == null) 
+                        || (dr.CheckFullRowsetName("", "ArticuloPrecios") == false)) 
+                        == true))
+            {
+                return null;
+            }
+            return new ArticuloPreciosRow(dr);
+        }
+        
+        public C1.Data.C1DataRow Row
+        {
+            get
+            {
+                return _c1DataRow;
+            }
+        }
+        
+        public int idArticuloPrecio
+        {
+            get
+            {
+                return ((int)(_c1DataRow.GetFieldValueNotNull(0)));
+            }
+            set
+            {
+                _c1DataRow.SetFieldValue(0, value);
+            }
+        }
+        
+        public bool IsidArticuloPrecioNull()
+        {
+            return _c1DataRow.IsFieldValueNull(0);
+        }
+        
+        public void SetidArticuloPrecioNull()
+        {
+            _c1DataRow.SetFieldValueNull(0);
+        }
+        
+        public int idClientePrecio
+        {
+            get
+            {
+                return ((int)(_c1DataRow.GetFieldValueNotNull(1)));
+            }
+            set
+            {
+                _c1DataRow.SetFieldValue(1, value);
+            }
+        }
+        
+        public bool IsidClientePrecioNull()
+        {
+            return _c1DataRow.IsFieldValueNull(1);
+        }
+        
+        public void SetidClientePrecioNull()
+        {
+            _c1DataRow.SetFieldValueNull(1);
+        }
+        
+        public int idArticulo
+        {
+            get
+            {
+                return ((int)(_c1DataRow.GetFieldValueNotNull(2)));
+            }
+            set
+            {
+                _c1DataRow.SetFieldValue(2, value);
+            }
+        }
+        
+        public bool IsidArticuloNull()
+        {
+            return _c1DataRow.IsFieldValueNull(2);
+        }
+        
+        public void SetidArticuloNull()
+        {
+            _c1DataRow.SetFieldValueNull(2);
+        }
+        
+        public double Desde
+        {
+            get
+            {
+                // Desde and Hasta are independent columns. Nothing here checks that Desde is not
+                // greater than Hasta, or that the tiers for one product do not overlap.
+                return ((double)(_c1DataRow.GetFieldValueNotNull(3)));
+            }
+            set
+            {
+                _c1DataRow.SetFieldValue(3, value);
+            }
+        }
+        
+        public bool IsDesdeNull()
+        {
+            return _c1DataRow.IsFieldValueNull(3);
+        }
+        
+        public void SetDesdeNull()
+        {
+            _c1DataRow.SetFieldValueNull(3);
+        }
+        
+        public double Hasta
+        {
+            get
+            {
+                return ((double)(_c1DataRow.GetFieldValueNotNull(4)));
+            }
+            set
+            {
+                _c1DataRow.SetFieldValue(4, value);
+            }
+        }
+        
+        public bool IsHastaNull()
+        {
+            return _c1DataRow.IsFieldValueNull(4);
+        }
+        
+        public void SetHastaNull()
+        {
+            _c1DataRow.SetFieldValueNull(4);
+        }
+        
+        public string Detalle
+        {
+            get
+            {
+                return ((string)(_c1DataRow.GetFieldValueNotNull(5)));
+            }
+            set
+            {
+                _c1DataRow.SetFieldValue(5, value);
+            }
+        }
+        
+        public bool IsDetalleNull()
+        {
+            return _c1DataRow.IsFieldValueNull(5);
+        }
+        
+        public void SetDetalleNull()
+        {
+            _c1DataRow.SetFieldValueNull(5);
+        }
+        
+        public double Precio
+        {
+            get
+            {
+                return ((double)(_c1DataRow.GetFieldValueNotNull(6)));
+            }
+            set
+            {
+                _c1DataRow.SetFieldValue(6, value);
+            }
+        }
+        
+        public bool IsPrecioNull()
+        {
+            return _c1DataRow.IsFieldValueNull(6);
+        }
+        
+        public void SetPrecioNull()
+        {
+            _c1DataRow.SetFieldValueNull(6);
+        }
+        
+        public bool Fijo
+        {
+            get
+            {
+                // Fijo is a bool read without a null check. A null value makes the read fail, so
+                // test IsFijoNull first.
+                return ((bool)(_c1DataRow.GetFieldValueNotNull(7)));
+            }
+            set
+            {
+                _c1DataRow.SetFieldValue(7, value);
+            }
+        }
+        
+        public bool IsFijoNull()
+        {
+            return _c1DataRow.IsFieldValueNull(7);
+        }
+        
+        public void SetFijoNull()
+        {
+            _c1DataRow.SetFieldValueNull(7);
+        }
+        
+        public double Porcentaje
+        {
+            get
+            {
+                // Porcentaje and Precio are both stored as separate columns. This class does not
+                // compute either one from the other.
+                return ((double)(_c1DataRow.GetFieldValueNotNull(8)));
+            }
+            set
+            {
+                _c1DataRow.SetFieldValue(8, value);
+            }
+        }
+        
+        public bool IsPorcentajeNull()
+        {
+            return _c1DataRow.IsFieldValueNull(8);
+        }
+        
+        public void SetPorcentajeNull()
+        {
+            _c1DataRow.SetFieldValueNull(8);
+        }
+        
+        public int idEmpresa
+        {
+            get
+            {
+                return ((int)(_c1DataRow.GetFieldValueNotNull(9)));
+            }
+            set
+            {
+                _c1DataRow.SetFieldValue(9, value);
+            }
+        }
+        
+        public bool IsidEmpresaNull()
+        {
+            return _c1DataRow.IsFieldValueNull(9);
+        }
+        
+        public void SetidEmpresaNull()
+        {
+            _c1DataRow.SetFieldValueNull(9);
+        }
+    }
+}
