@@ -1,0 +1,28 @@
+-- The program's database: the rows the start needs (one company, one branch, one user with its rights, the settings the screens read).
+INSERT INTO empresa.empresa (empresa, principal, contabilidad, facturacion, roles, servidor, fox)
+VALUES ('Empresa Demo', true, 'Contabilidad', 'Facturacion', 'Personal', '127.0.0.1', false);
+
+-- The user the settings name (Garvefen.exe.config, Usuario), level 1.
+INSERT INTO empresa.usuario (nombre, iniciales, sexo, clave, idgrupo) VALUES ('ADMIN', 'ADM', 1, '', 1);
+
+-- Rights of level 1 (n_1) on the screens' codes: every right, except voiding transfers (0409 Anular).
+INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
+SELECT s.padre || '-' || r.nombre, s.padre, r.nombre, r.nombre, 2, NOT (s.padre = '0409' AND r.nombre = 'Anular')
+FROM (VALUES ('0409'), ('0410A'), ('0410PA'), ('0417'), ('0418'), ('042302'), ('0428C'), ('0428D'), ('051909'), ('051911')) s(padre),
+     (VALUES ('Nuevo'), ('Editar'), ('Eliminar'), ('Anular'), ('Recuperar'), ('CambiarPeriodo'), ('Buscar'), ('Imprimir')) r(nombre);
+
+-- Company settings; no licence is shipped (ContadorLicencia, Usuarios empty), so the user licence audit refuses.
+INSERT INTO contabilidad.seteo (ruc) VALUES ('0000000000001');
+
+-- SeteoG settings the start and its first screens read.
+INSERT INTO contabilidad.seteog (codigo, nombre, activado, valor, idempresa) VALUES
+  ('PPNGCSA', 'Descartar cambios de Cliente/Personal que no se graban', false, 0, 1),
+  ('PVCPT', 'Punto de venta: botones PVP y tarjeta', true, 0, 1),
+  ('IMPFVCDT', 'Importar facturas', false, 0, 1),
+  ('RASTREO', 'Rastreo', false, 0, 1);
+
+-- One branch and its warehouse, one region and the audit types the screens name.
+INSERT INTO personal.rolsucursal (codigo, sucursal) VALUES ('001', 'Matriz');
+INSERT INTO facturacion.bodega (codigo, nombre, idempresa) VALUES ('01', 'Matriz', 1);
+INSERT INTO facturacion.region (nombre) VALUES ('Sierra');
+INSERT INTO personal.auditatipo (tipo) VALUES ('Zona'), ('Empresa');

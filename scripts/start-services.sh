@@ -1,0 +1,50 @@
+#!/usr/bin/env bash
+# Starts what the program and its tests talk to: PostgreSQL, the garvefen database built from database/,
+# and the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1, port GARVEFEN_SQL_PORT (14330).
+set -euo pipefail
+root=$(cd "$(dirname "$0")/.." && pwd)
+port=${GARVEFEN_SQL_PORT:-14330}
+pidfile=/tmp/garvefen-sqlserver.pid
+log=/tmp/garvefen-sqlserver.log
+aspg() { if [ "$(id -un)" = postgres ]; then "$@"; else runuser -u postgres -- "$@"; fi; }
+
+# PostgreSQL
+if ! pg_isready -h 127.0.0.1 -p 5432 -q; then
+  pg_lsclusters -h | grep -q '^15 *main' || pg_createcluster 15 main
+  pg_ctlcluster 15 main start || service postgresql start
+  for _ in $(seq 60); do pg_isready -h 127.0.0.1 -p 5432 -q && break; sleep 0.5; done
+fi
+
+# The stand-in holds connections to the database: stop the one this script started before.
+if [ -f "$pidfile" ] && kill -0 "$(cat "$pidfile")" 2>/dev/null; then
+  kill "$(cat "$pidfile")"; sleep 0.5
+fi
+rm -f "$pidfile"
+
+# The database, recreated from database/ on each run
+aspg psql -q -o /dev/null -v ON_ERROR_STOP=1 -d postgres <<'SQL'
+SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = 'garvefen' AND pid <> pg_backend_pid();
+DO $$BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = 'garvefen') THEN CREATE ROLE garvefen LOGIN PASSWORD 'garvefen'; END IF;
+END$$;
+DROP DATABASE IF EXISTS garvefen;
+CREATE DATABASE garvefen OWNER garvefen;
+SQL
+aspg psql -q -v ON_ERROR_STOP=1 -d garvefen -f "$root/stubs/SqlServer/tsql.sql" >/dev/null
+for f in "$root"/database/*.sql; do
+  PGOPTIONS="-c client_min_messages=warning" PGPASSWORD=garvefen psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U garvefen -d garvefen -f "$f" >/dev/null
+done
+
+# The SQL Server stand-in: built when missing or older than its sources
+dll="$root/bin/SqlServer/SqlServer.dll"
+if [ ! -f "$dll" ] || [ -n "$(find "$root/stubs/SqlServer" -newer "$dll" -type f \( -name '*.cs' -o -name '*.csproj' \))" ]; then
+  dotnet build "$root/stubs/SqlServer/SqlServer.csproj" -nologo -v q >/dev/null
+fi
+GARVEFEN_SQL_PORT=$port nohup dotnet "$dll" >"$log" 2>&1 &
+echo $! >"$pidfile"
+for _ in $(seq 60); do
+  if (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then echo "SQL Server stand-in on 127.0.0.1,$port (pid $(cat "$pidfile"), log $log)"; exit 0; fi
+  sleep 0.5
+done
+echo "SQL Server stand-in did not start; see $log" >&2
+exit 1

@@ -1,0 +1,396 @@
+// Stands in for Microsoft SQL Server: rewrites the T-SQL syntax that PostgreSQL lacks (TOP, [names], EXEC, db.dbo.table, @variables, ...).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+namespace SqlServerStandIn
+{
+    enum Tk { Ws, Str, QIdent, Word, Var, Num, Punct }
+
+    class Token
+    {
+        public Tk Kind;
+        public string Text;
+        public Token(Tk k, string t) { Kind = k; Text = t; }
+        public string Up => Text.ToUpperInvariant();
+        public bool Is(string word) => Kind == Tk.Word && string.Equals(Text, word, StringComparison.OrdinalIgnoreCase);
+        public bool IsP(string p) => Kind == Tk.Punct && Text == p;
+        public override string ToString() => Text;
+    }
+
+    /// <summary>One statement of a batch, rewritten for PostgreSQL.</summary>
+    class Statement
+    {
+        public string Sql;              // PostgreSQL text, or null for a statement that does nothing here
+        public string Kind;             // first keyword (SELECT, INSERT, ..., USE, BEGIN, COMMIT, ROLLBACK)
+        public string Arg;              // USE: the database
+        public List<string> Params = new List<string>(); // @names in the order of $1, $2, ...
+    }
+
+    static class Rewriter
+    {
+        public static List<Token> Tokenize(string s)
+        {
+            var r = new List<Token>();
+            int i = 0, n = s.Length;
+            while (i < n)
+            {
+                char c = s[i];
+                int st = i;
+                if (char.IsWhiteSpace(c)) { while (i < n && char.IsWhiteSpace(s[i])) i++; r.Add(new Token(Tk.Ws, " ")); continue; }
+                if (c == '-' && i + 1 < n && s[i + 1] == '-') { while (i < n && s[i] != '\n') i++; r.Add(new Token(Tk.Ws, " ")); continue; }
+                if (c == '/' && i + 1 < n && s[i + 1] == '*')
+                {
+                    int e = s.IndexOf("*/", i + 2, StringComparison.Ordinal);
+                    i = e < 0 ? n : e + 2; r.Add(new Token(Tk.Ws, " ")); continue;
+                }
+                if ((c == 'N' || c == 'n') && i + 1 < n && s[i + 1] == '\'') { i++; c = '\''; st = i; }
+                if (c == '\'')
+                {
+                    i++;
+                    while (i < n) { if (s[i] == '\'') { if (i + 1 < n && s[i + 1] == '\'') i += 2; else break; } else i++; }
+                    i = Math.Min(i + 1, n);
+                    r.Add(new Token(Tk.Str, s.Substring(st, i - st))); continue;
+                }
+                if (c == '[' || c == '"')
+                {
+                    char close = c == '[' ? ']' : '"';
+                    int e = s.IndexOf(close, i + 1);
+                    if (e < 0) e = n - 1;
+                    r.Add(new Token(Tk.QIdent, s.Substring(i + 1, e - i - 1))); i = e + 1; continue;
+                }
+                if (c == '@')
+                {
+                    i++;
+                    while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '@' || s[i] == '#')) i++;
+                    r.Add(new Token(Tk.Var, s.Substring(st, i - st))); continue;
+                }
+                if (char.IsLetter(c) || c == '_' || c == '#')
+                {
+                    while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '#' || s[i] == '$')) i++;
+                    r.Add(new Token(Tk.Word, s.Substring(st, i - st))); continue;
+                }
+                if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
+                {
+                    while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
+                    if (i < n && (s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || s[i + 1] == '-' || s[i + 1] == '+'))
+                    { i += 2; while (i < n && char.IsDigit(s[i])) i++; }
+                    r.Add(new Token(Tk.Num, s.Substring(st, i - st))); continue;
+                }
+                if (i + 1 < n && (s.Substring(i, 2) is "<>" or "!=" or "<=" or ">=" or "+=" or "-=")) { r.Add(new Token(Tk.Punct, s.Substring(i, 2))); i += 2; continue; }
+                r.Add(new Token(Tk.Punct, c.ToString())); i++;
+            }
+            return r;
+        }
+
+        static readonly HashSet<string> StatementStarts = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        { "INSERT", "UPDATE", "DELETE", "EXEC", "EXECUTE", "USE", "DECLARE", "BEGIN", "COMMIT", "ROLLBACK", "PRINT", "TRUNCATE", "CREATE", "DROP", "ALTER" };
+
+        /// <summary>Splits a batch at ';' and where T-SQL starts a new statement without one.</summary>
+        public static List<List<Token>> Split(List<Token> toks)
+        {
+            var res = new List<List<Token>>();
+            var cur = new List<Token>();
+            int depth = 0;
+            Token first = null, lastSig = null;
+            bool values = false;
+            void Flush() { if (first != null) res.Add(cur); cur = new List<Token>(); first = null; lastSig = null; values = false; }
+            for (int i = 0; i < toks.Count; i++)
+            {
+                var t = toks[i];
+                if (t.IsP("(")) depth++;
+                else if (t.IsP(")")) depth--;
+                if (t.IsP(";") && depth <= 0) { Flush(); depth = 0; continue; }
+                if (depth == 0 && first != null && t.Kind == Tk.Word)
+                {
+                    string f = first.Up, u = t.Up;
+                    bool split = false;
+                    if (StatementStarts.Contains(u) && !(lastSig != null && (lastSig.Is("ON") || lastSig.Is("FOR") || lastSig.Is("BEGIN")))
+                        && !(f == "BEGIN" && (u == "TRAN" || u == "TRANSACTION")))
+                        split = !(f is "CREATE" or "ALTER" or "DROP") && !(u is "BEGIN" && f is "COMMIT" or "ROLLBACK");
+                    else if (u == "SET") split = f != "UPDATE";
+                    else if (u == "SELECT")
+                        split = !(lastSig != null && (lastSig.Is("UNION") || lastSig.Is("ALL") || lastSig.Is("EXCEPT") || lastSig.Is("INTERSECT") || lastSig.Is("AS")))
+                                && (f == "SELECT" || f == "UPDATE" || f == "DELETE" || f == "SET" || f == "EXEC" || f == "EXECUTE" || (f == "INSERT" && values));
+                    if (split) Flush();
+                }
+                if (t.Is("VALUES") && depth == 0) values = true;
+                if (t.Kind != Tk.Ws) { if (first == null) first = t; lastSig = t; }
+                cur.Add(t);
+            }
+            Flush();
+            return res;
+        }
+
+        static readonly Dictionary<string, string> Types = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["nvarchar"] = "varchar", ["nchar"] = "char", ["ntext"] = "text", ["datetime"] = "timestamp", ["smalldatetime"] = "timestamp",
+            ["datetime2"] = "timestamp", ["tinyint"] = "smallint", ["uniqueidentifier"] = "uuid", ["money"] = "numeric", ["image"] = "bytea", ["varbinary"] = "bytea",
+        };
+
+        public static Statement Rewrite(List<Token> t, IList<string> knownParams)
+        {
+            var st = new Statement();
+            int fi = t.FindIndex(x => x.Kind != Tk.Ws);
+            if (fi < 0) return st;
+            st.Kind = t[fi].Up;
+            var rest = t.Skip(fi + 1).Where(x => x.Kind != Tk.Ws).ToList();
+            switch (st.Kind)
+            {
+                case "USE": st.Arg = rest.Count > 0 ? rest[0].Text : "master"; return st;
+                case "SET":
+                    st.Kind = rest.Count > 1 && rest[0].Is("FMTONLY") ? "FMTONLY" : "NOOP";
+                    st.Arg = rest.Count > 1 ? rest[1].Up : null;
+                    return st;
+                case "PRINT": case "DECLARE": st.Kind = "NOOP"; return st;
+                case "BEGIN":
+                    if (rest.Count == 0 || rest[0].Is("TRAN") || rest[0].Is("TRANSACTION")) { st.Sql = "BEGIN"; return st; }
+                    break;
+                case "COMMIT": st.Sql = "COMMIT"; return st;
+                case "ROLLBACK": st.Sql = "ROLLBACK"; return st;
+                case "EXEC":
+                case "EXECUTE":
+                    return Exec(rest, knownParams, st);
+            }
+            st.Sql = Render(Transform(t), st, knownParams);
+            return st;
+        }
+
+        static Statement Exec(List<Token> rest, IList<string> knownParams, Statement st)
+        {
+            st.Kind = "EXEC";
+            int i = 0;
+            var name = new StringBuilder();
+            while (i < rest.Count && (rest[i].Kind is Tk.Word or Tk.QIdent || rest[i].IsP(".")))
+            {
+                name.Append(rest[i].Kind == Tk.Punct ? "." : rest[i].Kind == Tk.QIdent ? rest[i].Text : rest[i].Text);
+                i++;
+            }
+            var args = new List<List<Token>>();
+            var cur = new List<Token>();
+            for (; i < rest.Count; i++)
+            {
+                if (rest[i].IsP(",")) { args.Add(cur); cur = new List<Token>(); continue; }
+                if (rest[i].Is("OUTPUT") || rest[i].Is("OUT")) continue;
+                cur.Add(rest[i]);
+            }
+            if (cur.Count > 0) args.Add(cur);
+            st.Arg = name.ToString();
+            var sb = new StringBuilder("SELECT * FROM " + ProcName(st.Arg) + "(");
+            for (int a = 0; a < args.Count; a++)
+            {
+                var arg = args[a];
+                if (arg.Count > 2 && arg[0].Kind == Tk.Var && arg[1].IsP("=")) arg = arg.Skip(2).ToList();
+                if (a > 0) sb.Append(", ");
+                sb.Append(Render(Transform(arg), st, knownParams));
+            }
+            st.Sql = sb.Append(")").ToString();
+            return st;
+        }
+
+        /// <summary>The PostgreSQL function name of a procedure: db.dbo.Name → db.name, dbo.Name → name.</summary>
+        public static string ProcName(string name)
+        {
+            var parts = name.Replace("[", "").Replace("]", "").Split('.').Where(p => p.Length > 0 && !p.Equals("dbo", StringComparison.OrdinalIgnoreCase)).ToList();
+            return string.Join(".", parts.Select(p => "\"" + p.ToLowerInvariant() + "\""));
+        }
+
+        static int Next(List<Token> t, int i) { i++; while (i < t.Count && t[i].Kind == Tk.Ws) i++; return i; }
+        static int Prev(List<Token> t, int i) { i--; while (i >= 0 && t[i].Kind == Tk.Ws) i--; return i; }
+
+        static int Close(List<Token> t, int open)
+        {
+            int d = 0;
+            for (int i = open; i < t.Count; i++)
+            {
+                if (t[i].IsP("(")) d++;
+                else if (t[i].IsP(")") && --d == 0) return i;
+            }
+            return t.Count;
+        }
+
+        static List<Token> Transform(List<Token> t)
+        {
+            t = new List<Token>(t);
+            for (int i = 0; i < t.Count; i++)
+            {
+                var k = t[i];
+                int nx = Next(t, i), pv = Prev(t, i);
+                Token next = nx < t.Count ? t[nx] : null, prev = pv >= 0 ? t[pv] : null;
+                if (k.Kind == Tk.Word || k.Kind == Tk.QIdent)
+                {
+                    // db.dbo.table, db..table, dbo.table
+                    if (string.Equals(k.Text, "dbo", StringComparison.OrdinalIgnoreCase) && next != null && next.IsP(".")) { t.RemoveRange(i, nx - i + 1); i--; continue; }
+                    // varchar(max) → varchar
+                    if (k.Kind == Tk.Word && next != null && next.IsP("(") && Next(t, nx) < t.Count && t[Next(t, nx)].Is("max") && Types.ContainsKey(k.Text) | k.Is("varchar") | k.Is("varbinary"))
+                    { int c = Close(t, nx); t.RemoveRange(nx, c - nx + 1); }
+                    // #temp tables: SELECT ... INTO #t and CREATE TABLE #t make temporary tables
+                    if (k.Kind == Tk.Word && k.Text.StartsWith("#") && prev != null && (prev.Is("INTO") && t.FirstOrDefault(x => x.Kind != Tk.Ws)?.Is("SELECT") == true || prev.Is("TABLE") && Prev(t, pv) >= 0 && t[Prev(t, pv)].Is("CREATE")))
+                    { t.Insert(prev.Is("TABLE") ? pv : i, new Token(Tk.Word, "TEMP ")); i++; continue; }
+                }
+                if (k.IsP(".") && next != null && next.IsP(".")) { t.RemoveAt(nx); continue; }
+                if (k.Kind != Tk.Word) continue;
+                string u = k.Up;
+                if (u == "TOP" && prev != null && (prev.Is("SELECT") || prev.Is("DISTINCT") || prev.Is("ALL")))
+                {
+                    // TOP n / TOP (n) [PERCENT] → LIMIT n at the end of this SELECT
+                    int a = nx, b = nx;
+                    List<Token> n;
+                    if (t[a].IsP("(")) { b = Close(t, a); n = t.GetRange(a, b - a + 1); }
+                    else n = new List<Token> { t[a] };
+                    int end = b + 1;
+                    int pn = Next(t, b);
+                    if (pn < t.Count && t[pn].Is("PERCENT")) end = pn + 1;
+                    int depth = 0, stop = t.Count;
+                    for (int j = end; j < t.Count; j++)
+                    {
+                        if (t[j].IsP("(")) depth++;
+                        else if (t[j].IsP(")")) { if (depth == 0) { stop = j; break; } depth--; }
+                    }
+                    var lim = new List<Token> { new Token(Tk.Ws, " "), new Token(Tk.Word, "LIMIT"), new Token(Tk.Ws, " ") };
+                    lim.AddRange(n);
+                    lim.Add(new Token(Tk.Ws, " "));
+                    t.InsertRange(stop, lim);
+                    t.RemoveRange(i, end - i);
+                    i--;
+                    continue;
+                }
+                if ((u == "WITH" && next != null && next.IsP("(") && nx + 1 < t.Count && Next(t, nx) < t.Count && t[Next(t, nx)].Is("NOLOCK")))
+                { int c = Close(t, nx); t.RemoveRange(i, c - i + 1); i--; continue; }
+                if (u == "NOLOCK" && prev != null && prev.IsP("(") && next != null && next.IsP(")")) { t.RemoveRange(pv, nx - pv + 1); i = pv - 1; continue; }
+                if (u == "DELETE" && next != null && !next.Is("FROM") && next.Kind is Tk.Word or Tk.QIdent && (prev == null || !prev.Is("ON")))
+                { t.Insert(nx, new Token(Tk.Word, "FROM")); t.Insert(nx + 1, new Token(Tk.Ws, " ")); continue; }
+                if (u == "INSERT" && next != null && !next.Is("INTO"))
+                { t.Insert(nx, new Token(Tk.Word, "INTO")); t.Insert(nx + 1, new Token(Tk.Ws, " ")); continue; }
+                if (u == "LIKE") { t[i] = new Token(Tk.Word, "ILIKE"); continue; }
+                if ((u is "DATEADD" or "DATEDIFF" or "DATEPART" or "DATENAME") && next != null && next.IsP("("))
+                {
+                    int a = Next(t, nx);
+                    if (a < t.Count && t[a].Kind == Tk.Word) t[a] = new Token(Tk.Str, "'" + t[a].Text.ToLowerInvariant() + "'");
+                    continue;
+                }
+                if (u == "COUNT" && next != null && next.IsP("("))
+                {
+                    int c = Close(t, nx);
+                    int after = Next(t, c);
+                    if (after < t.Count && t[after].Is("OVER")) continue;
+                    t.InsertRange(c + 1, new[] { new Token(Tk.Ws, " "), new Token(Tk.Word, "AS"), new Token(Tk.Ws, " "), new Token(Tk.Word, "integer"), new Token(Tk.Punct, ")") });
+                    t.InsertRange(i, new[] { new Token(Tk.Word, "CAST"), new Token(Tk.Punct, "(") });
+                    i += 2;
+                    continue;
+                }
+                if (u == "CONVERT" && next != null && next.IsP("("))
+                {
+                    int c = Close(t, nx);
+                    var inner = t.GetRange(nx + 1, Math.Max(0, c - nx - 1));
+                    var parts = SplitArgs(inner);
+                    if (parts.Count >= 2)
+                    {
+                        var type = parts[0];
+                        var repl = new List<Token>();
+                        string tname = string.Concat(type.Where(x => x.Kind != Tk.Ws).Select(x => x.Text)).ToLowerInvariant();
+                        if (parts.Count == 3 && (tname.StartsWith("date") || tname.StartsWith("smalldate")))
+                        {
+                            repl.Add(new Token(Tk.Word, "convert_date")); repl.Add(new Token(Tk.Punct, "("));
+                            repl.AddRange(parts[1]); repl.Add(new Token(Tk.Punct, ","));
+                            repl.AddRange(parts[2]); repl.Add(new Token(Tk.Punct, ")"));
+                        }
+                        else if (parts.Count == 3)
+                        {
+                            repl.Add(new Token(Tk.Word, "CAST")); repl.Add(new Token(Tk.Punct, "("));
+                            repl.Add(new Token(Tk.Word, "convert_text")); repl.Add(new Token(Tk.Punct, "("));
+                            repl.AddRange(parts[1]); repl.Add(new Token(Tk.Punct, ","));
+                            repl.AddRange(parts[2]); repl.Add(new Token(Tk.Punct, ")"));
+                            repl.Add(new Token(Tk.Ws, " ")); repl.Add(new Token(Tk.Word, "AS")); repl.Add(new Token(Tk.Ws, " "));
+                            repl.AddRange(type); repl.Add(new Token(Tk.Punct, ")"));
+                        }
+                        else
+                        {
+                            repl.Add(new Token(Tk.Word, "CAST")); repl.Add(new Token(Tk.Punct, "("));
+                            repl.AddRange(parts[1]);
+                            repl.Add(new Token(Tk.Ws, " ")); repl.Add(new Token(Tk.Word, "AS")); repl.Add(new Token(Tk.Ws, " "));
+                            repl.AddRange(type.Select(x => x.Is("bit") ? new Token(Tk.Word, "boolean") : x));
+                            repl.Add(new Token(Tk.Punct, ")"));
+                        }
+                        t.RemoveRange(i, c - i + 1);
+                        t.InsertRange(i, repl);
+                        i--;
+                    }
+                    continue;
+                }
+                if (Types.TryGetValue(k.Text, out var pgType) && (next == null || !next.IsP(".")) && (prev == null || !prev.IsP(".")))
+                { t[i] = new Token(Tk.Word, pgType); continue; }
+                if (u == "BIT" && prev != null && prev.Is("AS")) { t[i] = new Token(Tk.Word, "boolean"); continue; }
+            }
+            // 'alias' after AS is a column alias in T-SQL
+            bool create = t.FirstOrDefault(x => x.Kind != Tk.Ws)?.Is("CREATE") == true;
+            for (int i = 0; i < t.Count && !create; i++)
+                if (t[i].Kind == Tk.Str && Prev(t, i) >= 0 && t[Prev(t, i)].Is("AS"))
+                    t[i] = new Token(Tk.QIdent, t[i].Text.Trim('\'').Replace("''", "'")) { };
+            return t;
+        }
+
+        static List<List<Token>> SplitArgs(List<Token> t)
+        {
+            var r = new List<List<Token>>();
+            var cur = new List<Token>();
+            int d = 0;
+            foreach (var x in t)
+            {
+                if (x.IsP("(")) d++;
+                if (x.IsP(")")) d--;
+                if (x.IsP(",") && d == 0) { r.Add(cur); cur = new List<Token>(); continue; }
+                cur.Add(x);
+            }
+            r.Add(cur);
+            return r;
+        }
+
+        static string Render(List<Token> t, Statement st, IList<string> knownParams)
+        {
+            var sb = new StringBuilder();
+            foreach (var k in t)
+            {
+                switch (k.Kind)
+                {
+                    case Tk.QIdent: sb.Append('"').Append(k.Text.ToLowerInvariant().Replace("\"", "\"\"")).Append('"'); break;
+                    case Tk.Word:
+                        if (k.Text.StartsWith("#")) sb.Append("tmp_").Append(k.Text.TrimStart('#'));
+                        else sb.Append(k.Text);
+                        break;
+                    case Tk.Var:
+                        {
+                            if (k.Text.StartsWith("@@"))
+                            {
+                                var v = k.Text.ToUpperInvariant();
+                                sb.Append(v == "@@IDENTITY" ? "scope_identity()" : v == "@@ROWCOUNT" ? "0" : v == "@@ERROR" ? "0" : v == "@@TRANCOUNT" ? "0" : "NULL");
+                                break;
+                            }
+                            int idx = st.Params.FindIndex(p => string.Equals(p, k.Text, StringComparison.OrdinalIgnoreCase));
+                            if (idx < 0) { st.Params.Add(k.Text); idx = st.Params.Count - 1; }
+                            sb.Append('$').Append(idx + 1);
+                            break;
+                        }
+                    case Tk.Str:
+                        sb.Append(k.Text);
+                        break;
+                    default: sb.Append(k.Text); break;
+                }
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>Every name the query spells, by its lowercase form, so result columns come back in that case.</summary>
+        public static void Names(List<Token> t, Dictionary<string, string> into)
+        {
+            foreach (var k in t)
+                if ((k.Kind == Tk.Word || k.Kind == Tk.QIdent || (k.Kind == Tk.Str)) && k.Text.Length > 0)
+                {
+                    var text = k.Kind == Tk.Str ? k.Text.Trim('\'') : k.Text;
+                    var low = text.ToLowerInvariant();
+                    if (!into.ContainsKey(low)) into[low] = text;
+                }
+        }
+    }
+}

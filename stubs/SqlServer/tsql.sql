@@ -1,0 +1,81 @@
+-- Stands in for Microsoft SQL Server: the T-SQL functions, operators and casts that PostgreSQL lacks, loaded into the database by scripts/start-services.sh.
+CREATE OR REPLACE FUNCTION public.scope_identity() RETURNS numeric LANGUAGE plpgsql VOLATILE AS
+$$BEGIN RETURN lastval(); EXCEPTION WHEN others THEN RETURN NULL; END$$;
+CREATE OR REPLACE FUNCTION public.getdate() RETURNS timestamp LANGUAGE sql VOLATILE AS 'SELECT clock_timestamp()::timestamp';
+CREATE OR REPLACE FUNCTION public.isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2)';
+CREATE OR REPLACE FUNCTION public.len(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT length(rtrim($1))';
+CREATE OR REPLACE FUNCTION public.db_name() RETURNS text LANGUAGE sql STABLE AS 'SELECT current_schema()::text';
+CREATE OR REPLACE FUNCTION public.host_name() RETURNS text LANGUAGE sql STABLE AS 'SELECT coalesce(host(inet_client_addr()), ''localhost'')';
+CREATE OR REPLACE FUNCTION public.charindex(text, text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT strpos($2, $1)';
+CREATE OR REPLACE FUNCTION public.space(integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT repeat('' '', $1)';
+CREATE OR REPLACE FUNCTION public.replicate(text, integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT repeat($1, $2)';
+CREATE OR REPLACE FUNCTION public.year(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(year FROM $1)::integer';
+CREATE OR REPLACE FUNCTION public.month(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(month FROM $1)::integer';
+CREATE OR REPLACE FUNCTION public.day(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(day FROM $1)::integer';
+CREATE OR REPLACE FUNCTION public.dateadd(text, integer, timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS
+$$SELECT $3 + make_interval(years => CASE WHEN lower($1) IN ('year','yy','yyyy') THEN $2 ELSE 0 END,
+  months => CASE WHEN lower($1) IN ('month','mm','m') THEN $2 WHEN lower($1) IN ('quarter','qq','q') THEN 3 * $2 ELSE 0 END,
+  weeks => CASE WHEN lower($1) IN ('week','wk','ww') THEN $2 ELSE 0 END,
+  days => CASE WHEN lower($1) IN ('day','dd','d','dayofyear','dy','y','weekday','dw') THEN $2 ELSE 0 END,
+  hours => CASE WHEN lower($1) IN ('hour','hh') THEN $2 ELSE 0 END,
+  mins => CASE WHEN lower($1) IN ('minute','mi','n') THEN $2 ELSE 0 END,
+  secs => CASE WHEN lower($1) IN ('second','ss','s') THEN $2 ELSE 0 END)$$;
+CREATE OR REPLACE FUNCTION public.datediff(text, timestamp, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS
+$$SELECT CASE WHEN lower($1) IN ('year','yy','yyyy') THEN extract(year FROM $3)::int - extract(year FROM $2)::int
+  WHEN lower($1) IN ('month','mm','m') THEN (extract(year FROM $3)::int - extract(year FROM $2)::int) * 12 + extract(month FROM $3)::int - extract(month FROM $2)::int
+  WHEN lower($1) IN ('hour','hh') THEN floor(extract(epoch FROM date_trunc('hour', $3) - date_trunc('hour', $2)) / 3600)::int
+  WHEN lower($1) IN ('minute','mi','n') THEN floor(extract(epoch FROM date_trunc('minute', $3) - date_trunc('minute', $2)) / 60)::int
+  WHEN lower($1) IN ('second','ss','s') THEN floor(extract(epoch FROM date_trunc('second', $3) - date_trunc('second', $2)))::int
+  ELSE ($3::date - $2::date) END$$;
+CREATE OR REPLACE FUNCTION public.datepart(text, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS
+$$SELECT CASE lower($1) WHEN 'yy' THEN extract(year FROM $2) WHEN 'yyyy' THEN extract(year FROM $2) WHEN 'mm' THEN extract(month FROM $2) WHEN 'm' THEN extract(month FROM $2)
+  WHEN 'dd' THEN extract(day FROM $2) WHEN 'd' THEN extract(day FROM $2) WHEN 'dw' THEN extract(dow FROM $2) + 1 WHEN 'weekday' THEN extract(dow FROM $2) + 1
+  WHEN 'hh' THEN extract(hour FROM $2) WHEN 'mi' THEN extract(minute FROM $2) WHEN 'ss' THEN floor(extract(second FROM $2))
+  WHEN 'dy' THEN extract(doy FROM $2) WHEN 'dayofyear' THEN extract(doy FROM $2) WHEN 'wk' THEN extract(week FROM $2) WHEN 'qq' THEN extract(quarter FROM $2)
+  ELSE date_part(lower($1), $2) END::integer$$;
+-- CONVERT(type, value, style): dates as text in the style's format, and text in that format back to a date.
+CREATE OR REPLACE FUNCTION public.convert_text(timestamp, integer) RETURNS text LANGUAGE sql IMMUTABLE AS
+$$SELECT to_char($1, CASE $2 WHEN 101 THEN 'MM/DD/YYYY' WHEN 103 THEN 'DD/MM/YYYY' WHEN 104 THEN 'DD.MM.YYYY' WHEN 105 THEN 'DD-MM-YYYY'
+  WHEN 108 THEN 'HH24:MI:SS' WHEN 111 THEN 'YYYY/MM/DD' WHEN 112 THEN 'YYYYMMDD' WHEN 113 THEN 'DD Mon YYYY HH24:MI:SS:MS'
+  WHEN 120 THEN 'YYYY-MM-DD HH24:MI:SS' WHEN 121 THEN 'YYYY-MM-DD HH24:MI:SS.MS' WHEN 23 THEN 'YYYY-MM-DD' ELSE 'Mon DD YYYY HH12:MIAM' END)$$;
+CREATE OR REPLACE FUNCTION public.convert_text(text, integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1';
+CREATE OR REPLACE FUNCTION public.convert_text(numeric, integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1::text';
+CREATE OR REPLACE FUNCTION public.convert_text(double precision, integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1::text';
+CREATE OR REPLACE FUNCTION public.convert_date(timestamp, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT $1';
+CREATE OR REPLACE FUNCTION public.convert_date(text, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS
+$$SELECT CASE $2 WHEN 112 THEN to_timestamp(btrim($1), 'YYYYMMDD') WHEN 103 THEN to_timestamp(btrim($1), 'DD/MM/YYYY HH24:MI:SS')
+  WHEN 101 THEN to_timestamp(btrim($1), 'MM/DD/YYYY HH24:MI:SS') WHEN 105 THEN to_timestamp(btrim($1), 'DD-MM-YYYY HH24:MI:SS')
+  ELSE btrim($1)::timestamptz END::timestamp$$;
+-- string + string
+DO $$BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'text'::regtype AND oprright = 'text'::regtype) THEN
+    CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
+  END IF;
+END$$;
+-- bit columns compared with and given 0/1
+CREATE OR REPLACE FUNCTION public.bool_eq_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
+CREATE OR REPLACE FUNCTION public.int_eq_bool(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT ($1 <> 0) = $2';
+CREATE OR REPLACE FUNCTION public.bool_ne_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> ($2 <> 0)';
+CREATE OR REPLACE FUNCTION public.int_ne_bool(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT ($1 <> 0) <> $2';
+DO $$BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
+    CREATE OPERATOR public.= (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_eq_int, COMMUTATOR = =, NEGATOR = <>);
+    CREATE OPERATOR public.= (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = int_eq_bool, COMMUTATOR = =, NEGATOR = <>);
+    CREATE OPERATOR public.<> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_ne_int, COMMUTATOR = <>, NEGATOR = =);
+    CREATE OPERATOR public.<> (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = int_ne_bool, COMMUTATOR = <>, NEGATOR = =);
+  END IF;
+END$$;
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
+-- ISNULL(bit, 0) and date arithmetic in days (GETDATE() - 30)
+CREATE OR REPLACE FUNCTION public.isnull(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2 <> 0)';
+CREATE OR REPLACE FUNCTION public.timestamp_plus_days(timestamp, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT $1 + make_interval(days => $2)';
+CREATE OR REPLACE FUNCTION public.timestamp_minus_days(timestamp, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT $1 - make_interval(days => $2)';
+DO $$BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'timestamp'::regtype AND oprright = 'integer'::regtype) THEN
+    CREATE OPERATOR public.+ (LEFTARG = timestamp, RIGHTARG = integer, FUNCTION = timestamp_plus_days);
+    CREATE OPERATOR public.- (LEFTARG = timestamp, RIGHTARG = integer, FUNCTION = timestamp_minus_days);
+  END IF;
+END$$;
+CREATE OR REPLACE FUNCTION public.iif(boolean, anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1 THEN $2 ELSE $3 END';
+CREATE OR REPLACE FUNCTION public.round(double precision, integer) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT round($1::numeric, $2)::double precision';
+CREATE OR REPLACE FUNCTION public.newid() RETURNS uuid LANGUAGE sql VOLATILE AS 'SELECT gen_random_uuid()';
