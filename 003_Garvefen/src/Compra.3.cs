@@ -45,7 +45,7 @@ namespace Garvefen
                 XtraMessageBox.Show("Sistema Bloqueado. Límite de Usuarios superado. " +
                     "\nComuníquese con el administrador de su empresa para verificar el número de licencias adquiridas.", "Información",
                         MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                Registro frm = new Registro();
+                RegistroWeb frm = new RegistroWeb();
                 frm.ShowDialog();
                 System.Windows.Forms.Application.Exit();
                 return;

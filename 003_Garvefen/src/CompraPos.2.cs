@@ -135,7 +135,7 @@ namespace Garvefen
             if (iAuditaUsuarios < 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Sistema Bloqueado. Límite de Usuarios superado. " + "\n" + "Comuníquese con el administrador de su empresa para verificar el número de licencias adquiridas.", "Información");
-                Registro loFrm = new Registro();
+                RegistroWeb loFrm = new RegistroWeb();
                 loFrm.ShowDialog();
                 Application.Exit();
                 // Application.Exit does not stop this method, so return keeps the rest of the load

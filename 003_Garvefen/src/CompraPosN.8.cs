@@ -37,7 +37,7 @@ namespace Garvefen
             if(iCuenta < 0)
             {
                 XtraMessageBox.Show("Sistema Bloqueado. Límite de Usuarios superado. \nComuníquese con el administrador de su empresa para verificar el número de licencias adquiridas.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Registro miForm = new Registro();
+                RegistroWeb miForm = new RegistroWeb();
                 miForm.ShowDialog();
                 Application.Exit();
                 return;

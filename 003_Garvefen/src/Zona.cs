@@ -1,7 +1,6 @@
 using System;
 using C1.Data;
 using DevExpress.XtraEditors;
-using LibreriaLogicaNegocio;
 
 namespace Garvefen
 {

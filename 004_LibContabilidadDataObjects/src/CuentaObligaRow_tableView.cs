@@ -1,5 +1,3 @@
-using Subsystems.DataObjects;
-using Subsystems;
 
 
 namespace LibContabilidad.DataObjects

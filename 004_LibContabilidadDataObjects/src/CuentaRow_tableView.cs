@@ -1,6 +1,4 @@
 using System;
-using Subsystems.DataObjects;
-using Subsystems;
 
 
 namespace LibContabilidad.DataObjects

@@ -1610,12 +1610,12 @@ namespace LibContabilidad.DataObjects {
         /// Detail lines come through the "Retencion - RetDetalle" relation; this and
         /// GetRetencionDetalleRows below use two distinct relations and return different row types.
         /// </summary>
-        public LibContabilidad.DataObjects.RetDetalleRow[] GetRetDetalleRows() {
+        public LibContabilidad.DataObjects.RetDetalleRow_tableView[] GetRetDetalleRows() {
             C1.Data.C1DataRow[] rows = this._c1DataRow.GetChildRows("Retencion - RetDetalle");
             int count = rows.Length;
-            LibContabilidad.DataObjects.RetDetalleRow[] objs = new LibContabilidad.DataObjects.RetDetalleRow[count];
+            LibContabilidad.DataObjects.RetDetalleRow_tableView[] objs = new LibContabilidad.DataObjects.RetDetalleRow_tableView[count];
             for (int i = 0; (i < count); i = (i + 1)) {
-                objs[i] = new LibContabilidad.DataObjects.RetDetalleRow(rows[i]);
+                objs[i] = new LibContabilidad.DataObjects.RetDetalleRow_tableView(rows[i]);
             }
             return objs;
         }

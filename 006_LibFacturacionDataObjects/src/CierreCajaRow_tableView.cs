@@ -4,6 +4,7 @@ namespace LibFacturacion.DataObjects
 {
     public partial class CierreCajaRow_tableView
     {
+        public enum FieldIndex { idCierreCaja, Billete100, Billete50, Billete20, Billete10, Billete2, Billete1, Moneda100, Moneda50, Moneda10, Moneda5, Moneda1, Cheques, Tarjetas, Usuario, Estacion, FechaIngreso, Fecha, FechaFin, Persona, idProyecto, Billete5, Moneda25, Total, idAsiento, Confirmado, FondoCaja, CreditoMC, DebitoMC, CreditoVisa, DebitoVisa, Amex, Discovery, Otros, idEmpresa, Diners, Cheque }
         private C1.Data.C1DataRow _c1DataRow;
         /// <summary>
         /// Internal constructor; from outside the assembly use Obj.

@@ -2,6 +2,7 @@ using System;
 
 namespace LibFacturacion.DataObjects
 {
+    public enum CompraTransf { idCompraTransf, Bodega, Bodega1, Codigo, Fecha, idCompra, idCompra1, idTipoT, Receta, Borrar, idCompraF, idProyecto1, idSubProyecto1, idProyecto2, idSubProyecto2, idVendedor, Multiple, Generado, idCliente, Nota, idEmpresa, Nombre, idCompraFP, idMerma, HWS, FacturaSAP, OrdenCompra, MvT, S, MathDoc, Reference, Batch, Customer, Ordr, idSubCentro, idCentro, idCompraTM, idSubCentro1, idCentro1, idSucursal, idPedidoCliente }
 
     /// <summary>
     /// Represents strongly named DataRow class.

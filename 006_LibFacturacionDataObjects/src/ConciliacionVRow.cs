@@ -2,6 +2,7 @@ using System;
 
 namespace LibFacturacion.DataObjects
 {
+    public enum ConciliacionV { idConciliacionV, Fecha, Total, Numero, idAsiento, PorcentajeTar, idFormaPago, Retencion, Pago, Deposito }
 
     /// <summary>
     /// Represents strongly named DataRow class.

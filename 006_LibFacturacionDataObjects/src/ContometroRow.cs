@@ -2,6 +2,7 @@ using System;
 
 namespace LibFacturacion.DataObjects
 {
+    public enum Contometro { idContometro, Detalle, Fecha }
 
     /// <summary>
     /// Represents strongly named DataRow class.

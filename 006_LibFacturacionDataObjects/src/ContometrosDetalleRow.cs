@@ -1,5 +1,6 @@
 namespace LibFacturacion.DataObjects
 {
+    public enum ContometrosDetalle { idContometroDet, Bodega, SaldoInicial, SaldoFinal, Facturado, Intermodulo, Desperdicio, Nota, F_Operativa, F_Tecnica, idContometro, NombreBodega }
     /// <summary>
     /// Represents strongly named DataRow class.
     /// </summary>

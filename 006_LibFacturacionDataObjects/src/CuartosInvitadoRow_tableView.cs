@@ -4,6 +4,7 @@ namespace LibFacturacion.DataObjects
 {
     public partial class CuartosInvitadoRow_tableView
     {
+        public enum FieldIndex { idCuartosInvitado, idCliente, Nombre, Documento }
         private C1.Data.C1DataRow _c1DataRow;
         /// <summary>
         /// Internal constructor; outside the assembly use Obj so the rowset is checked.

@@ -4,6 +4,7 @@ namespace LibFacturacion.DataObjects
 {
     public partial class CuartosPisoRow_tableView
     {
+        public enum FieldIndex { piso, dibujo }
         private C1.Data.C1DataRow _c1DataRow;
         /// <summary>
         /// Internal constructor; Obj is the checked entry point from outside the assembly.

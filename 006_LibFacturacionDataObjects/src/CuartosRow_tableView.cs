@@ -4,6 +4,7 @@ namespace LibFacturacion.DataObjects
 {
     public partial class CuartosRow_tableView
     {
+        public enum FieldIndex { idCuarto, piso, numero, x, y, descripcion, visible, lX, lY, mapa, ncamas1, ncamas2 }
         /// <summary>
         /// Wrapped row for this view; every accessor below reads and writes straight through it, so
         /// changes show up on the same C1DataRow that other code holds.

@@ -4,6 +4,7 @@ namespace LibFacturacion.DataObjects
 {
     public partial class CuartosSalsaRow_tableView
     {
+        public enum FieldIndex { idCuartosSalsa, Salsa, Precio, idReceta }
         private C1.Data.C1DataRow _c1DataRow;
         /// <summary>
         /// Internal constructor; go through Obj from outside the assembly so the rowset is checked.

@@ -4,6 +4,7 @@ namespace LibFacturacion.DataObjects
 {
     public partial class CuartosTarjetaRow_tableView
     {
+        public enum FieldIndex { idCuartosTarjeta, fechaDesde, fechaHasta, Valor, idFormaPago, idFormaPago2 }
         private C1.Data.C1DataRow _c1DataRow;
         /// <summary>
         /// Internal constructor; callers outside the assembly use Obj.

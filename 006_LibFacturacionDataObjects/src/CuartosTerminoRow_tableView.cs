@@ -4,6 +4,7 @@ namespace LibFacturacion.DataObjects
 {
     public partial class CuartosTerminoRow_tableView
     {
+        public enum FieldIndex { idCuartosTermino, Termino }
         private C1.Data.C1DataRow _c1DataRow;
         /// <summary>
         /// Internal constructor; from outside the assembly use Obj so the rowset is checked.

@@ -1,6 +1,5 @@
 using C1.Data;
 using System.Data.OleDb;
-using C1.C1Report.Design;
 using System.Windows.Forms;
 
 

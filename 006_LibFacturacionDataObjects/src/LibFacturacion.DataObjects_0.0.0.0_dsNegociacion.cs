@@ -1,7 +1,6 @@
 namespace LibFacturacion.DataObjects
 {
 	using System;
-	using C1.Data.CommandBuilders;
 	using C1.Data;
 
 	/// <summary>

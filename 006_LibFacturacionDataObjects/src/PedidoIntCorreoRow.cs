@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using LibFacturacion.DataObjects;
 
 namespace LibFacturacion.DataObjects {
+    public static class PedidoIntCorreo { public enum ColPedidoInternoCorreo { idPedidoInternoCorreo, NotaCorreo, PuertoCorreo, ServidorCorreo, SslCorreo, UsuarioCorreo, SeteoDe, UsuarioDe, Dominio, Credenciales, EtiquetaCorreo, Motivo, ClaveCorreo, Fecha } }
 	/// <summary>
 	/// DataObject class for C1 Data Row.
 	/// </summary>

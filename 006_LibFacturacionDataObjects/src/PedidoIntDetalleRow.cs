@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using LibFacturacion.DataObjects;
 
 namespace LibFacturacion.DataObjects {
+    public static class PedidoIntDetalle { public enum ColPedidoInternoDetalle { idPedidoInternoDetalle, idArticulo, CantidadPedida, SaldoBodegaDestino, CantidadEntregada, idPedidoInterno, Fecha } }
 	/// <summary>
 	/// DataObject class for C1 Data Row.
 	/// </summary>

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using LibFacturacion.DataObjects;
 
 namespace LibFacturacion.DataObjects {
+    public static class PedidoIntEstado { public enum ColPedidoIntEstado { idPedidosIntEstado, PedidosIntEstado } }
 	/// <summary>
 	/// DataObject class for C1 Data Row.
 	/// </summary>

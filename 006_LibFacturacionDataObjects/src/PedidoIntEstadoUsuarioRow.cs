@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using LibFacturacion.DataObjects;
 
 namespace LibFacturacion.DataObjects {
+    public static class PedidoIntEstadoUsuario { public enum ColPedidoIntEstadoUsuario { idPedidoIntEstadoUsuario, idPedidoInterno, Fecha, Usuario, idPedidosIntEstado } }
 	/// <summary>
 	/// DataObject class for C1 Data Row.
 	/// </summary>

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using LibFacturacion.DataObjects;
 
 namespace LibFacturacion.DataObjects {
+    public static class PedidoIntPermisosDetalle { public enum ColPedidoIntPermisosDetalle { idPermisosDetalle, idPedidosIntPermisos, idProyecto, idEstado } }
 	/// <summary>
 	/// DataObject class for C1 Data Row.
 	/// </summary>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using LibFacturacion.DataObjects;
 
 namespace LibFacturacion.DataObjects {
+    public static class PedidoIntPermisos { public enum ColPedidoIntPermisos { idPedidosIntPermisos, Usuario, Estado, idProyecto, CorreoElectronico, Fecha } }
 	/// <summary>
 	/// DataObject class for C1 Data Row.
 	/// </summary>

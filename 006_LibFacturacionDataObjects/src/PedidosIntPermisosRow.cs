@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using LibFacturacion.DataObjects;
 
 namespace LibFacturacion.DataObjects {
+    public static class PedidosIntPermisos { public enum ColPedidosIntPermisos { idPedidosIntPermisos, Usuario, Estado, idProyecto, CorreoElectronico } }
 	/// <summary>
 	/// DataObject class for C1 Data Row.
 	/// </summary>

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using LibFacturacion.DataObjects;
 
 namespace LibFacturacion.DataObjects {
+    public static class Point_Accesorios { public enum ColPoint_Accesorios { idAccesorios, Descripcion, idArticulo } }
 	/// <summary>
 	/// DataObject class for C1 Data Row.
 	/// </summary>

@@ -2,8 +2,6 @@ namespace LibFacturacion.DataObjects {
 using System;
 using System.Resources;
 using System.CodeDom.Compiler;
-using C1.C1Preview;
-using C1.Win.C1TrueDBGrid;
 using C1.Data;
 
 	#region Provincia

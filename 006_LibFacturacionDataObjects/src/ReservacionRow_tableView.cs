@@ -1,7 +1,6 @@
 using System;
 using C1.Data;
 using System.Data.OleDb;
-using C1.C1Report.Design;
 using System.Windows.Forms;
 
 

@@ -1,12 +1,6 @@
 namespace LibFacturacion.DataObjects {
 	using System;
-	using C1.C1Preview;
-	using C1.Win.C1FlexGrid;
-	using C1.Win.C1FlexGrid.Util;
-	using C1.Win.C1Tree;
-	using C1.C1Schedule;
 	using C1.Data;
-	using C1.C1Preview.Text;
 	
 	/// <summary>
 	/// Wraps a row of the CompraFormaPago2 rowset in dsCompraFormaPago2. It has a different column

@@ -1,8 +1,6 @@
 using System;
 
 using C1.Data;
-using C1.C1Preview;
-using C1.Win.C1TrueDBGrid;
 
 namespace LibPersonal.DataObjects
 {

@@ -1,3 +1,4 @@
+using LibPersonal.DataObjects.dsRolTipoPrestamo;
 using System;
 using C1.Data;
 

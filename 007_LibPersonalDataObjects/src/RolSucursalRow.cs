@@ -1,3 +1,4 @@
+using LibPersonal.DataObjects.dsRolTablas;
 using C1.Data;
 
 namespace LibPersonal.DataObjects

@@ -1,0 +1,79 @@
+// Stands in for ComponentOne C1.Data C1DataRow: one row of a table view, over a System.Data.DataRow.
+using System;
+using System.Data;
+using System.Linq;
+
+namespace C1.Data
+{
+    public class C1DataRow
+    {
+        internal C1DataRow(DataRow row)
+        {
+            Row = row;
+        }
+
+        internal DataRow Row { get; }
+
+        public object this[int index]
+        {
+            get { return Row[index]; }
+            set { Row[index] = value ?? (object)System.DBNull.Value; }
+        }
+
+        public object this[string name]
+        {
+            get { return Row[name]; }
+            set { Row[name] = value ?? (object)System.DBNull.Value; }
+        }
+
+        // The data set definition of the row ("" for a plain table) and its table view.
+        public bool CheckFullRowsetName(string dataSetDef, string tableView)
+        {
+            return string.Equals(Row.Table.DataSet?.DataSetName ?? "", dataSetDef ?? "", StringComparison.OrdinalIgnoreCase)
+                && string.Equals(Row.Table.TableName, tableView, StringComparison.OrdinalIgnoreCase);
+        }
+
+        // The stored value, DBNull included: a typed cast of a null field throws.
+        public object GetFieldValueNotNull(int index)
+        {
+            return Row[index];
+        }
+
+        public void SetFieldValue(int index, object value)
+        {
+            this[index] = value;
+        }
+
+        public bool IsFieldValueNull(int index)
+        {
+            return Row.IsNull(index);
+        }
+
+        public void SetFieldValueNull(int index)
+        {
+            Row[index] = System.DBNull.Value;
+        }
+
+        public C1DataRow GetParentRow(string relationName)
+        {
+            DataRow parent = Row.GetParentRow(Row.Table.DataSet.Relations[relationName]);
+            return parent == null ? null : new C1DataRow(parent);
+        }
+
+        // The rows of every relation that has this row's table view as parent.
+        public C1DataRow[] GetChildRows()
+        {
+            return Row.Table.ChildRelations.Cast<DataRelation>().SelectMany(r => Row.GetChildRows(r)).Select(r => new C1DataRow(r)).ToArray();
+        }
+
+        public void CancelEdit()
+        {
+            Row.CancelEdit();
+        }
+
+        public C1DataRow[] GetChildRows(string relationName)
+        {
+            return Row.GetChildRows(Row.Table.DataSet.Relations[relationName]).Select(r => new C1DataRow(r)).ToArray();
+        }
+    }
+}

@@ -1,0 +1,265 @@
+// Stands in for ComponentOne C1.Data C1DataSet: a data set of the data library's schema over System.Data, filled and updated through SqlClient.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using C1.Data.SchemaObjects;
+
+namespace C1.Data
+{
+    public class C1DataSet : BaseFormAwareMarshalByValueComponent, ISupportInitialize, IListSource
+    {
+        private SchemaObjects.Schema _schema;
+        private DataSet _data;
+        private Dictionary<string, C1TableView> _tableViews;
+        private bool _initializing, _filled, _positionsHooked;
+
+        public string DataLibrary { get; set; }
+        public string DataLibraryUrl { get; set; }
+        public string DataSetDef { get; set; }
+        public string SchemaClassName { get; set; }
+        public C1SchemaDef SchemaDef { get; set; }
+        public CultureInfo Locale { get; set; }
+        public string Name { get; set; }
+        public bool FillOnRequest { get; set; } = true;
+        public ListChangedFlags NotificationModeFlags { get; set; }
+        // The stand-in's data sets hold no constraints; the relations only link rows.
+        public bool EnforceConstraints { get; set; }
+
+        public bool CaseSensitive { get; set; }
+
+        public event FillEventHandler BeforeFill;
+        public event FillEventHandler AfterFill;
+        public event PositionChangeEventHandler PositionChanged;
+
+        public SchemaObjects.Schema Schema
+        {
+            get { return _schema ?? (_schema = new SchemaObjects.Schema(DataLibrary, SchemaClassName)); }
+        }
+
+        public Dictionary<string, C1TableView> TableViews
+        {
+            get
+            {
+                if (_data == null) Build();
+                return _tableViews;
+            }
+        }
+
+        public DataSet StorageDataSet
+        {
+            get { return Data; }
+        }
+
+        private DataSet Data
+        {
+            get { return _data ?? Build(); }
+        }
+
+        // The System.Data form of the data set: one table per table view, the relations without constraints.
+        private DataSet Build()
+        {
+            DataSetDef def = Schema.DataSetDefs[DataSetDef];
+            var data = new DataSet(def.Name) { EnforceConstraints = false, CaseSensitive = CaseSensitive };
+            if (Locale != null) data.Locale = Locale;
+            var views = new Dictionary<string, C1TableView>(StringComparer.OrdinalIgnoreCase);
+            foreach (TableView view in def.TableViews.Values)
+            {
+                DataTable table = data.Tables.Add(view.Name);
+                foreach (var column in view.Columns) table.Columns.Add(column.Key, column.Value);
+                views[view.Name] = new C1TableView(table);
+                views[view.Name].SetKeyIncrement();
+            }
+            foreach (string[] r in def.Relations)
+                data.Relations.Add(r[0], data.Tables[r[1]].Columns[r[2]], data.Tables[r[3]].Columns[r[4]], false);
+            _tableViews = views;
+            return _data = data;
+        }
+
+        public void Fill()
+        {
+            Fill(new FilterConditions(), false);
+        }
+
+        // Raises BeforeFill (where the screens set the connection), then loads each table view with
+        // SELECT <columns> FROM <view> WHERE <its conditions>; keepRows adds to the rows already there.
+        public void Fill(FilterConditions filter, bool keepRows)
+        {
+            DataSet data = Data;
+            var args = new FillEventArgs(this, filter ?? new FilterConditions());
+            BeforeFill?.Invoke(this, args);
+            if (args.Cancel) return;
+            if (!keepRows) data.Clear();
+            Connection connection = Schema.Connections[0];
+            connection.Open();
+            try
+            {
+                foreach (C1TableView view in _tableViews.Values)
+                {
+                    DataTable table = view.Table;
+                    string columns = table.Columns.Count == 0 ? "*" : string.Join(", ", table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                    string sql = "SELECT " + columns + " FROM " + table.TableName;
+                    var conditions = args.Filter.Where(f => string.Equals(f.TableViewName, table.TableName, StringComparison.OrdinalIgnoreCase)).Select(f => "(" + f.Condition + ")").ToList();
+                    if (conditions.Count > 0) sql += " WHERE " + string.Join(" AND ", conditions);
+                    using (var command = new SqlCommand(sql, (SqlConnection)connection.DbConnection, (SqlTransaction)connection.DbTransaction))
+                    using (SqlDataReader reader = command.ExecuteReader())
+                    {
+                        if (table.Columns.Count == 0)
+                        {
+                            for (int i = 0; i < reader.FieldCount; i++) table.Columns.Add(reader.GetName(i), reader.GetFieldType(i));
+                            view.SetKeyIncrement();
+                        }
+                        table.BeginLoadData();
+                        var values = new object[table.Columns.Count];
+                        while (reader.Read())
+                        {
+                            for (int i = 0; i < values.Length; i++)
+                                values[i] = reader.IsDBNull(i) ? System.DBNull.Value : Convert.ChangeType(reader.GetValue(i), table.Columns[i].DataType, CultureInfo.InvariantCulture);
+                            table.LoadDataRow(values, true);
+                        }
+                        table.EndLoadData();
+                    }
+                }
+            }
+            finally
+            {
+                connection.Close();
+            }
+            _filled = true;
+            HookPositions();
+            AfterFill?.Invoke(this, args);
+        }
+
+        // Writes the changed rows back by the database's key rule: inserts and updates parents first,
+        // deletes children first; a new row's key comes back from SCOPE_IDENTITY() and is carried to its children.
+        public void Update()
+        {
+            if (_data == null || !_data.HasChanges()) return;
+            Connection connection = Schema.Connections[0];
+            connection.Open();
+            try
+            {
+                List<C1TableView> parentsFirst = ParentsFirst();
+                foreach (C1TableView view in Enumerable.Reverse(parentsFirst))
+                    foreach (DataRow row in view.Table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Deleted).ToList())
+                        Execute(connection, row, "DELETE FROM " + view.Name + " WHERE " + KeyOf(view) + " = @key", new List<DataColumn>(), view.Key);
+                foreach (C1TableView view in parentsFirst)
+                {
+                    string key = view.Key;
+                    foreach (DataRow row in view.Table.Rows.Cast<DataRow>().ToList())
+                    {
+                        var columns = view.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != key).ToList();
+                        if (row.RowState == DataRowState.Modified)
+                            Execute(connection, row, "UPDATE " + view.Name + " SET " + string.Join(", ", columns.Select((c, i) => c.ColumnName + " = @p" + i)) + " WHERE " + KeyOf(view) + " = @key", columns, key);
+                        else if (row.RowState == DataRowState.Added)
+                        {
+                            bool newKey = key != null && (row.IsNull(key) || row[key] is int && (int)row[key] < 0);
+                            if (!newKey && key != null) columns.Insert(0, view.Table.Columns[key]);
+                            object id = Execute(connection, row, "INSERT INTO " + view.Name + " (" + string.Join(", ", columns.Select(c => c.ColumnName)) + ") VALUES ("
+                                + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")" + (newKey ? "; SELECT SCOPE_IDENTITY()" : ""), columns, key);
+                            if (newKey) SetKey(row, key, id);
+                        }
+                    }
+                }
+                _data.AcceptChanges();
+            }
+            finally
+            {
+                connection.Close();
+            }
+        }
+
+        // The table views ordered so that each comes after the parents of its relations.
+        private List<C1TableView> ParentsFirst()
+        {
+            var order = new List<C1TableView>();
+            var seen = new HashSet<C1TableView>();
+            Action<C1TableView> add = null;
+            add = view =>
+            {
+                if (!seen.Add(view)) return;
+                foreach (DataRelation relation in view.Table.ParentRelations) add(_tableViews[relation.ParentTable.TableName]);
+                order.Add(view);
+            };
+            foreach (C1TableView view in _tableViews.Values) add(view);
+            return order;
+        }
+
+        private static string KeyOf(C1TableView view)
+        {
+            if (view.Key == null) throw new InvalidOperationException("Table view " + view.Name + " has no key column.");
+            return view.Key;
+        }
+
+        private static object Execute(Connection connection, DataRow row, string sql, List<DataColumn> columns, string key)
+        {
+            using (var command = new SqlCommand(sql, (SqlConnection)connection.DbConnection, (SqlTransaction)connection.DbTransaction))
+            {
+                for (int i = 0; i < columns.Count; i++)
+                    command.Parameters.AddWithValue("@p" + i, row[columns[i]]);
+                if (sql.Contains("@key"))
+                    command.Parameters.AddWithValue("@key", row[key, row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]);
+                return sql.Contains("SCOPE_IDENTITY") ? command.ExecuteScalar() : command.ExecuteNonQuery();
+            }
+        }
+
+        // Gives a new row its stored key and moves its child rows onto it.
+        private static void SetKey(DataRow row, string key, object id)
+        {
+            var children = row.Table.ChildRelations.Cast<DataRelation>().Where(r => r.ParentColumns[0].ColumnName == key)
+                .SelectMany(r => row.GetChildRows(r).Select(c => new { Row = c, Column = r.ChildColumns[0] })).ToList();
+            row[key] = Convert.ChangeType(id, row.Table.Columns[key].DataType);
+            foreach (var child in children) child.Row[child.Column] = row[key];
+        }
+
+        public void RejectChanges()
+        {
+            _data?.RejectChanges();
+        }
+
+        public void Clear()
+        {
+            _data?.Clear();
+        }
+
+        public void BeginInit()
+        {
+            _initializing = true;
+        }
+
+        public void EndInit()
+        {
+            _initializing = false;
+            if (FillOnRequest && !_filled) Fill();
+        }
+
+        bool IListSource.ContainsListCollection { get { return true; } }
+
+        IList IListSource.GetList()
+        {
+            if (FillOnRequest && !_filled && !_initializing) Fill();
+            return new DataSetList(Data);
+        }
+
+        // Reports the current row of each table view of the form's BindingContext.
+        private void HookPositions()
+        {
+            if (_positionsHooked || BindingContextCtrl == null || PositionChanged == null) return;
+            _positionsHooked = true;
+            foreach (string name in _tableViews.Keys)
+            {
+                BindingManagerBase manager = BindingContextCtrl.BindingContext[this, name];
+                manager.PositionChanged += (s, e) =>
+                {
+                    var current = manager.Count > 0 ? manager.Current as DataRowView : null;
+                    PositionChanged?.Invoke(this, new PositionChangeEventArgs(name, current == null ? null : new C1DataRow(current.Row)));
+                };
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+// Stands in for ComponentOne C1.Data C1TableView: a filled table view of a data set.
+using System;
+using System.Data;
+using System.Linq;
+
+namespace C1.Data
+{
+    public class C1TableView
+    {
+        internal C1TableView(DataTable table)
+        {
+            Table = table;
+            Rows = new C1DataRowCollection(this);
+        }
+
+        internal DataTable Table { get; }
+
+        // The key column by the database's rule: "id" + table name, else the first int column named id*.
+        internal string Key
+        {
+            get
+            {
+                var columns = Table.Columns.Cast<DataColumn>().ToList();
+                return (columns.FirstOrDefault(c => string.Equals(c.ColumnName, "id" + Name, StringComparison.OrdinalIgnoreCase))
+                    ?? columns.FirstOrDefault(c => c.DataType == typeof(int) && c.ColumnName.StartsWith("id", StringComparison.OrdinalIgnoreCase)))?.ColumnName;
+            }
+        }
+
+        // New rows get negative keys until Update stores them.
+        internal void SetKeyIncrement()
+        {
+            if (Key == null || Table.Columns[Key].DataType != typeof(int)) return;
+            Table.Columns[Key].AutoIncrement = true;
+            Table.Columns[Key].AutoIncrementSeed = -1;
+            Table.Columns[Key].AutoIncrementStep = -1;
+        }
+
+        public string Name { get { return Table.TableName; } }
+
+        public C1DataRowCollection Rows { get; }
+
+        public int Count { get { return Table.Rows.Count; } }
+
+        public C1DataRow AddNew()
+        {
+            DataRow row = Table.NewRow();
+            Table.Rows.Add(row);
+            return new C1DataRow(row);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stands in for ComponentOne C1.Data.SchemaObjects TableView: one table view of a data set definition, its columns and key.
+using System;
+using System.Collections.Generic;
+
+namespace C1.Data.SchemaObjects
+{
+    public class TableView
+    {
+        internal TableView(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; }
+
+        // None: all the columns of the table.
+        internal List<KeyValuePair<string, Type>> Columns { get; } = new List<KeyValuePair<string, Type>>();
+    }
+}

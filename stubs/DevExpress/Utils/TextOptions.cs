@@ -1,0 +1,8 @@
+// Stands in for DevExpress.Utils.TextOptions: plain alignment value.
+namespace DevExpress.Utils
+{
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+    }
+}

@@ -1,0 +1,35 @@
+// Stands in for DevExpress.XtraEditors.CheckEdit: a Windows Forms check box whose EditValue is its Checked state; Properties.Caption is its text.
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class CheckEdit : CheckBox
+    {
+        public CheckEdit()
+        {
+            Properties.Changed += (s, e) =>
+            {
+                Text = Properties.Caption;
+                AutoCheck = !Properties.ReadOnly;
+            };
+        }
+
+        public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
+
+        public event EventHandler EditValueChanged;
+
+        public object EditValue
+        {
+            get { return Checked; }
+            set { Checked = value != null && value != DBNull.Value && Convert.ToBoolean(value); }
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            EditValueChanged?.Invoke(this, e);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stands in for DevExpress.XtraEditors.Controls.ButtonPredefines.
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines
+    {
+        Glyph,
+        Combo,
+        Ellipsis,
+        Delete,
+        Plus
+    }
+}

@@ -1,0 +1,115 @@
+// Stands in for DevExpress.XtraEditors.LookUpEditBase: a drop-down list of the rows of Properties.DataSource that shows DisplayMember and holds the ValueMember of the picked row as EditValue.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class LookUpEditBase : ComboBox
+    {
+        private readonly ArrayList values = new ArrayList();
+        private IBindingList watched;
+        private object editValue;
+        private bool filling;
+
+        protected LookUpEditBase(RepositoryItemLookUpEditBase properties)
+        {
+            PropertiesBase = properties;
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            properties.Changed += (s, e) => Fill();
+        }
+
+        internal RepositoryItemLookUpEditBase PropertiesBase { get; }
+
+        public event EventHandler EditValueChanged;
+
+        public object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                if (Equals(editValue, value))
+                {
+                    return;
+                }
+                editValue = value;
+                ShowValue();
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (!filling && SelectedIndex >= 0 && !Equals(editValue, values[SelectedIndex]))
+            {
+                editValue = values[SelectedIndex];
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        private void Fill()
+        {
+            Enabled = !PropertiesBase.ReadOnly;
+            IList list = ListBindingHelper.GetList(PropertiesBase.DataSource) as IList;
+            if (watched != null)
+            {
+                watched.ListChanged -= List_ListChanged;
+            }
+            watched = list as IBindingList;
+            if (watched != null)
+            {
+                watched.ListChanged += List_ListChanged;
+            }
+            filling = true;
+            values.Clear();
+            Items.Clear();
+            if (list != null)
+            {
+                PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(list);
+                PropertyDescriptor valueField = fields.Find(PropertiesBase.ValueMember, true);
+                PropertyDescriptor displayField = fields.Find(PropertiesBase.DisplayMember, true) ?? valueField;
+                foreach (object row in list)
+                {
+                    values.Add(valueField == null ? row : valueField.GetValue(row));
+                    Items.Add(Convert.ToString(displayField == null ? row : displayField.GetValue(row)));
+                }
+            }
+            filling = false;
+            ShowValue();
+        }
+
+        private void List_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            Fill();
+        }
+
+        private void ShowValue()
+        {
+            filling = true;
+            int index = -1;
+            for (int i = 0; i < values.Count && index < 0; i++)
+            {
+                if (SameValue(values[i], editValue))
+                {
+                    index = i;
+                }
+            }
+            SelectedIndex = index;
+            filling = false;
+        }
+
+        private static bool SameValue(object a, object b)
+        {
+            if (Equals(a, b))
+            {
+                return true;
+            }
+            return a is IConvertible && b is IConvertible && !(a is DBNull) && !(b is DBNull)
+                && Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
+        }
+    }
+}

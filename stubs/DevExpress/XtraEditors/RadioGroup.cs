@@ -1,0 +1,76 @@
+// Stands in for DevExpress.XtraEditors.RadioGroup: a panel of Windows Forms radio buttons, one per item; EditValue is the value of the checked item.
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class RadioGroup : FlowLayoutPanel
+    {
+        private int selectedIndex = -1;
+
+        public RadioGroup()
+        {
+            Properties.Items.Changed += (s, e) => Fill();
+            Properties.Changed += (s, e) => Enabled = !Properties.ReadOnly;
+        }
+
+        public RepositoryItemRadioGroup Properties { get; } = new RepositoryItemRadioGroup();
+
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler EditValueChanged;
+
+        public int SelectedIndex
+        {
+            get { return selectedIndex; }
+            set
+            {
+                if (value == selectedIndex || value >= Properties.Items.Count)
+                {
+                    return;
+                }
+                selectedIndex = value;
+                for (int i = 0; i < Controls.Count; i++)
+                {
+                    ((RadioButton)Controls[i]).Checked = i == value;
+                }
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public object EditValue
+        {
+            get { return selectedIndex >= 0 ? Properties.Items[selectedIndex].Value : null; }
+            set
+            {
+                int index = -1;
+                for (int i = 0; i < Properties.Items.Count && index < 0; i++)
+                {
+                    if (Equals(Properties.Items[i].Value, value) || Convert.ToString(Properties.Items[i].Value) == Convert.ToString(value))
+                    {
+                        index = i;
+                    }
+                }
+                SelectedIndex = index;
+            }
+        }
+
+        private void Fill()
+        {
+            Controls.Clear();
+            foreach (var item in Properties.Items)
+            {
+                RadioButton button = new RadioButton { Text = item.Description, AutoSize = true };
+                button.CheckedChanged += (s, e) =>
+                {
+                    if (((RadioButton)s).Checked)
+                    {
+                        SelectedIndex = Controls.IndexOf((Control)s);
+                    }
+                };
+                Controls.Add(button);
+            }
+        }
+    }
+}

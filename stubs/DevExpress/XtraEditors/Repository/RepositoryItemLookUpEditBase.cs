@@ -1,0 +1,66 @@
+// Stands in for DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase: the list a lookup picks from (DataSource, ValueMember, DisplayMember); as a grid column's editor it is a combo box column.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemLookUpEditBase : RepositoryItemButtonEdit
+    {
+        private object dataSource;
+        private string valueMember = "";
+        private string displayMember = "";
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; OnChanged(); }
+        }
+
+        public string ValueMember
+        {
+            get { return valueMember; }
+            set { valueMember = value ?? ""; OnChanged(); }
+        }
+
+        public string DisplayMember
+        {
+            get { return displayMember; }
+            set { displayMember = value ?? ""; OnChanged(); }
+        }
+
+        // The display text of the list row whose value member equals the value.
+        internal string GetDisplayText(object value)
+        {
+            IList list = ListBindingHelper.GetList(dataSource) as IList;
+            if (list == null || value == null || value == DBNull.Value)
+            {
+                return null;
+            }
+            PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(list);
+            PropertyDescriptor valueField = fields.Find(valueMember, true);
+            PropertyDescriptor displayField = fields.Find(displayMember, true) ?? valueField;
+            foreach (object row in list)
+            {
+                if (valueField != null && Equals(Convert.ToString(valueField.GetValue(row)), Convert.ToString(value)))
+                {
+                    return Convert.ToString(displayField.GetValue(row));
+                }
+            }
+            return null;
+        }
+
+        internal override DataGridViewColumn CreateGridColumn()
+        {
+            DataGridViewComboBoxColumn column = new DataGridViewComboBoxColumn { ReadOnly = ReadOnly, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+            if (dataSource != null)
+            {
+                column.ValueMember = valueMember;
+                column.DisplayMember = displayMember.Length > 0 ? displayMember : valueMember;
+                column.DataSource = ListBindingHelper.GetList(dataSource);
+            }
+            return column;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+// Stands in for DevExpress.XtraEditors.SpinEdit: a Windows Forms numeric up-down whose EditValue is its decimal Value; Properties bounds and ReadOnly apply.
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class SpinEdit : NumericUpDown
+    {
+        public SpinEdit()
+        {
+            Minimum = decimal.MinValue;
+            Maximum = decimal.MaxValue;
+            DecimalPlaces = 2;
+            Properties.Changed += (s, e) =>
+            {
+                bool bounded = Properties.MinValue != 0 || Properties.MaxValue != 0;
+                Minimum = bounded ? Properties.MinValue : decimal.MinValue;
+                Maximum = bounded ? Properties.MaxValue : decimal.MaxValue;
+                Increment = Properties.Increment;
+                DecimalPlaces = Properties.IsFloatValue ? 2 : 0;
+                ReadOnly = Properties.ReadOnly;
+                InterceptArrowKeys = !Properties.ReadOnly;
+            };
+        }
+
+        public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
+
+        public event EventHandler EditValueChanged;
+
+        public object EditValue
+        {
+            get { return Value; }
+            set { Value = value == null || value == DBNull.Value ? 0 : Math.Min(Maximum, Math.Max(Minimum, Convert.ToDecimal(value))); }
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            EditValueChanged?.Invoke(this, e);
+        }
+    }
+}

@@ -1,0 +1,68 @@
+// Stands in for DevExpress.XtraEditors.TextEdit: a Windows Forms text box whose EditValue follows its text; Properties.ReadOnly and MaxLength apply.
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class TextEdit : TextBox
+    {
+        private object editValue;
+        private bool setting;
+
+        public TextEdit() : this(new RepositoryItemTextEdit())
+        {
+        }
+
+        protected TextEdit(RepositoryItemTextEdit properties)
+        {
+            PropertiesBase = properties;
+            properties.Changed += (s, e) =>
+            {
+                ReadOnly = properties.ReadOnly;
+                MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
+            };
+        }
+
+        internal RepositoryItemTextEdit PropertiesBase { get; }
+
+        public RepositoryItemTextEdit Properties
+        {
+            get { return PropertiesBase; }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        public object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                if (Equals(editValue, value))
+                {
+                    return;
+                }
+                editValue = value;
+                setting = true;
+                Text = value == null || value == DBNull.Value ? "" : value.ToString();
+                setting = false;
+                OnEditValueChanged(EventArgs.Empty);
+            }
+        }
+
+        protected virtual void OnEditValueChanged(EventArgs e)
+        {
+            EditValueChanged?.Invoke(this, e);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (!setting && !Equals(Convert.ToString(editValue), Text))
+            {
+                editValue = Text;
+                OnEditValueChanged(EventArgs.Empty);
+            }
+        }
+    }
+}

@@ -1,0 +1,329 @@
+// Stands in for DevExpress.XtraGrid.Views.Base.ColumnView: columns over the grid's DataGridView, and the rows of the grid's data source by row handle (the list index).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class ColumnView : BaseView
+    {
+        private CurrencyManager manager;
+        private int focused = GridControl.InvalidRowHandle;
+
+        public ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+        }
+
+        public GridColumnCollection Columns { get; }
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event InitNewRowEventHandler InitNewRow;
+
+        public int FocusedRowHandle
+        {
+            get
+            {
+                CurrencyManager cm = Manager;
+                return cm == null || cm.Count == 0 ? GridControl.InvalidRowHandle : cm.Position;
+            }
+            set
+            {
+                CancelUntouchedNewRow();
+                CurrencyManager cm = Manager;
+                if (cm != null && value >= 0 && value < cm.Count)
+                {
+                    cm.Position = value;
+                }
+            }
+        }
+
+        public virtual int RowCount
+        {
+            get { return DataRowCount; }
+        }
+
+        public int DataRowCount
+        {
+            get { return Manager?.Count ?? 0; }
+        }
+
+        public int SelectedRowsCount
+        {
+            get { return GetSelectedRows().Length; }
+        }
+
+        internal CurrencyManager Manager
+        {
+            get { return GridControl?.Manager; }
+        }
+
+        internal object GetRow(int rowHandle)
+        {
+            CurrencyManager cm = Manager;
+            return cm != null && rowHandle >= 0 && rowHandle < cm.Count ? cm.List[rowHandle] : null;
+        }
+
+        public DataRow GetDataRow(int rowHandle)
+        {
+            return (GetRow(rowHandle) as DataRowView)?.Row;
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            return column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+        }
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            object row = GetRow(rowHandle);
+            if (row == null)
+            {
+                return null;
+            }
+            DataRowView rowView = row as DataRowView;
+            if (rowView != null)
+            {
+                return rowView.DataView.Table.Columns.Contains(fieldName) ? rowView[fieldName] : null;
+            }
+            return TypeDescriptor.GetProperties(row).Find(fieldName, true)?.GetValue(row);
+        }
+
+        public object GetFocusedRowCellValue(GridColumn column)
+        {
+            return GetRowCellValue(FocusedRowHandle, column);
+        }
+
+        public object GetFocusedRowCellValue(string fieldName)
+        {
+            return GetRowCellValue(FocusedRowHandle, fieldName);
+        }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (column != null)
+            {
+                SetRowCellValue(rowHandle, column.FieldName, value);
+            }
+        }
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            object row = GetRow(rowHandle);
+            DataRowView rowView = row as DataRowView;
+            if (rowView != null)
+            {
+                rowView[fieldName] = value ?? DBNull.Value;
+            }
+            else if (row != null)
+            {
+                TypeDescriptor.GetProperties(row).Find(fieldName, true)?.SetValue(row, value);
+            }
+            else
+            {
+                return;
+            }
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns[fieldName], value));
+        }
+
+        public void AddNewRow()
+        {
+            CurrencyManager cm = Manager;
+            if (cm == null)
+            {
+                return;
+            }
+            CancelUntouchedNewRow();
+            cm.AddNew();
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(cm.Position));
+        }
+
+        public void DeleteRow(int rowHandle)
+        {
+            CurrencyManager cm = Manager;
+            if (cm != null && rowHandle >= 0 && rowHandle < cm.Count)
+            {
+                cm.RemoveAt(rowHandle);
+            }
+        }
+
+        public void DeleteSelectedRows()
+        {
+            foreach (int rowHandle in GetSelectedRows().OrderByDescending(h => h))
+            {
+                DeleteRow(rowHandle);
+            }
+        }
+
+        public int[] GetSelectedRows()
+        {
+            int count = DataRowCount;
+            List<int> rows = new List<int>();
+            if (GridControl != null)
+            {
+                rows.AddRange(GridControl.Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Where(i => i < count));
+            }
+            int handle = FocusedRowHandle;
+            if (rows.Count == 0 && handle >= 0)
+            {
+                rows.Add(handle);
+            }
+            return rows.Distinct().OrderBy(i => i).ToArray();
+        }
+
+        // The DataGridView opens a new row as soon as its new-item row becomes current; the grid adds a row
+        // only when the user types into it, so a new row that nobody filled is dropped (when the grid shows,
+        // before the view adds or moves, and after the user leaves it).
+        internal bool CancelUntouchedNewRow()
+        {
+            CurrencyManager cm = Manager;
+            DataRowView row = cm != null && cm.Position >= 0 && cm.Position < cm.Count ? cm.Current as DataRowView : null;
+            if (row == null || !row.IsNew || !Untouched(row.Row))
+            {
+                return false;
+            }
+            cm.CancelCurrentEdit();
+            return true;
+        }
+
+        private static bool Untouched(DataRow row)
+        {
+            return row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || Equals(row[c], c.DefaultValue));
+        }
+
+        internal void MoveFirst()
+        {
+            FocusedRowHandle = 0;
+        }
+
+        internal void MovePrev()
+        {
+            FocusedRowHandle = FocusedRowHandle - 1;
+        }
+
+        public void MoveNext()
+        {
+            FocusedRowHandle = FocusedRowHandle + 1;
+        }
+
+        internal void MoveLast()
+        {
+            FocusedRowHandle = DataRowCount - 1;
+        }
+
+        internal bool UpdateCurrentRow()
+        {
+            GridControl?.Grid.EndEdit();
+            Manager?.EndCurrentEdit();
+            return true;
+        }
+
+        internal void CancelUpdateCurrentRow()
+        {
+            GridControl?.Grid.CancelEdit();
+            Manager?.CancelCurrentEdit();
+        }
+
+        public void RefreshData()
+        {
+            Manager?.Refresh();
+        }
+
+        protected override void OnGridControlChanged()
+        {
+            if (GridControl == null)
+            {
+                return;
+            }
+            DataGridView grid = GridControl.Grid;
+            grid.CellValueChanged += (s, e) =>
+            {
+                GridColumn column = e.ColumnIndex >= 0 ? grid.Columns[e.ColumnIndex].Tag as GridColumn : null;
+                if (e.RowIndex >= 0 && column != null)
+                {
+                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
+                }
+            };
+            grid.DefaultValuesNeeded += (s, e) => InitNewRow?.Invoke(this, new InitNewRowEventArgs(e.Row.Index));
+            grid.RowLeave += (s, e) =>
+            {
+                DataRowView row = GetRow(e.RowIndex) as DataRowView;
+                if (row != null && row.IsNew && !grid.IsCurrentRowDirty && Untouched(row.Row) && grid.IsHandleCreated)
+                {
+                    grid.BeginInvoke((Action)(() =>
+                    {
+                        if (row.Row.RowState == DataRowState.Added && Untouched(row.Row))
+                        {
+                            row.Row.Delete();
+                        }
+                    }));
+                }
+            };
+        }
+
+        // Follows the position of the grid's list to raise FocusedRowChanged.
+        internal void Attach()
+        {
+            CurrencyManager cm = Manager;
+            if (cm == manager)
+            {
+                return;
+            }
+            if (manager != null)
+            {
+                manager.PositionChanged -= Manager_PositionChanged;
+                manager.ItemChanged -= Manager_PositionChanged;
+            }
+            manager = cm;
+            if (manager != null)
+            {
+                manager.PositionChanged += Manager_PositionChanged;
+                manager.ItemChanged += Manager_PositionChanged;
+            }
+            Manager_PositionChanged(this, EventArgs.Empty);
+        }
+
+        private void Manager_PositionChanged(object sender, EventArgs e)
+        {
+            int handle = FocusedRowHandle;
+            if (handle != focused)
+            {
+                int previous = focused;
+                focused = handle;
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
+            }
+        }
+
+        internal void ColumnChanged()
+        {
+            GridControl?.Bind();
+        }
+
+        // Sets the DataGridView's options from the view's.
+        internal virtual void ApplyOptions()
+        {
+        }
+
+        // Builds the DataGridView's columns from the visible columns in VisibleIndex order; with no columns the grid shows every field.
+        internal virtual void LayoutColumns()
+        {
+            if (GridControl == null)
+            {
+                return;
+            }
+            DataGridView grid = GridControl.Grid;
+            grid.Columns.Clear();
+            grid.AutoGenerateColumns = Columns.Count == 0;
+            foreach (GridColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+            {
+                grid.Columns.Add(column.CreateGridColumn());
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Stands in for DevExpress.XtraGrid.Views.Grid.GridView: the row-and-column view of a grid; its options set the DataGridView's new row and selection, appearance is plain.
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridView : ColumnView
+    {
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+
+        // The new item row counts as a row while the view shows it.
+        public override int RowCount
+        {
+            get { return Manager == null ? 0 : DataRowCount + (OptionsView.NewItemRowPosition != NewItemRowPosition.None ? 1 : 0); }
+        }
+
+        internal override void ApplyOptions()
+        {
+            GridControl.Grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+            GridControl.Grid.MultiSelect = OptionsSelection.MultiSelect;
+        }
+    }
+}
