@@ -26,3 +26,8 @@ INSERT INTO personal.rolsucursal (codigo, sucursal) VALUES ('001', 'Matriz');
 INSERT INTO facturacion.bodega (codigo, nombre, idempresa) VALUES ('01', 'Matriz', 1);
 INSERT INTO facturacion.region (nombre) VALUES ('Sierra');
 INSERT INTO personal.auditatipo (tipo) VALUES ('Zona'), ('Empresa');
+
+-- The accounting settings and the open period (this year) that the accounting screens read from SeteoC.
+INSERT INTO contabilidad.seteoc (fechaini, fechafin, fecharini, fecharfin, iva, p_minimoneg, listarcuentas, imprimeingreso)
+SELECT y, y + interval '1 year' - interval '1 second', y, y + interval '1 year' - interval '1 second', 15, 0, true, false
+FROM (SELECT date_trunc('year', now())::timestamp) d(y);

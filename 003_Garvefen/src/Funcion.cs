@@ -16,7 +16,7 @@ namespace Garvefen
     /// Helpers the screens call: connection strings from the program's settings, settings
     /// flags, queries on a data set's connection and the audit trail.
     /// </summary>
-    public class Funcion
+    public partial class Funcion
     {
         /// <summary>SqlClient connection string to database stBase, from Garvefen.exe.config.</summary>
         public string AccesoBase(string stBase)
