@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using LibFecha;
 using DevExpress.XtraGrid.Views.Base;
 using C1.Data;
-using C1.C1Excel;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.ComponentModel.Design;

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using LibFecha;
 using C1.Data;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 
 namespace Garvefen
 {

@@ -17,9 +17,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using C1.C1Excel;
 using C1.Data;
 
 namespace Garvefen

@@ -2,12 +2,10 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using System.Drawing.Drawing2D;
 using System.Drawing;
 using System.Diagnostics;

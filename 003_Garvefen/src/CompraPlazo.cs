@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TelriZo;
 using LibFecha;
-using DevExpress.XtraBars;
 using LibContabilidad.DataObjects;
 using DevExpress.XtraGrid;
 

@@ -7,22 +7,14 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraEditors.Controls;
-using CrystalDecisions.Shared;
 using C1.Data;
-using Telerik.Reporting;
 using System.Xml;
 using System.Net.Mail;
 using System.Net.Mime;
-using Newtonsoft.Json;
 
 using System.Drawing.Printing;
 namespace Garvefen

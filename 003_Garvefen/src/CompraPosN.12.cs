@@ -13,7 +13,6 @@ using System.Runtime.InteropServices;   // Para acceder a librería dlls
 using System.Data.OleDb;
 
 // Acceso a C1....
-using C1.C1Excel;
 
 // Llamada de BarraDato como BLC
 using TelriZo;
@@ -25,8 +24,6 @@ using System.Management;
 
 
 // Para usar datos de Informe
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 using LibFecha;
 using DevExpress.XtraEditors;
@@ -39,9 +36,7 @@ using DevExpress.XtraPrinting;
 
 using LibContabilidad.DataObjects;
 
-using Telerik.Reporting.Drawing;
 
-using Newtonsoft.Json;
 
 namespace Garvefen
 {

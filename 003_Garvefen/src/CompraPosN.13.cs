@@ -416,7 +416,7 @@ namespace Garvefen
                 // A null idEstado is written back into the row as 0 before the comparison, even if
                 // editing is refused.
                 if (drCompra["idEstado"] == DBNull.Value) drCompra["idEstado"] = 0;
-                if ((int)drCompra["idEstado"] >= (int)EstadoDocumento.Verificado)
+                if ((int)drCompra["idEstado"] >= (int)EstadoPedido.Verificado)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("No tiene acceso a Editar Pedidos despues de Verificado", "Seguridad",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);

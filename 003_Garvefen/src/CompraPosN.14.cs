@@ -4,23 +4,13 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using TelriZo;
-using BCrypt.Net;
-using C1.C1Excel;
-using DevExpress.Utils.Controls;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraTreeList.Columns;
-using FirmadoSRI;
 using LibContabilidad.DataObjects;
 using LibFecha;
-using LibSriRuc;
 using ICSharpCode.SharpZipLib.Zip;
-using Telerik.Reporting;
-using Telerik.Reporting.Processing;
 
 
 namespace Garvefen

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Data;
 using DevExpress.Data;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

@@ -4,10 +4,8 @@ using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
 using TelriZo;
-using C1.C1Excel;
 using C1.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace Garvefen
 {

@@ -9,12 +9,6 @@ using LibFecha;
 using DevExpress.XtraPrinting;
 using TelriZo;
 using DevExpress.XtraGrid.Columns;
-using LibApiWindows;
-using DevExpress.XtraBars;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Bson;
-using Telerik.WinControls.Data;
-using Newtonsoft.Json.Converters;
 
 namespace Garvefen
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using TelriZo;
 using C1.Data;
 using System.Data.SqlClient;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using LibContabilidad;
 using DevExpress.XtraGrid.Columns;

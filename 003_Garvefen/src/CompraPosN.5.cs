@@ -11,18 +11,12 @@ using System.Drawing.Drawing2D;
 using System.Xml.Xsl;
 using TelriZo;
 using System.Reflection.Emit;
-using C1.C1Excel;
 using DevExpress.XtraEditors;
 using LibContabilidad.DataObjects;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Pkcs;
-using LibSriRuc;
-using LibInfoelect;
-using Newtonsoft.Json.Linq;
-using Newtonsoft.Json;
 using System.Collections.Generic;
-using DevExpress.XtraBars.Ribbon;
 using System.Drawing.Printing;
 
 #endregion

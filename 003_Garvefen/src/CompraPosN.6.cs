@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using TelriZo;
 using C1.Data;
 using DevExpress.LookAndFeel;
-using DevExpress.Printing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using LibFecha;
-using C1.C1Excel;
 using System.Globalization;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
-using LibInfoelect;
 
 namespace Garvefen
 {

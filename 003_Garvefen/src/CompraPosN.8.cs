@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using C1.Data;
-using DevExpress.XtraPivotGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using TelriZo;
-using C1.C1Excel;
 
 namespace Garvefen
 {

@@ -6,7 +6,6 @@ using LibContabilidad.DataObjects;
 using DevExpress.XtraEditors;
 using TelriZo;
 using DevExpress.XtraGrid;
-using LibInfoelect;
 using DevExpress.XtraGrid.Columns;
 using C1.Data;
 

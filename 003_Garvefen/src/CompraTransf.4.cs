@@ -5,14 +5,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using C1.Data;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Localization;
 using TelriZo;
-using Telerik.Reporting;
-using Telerik.Reporting.Processing;
-using LibApiWindows;
 
 namespace Garvefen
 {

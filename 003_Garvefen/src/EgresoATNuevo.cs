@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using C1.Data;
-using C1.C1Excel;
 using System.Collections;
 using System.Linq;
 using System.Xml;

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Diagnostics;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using TelriZo;
 using DevExpress.XtraPrinting.Preview;
 

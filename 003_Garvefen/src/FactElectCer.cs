@@ -17,7 +17,6 @@ using TelriZo;
 using LibSriRuc.NetFrameworkAPP;
 using LibContabilidad.DataObjects;
 using System.Collections.Generic;
-using C1.C1Excel;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Export;

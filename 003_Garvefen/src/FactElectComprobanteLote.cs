@@ -7,7 +7,6 @@ using System.Management;
 using C1.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using ICSharpCode.SharpZipLib.Zip;
 

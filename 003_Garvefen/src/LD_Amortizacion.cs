@@ -63,7 +63,7 @@ namespace Garvefen
         {
             // Shown non-modal under the same MDI parent. This grid loads only once, in Load, so it
             // does not reflect edits made there.
-            LD_AmortizaEdita frm = new LD_AmortizaEdita(idCompra);
+            L_AmortizaEdita frm = new L_AmortizaEdita(idCompra);
             frm.MdiParent = this.MdiParent;
             frm.Show();
         }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using LibFacturacion;
 using DevExpress.XtraEditors.Controls;
 
-using Validar;
 namespace Garvefen
 {
 

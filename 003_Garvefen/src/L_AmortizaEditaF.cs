@@ -3,15 +3,9 @@ namespace Garvefen
     using C1.Data;
     using DevExpress.Data;
     using DevExpress.LookAndFeel;
-    using DevExpress.Skins;
     using DevExpress.Utils;
-    using DevExpress.Utils.Controls;
-    using DevExpress.Utils.Drawing;
-    using DevExpress.Utils.Menu;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.Container;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.Drawing;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraPrinting;
     using System;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using C1.C1Excel;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Globalization;

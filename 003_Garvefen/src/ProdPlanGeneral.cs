@@ -8,7 +8,6 @@ namespace Garvefen
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrintingLinks;
     using LibFecha;
     using System;
     using System.Collections;

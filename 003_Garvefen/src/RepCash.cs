@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using C1.Data;
 using LibFecha;
 

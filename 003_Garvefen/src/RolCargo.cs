@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid;
 
 using C1.Data;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Garvefen.Modulos;
 using DevExpress.XtraEditors;
-using LibInfoelect;
 
 namespace Garvefen
 {

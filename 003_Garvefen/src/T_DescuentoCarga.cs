@@ -5,7 +5,6 @@ namespace Garvefen
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
     using System;
     using System.ComponentModel;
     using System.Drawing;

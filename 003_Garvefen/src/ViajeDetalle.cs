@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using C1.Data;
-using DevExpress.XtraBars;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;

@@ -332,10 +332,13 @@ namespace SqlServerStandIn
             }
             int curCmd = kind switch { "SELECT" => 0xC1, "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, _ => 0xE0 };
             bool savepoint = inTx;
+            // A procedure may return refcursors (its result sets, of any shape); they live until its transaction ends.
+            bool ownTx = kind == "EXEC" && !inTx;
             var body = NewWriter();
             try
             {
                 if (savepoint) Exec("SAVEPOINT tds_stmt");
+                if (ownTx) Exec("BEGIN");
                 NpgsqlCommand Command(bool typed)
                 {
                     var c = new NpgsqlCommand(sql, pg);
@@ -355,14 +358,21 @@ namespace SqlServerStandIn
                 {
                     // a parameter PostgreSQL can't type from its place (@p IS NULL): send the values typed
                     if (savepoint) Exec("ROLLBACK TO SAVEPOINT tds_stmt");
+                    if (ownTx) { Exec("ROLLBACK"); Exec("BEGIN"); }
                     reader = Command(true).ExecuteReader();
                 }
                 bool anyResult = false;
-                using (var rd = reader)
+                var cursors = new List<string>();
+                var rd = reader;
+                while (rd != null)
                 {
+                    int affected;
+                    try
+                    {
                     do
                     {
                         if (rd.FieldCount == 0) continue;
+                        if (rd.FieldCount == 1 && rd.GetDataTypeName(0) == "refcursor") { while (rd.Read()) if (!rd.IsDBNull(0)) cursors.Add(rd.GetString(0)); continue; }
                         if (Enumerable.Range(0, rd.FieldCount).Any(i => rd.GetDataTypeName(i) == "void")) { while (rd.Read()) { } continue; }
                         anyResult = true;
                         var rows = new List<object[]>();
@@ -391,9 +401,21 @@ namespace SqlServerStandIn
                         }
                         body.Done(doneToken, 0x11, 0xC1, rows.Count);
                     } while (rd.NextResult());
+                    affected = rd.RecordsAffected;
+                    }
+                    finally { rd.Dispose(); }
+                    rd = null;
+                    if (cursors.Count > 0)
+                    {
+                        string cursor = cursors[0];
+                        cursors.RemoveAt(0);
+                        rd = new NpgsqlCommand("FETCH ALL FROM \"" + cursor.Replace("\"", "\"\"") + "\"", pg).ExecuteReader();
+                        continue;
+                    }
                     if (!anyResult)
-                        body.Done(doneToken, kind is "SELECT" or "EXEC" ? 0x01 : 0x11, curCmd, Math.Max(0, rd.RecordsAffected));
+                        body.Done(doneToken, kind is "SELECT" or "EXEC" ? 0x01 : 0x11, curCmd, Math.Max(0, affected));
                 }
+                if (ownTx) Exec("COMMIT");
                 if (savepoint) Exec("RELEASE SAVEPOINT tds_stmt");
                 w.Raw(body.ToArray());
                 return true;
@@ -401,6 +423,7 @@ namespace SqlServerStandIn
             catch (Exception e) when (e is PostgresException || e is NpgsqlException || e is ParamException || e is InvalidCastException || e is FormatException || e is OverflowException || e is NotSupportedException)
             {
                 if (savepoint) { try { Exec("ROLLBACK TO SAVEPOINT tds_stmt"); } catch { } }
+                if (ownTx) { try { Exec("ROLLBACK"); } catch { } }
                 int number = 50000;
                 string message = e.Message;
                 if (e is PostgresException pe)

@@ -86,6 +86,11 @@ namespace C1.Data
             Fill(new FilterConditions(), false);
         }
 
+        public void Fill(FilterCondition filter, bool keepRows)
+        {
+            Fill(new FilterConditions { filter }, keepRows);
+        }
+
         // Raises BeforeFill (where the screens set the connection), then loads each table view with
         // SELECT <columns> FROM <view> WHERE <its conditions>; keepRows adds to the rows already there.
         public void Fill(FilterConditions filter, bool keepRows)

@@ -5,8 +5,11 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class CheckEdit : CheckBox
+    public class CheckEdit : CheckBox, BaseEdit
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public string ToolTip { get; set; }
+
         public CheckEdit()
         {
             Properties.Changed += (s, e) =>

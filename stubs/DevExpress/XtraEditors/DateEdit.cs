@@ -5,8 +5,12 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class DateEdit : DateTimePicker
+    public class DateEdit : DateTimePicker, BaseEdit
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public string ToolTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+
         private object editValue;
         private bool setting;
 

@@ -8,8 +8,11 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class LookUpEditBase : ComboBox
+    public class LookUpEditBase : ComboBox, BaseEdit
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public string ToolTip { get; set; }
+
         private readonly ArrayList values = new ArrayList();
         private IBindingList watched;
         private object editValue;
@@ -49,6 +52,18 @@ namespace DevExpress.XtraEditors
                 editValue = values[SelectedIndex];
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
+        }
+
+        /// <summary>The value of field stField in the list row of the picked value; null when none is picked.</summary>
+        public object GetColumnValue(string stField)
+        {
+            IList list = ListBindingHelper.GetList(PropertiesBase.DataSource) as IList;
+            if (list == null || SelectedIndex < 0 || SelectedIndex >= list.Count)
+            {
+                return null;
+            }
+            PropertyDescriptor field = ListBindingHelper.GetListItemProperties(list).Find(stField, true);
+            return field == null ? null : field.GetValue(list[SelectedIndex]);
         }
 
         private void Fill()

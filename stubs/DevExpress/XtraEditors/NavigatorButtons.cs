@@ -9,6 +9,7 @@ namespace DevExpress.XtraEditors
         }
 
         internal NavigatorButton[] All { get; }
+        public bool EnabledAutoRepeat { get; set; } = true;
         public NavigatorButton First { get; } = new NavigatorButton(NavigatorButtonType.First, "|<");
         public NavigatorButton PrevPage { get; } = new NavigatorButton(NavigatorButtonType.PrevPage, "<<");
         public NavigatorButton Prev { get; } = new NavigatorButton(NavigatorButtonType.Prev, "<");

@@ -5,8 +5,11 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class RadioGroup : FlowLayoutPanel
+    public class RadioGroup : FlowLayoutPanel, BaseEdit
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public string ToolTip { get; set; }
+
         private int selectedIndex = -1;
 
         public RadioGroup()

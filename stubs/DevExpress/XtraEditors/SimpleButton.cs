@@ -3,8 +3,11 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public class SimpleButton : Button
+    public class SimpleButton : Button, BaseControl
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
         private readonly ToolTip toolTip = new ToolTip();
         private string toolTipText = "";
 

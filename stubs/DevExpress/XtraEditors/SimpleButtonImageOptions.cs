@@ -30,5 +30,11 @@ namespace DevExpress.XtraEditors
             get { return button.ImageIndex; }
             set { button.ImageIndex = value; }
         }
+
+        public ImageLocation Location
+        {
+            get { return button.ImageAlign == ContentAlignment.MiddleCenter ? ImageLocation.MiddleCenter : ImageLocation.Default; }
+            set { button.ImageAlign = value == ImageLocation.MiddleCenter ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft; }
+        }
     }
 }

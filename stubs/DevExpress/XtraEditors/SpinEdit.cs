@@ -5,8 +5,11 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class SpinEdit : NumericUpDown
+    public class SpinEdit : NumericUpDown, BaseEdit
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public string ToolTip { get; set; }
+
         public SpinEdit()
         {
             Minimum = decimal.MinValue;

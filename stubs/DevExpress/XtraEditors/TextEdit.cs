@@ -5,8 +5,11 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class TextEdit : TextBox
+    public class TextEdit : TextBox, BaseEdit
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public string ToolTip { get; set; }
+
         private object editValue;
         private bool setting;
 
@@ -21,6 +24,7 @@ namespace DevExpress.XtraEditors
             {
                 ReadOnly = properties.ReadOnly;
                 MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
+                PasswordChar = properties.PasswordChar;
             };
         }
 

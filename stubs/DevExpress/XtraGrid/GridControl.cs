@@ -9,8 +9,10 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : Control, ISupportInitialize
+    public class GridControl : Control, ISupportInitialize, DevExpress.XtraPrinting.IPrintable
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+
         internal const int InvalidRowHandle = int.MinValue;
 
         internal readonly DataGridView Grid = new DataGridView();
@@ -32,10 +34,31 @@ namespace DevExpress.XtraGrid
             Controls.Add(Grid);
             Controls.Add(EmbeddedNavigator);
             Grid.KeyDown += (s, e) => OnKeyDown(e);
+            Grid.EditingControlShowing += (s, e) =>
+            {
+                e.Control.KeyDown -= Editor_KeyDown;
+                e.Control.KeyDown += Editor_KeyDown;
+                e.Control.KeyPress -= Editor_KeyPress;
+                e.Control.KeyPress += Editor_KeyPress;
+            };
             Grid.DoubleClick += (s, e) => OnDoubleClick(e);
         }
 
         public ControlNavigator EmbeddedNavigator { get; }
+
+        // A key pressed in the editor of a cell.
+        public event KeyEventHandler EditorKeyDown;
+
+        private void Editor_KeyDown(object sender, KeyEventArgs e)
+        {
+            EditorKeyDown?.Invoke(this, e);
+        }
+
+        // A character typed in a cell's editor goes to the KeyPress handlers of the column's ColumnEdit.
+        private void Editor_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            (Grid.CurrentCell?.OwningColumn?.Tag as GridColumn)?.ColumnEdit?.RaiseKeyPress(sender, e);
+        }
 
         // The hosted DataGridView cannot move its current row while it has no room.
         protected override System.Drawing.Size DefaultSize
@@ -44,6 +67,8 @@ namespace DevExpress.XtraGrid
         }
 
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 
         public bool UseEmbeddedNavigator
         {
@@ -118,6 +143,10 @@ namespace DevExpress.XtraGrid
         protected override void OnBindingContextChanged(System.EventArgs e)
         {
             base.OnBindingContextChanged(e);
+            if (dataSource != null && (mainView as ColumnView)?.Columns.Count == 0)
+            {
+                Bind();
+            }
             (mainView as ColumnView)?.Attach();
         }
 

@@ -12,6 +12,16 @@ namespace DevExpress.XtraEditors.Controls
             Kind = kind;
         }
 
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            EditorButtonImageOptions imageOptions, DevExpress.Utils.KeyShortcut shortcut,
+            DevExpress.Utils.AppearanceObject appearance, DevExpress.Utils.AppearanceObject appearanceHovered,
+            DevExpress.Utils.AppearanceObject appearancePressed, DevExpress.Utils.AppearanceObject appearanceDisabled,
+            string toolTip, object tag, object superTip, DevExpress.Utils.ToolTipAnchor toolTipAnchor) : this(kind)
+        {
+            Caption = caption ?? "";
+            Visible = visible;
+        }
+
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public bool Visible { get; set; } = true;

@@ -4,6 +4,7 @@ namespace DevExpress.XtraEditors.Mask
     public class MaskProperties
     {
         public string EditMask { get; set; } = "";
+        public bool BeepOnError { get; set; }
         public MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
     }

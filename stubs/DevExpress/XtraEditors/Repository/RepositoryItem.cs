@@ -4,11 +4,29 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem
+    public class RepositoryItem : System.ComponentModel.ISupportInitialize
     {
         private bool readOnly;
 
         public string Name { get; set; }
+        public bool AutoHeight { get; set; } = true;
+        public bool AllowMouseWheel { get; set; } = true;
+        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceDisabled { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; } = new DevExpress.Utils.AppearanceObject();
+        public string NullText { get; set; } = "";
+        public event KeyPressEventHandler KeyPress;
+
+        // A key typed in the editor of a grid cell whose column edits with these settings.
+        internal void RaiseKeyPress(object sender, KeyPressEventArgs e)
+        {
+            KeyPress?.Invoke(sender, e);
+        }
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
+        public DevExpress.Utils.FormatInfo EditFormat { get; } = new DevExpress.Utils.FormatInfo();
 
         public bool ReadOnly
         {

@@ -6,6 +6,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public BorderStyles ButtonsStyle { get; set; }
+        public TextEditStyles TextEditStyle { get; set; }
 
         public event ButtonPressedEventHandler ButtonClick;
 

@@ -3,16 +3,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit
     {
-        private string caption = "";
-
-        public string Caption
-        {
-            get { return caption; }
-            set { caption = value ?? ""; OnChanged(); }
-        }
-
         internal override DataGridViewColumn CreateGridColumn()
         {
             return new DataGridViewCheckBoxColumn { ReadOnly = ReadOnly };

@@ -3,5 +3,9 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
+        public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
+        public CalendarView CalendarView { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
     }
 }

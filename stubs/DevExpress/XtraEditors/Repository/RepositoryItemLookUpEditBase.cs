@@ -12,6 +12,12 @@ namespace DevExpress.XtraEditors.Repository
         private string valueMember = "";
         private string displayMember = "";
 
+        public PopupFilterMode PopupFilterMode { get; set; }
+        public System.Drawing.Size PopupFormSize { get; set; }
+        public int PopupWidth { get; set; }
+        public bool ShowFooter { get; set; } = true;
+
+
         public object DataSource
         {
             get { return dataSource; }

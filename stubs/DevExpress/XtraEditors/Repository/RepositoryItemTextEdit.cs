@@ -6,10 +6,20 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         private int maxLength;
+        private char passwordChar;
+
+        public char PasswordChar
+        {
+            get { return passwordChar; }
+            set { passwordChar = value; OnChanged(); }
+        }
 
         public MaskProperties Mask { get; } = new MaskProperties();
 
-        public string NullText { get; set; } = "";
+        public string NullValuePrompt { get; set; } = "";
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
 
         public int MaxLength
         {

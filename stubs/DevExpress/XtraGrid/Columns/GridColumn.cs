@@ -15,7 +15,27 @@ namespace DevExpress.XtraGrid.Columns
 
         public string Name { get; set; }
 
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public string UnboundExpression { get; set; } = "";
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
+        public System.Collections.Generic.List<GridSummaryItem> Summary { get; } = new System.Collections.Generic.List<GridSummaryItem>();
+        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceCell { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.FormatInfo GroupFormat { get; } = new DevExpress.Utils.FormatInfo();
+
         public ColumnView View { get; internal set; }
+
+        // The type of the field in the view's rows (object while the grid has no rows source).
+        public System.Type ColumnType
+        {
+            get
+            {
+                var props = View?.GridControl?.Manager?.GetItemProperties();
+                return props?.Find(fieldName, true)?.PropertyType ?? typeof(object);
+            }
+        }
 
         public string Caption
         {
@@ -67,6 +87,7 @@ namespace DevExpress.XtraGrid.Columns
             column.DataPropertyName = fieldName;
             column.HeaderText = Caption;
             column.Width = width;
+            column.DefaultCellStyle.Format = DisplayFormat.FormatString;
             column.Tag = this;
             return column;
         }

@@ -9,14 +9,29 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string Name { get; set; }
 
+        // Raised when the user double-clicks the grid that shows this view.
+        public event System.EventHandler DoubleClick;
+
         public GridControl GridControl
         {
             get { return gridControl; }
             set
             {
                 gridControl = value;
+                if (value != null) value.DoubleClick += (s, e) => { if (value.MainView == this) DoubleClick?.Invoke(this, e); };
                 OnGridControlChanged();
             }
+        }
+
+        // The rows the view shows (a column view counts its data rows).
+        public virtual int RowCount
+        {
+            get { return 0; }
+        }
+
+        // Makes the view's columns from the fields of the grid's rows (a column view does).
+        public virtual void PopulateColumns()
+        {
         }
 
         public virtual void BeginInit()

@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event InitNewRowEventHandler InitNewRow;
+        public event MouseEventHandler MouseUp;
 
         public int FocusedRowHandle
         {
@@ -44,7 +45,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public virtual int RowCount
+        public override int RowCount
         {
             get { return DataRowCount; }
         }
@@ -235,6 +236,43 @@ namespace DevExpress.XtraGrid.Views.Base
             Manager?.Refresh();
         }
 
+        public void RefreshRow(int rowHandle)
+        {
+            if (GridControl != null && rowHandle >= 0 && rowHandle < GridControl.Grid.RowCount)
+            {
+                GridControl.Grid.InvalidateRow(rowHandle);
+            }
+        }
+
+        public void SelectRow(int rowHandle)
+        {
+            if (GridControl != null && rowHandle >= 0 && rowHandle < GridControl.Grid.RowCount)
+            {
+                GridControl.Grid.Rows[rowHandle].Selected = true;
+            }
+        }
+
+        /// <summary>The column of the grid's current cell; setting it moves the current cell to that column in the focused row.</summary>
+        public GridColumn FocusedColumn
+        {
+            get { return GridControl?.Grid.CurrentCell?.OwningColumn?.Tag as GridColumn; }
+            set
+            {
+                DataGridView grid = GridControl?.Grid;
+                DataGridViewColumn column = grid?.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == value);
+                int row = grid?.CurrentCell?.RowIndex ?? FocusedRowHandle;
+                if (column != null && column.Visible && row >= 0 && row < grid.RowCount)
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells[column.Index];
+                }
+            }
+        }
+
+        public void ShowEditor()
+        {
+            GridControl?.Grid.BeginEdit(true);
+        }
+
         protected override void OnGridControlChanged()
         {
             if (GridControl == null)
@@ -251,6 +289,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             };
             grid.DefaultValuesNeeded += (s, e) => InitNewRow?.Invoke(this, new InitNewRowEventArgs(e.Row.Index));
+            grid.MouseUp += (s, e) => MouseUp?.Invoke(this, e);
             grid.RowLeave += (s, e) =>
             {
                 DataRowView row = GetRow(e.RowIndex) as DataRowView;
@@ -300,9 +339,30 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        // Replaces the columns with one visible column for each field of the grid's rows.
+        public override void PopulateColumns()
+        {
+            Columns.Clear();
+            System.ComponentModel.PropertyDescriptorCollection fields = GridControl?.Manager?.GetItemProperties();
+            if (fields == null)
+            {
+                return;
+            }
+            int index = 0;
+            foreach (System.ComponentModel.PropertyDescriptor field in fields)
+            {
+                Columns.Add(new GridColumn { FieldName = field.Name, VisibleIndex = index++ });
+            }
+        }
+
+        private bool populating;
+
         internal void ColumnChanged()
         {
-            GridControl?.Bind();
+            if (!populating)
+            {
+                GridControl?.Bind();
+            }
         }
 
         // Sets the DataGridView's options from the view's.
@@ -316,6 +376,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (GridControl == null)
             {
                 return;
+            }
+            // A view with no columns gets one for each field of its rows when it is bound, as the grid does.
+            if (Columns.Count == 0 && GridControl.Manager != null)
+            {
+                populating = true;
+                try { PopulateColumns(); } finally { populating = false; }
             }
             DataGridView grid = GridControl.Grid;
             grid.Columns.Clear();

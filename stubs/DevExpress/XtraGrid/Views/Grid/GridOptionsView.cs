@@ -9,5 +9,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowFooter { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
     }
 }

@@ -10,6 +10,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public System.Collections.Generic.List<GridSummaryItem> GroupSummary { get; } = new System.Collections.Generic.List<GridSummaryItem>();
+        public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
+        // Widens the grid's columns to their contents.
+        public void BestFitColumns()
+        {
+            GridControl?.Grid.AutoResizeColumns();
+        }
 
         // The new item row counts as a row while the view shows it.
         public override int RowCount
@@ -21,6 +34,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             GridControl.Grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None;
             GridControl.Grid.MultiSelect = OptionsSelection.MultiSelect;
+            GridControl.Grid.ReadOnly = !OptionsBehavior.Editable;
         }
     }
 }

@@ -1,0 +1,7 @@
+// Stands in for DevExpress.Utils.SuperToolTip: a rich tool tip (none is shown by the stand-in editors).
+namespace DevExpress.Utils
+{
+    public class SuperToolTip
+    {
+    }
+}

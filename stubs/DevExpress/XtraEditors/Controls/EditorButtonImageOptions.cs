@@ -1,0 +1,10 @@
+// Stands in for DevExpress.XtraEditors.Controls.EditorButtonImageOptions: the image of an editor button (plain).
+using System.Drawing;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class EditorButtonImageOptions
+    {
+        public Image Image { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stands in for DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider: the Windows Forms error provider.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public class DXErrorProvider : ErrorProvider
+    {
+        public DXErrorProvider()
+        {
+        }
+
+        public DXErrorProvider(IContainer container) : base(container)
+        {
+        }
+    }
+}

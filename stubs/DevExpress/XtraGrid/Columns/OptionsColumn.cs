@@ -1,0 +1,10 @@
+// Stands in for DevExpress.XtraGrid.Columns.OptionsColumn: whether the user may edit or group by a column.
+namespace DevExpress.XtraGrid.Columns
+{
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowGroup { get; set; } = true;
+    }
+}

@@ -1,0 +1,49 @@
+// Stands in for DevExpress.XtraTab.XtraTabControl: a Windows Forms tab control whose TabPages hide the pages that are not PageVisible.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabControl : TabControl, ISupportInitialize
+    {
+        public XtraTabControl()
+        {
+            TabPages = new XtraTabPageCollection(this);
+        }
+
+        public new XtraTabPageCollection TabPages { get; }
+
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+
+        public XtraTabPage SelectedTabPage
+        {
+            get { return SelectedTab as XtraTabPage; }
+            set { SelectedTab = value; }
+        }
+
+        internal void ShowPages()
+        {
+            var selected = SelectedTab;
+            base.TabPages.Clear();
+            foreach (XtraTabPage page in TabPages)
+            {
+                if (page.PageVisible)
+                {
+                    base.TabPages.Add(page);
+                }
+            }
+            if (selected != null && base.TabPages.Contains(selected))
+            {
+                SelectedTab = selected;
+            }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}
