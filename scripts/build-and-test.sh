@@ -7,7 +7,7 @@ if [ -f scripts/start-services.sh ]; then bash scripts/start-services.sh; fi
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: *//')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$runner" bin/Garvefen.Tests.dll -parallel none -xml /tmp/garvefen-tests.xml
+MONO_IOMAP=all timeout 1800 xvfb-run -a mono "$runner" bin/Garvefen.Tests.dll -parallel none -xml /tmp/garvefen-tests.xml
 rc=$?
 set -e
 python3 - <<'PY'

@@ -35,6 +35,15 @@ for f in "$root"/database/*.sql; do
   PGOPTIONS="-c client_min_messages=warning" PGPASSWORD=garvefen psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U garvefen -d garvefen -f "$f" >/dev/null
 done
 
+# The SRI web services stand-in (stubs/SriWs, built by the solution into bin/), when built
+sri_pid=/tmp/garvefen-sri.pid
+if [ -f "$sri_pid" ] && kill -0 "$(cat "$sri_pid")" 2>/dev/null; then kill "$(cat "$sri_pid")"; fi
+rm -f "$sri_pid"
+if [ -f "$root/bin/SriWs.exe" ]; then
+  nohup mono "$root/bin/SriWs.exe" "${GARVEFEN_SRI_PORT:-18443}" >/tmp/garvefen-sri.log 2>&1 &
+  echo $! >"$sri_pid"
+fi
+
 # The SQL Server stand-in: built when missing or older than its sources
 dll="$root/bin/SqlServer/SqlServer.dll"
 if [ ! -f "$dll" ] || [ -n "$(find "$root/stubs/SqlServer" -newer "$dll" -type f \( -name '*.cs' -o -name '*.csproj' \))" ]; then

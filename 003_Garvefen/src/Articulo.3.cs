@@ -5,17 +5,12 @@ namespace Garvefen
 	using System.Drawing;
 	using System.Windows.Forms;
 	using LibFecha;
-	using BarraDatosSqlExpress;
-	using BarraDatosSql;
 	using System.Data.SqlClient;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraPrinting;
 	using DevExpress.XtraGrid.Views.Grid;
 	using DevExpress.XtraGrid.Columns;
 	using DevExpress.XtraEditors.Controls;
-	using CrystalDecisions.Shared;
-	using CrystalDecisions.CrystalReports.Engine;
-	using LibApiWindows;
 	using FormatType = DevExpress.Utils.FormatType;
 	
 	public partial class Articulo : DevExpress.XtraEditors.XtraForm

@@ -6,8 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Garvefen.Clases;
-using Garvefen.Controles;
 using LibContabilidad.DataObjects;
 using LibFecha;
 using System.ComponentModel.Design;

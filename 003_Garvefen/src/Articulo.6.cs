@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using C1.Data;
-using C1.C1Excel;
 
 namespace Garvefen
 {

@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using System.Security.Cryptography;
 using DevExpress.XtraGrid;

@@ -1,13 +1,11 @@
 using System;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views;
 using System.Data.SqlClient;
 using System.IO;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Data;
 using System.Windows.Forms;
-using Garvefen.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Resources;

@@ -5,24 +5,16 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
 using TelriZo;
 using LibFecha;
-using TelriZo.Tablas;
 using LibContabilidad.DataObjects;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors.ButtonPanel;
-using System.Management;
 using C1.Data.SchemaObjects;
 
 namespace Garvefen

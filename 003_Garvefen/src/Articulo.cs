@@ -1,24 +1,14 @@
 using TelriZo;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
-using FirmadoSRI;
 using LibContabilidad.DataObjects;
 using LibFecha;
-using LibInfoelect;
-using LibSriRuc;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using WinSCP;
-using C1.C1Excel;
-using oModalDialog;
-using VariablesEmpresa;
-using LibWocu;
 
 namespace Garvefen
 {

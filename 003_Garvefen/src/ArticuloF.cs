@@ -1,7 +1,6 @@
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using LibFecha;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Repository;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using C1.C1Excel;
 using DevExpress.XtraGrid.Views.Base;
 using LibFecha;
 using DevExpress.XtraGrid.Columns;

@@ -2573,7 +2573,7 @@ namespace Garvefen {
       this.periodoMensaje.Hasta = new System.DateTime(2020, 7, 24, 0, 0, 0, 0);
       this.periodoMensaje.Location = new System.Drawing.Point(294, 8);
       this.periodoMensaje.Name = "periodoMensaje";
-      this.periodoMensaje.Orientacion = LibFecha.Orientacion.Horizontal;
+      this.periodoMensaje.Orientacion = 0;
       this.periodoMensaje.Size = new System.Drawing.Size(339, 34);
       this.periodoMensaje.TabIndex = 234;
       // 

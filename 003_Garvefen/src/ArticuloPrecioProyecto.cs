@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using C1.Data;
 using LibFecha;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSplashScreen;
 
 
 namespace Garvefen

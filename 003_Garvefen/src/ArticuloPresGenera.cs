@@ -5,7 +5,6 @@ namespace Garvefen
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using DevExpress.XtraEditors;
-	using C1.C1Excel;
 	using TelriZo;
 
 	public class ArticuloPresGenera : DevExpress.XtraEditors.XtraForm
@@ -92,7 +91,7 @@ namespace Garvefen
             this.periodo1.Hasta = new System.DateTime(2016, 11, 24, 0, 0, 0, 0);
             this.periodo1.Location = new System.Drawing.Point(19, 15);
             this.periodo1.Name = "periodo1";
-            this.periodo1.Orientacion = LibFecha.PeriodoOrientacion.Horizontal;
+            this.periodo1.Orientacion = 0;
             this.periodo1.Size = new System.Drawing.Size(338, 32);
             this.periodo1.TabIndex = 234;
             // 

@@ -8,13 +8,9 @@ using System.Xml.Serialization;
 
 using TelriZo;
 using LibFecha;
-using LibSriRuc;
-using LibInfoelect;
 
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 

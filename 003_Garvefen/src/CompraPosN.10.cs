@@ -12,6 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;
 using C1.Data;
+using Telerik.Reporting;
 using System.Xml;
 using System.Net.Mail;
 using System.Net.Mime;

@@ -14,23 +14,17 @@ using System.Xml.Schema;
 using System.Management;
 using DevExpress.XtraEditors;
 using TelriZo;
-using LibSriRuc.NetFrameworkAPP;
 using LibContabilidad.DataObjects;
 using System.Collections.Generic;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Export;
 using DevExpress.XtraPrinting;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using DevExpress.XtraGrid.Columns;
 using System.Security.Cryptography.Pkcs;
-using Telerik.Reporting;
-using Telerik.Reporting.Processing;
-using LibInfoelect;
 using DevExpress.LookAndFeel;
 using firmadosri;
-using ICSharpCode.SharpZipLib.Zip;
 #endregion
 
 namespace Garvefen

@@ -2,17 +2,10 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraExport;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using LibFecha;
 using C1.Data;
-using Garvefen.Conectividad;
-using Garvefen.Globales;
-using Garvefen.Clases;
-using Garvefen.Datasets;
-using Garvefen.Repot;
 
 
 namespace Garvefen {

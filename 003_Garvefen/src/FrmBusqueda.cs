@@ -1,7 +1,6 @@
 using System; 
 using DevExpress.XtraEditors;
 using DevExpress.Data; 
-using DevExpress.Printing; 
 using System.Drawing; 
 using DevExpress.XtraPrinting; 
 using System.Windows.Forms;
@@ -1062,7 +1061,7 @@ namespace Garvefen
 			this.periodo1.Hasta = new System.DateTime(2020, 7, 27, 0, 0, 0, 0);
 			this.periodo1.Location = new System.Drawing.Point(7, 11);
 			this.periodo1.Name = "periodo1";
-			this.periodo1.Orientacion = LibFecha.Periodo.cdsOrientacion.cdsHorizontal;
+			this.periodo1.Orientacion = 0;
 			this.periodo1.Size = new System.Drawing.Size(335, 30);
 			this.periodo1.TabIndex = 10;
 			// 
@@ -1142,7 +1141,7 @@ namespace Garvefen
 			this.periodo2.Hasta = new System.DateTime(2020, 7, 27, 0, 0, 0, 0);
 			this.periodo2.Location = new System.Drawing.Point(17, 3);
 			this.periodo2.Name = "periodo2";
-			this.periodo2.Orientacion = LibFecha.Periodo.cdsOrientacion.cdsHorizontal;
+			this.periodo2.Orientacion = 0;
 			this.periodo2.Size = new System.Drawing.Size(335, 30);
 			this.periodo2.TabIndex = 11;
 			// 

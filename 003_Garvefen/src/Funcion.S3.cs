@@ -36,5 +36,30 @@ namespace Garvefen
         {
             return DateTime.Parse(stFecha, new System.Globalization.CultureInfo("es-EC"));
         }
+
+        /// <summary>
+        /// Checks an Ecuadorian identity card number: ten digits, a province 01 to 24 (or 30), a third
+        /// digit below 6 and the check digit (modulo 10, coefficients 2 and 1). Returns the reason
+        /// it fails, or "Cédula Correcta" (bMensaje) or "" when it is right.
+        /// </summary>
+        public static string VerificaCedula(string stCedula, bool bMensaje)
+        {
+            if (stCedula.Length != 10 || !System.Linq.Enumerable.All(stCedula, char.IsDigit))
+                return "La cédula debe tener 10 dígitos";
+            int iProvincia = int.Parse(stCedula.Substring(0, 2));
+            if ((iProvincia < 1 || iProvincia > 24) && iProvincia != 30)
+                return "Código de provincia de la cédula incorrecto";
+            if (stCedula[2] >= '6')
+                return "Tercer dígito de la cédula incorrecto";
+            int iSuma = 0;
+            for (int i = 0; i < 9; i++)
+            {
+                int iDigito = (stCedula[i] - '0') * (i % 2 == 0 ? 2 : 1);
+                iSuma += iDigito > 9 ? iDigito - 9 : iDigito;
+            }
+            if ((10 - iSuma % 10) % 10 != stCedula[9] - '0')
+                return "Dígito verificador de la cédula incorrecto";
+            return bMensaje ? "Cédula Correcta" : "";
+        }
     }
 }

@@ -7,8 +7,6 @@ using DevExpress.XtraPrinting;
 using System.Diagnostics;
 using C1.Data;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;

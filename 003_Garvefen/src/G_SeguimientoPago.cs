@@ -2,7 +2,6 @@ namespace Garvefen {
     using System;
     using System.Windows.Forms;
     using C1.Data;
-    using C1.C1Excel;
     using System.Drawing;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors;

@@ -11,7 +11,6 @@ namespace Garvefen
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrintingLinks;
     using C1.Data;
     using System;
     using System.ComponentModel;

@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using C1.C1Excel;
 using TelriZo;
 using LibFecha;
-using LibReporte;
 using C1.Data;
 using System.Drawing.Imaging;
 

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using C1.C1Excel;
 using System.Data.SqlClient;
 
 namespace Garvefen
@@ -998,7 +997,7 @@ namespace Garvefen
             this.periodo1.Hasta = new System.DateTime(2020, 7, 27, 0, 0, 0, 0);
             this.periodo1.Location = new System.Drawing.Point(456, 47);
             this.periodo1.Name = "periodo1";
-            this.periodo1.Orientacion = LibFecha.Periodo.PeriodoOrientacion.posHorizontal;
+            this.periodo1.Orientacion = 0;
             this.periodo1.Size = new System.Drawing.Size(335, 35);
             this.periodo1.TabIndex = 269;
             // 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using LibInfoelect;
 using LibContabilidad.DataObjects;
 
 namespace Garvefen

@@ -11,8 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using LibContabilidad.DataObjects;
-using Garvefen.Contabilidad;
-using Garvefen.Properties;
 
 namespace Garvefen
 {

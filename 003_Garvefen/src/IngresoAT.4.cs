@@ -18,14 +18,10 @@ using DevExpress.XtraGrid.Columns;
 using C1.Data;                          //Conexion
 
 using TelriZo;
-using LibInfoelect;                         
-using LibSriRuc;
 using LibContabilidad;
 using LibContabilidad.DataObjects;          
-using LibVentas;                
 using LibFecha;
 
-using Funcion = LibVentas.VentaCls;
 
 using DevExpress.XtraPrinting;
 

@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraGrid;
 using System.Collections.Generic;
-using C1.C1Excel;
 using System.Drawing.Imaging;
 using CrystalDecisions.Shared;
 using TelriZo;
-using LibInfoelect;
 
 namespace Garvefen
 {

@@ -409,6 +409,7 @@ namespace Garvefen
             cmbVendedor.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "select idPersonal,Nombre from personal where vendedor=1");
             cmbEstadoContrato.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "select idEstado,Estado from l_contratoestado");
             cmbTipoEntrada.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "select idContratoTipo,Tipo from l_contratotipo");
+            cmbReporte.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "select idReporte, Reporte, Detalle, Filtro from Reportes order by Reporte");
         }
         private void cdsSeteoRepF_BeforeFill(object sender, C1.Data.FillEventArgs e)
         {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using C1.C1Excel;
 using CrystalDecisions.Shared;
 using TelriZo;
 

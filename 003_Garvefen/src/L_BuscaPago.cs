@@ -10,13 +10,11 @@ namespace Garvefen {
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraExport;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrintingLinks;
     using C1.Data;
 
     public class L_BuscaPago : XtraForm {

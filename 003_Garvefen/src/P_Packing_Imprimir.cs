@@ -138,7 +138,7 @@ namespace Garvefen
             this.periodo1.Hasta = new System.DateTime(2017, 11, 24, 0, 0, 0, 0);
             this.periodo1.Location = new System.Drawing.Point(15, 14);
             this.periodo1.Name = "periodo1";
-            this.periodo1.Orientacion = LibFecha.Periodo.OrientacionPeriodo.VERTICAL;
+            this.periodo1.Orientacion = 1;
             this.periodo1.Size = new System.Drawing.Size(112, 84);
             this.periodo1.TabIndex = 0;
             // 

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid;
 using C1.Data;
 using System.Data.SqlClient;
 
-using LibSriRuc;
 
 
 using DevExpress.XtraGrid.Views.Grid;
@@ -15,10 +14,7 @@ using TelriZo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-using FirmadoSRI;
 
-using FirmadoSRI;
-using LibApiWindows;
 
 
 namespace Garvefen

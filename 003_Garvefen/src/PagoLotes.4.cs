@@ -8,9 +8,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Net.Mail;
-using WinSCP;
-using Telerik.Reporting.Description;
-using Garvefen.Properties;
 
 
 namespace Garvefen

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Data;
 using System.Globalization;
-using Telerik.ReportViewer;
 using System.Management;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Text;
 using LibFecha;
-using WinSCP;
 using System.Xml.XPath;
 using Telerik.Reporting.Processing;
 

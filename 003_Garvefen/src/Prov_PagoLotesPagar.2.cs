@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
 using System.Diagnostics.Eventing;
-using C1.C1Excel;
 using System.Globalization;
 
 namespace Garvefen

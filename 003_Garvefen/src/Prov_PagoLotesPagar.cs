@@ -5,17 +5,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using C1.Data;
-using LibComprobantes;
 using LibContabilidad;
-using LibCuentas;
-using LibInventario;
-using LibBascula;
 using LibFecha;
-using LibReportes;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using LibAutorizarComprobantes;
 
 namespace Garvefen
 {

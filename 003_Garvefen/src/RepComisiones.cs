@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Diagnostics;
-using C1.C1Excel;
 using CrystalDecisions.Shared;
 
 using DevExpress.XtraEditors;

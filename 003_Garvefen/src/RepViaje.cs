@@ -4,18 +4,15 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using C1.Data;
-using C1.C1Excel;
 using DevExpress;
 using DevExpress.XtraGrid;
 
 using System.Diagnostics;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 
-using System.Deployment.Application;
-using DevExpress.XtraCharts;
 
 
 namespace Garvefen

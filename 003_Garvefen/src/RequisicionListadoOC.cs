@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
-using C1.C1Excel;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;

@@ -10,18 +10,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 using LibFecha;
 
 using System.Diagnostics; //para consumo de aplicaciones
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
-using DevExpress.XtraBars;
-using DevExpress.XtraPivotGrid.Localization;
 
 #endregion
 

@@ -4,20 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using BarraDato;
-using MyLibrary;
 using LibContabilidad.DataObjects;
-using Garvefen.Clases;
-using DevExpress.XtraPivotGrid;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPivotGrid.Selection;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 
 namespace Garvefen

@@ -6,7 +6,6 @@ namespace Garvefen {
 	using System.Data;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraGrid.Columns;
-	using DevExpress.Data.Filtering;
 	using System.Linq;
 
 	public partial class RolPersonal : DevExpress.XtraEditors.XtraForm {

@@ -8,25 +8,17 @@ using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using LibFecha;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Data.Linq.Helpers;
 using System.Linq;
 using TelriZo;
-using System.Deployment.Application;
-using LibSriRuc;
 using System.Security;
 using System.Management;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
-using Telerik.ReportViewer.WinForms;
 using C1.Data;
-using C1.C1Excel;
 
 namespace Garvefen
 {

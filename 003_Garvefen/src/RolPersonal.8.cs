@@ -5,17 +5,12 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
-using Garvefen.Presupuestos;
-using Garvefen.Contabilidad;
-using Garvefen.Inventario;
-using Garvefen.Bancos;
 
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 
 using DevExpress.XtraEditors;
 
-using InfoSoftGlobal;
 
 
 namespace Garvefen

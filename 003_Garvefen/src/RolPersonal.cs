@@ -4,8 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 using System.Management;
-using LibApiWindows;
-using BarraDatosCompartida;
 using Label = System.Windows.Forms.Label;
 using LibPersonal;
 

@@ -5,8 +5,6 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraCharts;
-using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 
 
@@ -273,7 +271,7 @@ namespace Garvefen
             // Formatting is driven by field-name prefix, and the match is case-sensitive. Every
             // "id…" column is hidden; Utilidad, Utilidad5 and UtilidadTotal all get two decimals;
             // and FechaIngreso gets the day/month/year format.
-            foreach (GridColumn myColumn in grdAvanzado.MainView.Columns)
+            foreach (GridColumn myColumn in grvAvanzado.Columns)
             {
                 if (myColumn.FieldName.StartsWith("id"))
                     myColumn.Visible = false;

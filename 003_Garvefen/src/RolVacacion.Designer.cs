@@ -140,6 +140,18 @@ namespace Garvefen
             ((System.ComponentModel.ISupportInitialize)(txtFecha.Properties.CalendarTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(txtFecha.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(cdsVacaciones)).BeginInit();
+            // 
+            // cdsVacaciones
+            // 
+            cdsVacaciones.DataLibrary = "LibPersonal";
+            cdsVacaciones.DataLibraryUrl = "";
+            cdsVacaciones.DataSetDef = "dsRolTablas";
+            cdsVacaciones.EnforceConstraints = false;
+            cdsVacaciones.Locale = new System.Globalization.CultureInfo("es-EC");
+            cdsVacaciones.Name = "cdsVacaciones";
+            cdsVacaciones.SchemaClassName = "LibPersonal.DataClass";
+            cdsVacaciones.SchemaDef = null;
+            cdsVacaciones.BeforeFill += new C1.Data.FillEventHandler(cdsVacaciones_BeforeFill);
             ((System.ComponentModel.ISupportInitialize)(txtConcepto.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(txtIdCargo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(txtIdPersonal.Properties)).BeginInit();
@@ -1033,18 +1045,6 @@ namespace Garvefen
             txtFecha.Properties.VistaDisplayMode = DevExpress.Utils.DefaultBoolean.False;
             txtFecha.Size = new System.Drawing.Size(190, 20);
             txtFecha.TabIndex = 122;
-            // 
-            // cdsVacaciones
-            // 
-            cdsVacaciones.DataLibrary = "LibPersonal";
-            cdsVacaciones.DataLibraryUrl = "";
-            cdsVacaciones.DataSetDef = "dsRolTablas";
-            cdsVacaciones.EnforceConstraints = false;
-            cdsVacaciones.Locale = new System.Globalization.CultureInfo("es-EC");
-            cdsVacaciones.Name = "cdsVacaciones";
-            cdsVacaciones.SchemaClassName = "LibPersonal.DataClass";
-            cdsVacaciones.SchemaDef = null;
-            cdsVacaciones.BeforeFill += new C1.Data.FillEventHandler(cdsVacaciones_BeforeFill);
             // 
             // labelControl2
             // 

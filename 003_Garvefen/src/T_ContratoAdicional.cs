@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.ComponentModel;
-using C1.C1Excel;
 using Font = System.Drawing.Font;
  
 using System.Data.SqlClient;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

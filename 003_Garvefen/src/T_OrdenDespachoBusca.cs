@@ -3,13 +3,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using C1.C1Excel;
 using System.Diagnostics;
 using TelriZo;
 using System.Data.SqlClient;
-using Telerik.Reporting.XmlSerialization;
-using Telerik.Reporting;
-using LibInfoelect;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

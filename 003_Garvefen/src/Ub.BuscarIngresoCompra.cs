@@ -4,9 +4,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils;
 
 namespace Garvefen

@@ -37,7 +37,7 @@ namespace LibContabilidad
             "dsSeteo/Region:idRegion int,Nombre string",
             "dsSeteo/Consulta:idConsultas int,Consulta string,Detalle string",
             "dsSeteo/UsuarioFE:idUsuarioFE int,Nombre string,idEmpresa int",
-            "dsSeteoC/SeteoC:*",
+            "dsSeteoC/SeteoC:idSeteoC int,FechaIni DateTime,FechaFin DateTime,FechaRIni DateTime,FechaRFin DateTime,Iva double,P_MinimoNeg double,ListarCuentas bool,ImprimeIngreso bool",
         };
 
         public static readonly string[] Relations =

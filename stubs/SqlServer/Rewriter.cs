@@ -153,8 +153,91 @@ namespace SqlServerStandIn
                 case "EXECUTE":
                     return Exec(rest, knownParams, st);
             }
-            st.Sql = Render(Transform(t), st, knownParams);
+            st.Sql = Render(Transform(st.Kind == "UPDATE" ? UpdateFrom(t) : t), st, knownParams);
             return st;
+        }
+
+        /// <summary>
+        /// T-SQL UPDATE x SET x.c = ... FROM t x [INNER] JOIN u y ON cond [WHERE w] → UPDATE t x SET c = ... FROM u y WHERE (cond) AND (w):
+        /// the updated table moves out of FROM, its alias leaves the SET columns and the inner joins' ON conditions join the WHERE.
+        /// Statements with outer joins or commas in FROM, or whose target is not in FROM, stay as they are.
+        /// </summary>
+        static List<Token> UpdateFrom(List<Token> t)
+        {
+            int depth = 0, iSet = -1, iFrom = -1, iWhere = -1;
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].IsP("(")) depth++;
+                else if (t[i].IsP(")")) depth--;
+                else if (depth == 0 && iSet < 0 && t[i].Is("SET")) iSet = i;
+                else if (depth == 0 && iSet >= 0 && iFrom < 0 && t[i].Is("FROM")) iFrom = i;
+                else if (depth == 0 && iFrom >= 0 && iWhere < 0 && t[i].Is("WHERE")) iWhere = i;
+            }
+            int iUpd = t.FindIndex(x => x.Kind != Tk.Ws);
+            var target = t.GetRange(iUpd + 1, Math.Max(0, iSet - iUpd - 1)).Where(x => x.Kind != Tk.Ws).ToList();
+            if (iSet < 0 || iFrom < 0 || target.Count != 1) return t;
+            string tgt = target[0].Text;
+            // The FROM clause as items (table [AS] alias) with the ON condition of the join that brought each in.
+            var items = new List<List<Token>>();
+            var conds = new List<List<Token>>();
+            var cur = new List<Token>();
+            List<Token> on = null;
+            int end = iWhere < 0 ? t.Count : iWhere;
+            depth = 0;
+            for (int i = iFrom + 1; i < end; i++)
+            {
+                var k = t[i];
+                if (k.IsP("(")) depth++;
+                else if (k.IsP(")")) depth--;
+                if (depth == 0 && (k.IsP(",") || k.Is("LEFT") || k.Is("RIGHT") || k.Is("FULL") || k.Is("OUTER") || k.Is("CROSS") || k.Is("APPLY"))) return t;
+                if (depth == 0 && (k.Is("INNER") || k.Is("JOIN")))
+                {
+                    if (k.Is("INNER")) continue;
+                    items.Add(cur); if (on != null) conds.Add(on);
+                    cur = new List<Token>(); on = null;
+                    continue;
+                }
+                if (depth == 0 && on == null && k.Is("ON")) { on = new List<Token>(); continue; }
+                (on ?? cur).Add(k);
+            }
+            items.Add(cur); if (on != null) conds.Add(on);
+            int ti = items.FindIndex(it =>
+            {
+                var w = it.Where(x => x.Kind != Tk.Ws && !x.Is("AS")).ToList();
+                return w.Count > 0 && string.Equals(w[w.Count - 1].Text, tgt, StringComparison.OrdinalIgnoreCase);
+            });
+            if (ti < 0) return t;
+            var sp = new Token(Tk.Ws, " ");
+            var r = new List<Token> { t[iUpd], sp };
+            r.AddRange(items[ti]);
+            r.Add(sp);
+            // SET list: the target's alias leaves the assigned columns (x.c = → c =).
+            for (int i = iSet; i < iFrom; i++)
+            {
+                int nx = Next(t, i), pv = Prev(t, i);
+                if ((t[i].Kind == Tk.Word || t[i].Kind == Tk.QIdent) && string.Equals(t[i].Text, tgt, StringComparison.OrdinalIgnoreCase)
+                    && nx < iFrom && t[nx].IsP(".") && pv >= 0 && (t[pv].Is("SET") || t[pv].IsP(",")))
+                { i = nx; continue; }
+                r.Add(t[i]);
+            }
+            var others = items.Where((it, i) => i != ti).ToList();
+            if (others.Count > 0)
+            {
+                r.Add(new Token(Tk.Word, "FROM"));
+                for (int i = 0; i < others.Count; i++)
+                {
+                    if (i > 0) r.Add(new Token(Tk.Punct, ","));
+                    r.Add(sp); r.AddRange(others[i]); r.Add(sp);
+                }
+            }
+            var where = conds.ToList();
+            if (iWhere >= 0) where.Add(t.GetRange(iWhere + 1, t.Count - iWhere - 1));
+            for (int i = 0; i < where.Count; i++)
+            {
+                r.Add(new Token(Tk.Word, i == 0 ? "WHERE" : "AND"));
+                r.Add(new Token(Tk.Punct, "(")); r.AddRange(where[i]); r.Add(new Token(Tk.Punct, ")")); r.Add(sp);
+            }
+            return r;
         }
 
         static Statement Exec(List<Token> rest, IList<string> knownParams, Statement st)

@@ -67,6 +67,35 @@ namespace Garvefen.Tests
                 grv.SetRowCellValue(grv.FocusedRowHandle, (string)campos[i], campos[i + 1]);
         }
 
+        // As the user: the navigator's "+", then each cell of the new row typed into the grid's editor.
+        static void Teclea(GridView grv, params string[] campos)
+        {
+            var dgv = grv.GridControl.Controls.OfType<DataGridView>().Single();
+            grv.GridControl.EmbeddedNavigator.Controls.OfType<Button>().Single(b => b.Text == "+").PerformClick();
+            dgv.Select();
+            for (int i = 0; i < campos.Length; i += 2)
+            {
+                dgv.CurrentCell = dgv.CurrentRow.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == campos[i]);
+                dgv.BeginEdit(true);
+                dgv.EditingControl.Text = campos[i + 1];
+                dgv.EndEdit();
+            }
+        }
+
+        // As the user: a click takes the focus to the button, then runs it.
+        static void Pulsa(Form f, string stBoton)
+        {
+            var boton = Campo<Button>(f, stBoton);
+            boton.Select();
+            boton.PerformClick();
+        }
+
+        // Types into the grid's auto-filter row above the column of the field.
+        static void Busca(GridView grv, string stCampo, string texto)
+        {
+            grv.GridControl.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<TextBox>()).Single(t => (string)t.Tag == stCampo).Text = texto;
+        }
+
         [Fact]
         public void Zona_DesdeElMenu_GrabaEditaBorraYLeeDeLaBase()
         {
@@ -80,16 +109,21 @@ namespace Garvefen.Tests
                 var zona = AbreDesdeMenu(menu, "Zona");
                 var grv = Campo<GridView>(zona, "grvNomenclador");
                 Nueva(grv, "codigo", a, "nombre", "Zona A");
-                Nueva(grv, "codigo", b, "nombre", "Zona B");
-                grv.FocusedRowHandle = 0;
-                Campo<Button>(zona, "btAceptar").PerformClick();
+                Teclea(grv, "codigo", b, "nombre", "Zona B");
+                Pulsa(zona, "btAceptar");
                 Assert.Equal("Zona A", Escalar("Facturacion", "Select nombre From Zona Where codigo = @v", a));
                 Assert.Equal("Zona B", Escalar("Facturacion", "Select nombre From Zona Where codigo = @v", b));
                 Assert.Equal(antes, Escalar("Facturacion", vacias, ""));
 
-                // Open again: the rows come back from the database; move, edit one, delete one.
+                // Open again: the rows come back from the database; search, move, edit one, delete one.
                 zona = AbreDesdeMenu(menu, "Zona");
                 grv = Campo<GridView>(zona, "grvNomenclador");
+                int todas = grv.DataRowCount;
+                Busca(grv, "codigo", a.ToLower());
+                Assert.InRange(grv.DataRowCount, 1, todas - 1);
+                Assert.All(Enumerable.Range(0, grv.DataRowCount), h => Assert.StartsWith(a, (string)grv.GetRowCellValue(h, "codigo")));
+                Busca(grv, "codigo", "");
+                Assert.Equal(todas, grv.DataRowCount);
                 int hA = Fila(grv, "codigo", a);
                 Assert.True(hA >= 0);
                 grv.FocusedRowHandle = hA;

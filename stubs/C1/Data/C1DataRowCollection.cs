@@ -17,9 +17,12 @@ namespace C1.Data
 
         private DataTable Table { get { return _view.Table; } }
 
-        public int Count { get { return Table.Rows.Count; } }
+        public int Count { get { return Table.Rows.Count + (_view.Pending == null ? 0 : 1); } }
 
-        public C1DataRow this[int index] { get { return new C1DataRow(Table.Rows[index]); } }
+        public C1DataRow this[int index]
+        {
+            get { return new C1DataRow(index == Table.Rows.Count && _view.Pending != null ? _view.Pending : Table.Rows[index]); }
+        }
 
         // The row whose key (the database's key rule) equals the value, else null.
         public C1DataRow Find(object key)
@@ -37,6 +40,7 @@ namespace C1.Data
         {
             foreach (DataRow row in Table.Rows)
                 if (row.RowState != DataRowState.Deleted) yield return new C1DataRow(row);
+            if (_view.Pending != null) yield return new C1DataRow(_view.Pending);
         }
 
         IEnumerator IEnumerable.GetEnumerator()

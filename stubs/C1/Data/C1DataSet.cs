@@ -144,6 +144,15 @@ namespace C1.Data
         // deletes children first; a new row's key comes back from SCOPE_IDENTITY() and is carried to its children.
         public void Update()
         {
+            // A row added through the form's binding manager (the real table view holds it at once) has its edit ended there first.
+            if (_data != null && BindingContextCtrl != null)
+                foreach (KeyValuePair<string, C1TableView> view in _tableViews)
+                    if (view.Value.Pending != null) BindingContextCtrl.BindingContext[this, view.Key].EndCurrentEdit();
+            // Values a bound control wrote into a row that is still being edited are written too.
+            if (_data != null)
+                foreach (DataTable table in _data.Tables)
+                    foreach (DataRow row in table.Rows)
+                        if (row.HasVersion(DataRowVersion.Proposed)) row.EndEdit();
             if (_data == null || !_data.HasChanges()) return;
             Connection connection = Schema.Connections[0];
             connection.Open();
@@ -241,6 +250,9 @@ namespace C1.Data
         {
             _initializing = false;
             if (FillOnRequest && !_filled) Fill();
+            // The current row is reported from the start, filled or not (a screen may add its first row itself).
+            if (_data == null && DataSetDef != null) Build();
+            if (_data != null) HookPositions();
         }
 
         bool IListSource.ContainsListCollection { get { return true; } }
@@ -259,11 +271,17 @@ namespace C1.Data
             foreach (string name in _tableViews.Keys)
             {
                 BindingManagerBase manager = BindingContextCtrl.BindingContext[this, name];
-                manager.PositionChanged += (s, e) =>
+                // A row added through the manager becomes current without a position change event on mono: CurrentChanged reports it.
+                DataRow last = null;
+                EventHandler report = (s, e) =>
                 {
                     var current = manager.Count > 0 ? manager.Current as DataRowView : null;
+                    if (current != null && current.Row == last) return;
+                    last = current?.Row;
                     PositionChanged?.Invoke(this, new PositionChangeEventArgs(name, current == null ? null : new C1DataRow(current.Row)));
                 };
+                manager.PositionChanged += report;
+                manager.CurrentChanged += report;
             }
         }
     }

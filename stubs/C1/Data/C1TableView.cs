@@ -11,6 +11,24 @@ namespace C1.Data
         {
             Table = table;
             Rows = new C1DataRowCollection(this);
+            if (!table.ExtendedProperties.ContainsKey(PendingKey))
+            {
+                table.ExtendedProperties[PendingKey] = null;
+                table.TableNewRow += (s, e) => ((DataTable)s).ExtendedProperties[PendingKey] = e.Row;
+            }
+        }
+
+        private const string PendingKey = "C1.Data.PendingRow";
+
+        // A row that binding added (CurrencyManager.AddNew) and has not yet ended or cancelled: as in
+        // C1.Data, it is in the table view from the moment it is added.
+        internal DataRow Pending
+        {
+            get
+            {
+                var row = Table.ExtendedProperties[PendingKey] as DataRow;
+                return row != null && row.RowState == DataRowState.Detached && row.HasVersion(DataRowVersion.Proposed) ? row : null;
+            }
         }
 
         internal DataTable Table { get; }

@@ -10,6 +10,7 @@ namespace DevExpress.Utils
         public Color BorderColor { get; set; }
         public Color ForeColor { get; set; }
         public Font Font { get; set; }
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
     }

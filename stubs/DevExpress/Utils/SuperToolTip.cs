@@ -3,5 +3,7 @@ namespace DevExpress.Utils
 {
     public class SuperToolTip
     {
+        public DefaultBoolean AllowHtmlText { get; set; }
+        public System.Collections.Generic.List<BaseToolTipItem> Items { get; } = new System.Collections.Generic.List<BaseToolTipItem>();
     }
 }

@@ -9,6 +9,7 @@ namespace DevExpress.XtraEditors
     {
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
 
         public CheckEdit()
         {

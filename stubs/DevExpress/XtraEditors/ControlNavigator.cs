@@ -24,6 +24,7 @@ namespace DevExpress.XtraEditors
         }
 
         public NavigatorButtons Buttons { get; } = new NavigatorButtons();
+        public string TextStringFormat { get; set; } = "";
 
         public event NavigatorButtonClickEventHandler ButtonClick;
 

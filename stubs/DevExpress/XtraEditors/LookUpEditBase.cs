@@ -10,6 +10,9 @@ namespace DevExpress.XtraEditors
 {
     public class LookUpEditBase : ComboBox, BaseEdit
     {
+        // Whether Enter moves to the next control (kept as a value).
+        public bool EnterMoveNextControl { get; set; }
+
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
 
@@ -42,6 +45,12 @@ namespace DevExpress.XtraEditors
                 ShowValue();
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            PropertiesBase.RaiseMouseDown(this, e);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)

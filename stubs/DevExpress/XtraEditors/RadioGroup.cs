@@ -11,6 +11,8 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
 
         private int selectedIndex = -1;
+        // A value set before the items exist (the designer sets EditValue first) is checked once they are added.
+        private object pendingValue;
 
         public RadioGroup()
         {
@@ -55,6 +57,7 @@ namespace DevExpress.XtraEditors
                         index = i;
                     }
                 }
+                pendingValue = index < 0 ? value : null;
                 SelectedIndex = index;
             }
         }
@@ -73,6 +76,10 @@ namespace DevExpress.XtraEditors
                     }
                 };
                 Controls.Add(button);
+            }
+            if (pendingValue != null)
+            {
+                EditValue = pendingValue;
             }
         }
     }

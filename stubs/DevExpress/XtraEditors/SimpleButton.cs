@@ -7,6 +7,8 @@ namespace DevExpress.XtraEditors
     {
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public string ToolTipTitle { get; set; }
 
         private readonly ToolTip toolTip = new ToolTip();
         private string toolTipText = "";

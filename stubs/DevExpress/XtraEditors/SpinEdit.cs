@@ -7,8 +7,13 @@ namespace DevExpress.XtraEditors
 {
     public class SpinEdit : NumericUpDown, BaseEdit
     {
+        // Whether Enter moves to the next control (kept as a value).
+        public bool EnterMoveNextControl { get; set; }
+
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
 
         public SpinEdit()
         {
@@ -35,6 +40,17 @@ namespace DevExpress.XtraEditors
         {
             get { return Value; }
             set { Value = value == null || value == DBNull.Value ? 0 : Math.Min(Maximum, Math.Max(Minimum, Convert.ToDecimal(value))); }
+        }
+
+        // The text shows the value as DevExpress does, without trailing zero decimals (0, 20, 1.5), so Convert.ToInt32(Text) works on whole values.
+        protected override void UpdateEditText()
+        {
+            if (UserEdit)
+            {
+                ParseEditText();
+            }
+            ChangingText = true;
+            Text = Value.ToString("0.##########", System.Globalization.CultureInfo.CurrentCulture);
         }
 
         protected override void OnValueChanged(EventArgs e)

@@ -7,8 +7,12 @@ namespace DevExpress.XtraEditors
 {
     public class TextEdit : TextBox, BaseEdit
     {
+        // Whether Enter moves to the next control (kept as a value).
+        public bool EnterMoveNextControl { get; set; }
+
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
 
         private object editValue;
         private bool setting;
@@ -25,6 +29,7 @@ namespace DevExpress.XtraEditors
                 ReadOnly = properties.ReadOnly;
                 MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
                 PasswordChar = properties.PasswordChar;
+                UseSystemPasswordChar = properties.UseSystemPasswordChar;
             };
         }
 
@@ -66,6 +71,21 @@ namespace DevExpress.XtraEditors
             {
                 editValue = Text;
                 OnEditValueChanged(EventArgs.Empty);
+                WriteBinding();
+            }
+        }
+
+        // A text typed or set by code reaches the bound row at once: .NET's EndCurrentEdit pulls every binding of
+        // its manager (the screens save that way), Mono's pulls none.
+        private void WriteBinding()
+        {
+            foreach (Binding binding in DataBindings)
+            {
+                if (binding.PropertyName == "EditValue" && binding.IsBinding)
+                {
+                    try { binding.WriteValue(); }
+                    catch (Exception) { } // a value still being typed that doesn't parse yet is written once it does
+                }
             }
         }
     }

@@ -1,6 +1,8 @@
 // Stands in for DevExpress.XtraGrid.GridControl: hosts a DataGridView that shows and edits the rows of DataSource/DataMember through its MainView.
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -16,6 +18,8 @@ namespace DevExpress.XtraGrid
         internal const int InvalidRowHandle = int.MinValue;
 
         internal readonly DataGridView Grid = new DataGridView();
+        // The auto-filter row (GridView.OptionsView.ShowAutoFilterRow): a text box above each column.
+        private readonly Panel filterRow = new Panel { Dock = DockStyle.Top, Height = 20, Visible = false };
         private object dataSource;
         private string dataMember = "";
         private BaseView mainView;
@@ -33,6 +37,10 @@ namespace DevExpress.XtraGrid
             EmbeddedNavigator = new ControlNavigator(this) { Visible = false };
             Controls.Add(Grid);
             Controls.Add(EmbeddedNavigator);
+            Controls.Add(filterRow);
+            Grid.ColumnWidthChanged += (s, e) => PlaceFilterBoxes();
+            Grid.Scroll += (s, e) => PlaceFilterBoxes();
+            filterRow.Layout += (s, e) => PlaceFilterBoxes();
             Grid.KeyDown += (s, e) => OnKeyDown(e);
             Grid.EditingControlShowing += (s, e) =>
             {
@@ -42,6 +50,7 @@ namespace DevExpress.XtraGrid
                 e.Control.KeyPress += Editor_KeyPress;
             };
             Grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            Grid.Click += (s, e) => OnClick(e);
         }
 
         public ControlNavigator EmbeddedNavigator { get; }
@@ -69,6 +78,9 @@ namespace DevExpress.XtraGrid
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
 
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+
+        // Master-detail views are not shown; kept as a value.
+        public bool ShowOnlyPredefinedDetails { get; set; }
 
         public bool UseEmbeddedNavigator
         {
@@ -115,8 +127,47 @@ namespace DevExpress.XtraGrid
         {
             get
             {
-                return dataSource == null || BindingContext == null ? null : (CurrencyManager)BindingContext[dataSource, dataMember];
+                if (dataSource == null || BindingContext == null)
+                {
+                    return null;
+                }
+                try
+                {
+                    return (CurrencyManager)BindingContext[dataSource, dataMember];
+                }
+                catch (System.IndexOutOfRangeException) when (dataMember.Contains("."))
+                {
+                    WaitForParentRows();
+                    return null;
+                }
             }
+        }
+
+        // Mono's BindingContext cannot make the list of a relation ("Parent.Relation") while the parent list is empty:
+        // the grid shows no rows until the parent has one, then binds.
+        private CurrencyManager emptyParent;
+
+        private void WaitForParentRows()
+        {
+            if (emptyParent != null)
+            {
+                return;
+            }
+            emptyParent = (CurrencyManager)BindingContext[dataSource, dataMember.Substring(0, dataMember.LastIndexOf('.'))];
+            emptyParent.PositionChanged += EmptyParent_Changed;
+            emptyParent.ItemChanged += EmptyParent_Changed;
+        }
+
+        private void EmptyParent_Changed(object sender, System.EventArgs e)
+        {
+            if (emptyParent == null || emptyParent.Count == 0)
+            {
+                return;
+            }
+            emptyParent.PositionChanged -= EmptyParent_Changed;
+            emptyParent.ItemChanged -= EmptyParent_Changed;
+            emptyParent = null;
+            Bind();
         }
 
         public void BeginInit()
@@ -138,6 +189,72 @@ namespace DevExpress.XtraGrid
             {
                 view.MoveFirst();
             }
+        }
+
+        // The grid posts the row being edited when it loses focus, e.g. to the button that saves.
+        protected override void OnLeave(System.EventArgs e)
+        {
+            (mainView as ColumnView)?.UpdateCurrentRow();
+            base.OnLeave(e);
+        }
+
+        // Shows a text box above each column of the DataGridView (keeping what was typed for the same field), or none.
+        internal void LayoutFilterRow(bool show)
+        {
+            Dictionary<string, string> typed = new Dictionary<string, string>();
+            foreach (TextBox box in filterRow.Controls.OfType<TextBox>())
+            {
+                typed[(string)box.Tag] = box.Text;
+            }
+            filterRow.Controls.Clear();
+            filterRow.Visible = show;
+            if (!show)
+            {
+                return;
+            }
+            foreach (DataGridViewColumn column in Grid.Columns)
+            {
+                string text;
+                typed.TryGetValue(column.DataPropertyName, out text);
+                TextBox box = new TextBox { Tag = column.DataPropertyName, Text = text ?? "" };
+                box.TextChanged += (s, e) => Filter();
+                filterRow.Controls.Add(box);
+            }
+            PlaceFilterBoxes();
+        }
+
+        private void PlaceFilterBoxes()
+        {
+            int x = (Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0) - Grid.HorizontalScrollingOffset;
+            for (int i = 0; i < filterRow.Controls.Count && i < Grid.Columns.Count; i++)
+            {
+                filterRow.Controls[i].SetBounds(x, 0, Grid.Columns[i].Width, filterRow.Height);
+                x += Grid.Columns[i].Width;
+            }
+        }
+
+        // Shows the rows whose text in each filtered column starts with what was typed above it (case as the data set compares).
+        private void Filter()
+        {
+            IBindingListView list = Manager?.List as IBindingListView;
+            if (list == null || !list.SupportsFiltering)
+            {
+                return;
+            }
+            (mainView as ColumnView)?.UpdateCurrentRow();
+            list.Filter = string.Join(" AND ", filterRow.Controls.OfType<TextBox>().Where(b => b.Text != "")
+                .Select(b => "Convert([" + b.Tag + "], 'System.String') LIKE '" + LikeText(b.Text) + "%'"));
+        }
+
+        // The typed text as a literal of a LIKE pattern.
+        private static string LikeText(string text)
+        {
+            StringBuilder pattern = new StringBuilder();
+            foreach (char c in text)
+            {
+                pattern.Append(c == '\'' ? "''" : "[]*%".IndexOf(c) >= 0 ? "[" + c + "]" : c.ToString());
+            }
+            return pattern.ToString();
         }
 
         protected override void OnBindingContextChanged(System.EventArgs e)
@@ -174,7 +291,10 @@ namespace DevExpress.XtraGrid
             (mainView as ColumnView)?.LayoutColumns();
             (mainView as ColumnView)?.ApplyOptions();
             Grid.DataMember = dataMember;
-            Grid.DataSource = dataSource;
+            if (dataSource == null || Manager != null || emptyParent == null)
+            {
+                Grid.DataSource = dataSource;
+            }
             (mainView as ColumnView)?.Attach();
         }
     }

@@ -15,9 +15,10 @@ namespace DevExpress.XtraPrinting
         /// <summary>The printable width and height of an A4 page at 1/96 inch.</summary>
         public SizeF ClientPageSize { get; } = new SizeF(718, 1027);
 
-        public void DrawString(string text, RectangleF rect)
+        public TextBrick DrawString(string text, RectangleF rect)
         {
             Texts.Add(text);
+            return new TextBrick { Text = text };
         }
     }
 }

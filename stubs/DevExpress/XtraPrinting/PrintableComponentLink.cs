@@ -10,14 +10,34 @@ namespace DevExpress.XtraPrinting
 {
     public class PrintableComponentLink
     {
-        private readonly PrintingSystem printingSystem;
+        public PrintableComponentLink()
+        {
+        }
 
         public PrintableComponentLink(PrintingSystem printingSystem)
         {
-            this.printingSystem = printingSystem;
+            PrintingSystem = printingSystem;
         }
 
+        public PrintingSystem PrintingSystem { get; set; }
+
         public object Component { get; set; }
+        public bool Landscape { get; set; }
+        public System.Drawing.Printing.Margins Margins { get; set; } = new System.Drawing.Printing.Margins();
+
+        // Shows the document the link built: its lines in a read-only grid.
+        public void ShowPreview()
+        {
+            var grid = new System.Windows.Forms.DataGridView { Dock = System.Windows.Forms.DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
+            int columns = PrintingSystem.Rows.Count == 0 ? 1 : PrintingSystem.Rows.Max(r => r.Length);
+            for (int c = 0; c < columns; c++)
+                grid.Columns.Add("c" + c, "");
+            foreach (object[] row in PrintingSystem.Rows)
+                grid.Rows.Add(row);
+            var preview = new System.Windows.Forms.Form { Text = "Vista Previa", Width = 800, Height = 500 };
+            preview.Controls.Add(grid);
+            preview.Show();
+        }
 
         public event CreateAreaEventHandler CreateReportHeaderArea;
 
@@ -45,7 +65,7 @@ namespace DevExpress.XtraPrinting
                 for (int i = 0; i < view.DataRowCount; i++)
                     rows.Add(fields.Select(f => view.GetRowCellValue(i, f)).ToArray());
             }
-            printingSystem.Rows = rows;
+            PrintingSystem.Rows = rows;
         }
     }
 }

@@ -15,6 +15,8 @@ namespace DevExpress.XtraTab
 
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
+        public new DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }

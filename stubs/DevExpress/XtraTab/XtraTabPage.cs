@@ -9,6 +9,8 @@ namespace DevExpress.XtraTab
 
         internal XtraTabControl Owner { get; set; }
 
+        public PageAppearance Appearance { get; } = new PageAppearance();
+
         public bool PageVisible
         {
             get { return pageVisible; }

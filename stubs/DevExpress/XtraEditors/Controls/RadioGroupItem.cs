@@ -9,7 +9,15 @@ namespace DevExpress.XtraEditors.Controls
             Description = description;
         }
 
+        public RadioGroupItem(object value, string description, bool enabled, object tag) : this(value, description)
+        {
+            Enabled = enabled;
+            Tag = tag;
+        }
+
         public object Value { get; set; }
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
         public string Description { get; set; }
     }
 }

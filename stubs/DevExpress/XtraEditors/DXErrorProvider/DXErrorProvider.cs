@@ -13,5 +13,13 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXErrorProvider(IContainer container) : base(container)
         {
         }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 }

@@ -9,6 +9,8 @@ namespace DevExpress.XtraEditors.Repository
         private bool readOnly;
 
         public string Name { get; set; }
+
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public bool AutoHeight { get; set; } = true;
         public bool AllowMouseWheel { get; set; } = true;
         public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
@@ -19,6 +21,13 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; } = new DevExpress.Utils.AppearanceObject();
         public string NullText { get; set; } = "";
         public event KeyPressEventHandler KeyPress;
+        public event MouseEventHandler MouseDown;
+
+        // A mouse button pressed on an editor with these settings.
+        internal void RaiseMouseDown(object sender, MouseEventArgs e)
+        {
+            MouseDown?.Invoke(sender, e);
+        }
 
         // A key typed in the editor of a grid cell whose column edits with these settings.
         internal void RaiseKeyPress(object sender, KeyPressEventArgs e)

@@ -5,6 +5,8 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit
     {
+        public bool AutoWidth { get; set; }
+
         internal override DataGridViewColumn CreateGridColumn()
         {
             return new DataGridViewCheckBoxColumn { ReadOnly = ReadOnly };

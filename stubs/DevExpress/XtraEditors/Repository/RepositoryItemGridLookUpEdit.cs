@@ -3,8 +3,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
+    public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
     {
-        public GridView View { get; set; } = new GridView();
     }
 }

@@ -6,16 +6,16 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemLookUpEditBase : RepositoryItemButtonEdit
+    public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
         private object dataSource;
         private string valueMember = "";
         private string displayMember = "";
 
         public PopupFilterMode PopupFilterMode { get; set; }
-        public System.Drawing.Size PopupFormSize { get; set; }
         public int PopupWidth { get; set; }
         public bool ShowFooter { get; set; } = true;
+        public bool ShowHeader { get; set; } = true;
 
 
         public object DataSource

@@ -7,6 +7,13 @@ namespace DevExpress.XtraEditors.Repository
     {
         private int maxLength;
         private char passwordChar;
+        private bool useSystemPasswordChar;
+
+        public bool UseSystemPasswordChar
+        {
+            get { return useSystemPasswordChar; }
+            set { useSystemPasswordChar = value; OnChanged(); }
+        }
 
         public char PasswordChar
         {
@@ -17,7 +24,7 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
 
         public string NullValuePrompt { get; set; } = "";
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
 
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
 

@@ -80,6 +80,12 @@ namespace DevExpress.XtraGrid.Columns
             set { columnEdit = value; Changed(); }
         }
 
+        /// <summary>Sizes the column to its contents.</summary>
+        public void BestFit()
+        {
+            View?.GridControl?.Grid.AutoResizeColumns();
+        }
+
         internal DataGridViewColumn CreateGridColumn()
         {
             DataGridViewColumn column = columnEdit?.CreateGridColumn() ?? new DataGridViewTextBoxColumn();

@@ -12,6 +12,9 @@ namespace DevExpress.XtraGrid.Views.Base
         // Raised when the user double-clicks the grid that shows this view.
         public event System.EventHandler DoubleClick;
 
+        // Raised when the user clicks the grid that shows this view.
+        public event System.EventHandler Click;
+
         public GridControl GridControl
         {
             get { return gridControl; }
@@ -19,6 +22,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 gridControl = value;
                 if (value != null) value.DoubleClick += (s, e) => { if (value.MainView == this) DoubleClick?.Invoke(this, e); };
+                if (value != null) value.Click += (s, e) => { if (value.MainView == this) Click?.Invoke(this, e); };
                 OnGridControlChanged();
             }
         }

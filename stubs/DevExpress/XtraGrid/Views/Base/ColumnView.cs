@@ -14,6 +14,9 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         private CurrencyManager manager;
         private int focused = GridControl.InvalidRowHandle;
+        // The last new row as InitNewRow left it: the user has not filled it while its values are these.
+        private DataRow newRow;
+        private object[] newRowValues;
 
         public ColumnView()
         {
@@ -69,6 +72,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             CurrencyManager cm = Manager;
             return cm != null && rowHandle >= 0 && rowHandle < cm.Count ? cm.List[rowHandle] : null;
+        }
+
+        // A handle of a data row (not the new-item, filter or a group row).
+        public bool IsDataRow(int rowHandle)
+        {
+            return rowHandle >= 0 && rowHandle < DataRowCount;
         }
 
         public DataRow GetDataRow(int rowHandle)
@@ -141,8 +150,19 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             CancelUntouchedNewRow();
+            // Mono's DataGridView fails when the list adds a row while it shows its own new-item row, so that row
+            // is hidden while the view adds one.
+            bool newItemRow = GridControl != null && GridControl.Grid.AllowUserToAddRows;
+            if (newItemRow)
+            {
+                GridControl.Grid.AllowUserToAddRows = false;
+            }
             cm.AddNew();
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(cm.Position));
+            if (newItemRow)
+            {
+                GridControl.Grid.AllowUserToAddRows = true;
+            }
+            RaiseInitNewRow(cm.Position);
         }
 
         public void DeleteRow(int rowHandle)
@@ -159,6 +179,15 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (int rowHandle in GetSelectedRows().OrderByDescending(h => h))
             {
                 DeleteRow(rowHandle);
+            }
+        }
+
+        // Selects every row when the view allows more than one selected row.
+        public void SelectAll()
+        {
+            if (GridControl != null && GridControl.Grid.MultiSelect)
+            {
+                GridControl.Grid.SelectAll();
             }
         }
 
@@ -180,7 +209,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // The DataGridView opens a new row as soon as its new-item row becomes current; the grid adds a row
         // only when the user types into it, so a new row that nobody filled is dropped (when the grid shows,
-        // before the view adds or moves, and after the user leaves it).
+        // before the view adds or moves, when the row is posted, and after the user leaves it).
         internal bool CancelUntouchedNewRow()
         {
             CurrencyManager cm = Manager;
@@ -193,9 +222,17 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
-        private static bool Untouched(DataRow row)
+        private bool Untouched(DataRow row)
         {
-            return row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || Equals(row[c], c.DefaultValue));
+            return row == newRow ? row.ItemArray.SequenceEqual(newRowValues)
+                : row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || Equals(row[c], c.DefaultValue));
+        }
+
+        private void RaiseInitNewRow(int rowHandle)
+        {
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
+            newRow = GetDataRow(rowHandle);
+            newRowValues = newRow?.ItemArray;
         }
 
         internal void MoveFirst()
@@ -218,10 +255,14 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowHandle = DataRowCount - 1;
         }
 
+        // Posts the cell being edited and ends the edit of the current row; a new row that nobody filled is dropped.
         internal bool UpdateCurrentRow()
         {
             GridControl?.Grid.EndEdit();
-            Manager?.EndCurrentEdit();
+            if (!CancelUntouchedNewRow())
+            {
+                Manager?.EndCurrentEdit();
+            }
             return true;
         }
 
@@ -288,7 +329,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
                 }
             };
-            grid.DefaultValuesNeeded += (s, e) => InitNewRow?.Invoke(this, new InitNewRowEventArgs(e.Row.Index));
+            grid.DefaultValuesNeeded += (s, e) => RaiseInitNewRow(e.Row.Index);
             grid.MouseUp += (s, e) => MouseUp?.Invoke(this, e);
             grid.RowLeave += (s, e) =>
             {
@@ -318,14 +359,28 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 manager.PositionChanged -= Manager_PositionChanged;
                 manager.ItemChanged -= Manager_PositionChanged;
+                manager.ListChanged -= Manager_ListChanged;
             }
             manager = cm;
             if (manager != null)
             {
                 manager.PositionChanged += Manager_PositionChanged;
                 manager.ItemChanged += Manager_PositionChanged;
+                manager.ListChanged += Manager_ListChanged;
             }
             Manager_PositionChanged(this, EventArgs.Empty);
+        }
+
+        // Mono's DataGridView puts the rows loaded into an emptied list after its new-item row, and then
+        // opens a new row there; the new-item row is left out until the load is over.
+        private void Manager_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            DataGridView grid = GridControl?.Grid;
+            if (e.ListChangedType == ListChangedType.Reset && manager.Count == 0 && grid != null && grid.AllowUserToAddRows && grid.IsHandleCreated)
+            {
+                grid.AllowUserToAddRows = false;
+                grid.BeginInvoke((Action)(() => grid.AllowUserToAddRows = true));
+            }
         }
 
         private void Manager_PositionChanged(object sender, EventArgs e)

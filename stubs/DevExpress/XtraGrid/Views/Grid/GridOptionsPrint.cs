@@ -5,5 +5,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool AutoWidth { get; set; } = true;
         public bool UsePrintStyles { get; set; } = true;
+        public bool PrintHeader { get; set; } = true;
+        public bool PrintGroupFooter { get; set; } = true;
+        public bool PrintFooter { get; set; } = true;
+        public bool ExpandAllGroups { get; set; } = true;
     }
 }

@@ -11,11 +11,26 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public DevExpress.XtraGrid.Views.Base.ScrollVisibility HorzScrollVisibility { get; set; }
+        public DevExpress.XtraGrid.Columns.GridColumnSortInfoCollection SortInfo { get; } = new DevExpress.XtraGrid.Columns.GridColumnSortInfoCollection();
+        public int GroupCount { get; set; }
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public System.Collections.Generic.List<GridSummaryItem> GroupSummary { get; } = new System.Collections.Generic.List<GridSummaryItem>();
         public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
+        public DevExpress.XtraGrid.Views.Base.ScrollVisibility VertScrollVisibility { get; set; } = DevExpress.XtraGrid.Views.Base.ScrollVisibility.Auto;
+
+        // Raised when the user selects other rows of the grid.
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+
+        protected override void OnGridControlChanged()
+        {
+            base.OnGridControlChanged();
+            if (GridControl != null)
+                GridControl.Grid.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
+        }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
 
         // Widens the grid's columns to their contents.
@@ -35,6 +50,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.Grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None;
             GridControl.Grid.MultiSelect = OptionsSelection.MultiSelect;
             GridControl.Grid.ReadOnly = !OptionsBehavior.Editable;
+            GridControl.LayoutFilterRow(OptionsView.ShowAutoFilterRow);
         }
     }
 }

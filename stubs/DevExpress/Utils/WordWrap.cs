@@ -1,0 +1,5 @@
+// Stands in for DevExpress.Utils.WordWrap: whether text wraps.
+namespace DevExpress.Utils
+{
+    public enum WordWrap { Default, NoWrap, Wrap }
+}

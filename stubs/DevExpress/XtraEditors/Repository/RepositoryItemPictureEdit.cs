@@ -1,0 +1,10 @@
+// Stands in for DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit: the settings of a picture editor.
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public PictureSizeMode SizeMode { get; set; }
+    }
+}

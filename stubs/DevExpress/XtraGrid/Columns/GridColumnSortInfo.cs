@@ -1,0 +1,17 @@
+// Stands in for DevExpress.XtraGrid.Columns.GridColumnSortInfo: a column and the order a view sorts it in.
+using DevExpress.Data;
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; }
+        public ColumnSortOrder SortOrder { get; }
+    }
+}

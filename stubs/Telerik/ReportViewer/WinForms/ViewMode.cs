@@ -1,0 +1,5 @@
+// Stands in for Telerik.ReportViewer.WinForms.ViewMode.
+namespace Telerik.ReportViewer.WinForms
+{
+    public enum ViewMode { Interactive, PrintPreview }
+}
