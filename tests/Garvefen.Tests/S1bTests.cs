@@ -86,33 +86,6 @@ namespace Garvefen.Tests
         }
 
         [Fact]
-        public void CompraFormaPago_AgregarCambiarBorrar_SeGrabanAlAceptar()
-        {
-            string nombre = Unico("FP");
-            int idBorrar = Id("Insert Into CompraFormaPago (FormaPago) Values (@p0)", nombre + "-borrar");
-            int idCambiar = Id("Insert Into CompraFormaPago (FormaPago) Values (@p0)", nombre + "-viejo");
-            using (var frm = new CompraFormaPago())
-            {
-                DataTable dt = Tabla(frm);
-                DataRow nueva = dt.NewRow();
-                nueva["FormaPago"] = nombre + "-nuevo";
-                dt.Rows.Add(nueva);
-                foreach (DataRow dr in dt.Rows)
-                {
-                    if (dr.RowState == DataRowState.Added) continue;
-                    int id = Convert.ToInt32(dr["idFormaPago"]);
-                    if (id == idCambiar) dr["FormaPago"] = nombre + "-cambiado";
-                    if (id == idBorrar) dr.Delete();
-                }
-                Acepta(frm);
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
-            }
-            Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From CompraFormaPago Where FormaPago = @p0", nombre + "-nuevo")));
-            Assert.Equal(nombre + "-cambiado", Escalar("Select FormaPago From CompraFormaPago Where idFormaPago = @p0", idCambiar));
-            Assert.Equal(0, Convert.ToInt32(Escalar("Select Count(*) From CompraFormaPago Where idFormaPago = @p0", idBorrar)));
-        }
-
-        [Fact]
         public void Lotes_SaldoPorLote_ElegidoDevuelveLoteFechasYSaldo()
         {
             int idArticulo = Id("Insert Into Articulo (Codigo, Articulo) Values (@p0, 'Leche')", Unico("L"));

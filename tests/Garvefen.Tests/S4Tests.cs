@@ -322,6 +322,8 @@ namespace Garvefen.Tests
         public void FactElectReporteEstado_RefrescaListaLasFacturasSinAutorizarDelPeriodo()
         {
             string numero = Unico("FE");
+            // As a session starts: the document an earlier test sent left its type in Variables, and the screen lists that type alone.
+            typeof(MenuGarvefen).Assembly.GetType("Garvefen.Variables").GetField("idTipoFactura").SetValue(null, 0);
             Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, Total, fe_recibido) Values (@v0, @v1, 25, 0)", numero, DateTime.Today);
             var menu = new MenuGarvefen();
             menu.Show();
@@ -383,7 +385,12 @@ namespace Garvefen.Tests
                 Assert.Equal(70000.0, Escalar("Contabilidad", "Select SaldoPesos From TmpBalanceColombia Where CodigoColombia = @v0", codigo));
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is Reporte);
             }
-            finally { menu.Close(); }
+            finally
+            {
+                // The report opens on its own (no parent window here), so closing the menu leaves it open.
+                foreach (var reporte in Application.OpenForms.OfType<Reporte>().ToList()) reporte.Close();
+                menu.Close();
+            }
         }
 
         [Fact]

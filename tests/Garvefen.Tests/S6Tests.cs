@@ -15,8 +15,16 @@ namespace Garvefen.Tests
     /// The customer, contract, travel and settings screens (menu Clientes) on the SQL Server
     /// stand-in (scripts/start-services.sh), under xvfb-run.
     /// </summary>
-    public class S6Tests
+    public class S6Tests : IDisposable
     {
+        // The answering timers a test started: stopped when it ends, so none answers the next test's message boxes.
+        readonly List<Timer> relojes = new List<Timer>();
+
+        public void Dispose()
+        {
+            relojes.ForEach(t => t.Dispose());
+        }
+
         static T Campo<T>(object o, string nombre)
         {
             return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
@@ -64,11 +72,12 @@ namespace Garvefen.Tests
         }
 
         /// <summary>Answers the message boxes the screen shows next (one answer each), as a user would.</summary>
-        static List<string> Responde(params DialogResult[] respuestas)
+        List<string> Responde(params DialogResult[] respuestas)
         {
             var vistos = new List<string>();
             var pendientes = new Queue<DialogResult>(respuestas);
             var timer = new Timer { Interval = 50 };
+            relojes.Add(timer);
             timer.Tick += (s, e) =>
             {
                 var caja = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
