@@ -49,6 +49,11 @@ namespace DevExpress.XtraGrid
                 e.Control.KeyPress -= Editor_KeyPress;
                 e.Control.KeyPress += Editor_KeyPress;
             };
+            // What is typed in a cell reaches its row at once, so a button that saves (and may take no focus under mono) finds it there.
+            Grid.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                if (Grid.IsCurrentCellDirty) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
             Grid.DoubleClick += (s, e) => OnDoubleClick(e);
             Grid.Click += (s, e) => OnClick(e);
         }
