@@ -17,8 +17,15 @@ namespace Garvefen.Tests
     /// The accounting, tax and e-invoicing screens (menu Contabilidad), opened as the menu opens them, on the SQL
     /// Server stand-in (scripts/start-services.sh), under xvfb-run.
     /// </summary>
-    public class S4Tests
+    public class S4Tests : IDisposable
     {
+        // After each test, the windows it left open: under mono, closing the menu leaves open the screens that Abre made its
+        // own (Show(menu)), and a report opens on its own.
+        public void Dispose()
+        {
+            foreach (Form abierto in Application.OpenForms.Cast<Form>().ToList()) abierto.Close();
+        }
+
         // A self-signed certificate in PKCS#12 (password "clave123"), as the company's signing certificate.
         const string Certificado =
             "MIIGCQIBAzCCBc8GCSqGSIb3DQEHAaCCBcAEggW8MIIFuDCCArcGCSqGSIb3DQEHBqCCAqgwggKkAgEAMIICnQYJKoZIhvcNAQcBMBwGCiqGSI" +
@@ -385,12 +392,7 @@ namespace Garvefen.Tests
                 Assert.Equal(70000.0, Escalar("Contabilidad", "Select SaldoPesos From TmpBalanceColombia Where CodigoColombia = @v0", codigo));
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is Reporte);
             }
-            finally
-            {
-                // The report opens on its own (no parent window here), so closing the menu leaves it open.
-                foreach (var reporte in Application.OpenForms.OfType<Reporte>().ToList()) reporte.Close();
-                menu.Close();
-            }
+            finally { menu.Close(); }
         }
 
         [Fact]
