@@ -30,6 +30,12 @@ namespace LibFecha
             Ubica();
         }
 
+        /// <summary>The values of Orientacion that the designers name.</summary>
+        public static class Opcion
+        {
+            public const int Horizontal = 0, Vertical = 1;
+        }
+
         /// <summary>0 horizontal (kind, from, to in a row), otherwise vertical.</summary>
         public int Orientacion
         {

@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts what the program and its tests talk to: PostgreSQL, the garvefen database built from database/,
-# and the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1, port GARVEFEN_SQL_PORT (14330).
+# the SRI stand-in, a local FTP server and the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1, port GARVEFEN_SQL_PORT (14330).
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 port=${GARVEFEN_SQL_PORT:-14330}
@@ -43,6 +43,24 @@ if [ -f "$root/bin/SriWs.exe" ]; then
   nohup mono "$root/bin/SriWs.exe" "${GARVEFEN_SRI_PORT:-18443}" >/tmp/garvefen-sri.log 2>&1 &
   echo $! >"$sri_pid"
 fi
+
+# The maker's update service stand-in (stubs/Actualizaciones, setting ServidorActualizacion), when built
+act_pid=/tmp/garvefen-act.pid
+if [ -f "$act_pid" ] && kill -0 "$(cat "$act_pid")" 2>/dev/null; then kill "$(cat "$act_pid")"; fi
+rm -f "$act_pid"
+if [ -f "$root/bin/Actualizaciones.exe" ]; then
+  nohup mono "$root/bin/Actualizaciones.exe" "${GARVEFEN_ACT_PORT:-18480}" >/tmp/garvefen-act.log 2>&1 &
+  echo $! >"$act_pid"
+fi
+
+# The FTP server the program uploads e-documents to and downloads them from (setting ServidorFtp): Debian's
+# python3-pyftpdlib on 127.0.0.1, port GARVEFEN_FTP_PORT (21), anonymous login with write access, files in /tmp/garvefen-ftp
+ftp_pid=/tmp/garvefen-ftp.pid
+if [ -f "$ftp_pid" ] && kill -0 "$(cat "$ftp_pid")" 2>/dev/null; then kill "$(cat "$ftp_pid")"; fi
+rm -f "$ftp_pid"
+mkdir -p /tmp/garvefen-ftp/ftpdatos /tmp/garvefen-ftp/ftpdestino /tmp/garvefen-ftp/efactura
+nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p "${GARVEFEN_FTP_PORT:-21}" -w -d /tmp/garvefen-ftp >/tmp/garvefen-ftp.log 2>&1 &
+echo $! >"$ftp_pid"
 
 # The SQL Server stand-in: built when missing or older than its sources
 dll="$root/bin/SqlServer/SqlServer.dll"

@@ -353,6 +353,17 @@ namespace TelriZo
             ProximoId(5);
         }
 
+        /// <summary>A move of the bar; presionar goes to the record IdRegistro names (ProximoId 5).</summary>
+        public enum Movimiento
+        {
+            presionar = 5
+        }
+
+        public void ProximoId(Movimiento movimiento)
+        {
+            ProximoId((int)movimiento);
+        }
+
         public void ProximoId(int iDireccion)
         {
             txtPosicion.Text = "4";

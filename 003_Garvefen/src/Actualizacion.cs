@@ -14,25 +14,16 @@ using System.Threading;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using C1.Data;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Views.Grid;
-using AccesoBase;
 using System.Xml.Linq;
 using Telerik.Reporting;
 using DevExpress.XtraCharts;
-using DevExpress.XtraPivotGrid;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -308,7 +299,7 @@ namespace Garvefen
             try
             {
                 stError = "Crear ";
-                System.Net.WebRequest webRequest = System.Net.WebRequest.Create(stMensaje);
+                System.Net.WebRequest webRequest = System.Net.WebRequest.Create(stMensaje.Replace("http://actualizaciones.example", Funcion.ServidorActualizacion));
                 stError = "Respuesta ";
                 System.Net.WebResponse webResponse = webRequest.GetResponse();
                 stError = "Lectura de Datos ";
@@ -851,7 +842,7 @@ namespace Garvefen
                     }
                     try
                     {
-                        string stUrlArchivo = "http://actualizaciones.example/archivos/" + stArchivoUrl;
+                        string stUrlArchivo = Funcion.ServidorActualizacion + "/archivos/" + stArchivoUrl;
                         client.DownloadFileAsync(new Uri(stUrlArchivo), stArchivoUrl);
                     }
                     catch (Exception Ex)

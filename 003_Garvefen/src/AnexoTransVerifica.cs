@@ -752,7 +752,7 @@ namespace Garvefen
         }
 
         /// <summary>
-        /// Opens the voucher form based on IngresoEgreso: 1 opens IngresoAT and 2 opens EgresoAT.
+        /// Opens the voucher form based on IngresoEgreso: 1 opens IngresoAT and 2 opens EgresoATNuevo.
         /// The value -1 (no such retention) or any other value opens nothing.
         /// </summary>
         private void IngresoEgreso(int idRetencion)
@@ -771,7 +771,7 @@ namespace Garvefen
             if (iIE == 2)
             {
                 this.Cursor = Cursors.WaitCursor;
-                EgresoAT frmEgresoAT = new EgresoAT(idRetencion.ToString());
+                EgresoATNuevo frmEgresoAT = new EgresoATNuevo(idRetencion.ToString());
                 frmEgresoAT.MdiParent = this.MdiParent;
                 frmEgresoAT.Show();
                 this.Cursor = Cursors.Default;

@@ -2,7 +2,7 @@ namespace Garvefen
 {
     public partial class ArticuloPos : DevExpress.XtraEditors.XtraForm
     {
-        public ArticuloPos(MasterCdsForm MdiForm, string DefaultWhere)
+        public ArticuloPos(MenuGarvefen MdiForm, string DefaultWhere)
         {
             InitializeComponent();
             this.InitializeComponentPart2();

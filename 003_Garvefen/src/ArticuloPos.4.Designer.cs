@@ -1,87 +1,14 @@
 namespace Garvefen {
     partial class ArticuloPos {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing) {
-            if (disposing && (components != null)) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponent() {
-            this.components = new System.ComponentModel.Container();
+        private void InitializeComponentPart4() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ArticuloPos));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.cmbSubClase = new DevExpress.XtraEditors.LookUpEdit();
-            this.cmbReporte = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.btExcel = new DevExpress.XtraEditors.SimpleButton();
-            this.imageList = new System.Windows.Forms.ImageList(this.components);
-            this.btFactura = new DevExpress.XtraEditors.SimpleButton();
-            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
-            this.cmbSubProyecto = new DevExpress.XtraEditors.LookUpEdit();
-            this.cmbProyecto = new DevExpress.XtraEditors.LookUpEdit();
-            this.btKardex = new DevExpress.XtraEditors.SimpleButton();
-            this.txtCombustible = new DevExpress.XtraEditors.SpinEdit();
-            this.txtTonelaje = new DevExpress.XtraEditors.SpinEdit();
-            this.txtCamv = new DevExpress.XtraEditors.TextEdit();
-            this.txtCilindraje = new DevExpress.XtraEditors.TextEdit();
-            this.txtCapacidad = new DevExpress.XtraEditors.TextEdit();
-            this.txtAño = new DevExpress.XtraEditors.TextEdit();
-            this.txtChasis = new DevExpress.XtraEditors.TextEdit();
-            this.txtMotor = new DevExpress.XtraEditors.TextEdit();
-            this.ultraTextEditor3 = new DevExpress.XtraEditors.TextEdit();
-            this.ultraTextEditor2 = new DevExpress.XtraEditors.TextEdit();
-            this.cmbAModelo = new DevExpress.XtraEditors.LookUpEdit();
-            this.cmbGrupo = new DevExpress.XtraEditors.LookUpEdit();
-            this.cmbUnidMedTit = new DevExpress.XtraEditors.LookUpEdit();
-            this.cmbFormaExposicionTit = new DevExpress.XtraEditors.LookUpEdit();
-            this.btCMarca = new System.Windows.Forms.Button();
-            this.txtDepreciacion = new DevExpress.XtraEditors.SpinEdit();
-            this.lblCostoPromedio = new System.Windows.Forms.Label();
-            this.label51 = new System.Windows.Forms.Label();
-            this.label50 = new System.Windows.Forms.Label();
-            this.label49 = new System.Windows.Forms.Label();
-            this.btPertenece = new DevExpress.XtraEditors.SimpleButton();
-            this.lblPertenece = new System.Windows.Forms.Label();
-            this.label20 = new System.Windows.Forms.Label();
-            this.label19 = new System.Windows.Forms.Label();
-            this.label31 = new System.Windows.Forms.Label();
-            this.btSeccion = new DevExpress.XtraEditors.SimpleButton();
-            this.lblSeccion = new System.Windows.Forms.Label();
-            this.lblValorResid = new System.Windows.Forms.Label();
-            this.lblPeso = new System.Windows.Forms.Label();
-            this.lblCostoUltim = new System.Windows.Forms.Label();
-            this.lblDeprecia = new System.Windows.Forms.Label();
-            this.txtTiempo = new DevExpress.XtraEditors.SpinEdit();
-            this.txtLargo = new DevExpress.XtraEditors.SpinEdit();
-            this.txtAncho = new DevExpress.XtraEditors.SpinEdit();
-            this.txtAlto = new DevExpress.XtraEditors.SpinEdit();
-            this.dtFecha = new DevExpress.XtraEditors.DateEdit();
-            this.txtNParte = new DevExpress.XtraEditors.TextEdit();
-            this.cmbPertence = new DevExpress.XtraEditors.LookUpEdit();
-            this.cmbSeccion = new DevExpress.XtraEditors.LookUpEdit();
-            this.txtResidual = new DevExpress.XtraEditors.SpinEdit();
-            this.ultraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
-            this.ultraTabPageControl1 = new DevExpress.XtraTab.XtraTabPage();
-            this.grdKardex = new DevExpress.XtraGrid.GridControl();
-            this.grvKardex = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.ultraTabPageControl2 = new DevExpress.XtraTab.XtraTabPage();
-            this.periodo1 = new LibFENTAVIK.Periodo();
-            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.cmbSubClase.Properties.BeginInit();
             this.cmbReporte.Properties.BeginInit();
             this.cmbSubProyecto.Properties.BeginInit();
@@ -96,26 +23,17 @@ namespace Garvefen {
             this.txtMotor.Properties.BeginInit();
             this.ultraTextEditor3.Properties.BeginInit();
             this.ultraTextEditor2.Properties.BeginInit();
-            this.cmbAModelo.Properties.BeginInit();
-            this.cmbGrupo.Properties.BeginInit();
-            this.cmbUnidMedTit.Properties.BeginInit();
-            this.cmbFormaExposicionTit.Properties.BeginInit();
             this.txtDepreciacion.Properties.BeginInit();
             this.txtTiempo.Properties.BeginInit();
             this.txtLargo.Properties.BeginInit();
             this.txtAncho.Properties.BeginInit();
             this.txtAlto.Properties.BeginInit();
             this.dtFecha.Properties.BeginInit();
-            this.txtNParte.Properties.BeginInit();
             this.cmbPertence.Properties.BeginInit();
             this.cmbSeccion.Properties.BeginInit();
             this.txtResidual.Properties.BeginInit();
-            this.ultraTabControl1.BeginInit();
-            this.ultraTabControl1.SuspendLayout();
-            this.ultraTabPageControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdKardex)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvKardex)).BeginInit();
-            this.ultraTabPageControl2.SuspendLayout();
             this.SuspendLayout();
             // 
             // cmbSubClase
@@ -369,67 +287,6 @@ namespace Garvefen {
             this.ultraTextEditor2.Properties.AppearanceReadOnly.Options.UseForeColor = true;
             this.ultraTextEditor2.Size = new System.Drawing.Size(489, 20);
             this.ultraTextEditor2.TabIndex = 0;
-            // 
-            // cmbAModelo
-            // 
-            this.cmbAModelo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsArticulo, "Articulo.idModelo", true));
-            this.cmbAModelo.Location = new System.Drawing.Point(406, 87);
-            this.cmbAModelo.Name = "cmbAModelo";
-            this.cmbAModelo.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
-            this.cmbAModelo.Properties.AppearanceDisabled.Options.UseForeColor = true;
-            this.cmbAModelo.Properties.ValueMember = "idModelo";
-            this.cmbAModelo.Properties.DisplayMember = "Modelo";
-            this.cmbAModelo.Size = new System.Drawing.Size(176, 20);
-            this.cmbAModelo.TabIndex = 9;
-            this.toolTip1.SetToolTip(this.cmbAModelo, "Retenciones de IVA");
-            // 
-            // cmbGrupo
-            // 
-            this.cmbGrupo.Location = new System.Drawing.Point(116, 118);
-            this.cmbGrupo.Name = "cmbGrupo";
-            this.cmbGrupo.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
-            this.cmbGrupo.Properties.AppearanceDisabled.Options.UseForeColor = true;
-            this.cmbGrupo.Properties.ValueMember = "Grupo";
-            this.cmbGrupo.Properties.DisplayMember = "Grupo";
-            this.cmbGrupo.Size = new System.Drawing.Size(176, 20);
-            this.cmbGrupo.TabIndex = 5;
-            this.toolTip1.SetToolTip(this.cmbGrupo, "N° Cuenta");
-            // 
-            // cmbUnidMedTit
-            // 
-            this.cmbUnidMedTit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsArticulo, "Articulo.UnidadMedida", true));
-            this.cmbUnidMedTit.Location = new System.Drawing.Point(406, 149);
-            this.cmbUnidMedTit.Name = "cmbUnidMedTit";
-            this.cmbUnidMedTit.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
-            this.cmbUnidMedTit.Properties.AppearanceDisabled.Options.UseForeColor = true;
-            this.cmbUnidMedTit.Properties.ValueMember = "Cb_Codigo";
-            this.cmbUnidMedTit.Properties.DisplayMember = "Cb_Codigo";
-            this.cmbUnidMedTit.Size = new System.Drawing.Size(176, 20);
-            this.cmbUnidMedTit.TabIndex = 11;
-            this.toolTip1.SetToolTip(this.cmbUnidMedTit, "Unidad Medida");
-            // 
-            // cmbFormaExposicionTit
-            // 
-            this.cmbFormaExposicionTit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsArticulo, "Articulo.FormaExposicionTit", true));
-            this.cmbFormaExposicionTit.Location = new System.Drawing.Point(116, 149);
-            this.cmbFormaExposicionTit.Name = "cmbFormaExposicionTit";
-            this.cmbFormaExposicionTit.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
-            this.cmbFormaExposicionTit.Properties.AppearanceDisabled.Options.UseForeColor = true;
-            this.cmbFormaExposicionTit.Properties.ValueMember = "Cb_Codigo";
-            this.cmbFormaExposicionTit.Properties.DisplayMember = "Cb_Codigo";
-            this.cmbFormaExposicionTit.Size = new System.Drawing.Size(176, 20);
-            this.cmbFormaExposicionTit.TabIndex = 12;
-            this.toolTip1.SetToolTip(this.cmbFormaExposicionTit, "Forma de Exposicion");
-            // 
-            // btCMarca
-            // 
-            this.btCMarca.Image = ((System.Drawing.Image)(resources.GetObject("btCMarca.Image")));
-            this.btCMarca.Location = new System.Drawing.Point(294, 87);
-            this.btCMarca.Name = "btCMarca";
-            this.btCMarca.Size = new System.Drawing.Size(24, 21);
-            this.btCMarca.TabIndex = 8;
-            this.toolTip1.SetToolTip(this.btCMarca, "Marca de Articulos");
-            this.btCMarca.Click += new System.EventHandler(this.btCMarca_Click);
             // 
             // txtDepreciacion
             // 
@@ -764,17 +621,6 @@ namespace Garvefen {
             this.dtFecha.Size = new System.Drawing.Size(200, 20);
             this.dtFecha.TabIndex = 11;
             // 
-            // txtNParte
-            // 
-            this.txtNParte.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsArticulo, "Articulo.NParte", true));
-            this.txtNParte.EditValue = "";
-            this.txtNParte.Location = new System.Drawing.Point(388, 98);
-            this.txtNParte.Name = "txtNParte";
-            this.txtNParte.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
-            this.txtNParte.Properties.AppearanceDisabled.Options.UseForeColor = true;
-            this.txtNParte.Size = new System.Drawing.Size(200, 20);
-            this.txtNParte.TabIndex = 10;
-            // 
             // cmbPertence
             // 
             this.cmbPertence.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsArticulo, "Articulo.idPadre", true));
@@ -844,37 +690,6 @@ namespace Garvefen {
             -2147483648});
             this.txtResidual.Size = new System.Drawing.Size(97, 20);
             this.txtResidual.TabIndex = 2;
-            // 
-            // ultraTabControl1
-            // 
-            this.ultraTabControl1.Controls.Add(this.ultraTabPageControl1);
-            this.ultraTabControl1.Controls.Add(this.ultraTabPageControl2);
-            this.ultraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ultraTabControl1.Location = new System.Drawing.Point(0, 0);
-            this.ultraTabControl1.MinimumSize = new System.Drawing.Size(450, 420);
-            this.ultraTabControl1.Name = "ultraTabControl1";
-            this.ultraTabControl1.SelectedTabPage = this.ultraTabPageControl2;
-            this.ultraTabControl1.Size = new System.Drawing.Size(683, 450);
-            this.ultraTabControl1.TabIndex = 0;
-            this.ultraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.ultraTabPageControl1,
-            this.ultraTabPageControl2});
-            // 
-            // ultraTabPageControl1
-            // 
-            this.ultraTabPageControl1.Appearance.PageClient.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(229)))), ((int)(((byte)(234)))), ((int)(((byte)(237)))));
-            this.ultraTabPageControl1.Appearance.PageClient.Options.UseBackColor = true;
-            this.ultraTabPageControl1.Controls.Add(this.grdKardex);
-            this.ultraTabPageControl1.Controls.Add(this.periodo1);
-            this.ultraTabPageControl1.Controls.Add(this.cmbReporte);
-            this.ultraTabPageControl1.Controls.Add(this.btExcel);
-            this.ultraTabPageControl1.Controls.Add(this.btFactura);
-            this.ultraTabPageControl1.Controls.Add(this.cmbSubProyecto);
-            this.ultraTabPageControl1.Controls.Add(this.cmbProyecto);
-            this.ultraTabPageControl1.Controls.Add(this.btKardex);
-            this.ultraTabPageControl1.Name = "ultraTabPageControl1";
-            this.ultraTabPageControl1.Size = new System.Drawing.Size(681, 425);
-            this.ultraTabPageControl1.Text = "Kardex";
             // 
             // grdKardex
             // 
@@ -1014,55 +829,6 @@ namespace Garvefen {
             this.grvKardex.OptionsView.ShowAutoFilterRow = true;
             this.grvKardex.DoubleClick += new System.EventHandler(this.grvArticulo_DoubleClick);
             // 
-            // ultraTabPageControl2
-            // 
-            this.ultraTabPageControl2.Appearance.PageClient.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(229)))), ((int)(((byte)(234)))), ((int)(((byte)(237)))));
-            this.ultraTabPageControl2.Appearance.PageClient.Options.UseBackColor = true;
-            this.ultraTabPageControl2.Controls.Add(this.cmbSeccion);
-            this.ultraTabPageControl2.Controls.Add(this.txtNParte);
-            this.ultraTabPageControl2.Controls.Add(this.dtFecha);
-            this.ultraTabPageControl2.Controls.Add(this.txtAlto);
-            this.ultraTabPageControl2.Controls.Add(this.txtAncho);
-            this.ultraTabPageControl2.Controls.Add(this.txtLargo);
-            this.ultraTabPageControl2.Controls.Add(this.txtTiempo);
-            this.ultraTabPageControl2.Controls.Add(this.btCMarca);
-            this.ultraTabPageControl2.Controls.Add(this.cmbPertence);
-            this.ultraTabPageControl2.Controls.Add(this.lblCostoPromedio);
-            this.ultraTabPageControl2.Controls.Add(this.txtCombustible);
-            this.ultraTabPageControl2.Controls.Add(this.txtTonelaje);
-            this.ultraTabPageControl2.Controls.Add(this.txtCamv);
-            this.ultraTabPageControl2.Controls.Add(this.txtCilindraje);
-            this.ultraTabPageControl2.Controls.Add(this.txtCapacidad);
-            this.ultraTabPageControl2.Controls.Add(this.txtAño);
-            this.ultraTabPageControl2.Controls.Add(this.txtChasis);
-            this.ultraTabPageControl2.Controls.Add(this.txtMotor);
-            this.ultraTabPageControl2.Controls.Add(this.cmbAModelo);
-            this.ultraTabPageControl2.Controls.Add(this.cmbSubClase);
-            this.ultraTabPageControl2.Controls.Add(this.ultraTextEditor3);
-            this.ultraTabPageControl2.Controls.Add(this.ultraTextEditor2);
-            this.ultraTabPageControl2.Controls.Add(this.cmbGrupo);
-            this.ultraTabPageControl2.Controls.Add(this.cmbUnidMedTit);
-            this.ultraTabPageControl2.Controls.Add(this.cmbFormaExposicionTit);
-            this.ultraTabPageControl2.Controls.Add(this.label51);
-            this.ultraTabPageControl2.Controls.Add(this.label50);
-            this.ultraTabPageControl2.Controls.Add(this.label49);
-            this.ultraTabPageControl2.Controls.Add(this.btPertenece);
-            this.ultraTabPageControl2.Controls.Add(this.lblPertenece);
-            this.ultraTabPageControl2.Controls.Add(this.label20);
-            this.ultraTabPageControl2.Controls.Add(this.label19);
-            this.ultraTabPageControl2.Controls.Add(this.label31);
-            this.ultraTabPageControl2.Controls.Add(this.btSeccion);
-            this.ultraTabPageControl2.Controls.Add(this.lblSeccion);
-            this.ultraTabPageControl2.Controls.Add(this.lblValorResid);
-            this.ultraTabPageControl2.Controls.Add(this.lblPeso);
-            this.ultraTabPageControl2.Controls.Add(this.lblCostoUltim);
-            this.ultraTabPageControl2.Controls.Add(this.lblDeprecia);
-            this.ultraTabPageControl2.Controls.Add(this.txtDepreciacion);
-            this.ultraTabPageControl2.Controls.Add(this.txtResidual);
-            this.ultraTabPageControl2.Name = "ultraTabPageControl2";
-            this.ultraTabPageControl2.Size = new System.Drawing.Size(681, 425);
-            this.ultraTabPageControl2.Text = "Datos";
-            // 
             // periodo1
             // 
             this.periodo1.Desde = new System.DateTime(2019, 9, 12, 0, 0, 0, 0);
@@ -1076,21 +842,6 @@ namespace Garvefen {
             // toolTip1
             // 
             this.toolTip1.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Info;
-            // 
-            // ArticuloPos
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(683, 450);
-            this.Controls.Add(this.ultraTabControl1);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.KeyPreview = true;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(700, 500);
-            this.Name = "ArticuloPos";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ArticuloPos_KeyDown);
             this.cmbSubClase.Properties.EndInit();
             this.cmbReporte.Properties.EndInit();
             this.cmbSubProyecto.Properties.EndInit();
@@ -1105,88 +856,22 @@ namespace Garvefen {
             this.txtMotor.Properties.EndInit();
             this.ultraTextEditor3.Properties.EndInit();
             this.ultraTextEditor2.Properties.EndInit();
-            this.cmbAModelo.Properties.EndInit();
-            this.cmbGrupo.Properties.EndInit();
-            this.cmbUnidMedTit.Properties.EndInit();
-            this.cmbFormaExposicionTit.Properties.EndInit();
             this.txtDepreciacion.Properties.EndInit();
             this.txtTiempo.Properties.EndInit();
             this.txtLargo.Properties.EndInit();
             this.txtAncho.Properties.EndInit();
             this.txtAlto.Properties.EndInit();
             this.dtFecha.Properties.EndInit();
-            this.txtNParte.Properties.EndInit();
             this.cmbPertence.Properties.EndInit();
             this.cmbSeccion.Properties.EndInit();
             this.txtResidual.Properties.EndInit();
-            this.ultraTabControl1.EndInit();
-            this.ultraTabControl1.ResumeLayout(false);
-            this.ultraTabPageControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdKardex)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvKardex)).EndInit();
-            this.ultraTabPageControl2.ResumeLayout(false);
-            this.ultraTabPageControl2.PerformLayout();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private DevExpress.XtraEditors.TextEdit ultraTextEditor2;
-        private DevExpress.XtraEditors.SimpleButton btPertenece;
-        private DevExpress.XtraEditors.LookUpEdit cmbPertence;
-        private System.Windows.Forms.Label lblPertenece;
-        private System.Windows.Forms.Label label20;
-        private System.Windows.Forms.Label label19;
-        private System.Windows.Forms.Label label51;
-        private System.Windows.Forms.Label label50;
-        private System.Windows.Forms.Label label49;
-        private System.Windows.Forms.Label label31;
-        private DevExpress.XtraEditors.DateEdit dtFecha;
-        private DevExpress.XtraEditors.TextEdit txtNParte;
-        private DevExpress.XtraEditors.LookUpEdit cmbSeccion;
-        private System.Windows.Forms.Label lblSeccion;
-        private DevExpress.XtraEditors.SpinEdit txtAlto;
-        private DevExpress.XtraEditors.SpinEdit txtAncho;
-        private DevExpress.XtraEditors.SpinEdit txtLargo;
-        private DevExpress.XtraEditors.SpinEdit txtTiempo;
-        private DevExpress.XtraEditors.SpinEdit txtResidual;
-        private DevExpress.XtraEditors.SpinEdit txtDepreciacion;
-        private System.Windows.Forms.Label lblCostoPromedio;
-        private System.Windows.Forms.Label lblCostoUltim;
-        private System.Windows.Forms.Label lblDeprecia;
-        private System.Windows.Forms.Label lblValorResid;
-        private System.Windows.Forms.Label lblPeso;
-        private DevExpress.XtraEditors.SimpleButton btSeccion;
-        private System.Windows.Forms.Button btCMarca;
-        private DevExpress.XtraEditors.LookUpEdit cmbUnidMedTit;
-        private DevExpress.XtraEditors.LookUpEdit cmbFormaExposicionTit;
-        private DevExpress.XtraEditors.LookUpEdit cmbGrupo;
-        private DevExpress.XtraEditors.LookUpEdit cmbAModelo;
-        public DevExpress.XtraEditors.LookUpEdit cmbSubClase;
-        private DevExpress.XtraEditors.SimpleButton btKardex;
-        private DevExpress.XtraEditors.SimpleButton btFactura;
-        private DevExpress.XtraEditors.SimpleButton btExcel;
-        public DevExpress.XtraEditors.ComboBoxEdit cmbReporte;
-        private System.Windows.Forms.ToolTip toolTip1;
-        public DevExpress.XtraEditors.LookUpEdit cmbProyecto;
-        public DevExpress.XtraEditors.LookUpEdit cmbSubProyecto;
-        private System.Windows.Forms.ImageList imageList;
-        private System.Windows.Forms.ImageList imageList1;
-        public DevExpress.XtraEditors.TextEdit txtMotor;
-        public DevExpress.XtraEditors.TextEdit txtChasis;
-        public DevExpress.XtraEditors.TextEdit txtAño;
-        public DevExpress.XtraEditors.TextEdit txtCamv;
-        public DevExpress.XtraEditors.TextEdit txtCilindraje;
-        public DevExpress.XtraEditors.TextEdit txtCapacidad;
-        public DevExpress.XtraEditors.TextEdit ultraTextEditor3;
-        public DevExpress.XtraEditors.SpinEdit txtCombustible;
-        public DevExpress.XtraEditors.SpinEdit txtTonelaje;
-        public DevExpress.XtraTab.XtraTabControl ultraTabControl1;
-        public DevExpress.XtraTab.XtraTabPage ultraTabPageControl1;
-        public DevExpress.XtraGrid.GridControl grdKardex;
-        public DevExpress.XtraGrid.Views.Grid.GridView grvKardex;
-        public DevExpress.XtraTab.XtraTabPage ultraTabPageControl2;
-        public LibFENTAVIK.Periodo periodo1;
     }
 }

@@ -4,12 +4,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 
-using Infragistics.Excel;
 
 namespace Garvefen
 {
@@ -139,63 +137,63 @@ namespace Garvefen
         {
             // Grupo
             string sql = "Exec ArticuloCargaCombos ";
-            DataView dvGrupoArticulo = Funcion.dvProcedimiento(cdsRegion, sql + "'Grupo'");
+            DataView dvGrupoArticulo = Funcion.DvProcedimiento(cdsRegion, sql + "'Grupo'");
             this.cmbGrupo.Properties.DataSource = dvGrupoArticulo;
 
 
             // IVA
-            DataView dvArticulo_IVA = Funcion.dvProcedimiento(cdsRegion, sql + "'IVA'");
+            DataView dvArticulo_IVA = Funcion.DvProcedimiento(cdsRegion, sql + "'IVA'");
             this.cmbIva.Properties.DataSource = dvArticulo_IVA;
 
             // Unidades
-            DataView dvUnidad = Funcion.dvProcedimiento(cdsRegion, sql + "'Unidad'");
+            DataView dvUnidad = Funcion.DvProcedimiento(cdsRegion, sql + "'Unidad'");
             this.cmbUnidad.Properties.DataSource = dvUnidad;
 
 
             // Sub Grupo
-            DataView dvSubGrupo = Funcion.dvProcedimiento(cdsRegion, sql + "'SubGrupo'");
+            DataView dvSubGrupo = Funcion.DvProcedimiento(cdsRegion, sql + "'SubGrupo'");
             this.cmbSubGrupo.Properties.DataSource = dvSubGrupo;
 
 
             // Marca
-            DataView dvArticulo_Marca = Funcion.dvProcedimiento(cdsRegion, sql + "'Marca'");
+            DataView dvArticulo_Marca = Funcion.DvProcedimiento(cdsRegion, sql + "'Marca'");
             this.cmbMarca.Properties.DataSource = dvArticulo_Marca;
 
 
             // Arancel
-            DataView dvArticulo_Arancel = Funcion.dvProcedimiento(cdsRegion, sql + "'Arancel'");
+            DataView dvArticulo_Arancel = Funcion.DvProcedimiento(cdsRegion, sql + "'Arancel'");
             this.cmbArancel.Properties.DataSource = dvArticulo_Arancel;
 
             // Modelo
-            DataView dvArticulo_Modelo = Funcion.dvProcedimiento(cdsRegion, sql + "'Modelo'");
+            DataView dvArticulo_Modelo = Funcion.DvProcedimiento(cdsRegion, sql + "'Modelo'");
             this.cmbModelo.Properties.DataSource = dvArticulo_Modelo;
 
             // Color
-            DataView dvArticulo_Color = Funcion.dvProcedimiento(cdsRegion, sql + "'Color'");
+            DataView dvArticulo_Color = Funcion.DvProcedimiento(cdsRegion, sql + "'Color'");
             this.cmbColor.Properties.DataSource = dvArticulo_Color;
 
             // The Clase combo is filled only when the FAACA2 setting is off.
             if (!Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FAACA2"))
             {
                 // Clase
-                DataView dvArticulo_Clase = Funcion.dvProcedimiento(cdsRegion, sql + "'Clase'");
+                DataView dvArticulo_Clase = Funcion.DvProcedimiento(cdsRegion, sql + "'Clase'");
                 this.cmbClase.Properties.DataSource = dvArticulo_Clase;
             }
 
             // Articulo Sri
-            DataView dvArticuloSri = Funcion.dvProcedimiento(cdsRegion, sql + "'ArticuloSRI'");
+            DataView dvArticuloSri = Funcion.DvProcedimiento(cdsRegion, sql + "'ArticuloSRI'");
             this.cmbArticuloSRI.Properties.DataSource = dvArticuloSri;
 
             // Ice
-            DataView dvIce = Funcion.dvProcedimiento(cdsRegion, sql + "'ICE'");
+            DataView dvIce = Funcion.DvProcedimiento(cdsRegion, sql + "'ICE'");
             this.cmbIce.Properties.DataSource = dvIce;
 
             // Material
-            DataView dvArticulo_Material = Funcion.dvProcedimiento(cdsRegion, sql + "'Material'");
+            DataView dvArticulo_Material = Funcion.DvProcedimiento(cdsRegion, sql + "'Material'");
             this.cmbMaterial.Properties.DataSource = dvArticulo_Material;
 
-            DataView dvSubProyecto = Funcion.dvProcedimiento(cdsRegion, "exec SubProyectoCarga 0");
-            DataView dvProyecto = Funcion.dvProcedimiento(cdsRegion, "exec ProyectoCarga 0");
+            DataView dvSubProyecto = Funcion.DvProcedimiento(cdsRegion, "exec SubProyectoCarga 0");
+            DataView dvProyecto = Funcion.DvProcedimiento(cdsRegion, "exec ProyectoCarga 0");
 
             // ArtVerTipoPrecios must be checked for DBNull before the cast, because a null flag
             // would throw on unboxing.
@@ -204,23 +202,23 @@ namespace Garvefen
                 cmbCentroCosto.DataSource = dvProyecto;
 
                 //Nivel 1
-                DataView dvGrupo = Funcion.dvProcedimiento(cdsRegion, "exec ClienteCargaCombos 'Grupo'");
+                DataView dvGrupo = Funcion.DvProcedimiento(cdsRegion, "exec ClienteCargaCombos 'Grupo'");
                 cmbGrupoCliente.DataSource = dvGrupo;
                 
-                DataView dvFormaPago = Funcion.dvProcedimiento(cdsRegion, "exec CompraFormaPagoCarga ");
+                DataView dvFormaPago = Funcion.DvProcedimiento(cdsRegion, "exec CompraFormaPagoCarga ");
                 cmbFormaPago.DataSource = dvFormaPago;
 
-                DataView dvLista = Funcion.dvProcedimiento(cdsRegion, "exec ClienteCargaCombos 'Precio'");
+                DataView dvLista = Funcion.DvProcedimiento(cdsRegion, "exec ClienteCargaCombos 'Precio'");
                 cmbTipoPrecio.DataSource = dvLista;
             }
 
             //Sección
-            DataView dvSeccion = Funcion.dvProcedimiento(cdsRegion, sql + "'Seccion'");
+            DataView dvSeccion = Funcion.DvProcedimiento(cdsRegion, sql + "'Seccion'");
             this.cmbSeccion.Properties.DataSource = dvSeccion;
 
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVFAPCC"))
             {
-                DataView dv = Funcion.dvProcedimiento(cdsRegion, sql + "'Pertenece'");
+                DataView dv = Funcion.DvProcedimiento(cdsRegion, sql + "'Pertenece'");
                 this.cmbPertence.Properties.DataSource = dv;
             }
             
@@ -230,7 +228,7 @@ namespace Garvefen
 
             if (drSeteoF["VerBodegaNombre"] != DBNull.Value && (bool)drSeteoF["VerBodegaNombre"])
             {
-                DataView dvBodega = Funcion.dvProcedimiento(cdsRegion, "Exec BodegaUsuario 0");
+                DataView dvBodega = Funcion.DvProcedimiento(cdsRegion, "Exec BodegaUsuario 0");
                 cmbBodega.Properties.DataSource = dvBodega;
             }
 
@@ -240,12 +238,12 @@ namespace Garvefen
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTAADI"))
             {
                 cmbAMarca.Properties.DataSource = dvArticulo_Marca;
-                DataView dvClase = Funcion.dvProcedimiento(cdsRegion, sql + "'Clase'");
+                DataView dvClase = Funcion.DvProcedimiento(cdsRegion, sql + "'Clase'");
                 cmbAClase.Properties.DataSource = dvClase;
                 cmbAColor.Properties.DataSource = dvArticulo_Color;
                 cmbAModelo.Properties.DataSource = dvArticulo_Modelo;
 
-                DataView dvSubClase = Funcion.dvProcedimiento(cdsRegion, sql + "'SubClase'");
+                DataView dvSubClase = Funcion.DvProcedimiento(cdsRegion, sql + "'SubClase'");
                 cmbSubClase.Properties.DataSource = dvSubClase;
 
                 cmbPais.Properties.DataSource = dvArticulo_Material;
@@ -284,7 +282,7 @@ namespace Garvefen
 
             // When article numbering (type 35) is automatic, the code is generated, so the user
             // cannot type it.
-            bCodAuto = Funcion.bEjecutaSQL(cdsRegion, "Select IsNull(Automatico, 0) From CompraNumero Where IdTipoFactura = 35");
+            bCodAuto = Funcion.BEjecutaSQL(cdsRegion, "Select IsNull(Automatico, 0) From CompraNumero Where IdTipoFactura = 35");
 
             if (bCodAuto)
                 txtCodigo.Properties.ReadOnly = true;
@@ -375,7 +373,7 @@ namespace Garvefen
             Funcion cFun = new Funcion();
             cdsArticuloPrecio.Schema.Connections[0].ConnectionString = cFun.AccesoBase(MenuGarvefen.stDirFacturacion);
 
-            C1.Data.DataSetDef dsdef = e.DataSet.Schema.DataSetDefs["dsArticuloPrecio"];
+            C1.Data.SchemaObjects.DataSetDef dsdef = e.DataSet.Schema.DataSetDefs["dsArticuloPrecio"];
         }
 
         private void cdsRegion_BeforeFill(object sender, C1.Data.FillEventArgs e)
@@ -406,7 +404,7 @@ namespace Garvefen
 
             string sql = "Exec ArticuloVerificaBorrar " + txtIdArticulo.EditValue.ToString().Trim();
 
-            string sSQL = Funcion.sEscalarSQL(cdsRegion, sql);
+            string sSQL = Funcion.SEscalarSQL(cdsRegion, sql);
 
             // A non-empty message from ArticuloVerificaBorrar means the article is still
             // referenced. In that case it is never deleted; answering Yes only opens the list of
@@ -529,7 +527,7 @@ namespace Garvefen
             // 12 when the setting is null. If no rate matches, the default id comes from whatever
             // iEscalarSQL returns for an empty result.
             string vSql = "Select idArticulo_Iva from Articulo_Iva where Porcentaje = (Select isnull(Iva,12) from Seteof)";
-            int id = Funcion.iEscalarSQL(cdsRegion, vSql);
+            int id = Funcion.IEscalarSQL(cdsRegion, vSql);
             drArticulo["idArticulo_Iva"] = id;
             drArticulo["idGrupoArticulo"] = IdGrupo;
             drArticulo["idSubGrupo"] = IdSubGrupo;
@@ -622,7 +620,7 @@ namespace Garvefen
                 // EditValue throws here before anything is saved.
                 double p= (double)txtPrecio2.EditValue;
                 string sql1 = "Exec ArticuloIncluyeIva 1," + p;
-                double c = Funcion.dEscalarSQL(cdsRegion, sql1);
+                double c = Funcion.DEscalarSQL(cdsRegion, sql1);
                 if (c != 0)
                 {
                     // The prompt asks the user to confirm saving only when the ArticuloIncluyeIva

@@ -5,18 +5,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Excel;
 using System.Data.SqlClient;
 using C1.Data;
 using C1.Data.SchemaObjects;
-using C1.Win.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraTab;
-using Garvefen.Bancos;
-using Garvefen.Ventas;
 using Garvefen;
 namespace Garvefen
 {
@@ -30,7 +26,7 @@ namespace Garvefen
           this.idArticulo = (int)this.drArticulo["idArticulo"];
           DateTime today = DateTime.Today;
           string sqlstrCadena = "Select round(dbo.CostoPromedioUltimo(" + this.idArticulo.ToString() + ",'" + today.ToString("yyyyMMdd") + "',0),2)";
-          double num1 = Funcion.dEscalarSQL(cdsRegion, sqlstrCadena);
+          double num1 = Funcion.DEscalarSQL(cdsRegion, sqlstrCadena);
           // Every price row is checked. Once authorisation is granted, chkAutoriza is set, so the
           // remaining rows pass without asking again.
           for (int index = 0; index < this.grvPrecios.DataRowCount; ++index)
@@ -103,20 +99,20 @@ namespace Garvefen
           // its own code as a duplicate. Single quotes are doubled so the code can sit inside the
           // SQL literal.
           string sqlstrCadena = string.Format("Select Count(*) From Articulo Where Codigo = '{0}' And idArticulo <> {1}", (object) this.txtCodigo.EditValue.ToString().Trim().Replace("'", "''"), this.txtIdArticulo.EditValue);
-          if (Funcion.iEscalarSQL(cdsRegion, sqlstrCadena) > 0)
+          if (Funcion.IEscalarSQL(cdsRegion, sqlstrCadena) > 0)
           {
             this.errorProvider.SetError((Control) this.txtCodigo, "Código de Artículo ya existe.");
             flag = false;
           }
         }
       }
-      else if (Funcion.iEscalarSQL(cdsRegion, string.Format("Select Count(*) From Articulo Where Codigo is null ")) > 0)
+      else if (Funcion.IEscalarSQL(cdsRegion, string.Format("Select Count(*) From Articulo Where Codigo is null ")) > 0)
       {
           this.errorProvider.SetError((Control) this.txtCodigo, "Existe un articulo con codigo null .");
           flag = false;
           // Opens the article with the highest id among those with a null code in a modal copy of
           // this screen, so it can be completed before retrying.
-          int iArt= Funcion.iEscalarSQL(cdsRegion, string.Format("Select max(idArticulo) From Articulo Where Codigo is null "));
+          int iArt= Funcion.IEscalarSQL(cdsRegion, string.Format("Select max(idArticulo) From Articulo Where Codigo is null "));
           ArticuloPos artPos = new ArticuloPos(iArt);
           artPos.ShowDialog();
           artPos.Dispose();
@@ -128,7 +124,7 @@ namespace Garvefen
       if (this.bCodAlternoUnico && this.txtCodAlterno.Text.Length > 0)
       {
         string sqlstrCadena = string.Format("Select Count(*) From Articulo Where CodAlterno = '{0}' And idArticulo <> {1}", (object) this.txtCodAlterno.EditValue.ToString().Trim().Replace("'", "''"), this.txtIdArticulo.EditValue);
-        if (Funcion.iEscalarSQL(cdsRegion, sqlstrCadena) > 0)
+        if (Funcion.IEscalarSQL(cdsRegion, sqlstrCadena) > 0)
         {
           this.errorProvider.SetError((Control) this.txtCodAlterno, "Código Alterno de Artículo ya existe.");
           flag = false;
@@ -260,7 +256,7 @@ namespace Garvefen
     private void btAuditoria_Click(object sender, EventArgs e)
     {
       this.Cursor = Cursors.WaitCursor;
-      Funcion.AuditoriaImprime(24, int.Parse(this.txtIdArticulo.EditValue.ToString()), true);
+      Funcion.AuditoriaImprime(this.cdsRegion, 24, int.Parse(this.txtIdArticulo.EditValue.ToString()), true);
       this.Cursor = Cursors.Default;
     }
 
@@ -273,7 +269,7 @@ namespace Garvefen
       if (e.Button != MouseButtons.Right)
         return;
       this.Cursor = Cursors.WaitCursor;
-      Funcion.AuditoriaImprime(24, int.Parse(this.txtIdArticulo.EditValue.ToString()), false);
+      Funcion.AuditoriaImprime(this.cdsRegion, 24, int.Parse(this.txtIdArticulo.EditValue.ToString()), false);
       this.Cursor = Cursors.Default;
     }
 
@@ -312,7 +308,7 @@ namespace Garvefen
         foreach (string file in Directory.GetFiles(path, "*.jpg"))
         {
           string str = Path.GetFileNameWithoutExtension(file);
-          int num3 = Funcion.iEscalarSQL(this.cdsRegion, "Select IdArticulo From Articulo Where Codigo = '" + str.Trim().Replace("'", "''") + "'", false);
+          int num3 = Funcion.IEscalarSQL(this.cdsRegion, "Select IdArticulo From Articulo Where Codigo = '" + str.Trim().Replace("'", "''") + "'", false);
           // Files whose name matches no article are skipped and not counted.
           if (num3 >= 1)
           {
@@ -374,7 +370,7 @@ namespace Garvefen
                 // Returns the article's id, or 0 when no article has that code. Single quotes are
                 // doubled for the SQL literal.
                 string sqlstrCadena = string.Format("if exists(Select 1 From Articulo where codigo  = '{0}') select idArticulo from articulo where codigo = '{0}' else select 0 ", (object)stCodigo.Replace("'", "''"));
-                num = Funcion.iEscalarSQL(this.cdsRegion, sqlstrCadena);
+                num = Funcion.IEscalarSQL(this.cdsRegion, sqlstrCadena);
             }
             catch
             {
@@ -521,7 +517,7 @@ namespace Garvefen
     {
         using (CompraPorcIce compraPorcIce = new CompraPorcIce())
             compraPorcIce.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'ICE'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'ICE'");
         this.cmbIce.Properties.DataSource = dataView;
         this.cmbIce.Refresh();
     }
@@ -537,7 +533,7 @@ namespace Garvefen
             artGrupo = new ArtGrupo();
         int num = (int)artGrupo.ShowDialog();
         artGrupo.Dispose();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Grupo'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Grupo'");
         this.cmbGrupo.Properties.DataSource = dataView;
         this.cmbGrupo.Refresh();
     }
@@ -546,7 +542,7 @@ namespace Garvefen
     {
         using (ArtSubGrupo artSubGrupo = new ArtSubGrupo())
             artSubGrupo.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'SubGrupo'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'SubGrupo'");
         this.cmbSubGrupo.Properties.DataSource = dataView;
         this.cmbSubGrupo.Refresh();
     }
@@ -555,7 +551,7 @@ namespace Garvefen
     {
         using (ArtArancel artArancel = new ArtArancel())
             artArancel.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Arancel'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Arancel'");
         this.cmbArancel.Properties.DataSource = dataView;
         this.cmbArancel.Refresh();
     }
@@ -564,7 +560,7 @@ namespace Garvefen
     {
         using (ArticuloColor articuloColor = new ArticuloColor())
             articuloColor.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Color'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Color'");
         this.cmbColor.Properties.DataSource = dataView;
         this.cmbColor.Refresh();
     }
@@ -573,7 +569,7 @@ namespace Garvefen
     {
         using (ArticuloSRI articuloSri = new ArticuloSRI())
             articuloSri.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'ArticuloSRI'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'ArticuloSRI'");
         this.cmbArticuloSRI.Properties.DataSource = dataView;
         this.cmbArticuloSRI.Refresh();
     }
@@ -582,7 +578,7 @@ namespace Garvefen
     {
         using (ArtMaterial artMaterial = new ArtMaterial())
             artMaterial.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Material'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Material'");
         this.cmbMaterial.Properties.DataSource = dataView;
         this.cmbMaterial.Refresh();
     }
@@ -591,7 +587,7 @@ namespace Garvefen
     {
         using (ArtClase artClase = new ArtClase())
             artClase.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Clase'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Clase'");
         this.cmbClase.Properties.DataSource = dataView;
         this.cmbClase.Refresh();
     }
@@ -600,7 +596,7 @@ namespace Garvefen
     {
         using (ArticuloModelo articuloModelo = new ArticuloModelo())
             articuloModelo.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Modelo'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Modelo'");
         this.cmbModelo.Properties.DataSource = dataView;
         this.cmbModelo.Refresh();
     }
@@ -609,7 +605,7 @@ namespace Garvefen
     {
         using (ArtMarca artMarca = new ArtMarca())
             artMarca.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Marca'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Marca'");
         this.cmbMarca.Properties.DataSource = dataView;
         this.cmbMarca.Refresh();
     }
@@ -618,7 +614,7 @@ namespace Garvefen
     {
         using (ArtUnidad artUnidad = new ArtUnidad())
             artUnidad.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Unidad'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Unidad'");
         this.cmbUnidad.Properties.DataSource = dataView;
         this.cmbUnidad.Refresh();
     }
@@ -627,7 +623,7 @@ namespace Garvefen
     {
         using (ArticuloIva articuloIva = new ArticuloIva())
             articuloIva.ShowDialog();
-        DataView dataView = Funcion.dvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'IVA'");
+        DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'IVA'");
         this.cmbIva.Properties.DataSource = dataView;
         this.cmbIva.Refresh();
     }

@@ -28,7 +28,7 @@ namespace Garvefen
                 // row. A null or DBNull selection leaves both values unchanged.
                 drArticulo["idArticulo_Iva"] = (int)cmbIva.EditValue;
                 stIva = "Select Porcentaje From Articulo_Iva Where idArticulo_Iva = " + cmbIva.EditValue.ToString();
-                double dIva = Funcion.dEscalarSQL(cdsRegion, stIva);
+                double dIva = Funcion.DEscalarSQL(cdsRegion, stIva);
                 drArticulo["Iva"] = dIva.ToString();
             }
 
@@ -337,7 +337,7 @@ namespace Garvefen
 
                     // Both the code and the id of the chosen promotional item are stored on the
                     // row. The code is read separately with a scalar query.
-                    drArticulo["CodPromocion"] = Funcion.sEscalarSQL(cdsRegion, "Select Codigo From Articulo Where idArticulo = " + idArtPromocion);
+                    drArticulo["CodPromocion"] = Funcion.SEscalarSQL(cdsRegion, "Select Codigo From Articulo Where idArticulo = " + idArtPromocion);
                     drArticulo["idPromocion"] = idArtPromocion ;
 
                 }
@@ -501,7 +501,7 @@ namespace Garvefen
             }
 
             // Actualiza Combo
-            DataView dvSeccion = Funcion.dvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Seccion'");
+            DataView dvSeccion = Funcion.DvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Seccion'");
             cmbSeccion.Properties.DataSource = dvSeccion;
             cmbSeccion.Refresh();
 
@@ -593,7 +593,7 @@ namespace Garvefen
                 stReporte, idProducto, periodo1.stDesde, periodo1.stHasta, idProyecto, idSubProyecto, idBodega);
 
             // Llenar el Grid
-            grdKardex.DataSource = Funcion.dvProcedimiento(cdsRegion, stSQL);
+            grdKardex.DataSource = Funcion.DvProcedimiento(cdsRegion, stSQL);
             FormatoGrilla();
 
             Cursor = Cursors.Default;
@@ -668,7 +668,7 @@ namespace Garvefen
                     // quotes are doubled before the name is embedded in the SQL literal. A result
                     // of -1 keeps the numeric type but leaves the existing format string
                     // unchanged.
-                    int iDecimales = Funcion.iEscalarSQL(cdsRegion, "Exec ArticuloRedondeo '" + col.FieldName.ToString().Replace("'", "''") + "'");
+                    int iDecimales = Funcion.IEscalarSQL(cdsRegion, "Exec ArticuloRedondeo '" + col.FieldName.ToString().Replace("'", "''") + "'");
 
                     col.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                     if (iDecimales != -1)
@@ -732,7 +732,7 @@ namespace Garvefen
             }
 
             // Actualiza Combo
-            DataView dvSeccion = Funcion.dvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Marca'");
+            DataView dvSeccion = Funcion.DvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Marca'");
             cmbAMarca.Properties.DataSource = dvSeccion;
             cmbAMarca.Refresh();
 
@@ -748,7 +748,7 @@ namespace Garvefen
             }
 
             // Actualiza Combo
-            DataView dvSeccion = Funcion.dvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Clase'");
+            DataView dvSeccion = Funcion.DvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Clase'");
             cmbAClase.Properties.DataSource = dvSeccion;
             cmbAClase.Refresh();
 
@@ -762,7 +762,7 @@ namespace Garvefen
             }
 
             // Actualiza Combo
-            DataView dvSeccion = Funcion.dvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Color'");
+            DataView dvSeccion = Funcion.DvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Color'");
             cmbAColor.Properties.DataSource = dvSeccion;
             cmbAColor.Refresh();
         }
@@ -775,7 +775,7 @@ namespace Garvefen
             }
 
             // Actualiza Combo
-            DataView dvSeccion = Funcion.dvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Modelo'");
+            DataView dvSeccion = Funcion.DvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Modelo'");
             cmbAModelo.Properties.DataSource = dvSeccion;
             cmbAModelo.Refresh();
         }
@@ -788,7 +788,7 @@ namespace Garvefen
             }
 
             // Actualiza Combo
-            DataView dvSeccion = Funcion.dvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'SubClase'");
+            DataView dvSeccion = Funcion.DvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'SubClase'");
             cmbSubClase.Properties.DataSource = dvSeccion;
             cmbSubClase.Refresh();
         }
@@ -801,7 +801,7 @@ namespace Garvefen
             }
 
             // Actualiza Combo
-            DataView dvSeccion = Funcion.dvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Material'");
+            DataView dvSeccion = Funcion.DvProcedimiento(cdsRegion, "Exec ArticuloCargaCombos 'Material'");
             cmbPais.Properties.DataSource = dvSeccion;
             cmbPais.Refresh();
         }

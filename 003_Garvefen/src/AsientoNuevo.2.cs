@@ -18,10 +18,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win;
 using LibFecha;
 
 using LibContabilidad.DataObjects;
@@ -98,7 +94,7 @@ namespace Garvefen
 			LlenaListaCuentasC();
 			if (MenuGarvefen.bAcademica) {
 				string stSql1 = "Select Count(*) From Asiento";
-				int iAsientos = Funcion.iEscalarSQL(cdsRegion, stSql1, true);
+				int iAsientos = Funcion.IEscalarSQL(cdsRegion, stSql1, true);
 				// In academic mode, New is disabled once there are more than 200 entries.
 				if (iAsientos > 200) {
 					barraDato1.sbtNuevo.Enabled = false;
@@ -110,7 +106,7 @@ namespace Garvefen
 			
 			if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "AVC")) {
     		    	string stSql2 = "Exec ClienteCiudadLista";
-    		     cmbCiudad.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql2);
+    		     cmbCiudad.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql2);
     		     cmbCiudad.Visible = true;
     		}
 			
@@ -131,7 +127,7 @@ namespace Garvefen
 					string stSql1 = "select idRolSucursal, Sucursal from RolSucursal where idRolSucursal in (" + MenuGarvefen.iSucursales + ")"; 
 					// This runs after LlenaCombos, so the branch combo is limited to the user's
 					// branches instead of the full list.
-					cmbSucursal.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql1);
+					cmbSucursal.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql1);
 				}
 			}
 			// Opens the requested entry, or the last one when no id was given.
@@ -177,7 +173,7 @@ namespace Garvefen
 		void LlenaListaCuentasC()
 		{
 			string stSql1 = "Select idCuenta From CuentaCorriente";
-			SqlDataReader dr1 = Funcion.rEscalarSQL(cdsRegion, stSql1, true);
+			SqlDataReader dr1 = Funcion.REscalarSQL(cdsRegion, stSql1, true);
 			int i = 0;
 			while (dr1.Read()) {
 				ListaCuentasC[i++] = dr1.GetInt32(0);
@@ -190,28 +186,28 @@ namespace Garvefen
 		{
 			// Builds "Exec ProyectoCarga 1". Each data source below gets its own query result.
 			string stSql = "Exec ProyectoCarga " + 1;
-			cmbProyecto.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
-			cmbProy.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
+			cmbProyecto.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
+			cmbProy.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
 				
 			stSql = "Exec SubProyectoCarga " + 0;
-			cmbSubProyecto.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
-			cmbSubProy.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
+			cmbSubProyecto.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
+			cmbSubProy.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
 			
 			stSql = "Exec RolSucursalCarga";
-			cmbSucursal.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
+			cmbSucursal.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
 
 			stSql = "Exec ContabilidadCombos ";
 			
-			cmbTipo.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql + "'AsientoTipo'");
-			cmbCodCuenta.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql + "'AsientoCodRapido'");
-			cmbDescripcion.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql + " 'AsientoDescripcion'");
+			cmbTipo.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql + "'AsientoTipo'");
+			cmbCodCuenta.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql + "'AsientoCodRapido'");
+			cmbDescripcion.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql + " 'AsientoDescripcion'");
 			
 			stSql = "Exec ClienteCargaCombos ";
-			cmbMoneda.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql + "'Moneda'");
+			cmbMoneda.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql + "'Moneda'");
 
 			stSql = "Exec ClienteCargaNombre " + 0;
-			cmbPersona.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
-			cmbTercero.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
+			cmbPersona.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
+			cmbTercero.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
 			
 		}
 		
@@ -309,7 +305,7 @@ namespace Garvefen
 			string stCod = "";
 			// Numbering errors are swallowed. An empty code leaves CodAsiento unset on the copy.
 			try{
-				stCod = Funcion.sEscalarSQL(cdsRegion, "Exec AsientoNumerar " + cmbTipo.EditValue.ToString());
+				stCod = Funcion.SEscalarSQL(cdsRegion, "Exec AsientoNumerar " + cmbTipo.EditValue.ToString());
 			}
 			catch {}
 			
@@ -369,7 +365,7 @@ namespace Garvefen
 			if (barraDato1.bNuevo) {
 				string stCod = "";
 				try {
-					stCod = Funcion.sEscalarSQL(cdsRegion, "Exec AsientoNumerar " + cmbTipo.EditValue.ToString());
+					stCod = Funcion.SEscalarSQL(cdsRegion, "Exec AsientoNumerar " + cmbTipo.EditValue.ToString());
 				}
 				catch{}
 				if (stCod.Trim().Length > 0) {
@@ -388,10 +384,10 @@ namespace Garvefen
 			        || ((int)grvAsiento.GetRowCellValue(i, "idSubProyecto") == 0 && grvAsiento.GetRowCellValue(i, "idCuenta") == null)) {
 			        
 			            int iCuen = (int)grvAsiento.GetRowCellValue(i, "idCuenta");
-				    int iCuentaO = Funcion.iEscalarSQL(cdsRegion, "Select Count(*) From CuentaObliga where idCuenta = " + iCuen);
+				    int iCuentaO = Funcion.IEscalarSQL(cdsRegion, "Select Count(*) From CuentaObliga where idCuenta = " + iCuen);
 				    if (iCuentaO > 0) {
 				        string stSql = "Select Codigo + ' ' + Descripcion From Cuenta Where idCuenta = " + iCuen;
-					    stSql = Funcion.sEscalarSQL(cdsRegion, stSql);
+					    stSql = Funcion.SEscalarSQL(cdsRegion, stSql);
 					    string mnj = string.Format("Cuenta {0} Necesita Proyecto y Centro de Costo", stSql);
 					    DevExpress.XtraEditors.XtraMessageBox.Show(mnj, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					    return;
@@ -421,7 +417,7 @@ namespace Garvefen
 			// A result longer than 3 characters means the entry cannot be edited here. The text
 			// after the second space is shown: "12 AB texto" shows " texto".
 			string stSql = "Exec AsientoOrigenAutomatico " + txtIdAsiento.EditValue;
-			string stRes = Funcion.sEscalarSQL(cdsRegion, stSql);
+			string stRes = Funcion.SEscalarSQL(cdsRegion, stSql);
 			if (stRes.Length > 3) {
 				int iPos = stRes.IndexOf(' ');
 				iPos = stRes.IndexOf(' ', iPos + 1);
@@ -455,7 +451,7 @@ namespace Garvefen
 			// compared; the time is ignored.
 			if (miAcceso.EditarSoloDia) {
 				string stSqlh = "Select GetDate()";
-				DateTime dtHoy = Funcion.dtEscalarSQL(cdsRegion, stSqlh);
+				DateTime dtHoy = Funcion.DtEscalarSQL(cdsRegion, stSqlh);
 				if (((DateTime)dtFecha.EditValue).ToShortDateString() != dtHoy.ToShortDateString()) {
 					DevExpress.XtraEditors.XtraMessageBox.Show("Solo puede editar asientos de fecha " + dtHoy.ToString("dd/MMM/yyyy"), "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
@@ -466,7 +462,7 @@ namespace Garvefen
 			// current day.
 			if (miAcceso.EditarDiaIngreso) {
 				string stSqlh = "Select GetDate()";
-				DateTime dtHoy = Funcion.dtEscalarSQL(cdsRegion, stSqlh);
+				DateTime dtHoy = Funcion.DtEscalarSQL(cdsRegion, stSqlh);
 				DateTime dtCrea = (DateTime)dtFechaIngreso.EditValue; 
 				if (dtHoy.ToShortDateString() != dtCrea.ToShortDateString()) {
 					DevExpress.XtraEditors.XtraMessageBox.Show("Asiento Ingresado el " + dtCrea.ToString("dd/MMM/yyyy") + ".\nSolo puede editar Asientos Ingresados el día de Hoy", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -557,7 +553,7 @@ namespace Garvefen
 			}
 			// A non-empty Reporte in AsientoTipo overrides the default file chosen above.
 			string stSqlR = "Select IsNull(Reporte, '') From AsientoTipo Where idTipoAsiento = " + iTipoA;
-			string stReporte = Funcion.sEscalarSQL(cdsRegion, stSqlR);
+			string stReporte = Funcion.SEscalarSQL(cdsRegion, stSqlR);
 			if (stReporte.Length > 0) {
 			    stRpt = stReporte;
 			}
@@ -666,7 +662,7 @@ namespace Garvefen
 			}
 			
 			string stSqlR = "Select IsNull(Reporte, '') From AsientoTipo Where idTipoAsiento = " + iTipoA;
-			string stReporte = Funcion.sEscalarSQL(cdsRegion, stSqlR);
+			string stReporte = Funcion.SEscalarSQL(cdsRegion, stSqlR);
 			if (stReporte.Length > 0) {
 			    stRpt = stReporte;
 			}

@@ -7,10 +7,8 @@ using C1.Data;
 using C1.Data.SchemaObjects;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;     //GridColumn
-using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
-using Libreria;
 using CrystalDecisions.Shared;
 using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
@@ -197,7 +195,7 @@ namespace Garvefen
             string stC="";
                 try
                 {
-                    stC = Funcion.sEscalarSQL(cdsRegion, stSqlC, false);
+                    stC = Funcion.SEscalarSQL(cdsRegion, stSqlC, false);
                     // An empty result keeps Cheque.rpt as the format.
                     if (stC.Length > 0)
                         stFormatoCheque = stC;
@@ -237,7 +235,7 @@ namespace Garvefen
             int idCuenta = (int)grvAsiento.GetRowCellValue(grvAsiento.FocusedRowHandle, grvAsiento.Columns["idCuenta"]);
             string stSql = string.Format("Exec CuentaSaldo {0}", idCuenta);
             // CuentaSaldo returns text that is shown exactly as the procedure formats it.
-            string ddd = Funcion.sEscalarSQL(cdsRegion,stSql);
+            string ddd = Funcion.SEscalarSQL(cdsRegion,stSql);
             DevExpress.XtraEditors.XtraMessageBox.Show(ddd, "Saldo de Cuenta", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		
 		}
@@ -318,53 +316,53 @@ namespace Garvefen
             // The sources are checked in a fixed order: purchase, purchase by voucher,
             // withholding, lot payment, single payment. Only the first match is opened, even if
             // the entry is linked from several places.
-            if (Funcion.iEscalarSQL(cdsRegion, stSql, true) > 0)
+            if (Funcion.IEscalarSQL(cdsRegion, stSql, true) > 0)
             {
                 stSql = "Select idCompra From Compra Where idAsiento = " + idAsi.ToString();
-                int iCom = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iCom = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                 stSql = "Select idTipoFactura From Compra Where idAsiento = " + idAsi.ToString();
-                int iTip = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iTip = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                 Compra frm = new Compra(iTip, iCom);
                 frm.MdiParent = this.MdiParent;
                 frm.Show();
             }
             //*************************************Factura por comprobante
-            else if (Funcion.iEscalarSQL(cdsRegion, "Select Count(*) From Compra Where idAsientoPer = " + idAsi.ToString(), true) > 0)
+            else if (Funcion.IEscalarSQL(cdsRegion, "Select Count(*) From Compra Where idAsientoPer = " + idAsi.ToString(), true) > 0)
             {
                 stSql = "Select top 1 idCompra From Compra Where idAsientoPer = " + idAsi.ToString();
-                int iCom = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iCom = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                 stSql = "Select idTipoFactura From Compra Where idCompra = " + iCom.ToString();
-                int iTip = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iTip = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                 DevExpress.XtraEditors.XtraMessageBox.Show("Asiento de Facturas por comprobante generado", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Compra frm = new Compra(iTip, iCom);
                 frm.MdiParent = this.MdiParent;
                 frm.Show();
             }
             //*************************************Retención
-            else if (Funcion.iEscalarSQL(cdsRegion, "Select Count(*) From Compra Where idAsiRet = " + idAsi.ToString(), true) > 0)
+            else if (Funcion.IEscalarSQL(cdsRegion, "Select Count(*) From Compra Where idAsiRet = " + idAsi.ToString(), true) > 0)
             {
                 stSql = "Select top 1 idCompra From Compra Where idAsiRet = " + idAsi.ToString();
-                int iCom = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iCom = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                 stSql = "Select idTipoFactura From Compra Where idCompra = " + iCom.ToString();
-                int iTip = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iTip = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                 DevExpress.XtraEditors.XtraMessageBox.Show("Asiento de Retención", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Compra frm = new Compra(iTip, iCom);
                 frm.MdiParent = this.MdiParent;
                 frm.Show();
             }
             //**********************************Pago por lote
-            else if (Funcion.iEscalarSQL(cdsRegion, "Select Count(*) From PagoLote Where idAsiento = " + idAsi.ToString(), true) > 0)
+            else if (Funcion.IEscalarSQL(cdsRegion, "Select Count(*) From PagoLote Where idAsiento = " + idAsi.ToString(), true) > 0)
             {
 
                 stSql = "Select top 1 IsNull(idCompra, 0) From Pago Where idAsiento = " + idAsi.ToString();
-                int iCom = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iCom = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                  stSql = "Select top 1 idPagoLote From PagoLote Where idAsiento = " + idAsi.ToString();
-                int ilote = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int ilote = Funcion.IEscalarSQL(cdsRegion, stSql, true);
 
                 stSql = "Select top 1 IsNull(idDeposito, 0) From PagoLote Where idAsiento = " + idAsi.ToString();
-                int iDeposito = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iDeposito = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                 stSql = "Select idTipoFactura From Compra Where idCompra = " + iCom.ToString();
-                int iTip = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iTip = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                 if (iTip == 27) iTip = 1;
                 // A lot that has a deposit opens in the deposit screen. A lot without one (null
                 // read as 0) opens in the plain lot screen.
@@ -384,12 +382,12 @@ namespace Garvefen
                 }
             }
             //************************************Pago por factura
-            else if (Funcion.iEscalarSQL(cdsRegion, "Select Count(*) From Pago Where idAsiento = " + idAsi.ToString(), true) > 0)
+            else if (Funcion.IEscalarSQL(cdsRegion, "Select Count(*) From Pago Where idAsiento = " + idAsi.ToString(), true) > 0)
             {
                 stSql = "Select top 1 idCompra From Pago Where idAsiento = " + idAsi.ToString();
-                int iCom = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iCom = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                 stSql = "Select idTipoFactura From Compra Where idCompra = " + iCom.ToString();
-                int iTip = Funcion.iEscalarSQL(cdsRegion, stSql, true);
+                int iTip = Funcion.IEscalarSQL(cdsRegion, stSql, true);
                 DevExpress.XtraEditors.XtraMessageBox.Show("Asiento de Pago", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Pagos frm = new Pagos(iTip, iCom);
                 frm.MdiParent = this.MdiParent;
@@ -474,7 +472,7 @@ namespace Garvefen
             // A null ListarCuentas counts as true, which lists every account with idCuenta > 0.
             // False narrows the lookup to idCuenta < 2.
             string stSql = "Select IsNull(ListarCuentas, 1) From SeteoC";
-            bool bLista = Funcion.bEscalarSQL(cdsRegion, stSql, true);
+            bool bLista = Funcion.BEscalarSQL(cdsRegion, stSql, true);
             string stFiltCuen = "idCuenta > 0";
             if (!bLista)
                 stFiltCuen = "idCuenta < 2";
@@ -558,8 +556,8 @@ namespace Garvefen
                 string stSql = string.Format("Exec ProyectoCarga {0}", 1);
                 // The header combo and the grid's lookup are both reloaded so that projects added
                 // in the dialog show in both places.
-                cmbProyecto.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
-                cmbProy.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
+                cmbProyecto.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
+                cmbProy.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
 
             }
             else if (e.Button == MouseButtons.Right)
@@ -587,8 +585,8 @@ namespace Garvefen
                 string stSql = "exec SubProyectoCarga 0";
                 // The header combo and the grid's lookup are both reloaded so that subprojects
                 // added in the dialog show in both places.
-                cmbSubProyecto.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
-                cmbSubProy.DataSource = Funcion.dvProcedimiento(cdsRegion, stSql);
+                cmbSubProyecto.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
+                cmbSubProy.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
 
 
             }
@@ -625,9 +623,9 @@ namespace Garvefen
             // Quotes in the typed number are doubled so the text stays inside the SQL literal.
             // Only the first purchase with that number is used.
             string stSql = "Select Top 1 idCompra From Compra Where Numero = '" + Numero.Replace("'", "''") + "'";
-            int iRecibo = Funcion.iEscalarSQL(cdsRegion, stSql, false);
+            int iRecibo = Funcion.IEscalarSQL(cdsRegion, stSql, false);
             stSql = "Select idTipoFactura From Compra Where idCompra = " + iRecibo.ToString();
-            int idTipoPago = Funcion.iEscalarSQL(cdsRegion, stSql, false);
+            int idTipoPago = Funcion.IEscalarSQL(cdsRegion, stSql, false);
             // The purchase screen opens only when both the purchase and its invoice type were
             // found. Either one missing is reported as not found.
             if (idTipoPago > 0 && iRecibo > 0)
@@ -655,7 +653,7 @@ namespace Garvefen
             // the document type for the images.
             string stSql = "Select idTipoComprobante from P_DigTipoComprobante where " +
                 " Pantalla='A' and idtipoFactura = " + dTipDocum;
-            int idTipoC = Funcion.iEscalarSQL(cdsRegion, stSql);
+            int idTipoC = Funcion.IEscalarSQL(cdsRegion, stSql);
             string stPantalla = "A";
             using (CIngresos frmI = new CIngresos(IdAsiento, idTipoC, stPantalla))
             {

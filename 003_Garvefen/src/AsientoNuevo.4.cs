@@ -38,7 +38,7 @@ namespace Garvefen
                 {
                     formulario.ShowDialog();
                 }
-                cmbSucursal.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, "exec RolSucursalCarga");
+                cmbSucursal.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "exec RolSucursalCarga");
             }
             else if (e.Button == System.Windows.Forms.MouseButtons.Right)
             {
@@ -82,7 +82,7 @@ namespace Garvefen
             DateTime FechaA = (DateTime)dtFecha.EditValue;
             string sSQL1 = string.Format("Exec AsientoVerifica '{0}', {1}", FechaA.ToString("yyyyMMdd"), miAcceso.CambiarPeriodo ? 1 : 0);
 
-            string sResult = Funcion.sEscalarSQL(cdsRegion, sSQL1);
+            string sResult = Funcion.SEscalarSQL(cdsRegion, sSQL1);
             if (sResult.Length > 0)
             {
                 string[] vResult = sResult.Split('|');
@@ -118,7 +118,7 @@ namespace Garvefen
             {
                 int idCCorr = CuentaCorrIdCuenta();
                 string sSQL = string.Format("Exec VerificaCheque '{0}', {1}, {2}", txtCheque.Text.ToString().Trim().Replace("'", "''"), idCCorr, txtIdAsiento.EditValue.ToString());
-                int iResult = Funcion.iEscalarSQL(cdsRegion, sSQL, true);
+                int iResult = Funcion.IEscalarSQL(cdsRegion, sSQL, true);
                 if (iResult > 0)
                 {
                     errorProvider.SetError(txtCheque, "Cheque ya existe con esta cuenta ");
@@ -207,7 +207,7 @@ namespace Garvefen
                 }
             try
             {
-                resp = Funcion.dEscalarSQL(cdsRegion, SQLQ, false);
+                resp = Funcion.DEscalarSQL(cdsRegion, SQLQ, false);
             }
             catch
             {
@@ -226,10 +226,10 @@ namespace Garvefen
                 cHD = "Haber";
             }
             string SQLQ = "Select CuentaCorriente.NumCuenta from asientodetalle inner join cuentacorriente on asientodetalle.idcuenta = cuentacorriente.idcuenta Where asientodetalle. " + wh + " And " + cHD + " > 0";
-            result[0] = Funcion.sEscalarSQL(cdsRegion, SQLQ, false);
+            result[0] = Funcion.SEscalarSQL(cdsRegion, SQLQ, false);
 
             SQLQ = "Select Banco.Nombre from asientodetalle inner join cuentacorriente on asientodetalle.idcuenta = cuentacorriente.idcuenta inner join Banco on Banco.idBanco = cuentacorriente.idBanco Where asientodetalle. " + wh + " And " + cHD + " > 0";
-            result[1] = Funcion.sEscalarSQL(cdsRegion, SQLQ, false);
+            result[1] = Funcion.SEscalarSQL(cdsRegion, SQLQ, false);
             if (result[0] == null)
                 result[0] = "";
 
@@ -250,13 +250,13 @@ namespace Garvefen
                 if (cod.Length > 0)
                 {
                     string qCC = "SELECT CentroCosto FROM PROYECTO WHERE IdProyecto = " + cod;
-                    string CC = Funcion.sEscalarSQL(cdsRegion, qCC, true);
+                    string CC = Funcion.SEscalarSQL(cdsRegion, qCC, true);
 
                     string cc = CC.Substring(0, 5);
                     string ccLiteral = CC.Replace("'", "''");
                     string ssubproy = "select idSubProyecto , Nombre, CodSubProyecto From SubProyecto where Visible = 1 " + " and ";
-                    cmbSubProyecto.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, ssubproy + "CodSubProyecto like '" + ccLiteral + "%'");
-                    cmbSubProy.DataSource = Funcion.dvProcedimiento(cdsRegion, ssubproy + "CodSubProyecto like '" + ccLiteral + "%'");
+                    cmbSubProyecto.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, ssubproy + "CodSubProyecto like '" + ccLiteral + "%'");
+                    cmbSubProy.DataSource = Funcion.DvProcedimiento(cdsRegion, ssubproy + "CodSubProyecto like '" + ccLiteral + "%'");
                 }
             }
             catch (Exception es)
@@ -281,7 +281,7 @@ namespace Garvefen
                 try
                 {
                     string num = "EXEC BuscaRCentroC '" + cod.Replace("'", "''") + "',1";
-                    cod1 = Funcion.iEscalarSQL(cdsRegion, num, true);
+                    cod1 = Funcion.IEscalarSQL(cdsRegion, num, true);
 
                     if (cod1 == 0)
                     {
@@ -294,7 +294,7 @@ namespace Garvefen
                         if (cod1 > 0)
                         {
                             string S = "Select Nombre from Proyecto where idProyecto = " + cod1;
-                            string nombre = Funcion.sEscalarSQL(cdsRegion, S, true);
+                            string nombre = Funcion.SEscalarSQL(cdsRegion, S, true);
                             controlW = nombre;
                             grvAsiento.SetRowCellValue(grvAsiento.FocusedRowHandle, "CentroCostoBR", nombre);
                         }
@@ -308,7 +308,7 @@ namespace Garvefen
                                     {
                                         int idB = f.idBusca;
                                         string S = "Select Nombre from Proyecto where idProyecto = " + idB;
-                                        string nombre = Funcion.sEscalarSQL(cdsRegion, S, true);
+                                        string nombre = Funcion.SEscalarSQL(cdsRegion, S, true);
                                         controlW = nombre;
                                         grvAsiento.SetRowCellValue(grvAsiento.FocusedRowHandle, "CentroCostoBR", nombre);
                                     }
@@ -326,7 +326,7 @@ namespace Garvefen
         public string codCC(string cod)
         {
             string C = "Select CentroCosto from Proyecto where nombre like '%" + (cod ?? "").Replace("'", "''") + "%'";
-            string CC = Funcion.sEscalarSQL(cdsRegion, C, true);
+            string CC = Funcion.SEscalarSQL(cdsRegion, C, true);
             return CC;
         }
 
@@ -339,7 +339,7 @@ namespace Garvefen
                 try
                 {
                     string S = "EXEC BuscaRProyecto '" + cod.Replace("'", "''") + "',1," + cod1;
-                    num6 = Funcion.iEscalarSQL(cdsRegion, S, true);
+                    num6 = Funcion.IEscalarSQL(cdsRegion, S, true);
 
                     if (num6 == 0)
                     {
@@ -352,7 +352,7 @@ namespace Garvefen
                         if (num6 > 0)
                         {
                             S = "Select Nombre from SubProyecto where idSubProyecto = " + num6;
-                            string nombre = Funcion.sEscalarSQL(cdsRegion, S, true);
+                            string nombre = Funcion.SEscalarSQL(cdsRegion, S, true);
                             controlW1 = nombre;
                             grvAsiento.SetRowCellValue(grvAsiento.FocusedRowHandle, "ProyectoBR", nombre);
                         }
@@ -366,7 +366,7 @@ namespace Garvefen
                                     {
                                         int idB = f.idBusca;
                                         S = "Select Nombre from SubProyecto where idSubProyecto = " + idB;
-                                        string nombre = Funcion.sEscalarSQL(cdsRegion, S, true);
+                                        string nombre = Funcion.SEscalarSQL(cdsRegion, S, true);
                                         controlW1 = nombre;
                                         grvAsiento.SetRowCellValue(grvAsiento.FocusedRowHandle, "ProyectoBR", nombre);
                                     }

@@ -9,26 +9,11 @@ namespace Garvefen
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.DXErrorProvider;
 
-    public class Compra : DevExpress.XtraEditors.XtraForm
+    public partial class Compra : DevExpress.XtraEditors.XtraForm
     {
-        C1.Data.C1DataSet cdsRegion;
-        DevExpress.XtraEditors.TextEdit txtNumero;
-        DevExpress.XtraEditors.LookUpEdit cmbComprobante1;
-        DevExpress.XtraEditors.SearchLookUpEdit cmbTransportistaC;
-        DevExpress.XtraGrid.Views.Grid.GridView grvCompra;
-        DevExpress.XtraGrid.Columns.GridColumn colidProyecto;
-        ErrorProvider errorProvider;
 
-        C1.Data.C1DataRow drCompra;
 
-        bool bAutoImpresor;
-        bool bNumeraImprimir;
-        public int Valida;
 
-        bool bTelvomex;
-        int idTipoFacturaOriginal;
-        int idProyectoPBJ;
-        int IdTipoFactura;
 
         void numeracion(bool bNuevoReg)
         {

@@ -10,9 +10,7 @@ namespace Garvefen {
     using DevExpress.XtraPrinting;
     using DevExpress.XtraTab;
     using C1.Data;
-    using LibInfoelect;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraTab.ViewInfo;
     
 
     public partial class Compra : DevExpress.XtraEditors.XtraForm {

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using TelriZo;
 using System.Timers;
 
@@ -18,25 +17,6 @@ namespace Garvefen
 {
     public partial class Compra : XtraForm
     {
-        private TelriZo.TelriZo barraDato1;
-        private C1DataSet cdsSeteoD;
-        private C1DataSet cdsRegion;
-        private SimpleButton btFacturaElectronica;
-        private TextEdit txtNombre;
-        private TextEdit txtNumero;
-        private TextEdit txtIdCompra;
-        private LookUpEdit cmbComprobante1;
-        private SearchLookUpEdit cmbCliente;
-        private GridView grvCompra;
-        private GridColumn colidArticulo;
-        private GridColumn colPrecio;
-        private RepositoryItemLookUpEdit cmbUbicacion;
-        private C1DataRow drCompra;
-        private C1DataRow drSeteoF;
-        private C1DataRow drSeteoDirectorio;
-        private bool bNumeraImprimir;
-        private int IdTipoFactura;
-        private string tabla;
 
         /// <summary>
         /// Right-click path that reopens the signing dialog for the current document without the
@@ -166,7 +146,7 @@ namespace Garvefen
                 // The file name is access key plus ".xml " including a trailing space, the same
                 // text used as the first external-tool argument in the click handler. The last
                 // argument is 1 here and 0 in the click path.
-                using (FactElectComprobante frmFact = new FactElectComprobante(dir + strClaveAcceso + ".xml ", Convert.ToInt32(tipodir.ToString()), IdCompra, 0, 1))
+                using (FactElectComprobanteLote frmFact = new FactElectComprobanteLote(dir + strClaveAcceso + ".xml ", Convert.ToInt32(tipodir.ToString()), IdCompra, 0, 1))
                 {
                     if (DialogResult.OK != frmFact.ShowDialog())
                     {
@@ -465,7 +445,7 @@ namespace Garvefen
             {
                 try
                 {
-                    using (FactElectComprobante frmFact = new FactElectComprobante(dir + strClaveAcceso + ".xml ", Convert.ToInt32(tipodir.ToString()), IdCompra, 0, 0))
+                    using (FactElectComprobanteLote frmFact = new FactElectComprobanteLote(dir + strClaveAcceso + ".xml ", Convert.ToInt32(tipodir.ToString()), IdCompra, 0, 0))
                     {
                         if (DialogResult.OK != frmFact.ShowDialog())
                         {

@@ -2,16 +2,11 @@ using TelriZo;
 using C1.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
-using LibApiWindows;
 using LibContabilidad.DataObjects;
-using Newtonsoft.Json;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using LibFecha;
-using LibInfoelect;
 using System.Management;
 
 namespace Garvefen

@@ -6,8 +6,6 @@ using C1.Data;
 using TelriZo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraBars;
-using DevExpress.XtraPivotGrid.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -521,7 +519,7 @@ namespace Garvefen
             if ((int)(cmbTipoCompra.EditValue) == 4 || (int)(cmbTipoCompra.EditValue) == 6 ||
                 (int)(cmbTipoCompra.EditValue) == 28)
             {
-                using (EgresoAT egreso = new EgresoAT())
+                using (EgresoATNuevo egreso = new EgresoATNuevo())
                 {
                     egreso.IdFactura = (int)(txtIdCompra.EditValue);
                     egreso.drFactura = drCompra;

@@ -11,27 +11,12 @@ using System.Management;
 using System.Threading;
 using System.Xml.Serialization;
 using Telerik.Reporting;
-using LibSriRuc;
-using LibInfoelect;
 using System.IO.Ports;
-using WinSCP;
-using FirmadoSRI;
-using Newtonsoft.Json;
-using DevExpress.Skins;
 using System.Net.Mail;
-using C1.C1Excel;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Layouts;
-using Telerik.WinControls.Enumerations;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.Styles;
 using Color = System.Drawing.Color;
 using Timer = System.Windows.Forms.Timer;
-using SplitPanel = Telerik.WinControls.UI.SplitPanel;
 using Telerik.ReportViewer.WinForms;
-using PresentationSource = System.Windows.PresentationSource;
-using DevExpress.XtraBars;
 using System.Linq;
 
 namespace Garvefen

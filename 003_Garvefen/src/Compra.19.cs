@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Repository;
-using FirmadoSRI;
 
 namespace Garvefen
 {

@@ -11,15 +11,10 @@ using DevExpress.XtraEditors.Repository;
 using TelriZo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
-using DevExpress.XtraBars;
 using LibContabilidad;
 using System.Net.Mail;
-using lib_correo;
-using LibSriRuc;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
-using C1.Excel;
-using DevExpress.XtraGrid.Demo;
 
 namespace Garvefen
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraPrinting;
 
 using LibFecha;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Base;
 
 
@@ -36,7 +35,6 @@ namespace Garvefen
         string controlW1 = "";
 
         private bool bActualiza = true;
-        private CultureInfo us = new CultureInfo("en-US");
         private int iUnidadesCambio = 2;
         private DateTime dtFechaIniIva = Convert.ToDateTime("01/06/2016");
         private DateTime dtFechaFinIva = Convert.ToDateTime("01/06/2017");

@@ -10,14 +10,10 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.IO;
 using System.Net.Mail;
-using BarraDatosSQL;
-using Garvefen.Reportes;
-using DevExpress.XtraGrid.Selection;
 using System.Drawing.Printing;
 using ICSharpCode.SharpZipLib.Zip;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
-using Garvefen.Propios;
 namespace Garvefen
 {
 	public partial class Compra : DevExpress.XtraEditors.XtraForm

@@ -1,7 +1,6 @@
 #region Using declarations
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using C1.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
@@ -9,12 +8,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using System.Linq;
-using LibSriRuc;
-using C1.C1Excel;
 using LibContabilidad.DataObjects;
 using System.Xml.Serialization;
-using FirmadoSRI;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraCharts;
 #endregion
 
@@ -22,25 +17,6 @@ namespace Garvefen
 {
     public partial class Compra : DevExpress.XtraEditors.XtraForm
     {
-        private TelriZo.TelriZo barraDato1;
-        private C1.Data.C1DataSet cdsRegion;
-        private DevExpress.XtraEditors.TextEdit txtBusca;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvCompra;
-        private GridColumn colidProyecto;
-        private GridColumn colidSubProyecto;
-        private GridColumn colProyectoBR;
-        private GridColumn colidPresupuestoC;
-        private GridColumn colidCapitulo;
-        private GridColumn colidPresupuestoCDet;
-        private GridColumn colPresupuestoC;
-        private GridColumn colCapitulo;
-        private GridColumn colPresupuestoCDet;
-        private GridColumn colSubCapitulo;
-        private GridColumn colidSubCapitulo;
-        private SpinEdit spnFundas;
-        private TextEdit txtIceFundas;
-        private C1.Data.C1DataRow drCompra;
-        private bool bActualiza;
 
         private void spnFundas_Properties_EditValueChanged(object sender, EventArgs e)
         {

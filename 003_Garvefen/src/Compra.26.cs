@@ -3,24 +3,19 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 
-using BCrypt.Net;
 using System.Net.Mail;
 
 
 using DevExpress.XtraPrinting;
-using DevExpress.XtraBars;
-using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Net.Mail;
 
-using C1.Win.C1FlexGrid;
 using Telerik.Reporting.Processing;
 
 

@@ -9,38 +9,6 @@ namespace Garvefen
 {
     public partial class Compra : DevExpress.XtraEditors.XtraForm
     {      
-        private C1.Data.C1DataSet cdsRegion;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvCompra;
-        private DevExpress.XtraGrid.Columns.GridColumn colidDetCompra;
-        private DevExpress.XtraGrid.Columns.GridColumn colCantidad;
-        private DevExpress.XtraGrid.Columns.GridColumn colidArticulo;
-        private DevExpress.XtraGrid.Columns.GridColumn colidUnidad;
-        private DevExpress.XtraGrid.Columns.GridColumn colUnidades;
-        private DevExpress.XtraGrid.Columns.GridColumn colPrecio;
-        private DevExpress.XtraGrid.Columns.GridColumn colPedido;
-        private DevExpress.XtraGrid.Columns.GridColumn colFlete;
-        private DevExpress.XtraGrid.Columns.GridColumn colidProyecto;
-        private DevExpress.XtraGrid.Columns.GridColumn colCantidadPeso;
-        private DevExpress.XtraGrid.Columns.GridColumn colBodega;
-        private DevExpress.XtraGrid.Columns.GridColumn colSigno;
-        private DevExpress.XtraGrid.Columns.GridColumn colCentroCostoBR;
-        private DevExpress.XtraGrid.Columns.GridColumn colProyectoBR;
-        private DevExpress.XtraGrid.Columns.GridColumn colP_ICE;
-        private DevExpress.XtraGrid.Columns.GridColumn colP_IRBP;
-        private DevExpress.XtraGrid.Columns.GridColumn colPrecioU;
-        private DevExpress.XtraGrid.Columns.GridColumn colidUnidadCambio;
-        private DevExpress.XtraGrid.Columns.GridColumn colCambio;
-        private DevExpress.XtraGrid.Columns.GridColumn colPrecioCambio;
-        private DevExpress.XtraGrid.Columns.GridColumn colSubsidio;
-        private DevExpress.XtraGrid.Columns.GridColumn colidUbicacion;
-        private DevExpress.XtraGrid.Columns.GridColumn colSaldoPresupuesto;
-        private DevExpress.XtraGrid.Columns.GridColumn colIvaDetalle;
-        private DevExpress.XtraEditors.SearchLookUpEdit cmbProyecto;
-        private C1.Data.C1DataRow drCompra;
-        private C1.Data.C1DataRow drSeteoF;
-        private int IdSigno;
-        private string controlW;
-        private string controlW1;
         
         void presupuestocir()
         {

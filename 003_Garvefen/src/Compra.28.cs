@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Resources;
 using System.Data.SqlClient;
-using DevExpress.Printing;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Columns;
 using System.Linq;
-using LibInfoelect;
 
 
 

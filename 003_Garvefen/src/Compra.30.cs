@@ -12,64 +12,7 @@ namespace Garvefen
 {
     public partial class Compra : DevExpress.XtraEditors.XtraForm
     {
-        private C1.Data.C1DataSet cdsCompra;
-        private TelriZo.TelriZo barraDato1;
-        private C1.Data.C1DataSet cdsRegion;
-        private DevExpress.XtraEditors.LookUpEdit cmbVendedor;
-        private DevExpress.XtraEditors.LookUpEdit cmbSubProyecto;
-        private DevExpress.XtraEditors.DateEdit dtFecha;
-        private DevExpress.XtraEditors.LookUpEdit cmbFormaPago;
-        private DevExpress.XtraEditors.TextEdit txtComprobante;
-        private DevExpress.XtraEditors.MemoEdit txtNotas;
-        private DevExpress.XtraEditors.RadioGroup rdgContadoCred;
-        private DevExpress.XtraEditors.LookUpEdit cmbBodega;
-        private DevExpress.XtraEditors.TextEdit txtClave;
-        private DevExpress.XtraEditors.TextEdit txtPedido;
-        private DevExpress.XtraEditors.TextEdit txtPeso;
-        private DevExpress.XtraEditors.TextEdit txtBulto;
-        private DevExpress.XtraEditors.TextEdit txtDepart;
-        private DevExpress.XtraEditors.TextEdit txtVia;
-        private DevExpress.XtraEditors.TextEdit txtAwg;
-        private DevExpress.XtraEditors.TextEdit txtGuia;
-        private DevExpress.XtraEditors.TextEdit txtComprob1;
-        private DevExpress.XtraEditors.TextEdit txtNumCuenta;
-        private DevExpress.XtraEditors.TextEdit txtCheque;
-        private DevExpress.XtraEditors.SearchLookUpEdit cmbSucursal;
-        private DevExpress.XtraEditors.TextEdit txtIdCompra;
-        private DevExpress.XtraEditors.SearchLookUpEdit cmbCliente;
-        private DevExpress.XtraEditors.TextEdit txtFReembolso;
-        private DevExpress.XtraEditors.TextEdit txtFServicio;
-        private DevExpress.XtraEditors.TextEdit txtDescripcion;
-        private DevExpress.XtraEditors.TextEdit txtCodReferencia;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvCompra;
-        private DevExpress.XtraGrid.Columns.GridColumn colidDetCompra;
-        private DevExpress.XtraGrid.Columns.GridColumn colCantidad;
-        private DevExpress.XtraGrid.Columns.GridColumn colidArticulo;
-        private DevExpress.XtraGrid.Columns.GridColumn colPrecio;
-        private DevExpress.XtraGrid.Columns.GridColumn colRefCodigo;
-        private DevExpress.XtraGrid.Columns.GridColumn colRefNumero;
-        private DevExpress.XtraGrid.Columns.GridColumn colBodega;
-        private DevExpress.XtraGrid.Columns.GridColumn colVencimiento;
-        private DevExpress.XtraGrid.Columns.GridColumn colElaboracion;
-        private DevExpress.XtraGrid.Columns.GridColumn colidUbicacion;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cmbIdArticulo_Iva;
-        private System.Windows.Forms.ErrorProvider errorProvider;
-        private DevExpress.XtraEditors.LookUpEdit cmbVehiculo;
-        private DevExpress.XtraEditors.LookUpEdit cmbModelo;
-        private DevExpress.XtraEditors.TextEdit txtCompra;
-        private DevExpress.XtraEditors.SimpleButton btEditadoGuardado;
-        private DevExpress.XtraEditors.SearchLookUpEdit cmbCentro;
-        private DevExpress.XtraGrid.Columns.GridColumn colCantLoteMax;
-        private DevExpress.XtraEditors.SearchLookUpEdit cmbProyecto;
 
-        Acceso miAcceso;
-        double CantidadLoteTotal;
-        private C1.Data.C1DataRow drCompra;
-        private C1.Data.C1DataRow drSeteoF;
-        int IdTipoFactura;
-        string iSuc = "";
-        string stfiltroSuc;
-        bool bActualiza;
 
         private System.Globalization.CultureInfo us = new System.Globalization.CultureInfo("en-US", false);
 

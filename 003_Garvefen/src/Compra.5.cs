@@ -3,15 +3,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using C1.Excel;
-using C1.C1Excel;
 using TelriZo;
-using Garvefen.Reportes_RDLC;
-using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Net.Security;
-using Newtonsoft.Json;
 
 
 namespace Garvefen {

@@ -5,24 +5,16 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using TelriZo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars;
 
 
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using LibContabilidad.DataObjects;
-using FirmadoSRI;
 using System.Management;
 using System.Security.Cryptography;
-using LibSriRuc;
-using iTextSharp.text.pdf;
-using LibInfoelect;
 using DevExpress.XtraPrinting;
-using static Garvefen.Cadena;
 using System.Media;
-using Garvefen.BusinessData.Data;
-using Newtonsoft.Json;
 
 #endregion
 

@@ -9,7 +9,6 @@ using C1.Data;
 using System.Windows.Forms;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
-using Telerik.Reporting.Drawing;
 using System.Xml;
 using System.Drawing.Printing;
 using System.Linq;
@@ -18,92 +17,13 @@ namespace Garvefen
 {
     public partial class Compra : XtraForm
     {
-        private Acceso miAcceso;
-
-        private C1DataRow drCompra;
 
 
-        private C1DataRow drSeteoF;
-        private DevExpress.XtraEditors.LookUpEdit cmbVendedor;
-        private C1DataSet cdsSeteoF;
 
-        private TelriZo.TelriZo barraDato1;
-        private DevExpress.XtraEditors.SimpleButton btCambiarPrecio;
-        private DevExpress.XtraEditors.LookUpEdit cmbPrecio;
-        private Label lblServicio;
-        private Label lblPropina;
-        private C1DataSet cdsSeteoC;
-        private C1DataRow drSeteoC;
-        private C1DataRow drSeteo;
-        private DevExpress.Utils.ToolTipController toolTip;
-        private C1DataSet cdsSeteo;
-        private C1DataSet cdsRegion;
-        private DevExpress.XtraEditors.LookUpEdit cmbSubProyecto;
-        private bool bNumeraImprimir;
-        private DevExpress.XtraEditors.SimpleButton btComision;
-        private DevExpress.XtraEditors.SimpleButton btCorresponsal;
-        private int IProyecto;
-        private int ISubProyecto;
-        private DevExpress.XtraEditors.SimpleButton btFacturaElectronica;
-        private DevExpress.XtraEditors.DateEdit dtFecha;
-        private DevExpress.XtraEditors.DateEdit dtVence;
-        private DevExpress.XtraEditors.LookUpEdit cmbBodega;
-        private DevExpress.XtraEditors.LookUpEdit cmbTipoCompra;
-        private DevExpress.XtraEditors.TextEdit txtNumero;
-        private int IBodega;
-        private DevExpress.XtraEditors.SpinEdit spnBodega;
-        private DevExpress.XtraEditors.TextEdit txtClave;
-        private DevExpress.XtraEditors.TextEdit txtDepartamento;
-        private DevExpress.XtraEditors.TextEdit txtComprob1;
-        private DevExpress.XtraTab.XtraTabPage Monitoreo;
-        private DevExpress.XtraEditors.SpinEdit spnVuelto;
-        private int iFormaPago;
+
         private bool bFabara;
-        private int idTipoFacturaOriginal;
-        private bool ccliente;
-        private DevExpress.XtraEditors.TextEdit txtClaveAcceso;
-        private Label lblClaveAcceso;
-        private DevExpress.XtraEditors.TextEdit txtIdAsiento;
-        private DevExpress.XtraEditors.TextEdit txtIdCompra;
-        private DevExpress.XtraEditors.TextEdit txtTotal;
-        private DevExpress.XtraEditors.TextEdit txtServicio;
-        private DevExpress.XtraEditors.TextEdit txtPropina;
-        private DevExpress.XtraEditors.CheckEdit chkCompensada;
-        private Label lblPorcIva;
-        private DevExpress.XtraEditors.TextEdit textPorcIva;
-        private DevExpress.XtraEditors.CheckEdit chkRecalcular;
-        private DevExpress.XtraTab.XtraTabPage FEExporta;
-        private DevExpress.XtraEditors.SimpleButton btFX;
-        private DevExpress.XtraEditors.LookUpEdit cmbPlazo;
-        private DevExpress.XtraEditors.SimpleButton btPlazo;
-        private DevExpress.XtraEditors.TextEdit utcTransaccionE;
-        private DevExpress.XtraEditors.CheckEdit chkEnT;
-        private DevExpress.XtraEditors.CheckEdit chkIncluyeCosto;
-        private bool bIncluyeIva;
-        private DevExpress.XtraEditors.CheckEdit chkTransito2;
-        private Label lblEnTransito2;
-        private DevExpress.XtraEditors.CheckEdit chkAprobado;
-        private Label lbFactReembolso;
-        private DevExpress.XtraEditors.TextEdit txtFactReembolso;
-        private DevExpress.XtraEditors.TextEdit txtidCodR;
-        private DevExpress.XtraEditors.TextEdit txtCodReferencia;
-        private DevExpress.XtraGrid.Columns.GridColumn colPrecio;
-        private ErrorProvider errorProvider;
-        private Label lblSubTotalDesc;
-        private DevExpress.XtraEditors.TextEdit txtSubTotalDesc;
-        private DevExpress.XtraEditors.TextEdit txtSubTotalDescExcento;
-        private DevExpress.XtraGrid.Columns.GridColumn colSubTotalDesc;
-        private DevExpress.XtraEditors.SimpleButton btFarma;
-        private DevExpress.XtraEditors.SimpleButton btBalanza;
-        private DevExpress.XtraEditors.SearchLookUpEdit cmbProyecto;
-        private DevExpress.XtraEditors.SimpleButton btCCaja;
 
-        [DllImport("user32.dll")]
-        static extern void mouse_event(int dwFlags, int dx, int dy, int dwData, int dwExtraInfo);
 
-        int IdTipoFactura, IdSigno;
-        string iSuc, tabla;
-        System.Drawing.Printing.PrintDocument printDoc;
 
 
         #region "Funciones"

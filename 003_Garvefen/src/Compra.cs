@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Runtime.InteropServices;
 using C1.Data;
-using Garvefen.Clases;
 
 namespace Garvefen
 {
@@ -821,9 +820,9 @@ namespace Garvefen
         private bool ccliente;
 
         /// <summary>
-        /// Explicitly null, the same as the default. Check it before dereferencing.
+        /// The customer's terms (Proveedor is a struct): empty until a customer is read.
         /// </summary>
-        private Proveedor miProveedor = null;
+        private Proveedor miProveedor;
         private bool bIncluyeIva;
         /// <summary>
         /// Public, and DateTime.MinValue until someone assigns it, because DateTime is a value

@@ -557,7 +557,7 @@ namespace Garvefen
                         if (stTipo.Length < 1) stTipo = "FAC";
                         string stFtpDir, stFtpEnvio, stFtpClave, stDir;
                         int iTcp;
-                        stFtpDir = "ftp://203.0.113.10/ftpdatos/ ";
+                        stFtpDir = "ftp://" + System.Configuration.ConfigurationManager.AppSettings["ServidorFtp"] + "/ftpdatos/ ";
                         stFtpEnvio = "";
                         stFtpClave = "";
                         stDir = "/efactura";

@@ -689,7 +689,7 @@ namespace Garvefen
                     1)
                 {
                     if (ftpt.Length < 1) ftpt = "FAC";
-                    var ftph = "ftp://203.0.113.10/ftpdatos/ ";
+                    var ftph = "ftp://" + System.Configuration.ConfigurationManager.AppSettings["ServidorFtp"] + "/ftpdatos/ ";
                     var ftpus = "";
                     var ftpcl = "";
                     var ftpdir = "/efactura";

@@ -4,18 +4,14 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using TelriZo;
 using DevExpress.Data;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using System.Deployment.Application;
 using System.Linq;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using LibContabilidad.DataObjects;
-using C1.Win.C1Excel;
-using System.ServiceProcess;
 using System.IO.Ports;
 
 namespace Garvefen

@@ -60,7 +60,7 @@ namespace Garvefen
                 }
 
                 Retencion();
-                cmbSucursal.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, "exec RolSucursalCarga");
+                cmbSucursal.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "exec RolSucursalCarga");
                 String stFiltroExtra = " and 1 = 1 "; 
                 String stIdSucurs = "";
                 if (MenuGarvefen.iSucursales != "" & MenuGarvefen.bFiltroSucursales)
@@ -68,7 +68,7 @@ namespace Garvefen
                     stIdSucurs = MenuGarvefen.iSucursales;
                     if (stIdSucurs != "")
                     {
-                        cmbSucursal.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, "Select idRolSucursal, Sucursal from RolSucursal where idRolSucursal in (" + stIdSucurs + ")");
+                        cmbSucursal.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "Select idRolSucursal, Sucursal from RolSucursal where idRolSucursal in (" + stIdSucurs + ")");
                         stFiltroExtra = stFiltroExtra + " and idSucursal = " + stIdSucurs;
 
                         cmbSucursal.Enabled = true;
@@ -76,7 +76,7 @@ namespace Garvefen
                 }
 
                 Boolean bNumera = false;
-                bNumera = Funcion.bEjecutaSQL(cdsRegion, "Exec RetencionNumeraHabilita "+ stIdSucurs);
+                bNumera = Funcion.BEjecutaSQL(cdsRegion, "Exec RetencionNumeraHabilita "+ stIdSucurs);
                 txtCodRet.Properties.ReadOnly = bNumera;
                 txtSerieRet.Properties.ReadOnly = bNumera;
 
@@ -117,7 +117,7 @@ namespace Garvefen
             {
                 //Carga Proximo
                 String stSql = String.Format("Exec RetencionBusca {0}, {1}, '{2}'", IdAsiento, IdFactura, txtIdPagoGrupo.Text.Replace("'", "''"));
-                Int32 idRetencion = Funcion.iEscalarSQL(cdsRegion, stSql);
+                Int32 idRetencion = Funcion.IEscalarSQL(cdsRegion, stSql);
 
                 if (idRetencion < 0)
                 {
@@ -157,10 +157,10 @@ namespace Garvefen
                 drRet.Beneficiario = cmbProveedor.Text.Trim();
                 //Trae Tipo Documento Persona (Natural, Sociedad, Empresa Publica)
                 String stSql = "Select idRetIva From Cliente Where idCliente= " + cmbProveedor.EditValue.ToString();
-                Int32 iRetIVA = Funcion.iEscalarSQL(cdsRegion, stSql, false);
+                Int32 iRetIVA = Funcion.IEscalarSQL(cdsRegion, stSql, false);
                 if (iRetIVA > 0)
                 {
-                    drRet.idRetIva = Funcion.iEscalarSQL(cdsRegion, stSql);
+                    drRet.idRetIva = Funcion.IEscalarSQL(cdsRegion, stSql);
                 }
             }
             else
@@ -342,7 +342,7 @@ namespace Garvefen
                 dBase = grvRenta.GetRowCellValue(e.RowHandle, colBase) == null ? 0 : (Double)grvRenta.GetRowCellValue(e.RowHandle, colBase);
                 idRetRenta = grvRenta.GetRowCellValue(e.RowHandle, colidRetRenta) == null ? 0 : (Int32)grvRenta.GetRowCellValue(e.RowHandle, colidRetRenta);
                 String stSql = "Select Porcentaje From ArticuloSRI Where idArticuloSRI = " + idRetRenta.ToString();
-                Double dPorc = Funcion.dEscalarSQL(cdsRegion, stSql, false);
+                Double dPorc = Funcion.DEscalarSQL(cdsRegion, stSql, false);
                 Double dRet = Math.Round(dBase * dPorc / 100 + 0.0001, 2);
                 grvRenta.SetRowCellValue(e.RowHandle, colRetenido, dRet);
                 

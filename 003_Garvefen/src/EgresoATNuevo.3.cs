@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.Utils.Menu;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -32,7 +31,7 @@ namespace Garvefen
             string stSql = string.Format("Exec VerificaUsuarioFE '{0}'", (MenuGarvefen.stUsuario ?? "").Replace("'", "''"));
             // A result of 2 opens the user setup dialog instead of continuing, and 0 means the
             // user is not registered. Any other value lets the flow go on.
-            int iResultadoM = Funcion.iEscalarSQL(cdsRegion, stSql);
+            int iResultadoM = Funcion.IEscalarSQL(cdsRegion, stSql);
             if (iResultadoM == 2)
             {
                 this.Cursor = Cursors.Default;
@@ -50,7 +49,7 @@ namespace Garvefen
             }
             this.Cursor = Cursors.Default;
             stSql = "Select IsNull(EMail, '') From Cliente Where idCliente = " + Convert.ToInt32(cmbProveedor.EditValue) + "";
-            stSql = Funcion.sEscalarSQL(cdsRegion, stSql, true);
+            stSql = Funcion.SEscalarSQL(cdsRegion, stSql, true);
             // The flow stops when the supplier has no e-mail, before any file is written.
             if (stSql.Trim().Length == 0)
             {
@@ -65,7 +64,7 @@ namespace Garvefen
             string stSerie = "07";
             string stSecuencial = "001";
             string stClave = "Exec FactElectClaveAcceso " + iIdVenta + ",5";
-            stClave = Funcion.sEscalarSQL(cdsRegion, stClave);
+            stClave = Funcion.SEscalarSQL(cdsRegion, stClave);
             // A valid access key is exactly 49 characters; any other result is the procedure's
             // error text and is shown as such. When FERPN is set, a key of another length does not
             // stop the flow.
@@ -162,7 +161,7 @@ namespace Garvefen
                 else
                 {
                     stSql = "exec FactElectFacturaRetBase 1, " + iIdVenta.ToString();
-                    stSerie = Funcion.sEscalarSQL(cdsRegion, stSql);
+                    stSerie = Funcion.SEscalarSQL(cdsRegion, stSql);
                     objdoc.WriteElementString("estab", stSerie);
                 }
 
@@ -173,7 +172,7 @@ namespace Garvefen
                 else
                 {
                     stSql = "exec FactElectFacturaRetBase 2, " + iIdVenta.ToString();
-                    stSerie = Funcion.sEscalarSQL(cdsRegion, stSql);
+                    stSerie = Funcion.SEscalarSQL(cdsRegion, stSql);
                     objdoc.WriteElementString("ptoEmi", stSerie);
                 }
                 // secuencial is always cut from the key, including when FERPN is set.
@@ -183,7 +182,7 @@ namespace Garvefen
 
 
                 stSql = string.Format("Exec FactElectFacturaRetencion {0},1", iIdVenta);
-                DataView dvDetalle = Funcion.dvProcedimiento(cdsRegion, stSql);
+                DataView dvDetalle = Funcion.DvProcedimiento(cdsRegion, stSql);
                 if (dvDetalle == null)
                     return;
 
@@ -210,7 +209,7 @@ namespace Garvefen
                 objdoc.WriteEndElement();
 
                 stSql = string.Format("Exec FactElectFacturaRetencion {0}", iIdVenta);
-                dvDetalle = Funcion.dvProcedimiento(cdsRegion, stSql);
+                dvDetalle = Funcion.DvProcedimiento(cdsRegion, stSql);
                 objdoc.WriteStartElement("impuestos");
                 for (int iElem = 0; iElem < dvDetalle.Count; iElem++)
                 {
@@ -234,7 +233,7 @@ namespace Garvefen
                 objdoc.WriteEndElement();
 
                 stSql = string.Format("Exec FactElectFacturaAdicional {0}", iIdVenta);
-                DataView dvAdicional = Funcion.dvProcedimiento(cdsRegion, stSql);
+                DataView dvAdicional = Funcion.DvProcedimiento(cdsRegion, stSql);
                 objdoc.WriteStartElement("infoAdicional");
                 for (int iElem = 0; iElem < dvAdicional.Count; iElem++)
                 {
@@ -257,13 +256,13 @@ namespace Garvefen
                 {
                     // The upload runs only when ESFTP is set and exactly one SeteoG row with that
                     // code has valor = 0.
-                    int iFTP = Funcion.iEscalarSQL(cdsRegion, "Select count(*) from SeteoG where codigo = 'ESFTP' and valor = 0");
+                    int iFTP = Funcion.IEscalarSQL(cdsRegion, "Select count(*) from SeteoG where codigo = 'ESFTP' and valor = 0");
                     if (iFTP == 1)
                     {
                         string stTipo = (drSeteoDirectorio["Tipo"]).ToString();
                         if (stTipo.Length <1) { stTipo = "RET"; }
 
-                        string stHost = @"ftp://203.0.113.10/ftpdestino/ ";
+                        string stHost = "ftp://" + System.Configuration.ConfigurationManager.AppSettings["ServidorFtp"] + "/ftpdestino/ ";
                         string stFTPUsuario = "";
                         string stFTPClave = "";
                         string stFTPRuta = "";

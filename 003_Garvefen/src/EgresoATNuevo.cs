@@ -40,7 +40,7 @@ namespace Garvefen
 			// A nonzero FE_Recibido marks an authorized electronic voucher. Without permission 854
 			// the form is closed through BeginInvoke, so the close runs after this handler
 			// returns.
-			if (Funcion.bEscalarSQL(this.cdsRegion, sqlB, true)) {
+			if (Funcion.BEscalarSQL(this.cdsRegion, sqlB, true)) {
 				if (!Funcion.Permiso("854", this.cdsRegion)) {
 					DevExpress.XtraEditors.XtraMessageBox.Show("No puede Anular Retención Electrónica ya Autorizada", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					this.BeginInvoke(new MethodInvoker(this.UnloadMe));
@@ -144,8 +144,8 @@ namespace Garvefen
 			string sqlB =
 				"Select IsNull(FE_Recibido, 0) From Retencion Where idRetencion = " +
 				this.txtIdRet.EditValue.ToString();
-			if (Funcion.bEscalarSQL(this.cdsRegion, sqlB, true)) {
-				if (!Funcion.Permiso("854", this.cdsRegion) && Funcion.bEscalarSQL(this.cdsRegion, sqlB, true)) {
+			if (Funcion.BEscalarSQL(this.cdsRegion, sqlB, true)) {
+				if (!Funcion.Permiso("854", this.cdsRegion) && Funcion.BEscalarSQL(this.cdsRegion, sqlB, true)) {
 					DevExpress.XtraEditors.XtraMessageBox.Show("No puede editar Retención Electrónica ya Autorizada", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					this.BeginInvoke(new MethodInvoker(this.UnloadMe));
 					return;
@@ -273,9 +273,9 @@ namespace Garvefen
                      // id, a combined series-plus-number string when ANSUC is set, or
                      // RetencionNumera. An empty result keeps the current Codigo.
                      string sqlEx = "EXEC NumeroAsientoFE " + drRet.idRetencion;
-				     Nuevo_Numero = Funcion.sEscalarSQL(cdsRegion, sqlEx, true);
+				     Nuevo_Numero = Funcion.SEscalarSQL(cdsRegion, sqlEx, true);
 				 } else if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "ANSUC")) {
-				     string strAs03 = Funcion.sEscalarSQL(this.cdsRegion, "Exec AsientoNumerar 7");
+				     string strAs03 = Funcion.SEscalarSQL(this.cdsRegion, "Exec AsientoNumerar 7");
 				     if (strAs03.Trim().Length > 0) {
 				         // The returned string must be at least 6 characters. The first 6 become
 				         // the series and the rest the code; "001001000123" gives series "001001"
@@ -284,7 +284,7 @@ namespace Garvefen
 				         drRet.SerieRet = strAs03.Substring(0, 6);
 				     }
 				 } else {
-				     Nuevo_Numero = Funcion.sEscalarSQL(this.cdsRegion, "Exec RetencionNumera");
+				     Nuevo_Numero = Funcion.SEscalarSQL(this.cdsRegion, "Exec RetencionNumera");
 				 }
                 if (Nuevo_Numero.Trim().Length > 0) drRet.Codigo = Nuevo_Numero;
 
@@ -292,15 +292,15 @@ namespace Garvefen
 				String Nuevo_Numero = "";
 				if (chkElectronica.Checked) {
 					string sqlEx = "EXEC NumeroAsientoFE " + drRet.idRetencion;
-				    Nuevo_Numero = Funcion.sEscalarSQL(cdsRegion, sqlEx, true);
+				    Nuevo_Numero = Funcion.SEscalarSQL(cdsRegion, sqlEx, true);
 				} else if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "ANSUC")) {
-				    string strAs03 = Funcion.sEscalarSQL(this.cdsRegion, "Exec AsientoNumerar 7");
+				    string strAs03 = Funcion.SEscalarSQL(this.cdsRegion, "Exec AsientoNumerar 7");
 				    if (strAs03.Trim().Length > 0) {
 				        drRet.Codigo = strAs03.Substring(6);
 				        drRet.SerieRet = strAs03.Substring(0, 6);
 				    }
 				} else {
-				    Nuevo_Numero = Funcion.sEscalarSQL(this.cdsRegion, "Exec RetencionNumera");
+				    Nuevo_Numero = Funcion.SEscalarSQL(this.cdsRegion, "Exec RetencionNumera");
 				}
 				if (Nuevo_Numero.Trim().Length > 0) drRet.Codigo = Nuevo_Numero;
 			
@@ -367,7 +367,7 @@ namespace Garvefen
 			fact12 = drRet.FacturaIva01 + drRet.FacturaIva121;
 			drRet.TotalFactura = fact0 + fact12 + drRet.IvaTotal1 + drRet.IvaTotal + drRet.Renta0;
 			
-			if (drRet.idRetIva > 0) porContra = Funcion.dEscalarSQL(cdsRegion, "Select IsNull(Porcentaje, 0.0) From RetencionIva Where idRetIva = " + drRet.idRetIva);
+			if (drRet.idRetIva > 0) porContra = Funcion.DEscalarSQL(cdsRegion, "Select IsNull(Porcentaje, 0.0) From RetencionIva Where idRetIva = " + drRet.idRetIva);
 			
 			// If idRetIva is 0 or less, porContra stays 0 and nothing is withheld. Example: 70
 			// percent of 12.00 gives 8.40.
@@ -375,7 +375,7 @@ namespace Garvefen
 			
 			// Reset so an unset idRetIva1 does not reuse the first percentage.
 			porContra = 0;
-			if (drRet.idRetIva1 > 0) porContra = Funcion.dEscalarSQL(cdsRegion, "Select IsNull(Porcentaje, 0.0) From RetencionIva Where idRetIva = " + drRet.idRetIva1);
+			if (drRet.idRetIva1 > 0) porContra = Funcion.DEscalarSQL(cdsRegion, "Select IsNull(Porcentaje, 0.0) From RetencionIva Where idRetIva = " + drRet.idRetIva1);
 			
 			this.drRet.IvaRetenido1 = Math.Round(porContra * drRet.IvaTotal1 / 100.0 + 0.0000001, iNumDec);
 			T = 0;
@@ -403,10 +403,10 @@ namespace Garvefen
 			string stF = " and 1 = 1 ";
 			
 			string sqlCom = "Exec ClienteCargaNombre 4,'" + stF + "'";
-			cmbProveedor.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, sqlCom);
+			cmbProveedor.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, sqlCom);
 			
 			sqlCom = "Select idComprobante, Comprobante,Codigo from CompraComprobante";
-			cmbComprobante.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, sqlCom);
+			cmbComprobante.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, sqlCom);
 			
 			int idFact = 0;
 			if (drFactura != null)
@@ -414,17 +414,17 @@ namespace Garvefen
 			
 			// Purchase id 0 is passed when no invoice row is loaded.
 			sqlCom = "Exec RetencionFiltro " + idFact + ",1";
-			cmbPorcIvaRet.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, sqlCom);
-			cmbPorcIvaRet1.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, sqlCom);
+			cmbPorcIvaRet.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, sqlCom);
+			cmbPorcIvaRet1.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, sqlCom);
 			
 			sqlCom = "Exec RetencionFiltro " + idFact + ",2";
-			cmbCodDetalle.DataSource = Funcion.dvProcedimiento(cdsRegion, sqlCom);
+			cmbCodDetalle.DataSource = Funcion.DvProcedimiento(cdsRegion, sqlCom);
 			
 			sqlCom = "Exec RetencionFiltro " + idFact + ",3";
-			cmbRetRenta.DataSource = Funcion.dvProcedimiento(cdsRegion, sqlCom);
+			cmbRetRenta.DataSource = Funcion.DvProcedimiento(cdsRegion, sqlCom);
 
-		    cmbRetCREE.DataSource = Funcion.dvProcedimiento(cdsRegion, "select * from AutoRetencionCree");
-            cmbRetICA.DataSource = Funcion.dvProcedimiento(cdsRegion, "select * from AutoRetencionICA");
+		    cmbRetCREE.DataSource = Funcion.DvProcedimiento(cdsRegion, "select * from AutoRetencionCree");
+            cmbRetICA.DataSource = Funcion.DvProcedimiento(cdsRegion, "select * from AutoRetencionICA");
 		}
 
 		private void LimpiaErrores()
@@ -469,7 +469,7 @@ namespace Garvefen
 			}
 			
 			// Code uniqueness is only checked when type-7 entries are not numbered automatically.
-			bool bAsAuto = Funcion.bEjecutaSQL(this.cdsRegion, "Select Automatico From AsientoTipo Where idTipoAsiento = 7");
+			bool bAsAuto = Funcion.BEjecutaSQL(this.cdsRegion, "Select Automatico From AsientoTipo Where idTipoAsiento = 7");
 			if (!bAsAuto) {
 				errorProvider.SetError(this.txtCodRet, "");
 				// With nothing withheld, any non-empty code is replaced by "0".
@@ -482,7 +482,7 @@ namespace Garvefen
 					if (!this.barraDato1.bNuevo) {
 						strVerific = strVerific + ", " + drRet.idRetencion;
 					}
-					int idverf = Funcion.iEscalarSQL(this.cdsRetencion, strVerific, false);
+					int idverf = Funcion.IEscalarSQL(this.cdsRetencion, strVerific, false);
 					// Any positive result counts as a duplicate or empty code.
 					if (idverf > 0 ) {
 						res = false;

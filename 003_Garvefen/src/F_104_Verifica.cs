@@ -14,7 +14,6 @@ using System.Diagnostics;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using TelriZo;
-using DevExpress.XtraPrinting.Preview;
 
 namespace Garvefen
 {
@@ -242,7 +241,7 @@ namespace Garvefen
         }
 
         /// <summary>
-        /// IngresoEgreso 1 opens IngresoAT and 2 opens EgresoAT. Any other value, including -1 for
+        /// IngresoEgreso 1 opens IngresoAT and 2 opens EgresoATNuevo. Any other value, including -1 for
         /// a missing retention, opens nothing and shows no message.
         /// </summary>
         private void IngresoEgreso(int idRetencion)
@@ -258,7 +257,7 @@ namespace Garvefen
             if (iIgE == 2)
             {
                 Cursor = Cursors.WaitCursor;
-                new EgresoAT(idRetencion.ToString()) { MdiParent = MdiParent }.Show();
+                new EgresoATNuevo(idRetencion.ToString()) { MdiParent = MdiParent }.Show();
                 Cursor = Cursors.Default;
             }
         }

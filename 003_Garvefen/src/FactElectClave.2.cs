@@ -23,39 +23,6 @@ namespace Garvefen
 {
     public partial class FactElectClave : XtraForm
     {
-        bool strme = false;
-        string[]  files;
-        int itiempo = 0;
-        bool temporizador = false;
-        bool version2 = false;
-        int idCompra = 0;
-
-
-        private DevExpress.XtraGrid.GridControl grdFactura;
-        private System.Windows.Forms.WebBrowser webBrowserImporta;
-        private System.Windows.Forms.WebBrowser webBrowserImportaDet;
-        private DevExpress.XtraGrid.GridControl grdExporta;
-        private DevExpress.XtraGrid.GridControl grdMensaje;
-        private DevExpress.XtraEditors.SimpleButton btSubirFactura;
-        private DevExpress.XtraEditors.SpinEdit spnCols;
-        private DevExpress.XtraEditors.SimpleButton btImporta;
-        private C1.Data.C1DataSet cdsRegion;
-        private System.Windows.Forms.Timer timer;
-        private DevExpress.XtraEditors.LookUpEdit cmbSucursal;
-        private System.Windows.Forms.ErrorProvider errorProvider;
-        private DevExpress.XtraGrid.GridControl grdVista;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvVista;
-        private DevExpress.XtraEditors.CheckEdit chkFE;
-        private LibFecha.Periodo periodo1;
-        private DevExpress.XtraEditors.TextEdit txtClave;
-        private System.Windows.Forms.WebBrowser webBrowserVer;
-        private DevExpress.XtraGrid.GridControl grdProcesado;
-        private DevExpress.XtraEditors.MemoEdit txtProcesar;
-        private DevExpress.XtraEditors.SearchLookUpEdit cmbCredTribut;
-        private C1.Data.C1DataSet cdsSeteoC;
-        private System.Xml.XmlDocument xm1;
-        private int itiempoT = 0;
-        private string struta;
 
 
         #region Lee xml - Importa
@@ -488,7 +455,7 @@ namespace Garvefen
             {
                 string stUsu = "usuarioftp";
                 string stClave = "CLAVE_FTP";
-                string stHost = "ftp://203.0.113.10/";
+                string stHost = "ftp://" + System.Configuration.ConfigurationManager.AppSettings["ServidorFtp"] + "/";
 
                 stSQL = Funcion.SEscalarSQL(this.cdsRegion, "Select IsNull(FtpHost, '') From Seteo ");
                 if (stSQL.Length > 0)

@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using System.Xml;
 using C1.Data;
 using DevExpress.XtraEditors;
-using LibApiWindows;
 using ICSharpCode.SharpZipLib.Zip;
 using LibFecha;
-using WinSCP;
 using System.Runtime.InteropServices;
-using LibInfoelect;
 
 namespace Garvefen
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Data.SqlTypes;
 using DevExpress.XtraEditors.DXErrorProvider;
 using C1.Data;
-using Recursos;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
 using System.Globalization;

@@ -8,10 +8,7 @@ namespace Garvefen {
     using System.Data.SqlClient;
     using System.Collections.Generic;
     using System.Globalization;
-    using LibSriRuc;
 
-    using iTextSharp.text;
-    using iTextSharp.text.pdf;
 
     using System.Data;
     

@@ -7,12 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 
-using DevExpress.XtraBars;              //Toolbar, Menú
 
 using DevExpress.XtraGrid;              //Tabla detalle
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout; //Card View
-using DevExpress.XtraGrid.Views.WinExplorer;
 using DevExpress.XtraGrid.Columns;
 
 using C1.Data;                          //Conexion

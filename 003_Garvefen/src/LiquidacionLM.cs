@@ -11,13 +11,10 @@ using DevExpress.Data.PivotGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Data.Helpers;
 using DevExpress.Data;
 using C1.Data;
 using System.Management;
-using BCrypt.Net;
 using ICSharpCode.SharpZipLib.Zip;
-using LibInfoelect;
 
 
 namespace Garvefen

@@ -5,7 +5,7 @@ namespace Garvefen
 {
     /// <summary>
     /// The lots of an article in a warehouse with their balance at a date (lines of DetCompra by
-    /// RefCodigo), to pick one: stLote, its dates and its balance (cantidad). Dates a lot lacks stay
+    /// RefCodigo), to pick one: stLote, its dates, its location (IdUbicacion) and its balance (cantidad). Dates a lot lacks stay
     /// DateTime(1,1,1).
     /// </summary>
     public class Lotes : FormaLista
@@ -14,10 +14,11 @@ namespace Garvefen
         public double cantidad;
         public DateTime dtElaboracion = new DateTime(1, 1, 1);
         public DateTime dtVencimiento = new DateTime(1, 1, 1);
+        public int IdUbicacion;
 
         public Lotes(int idArticulo, int iCantidad, int idBodega, DateTime dtFecha) : base("Lotes (cantidad " + iCantidad + ")")
         {
-            var cmd = new SqlCommand("Select d.RefCodigo As Lote, Max(d.Elaboracion) As Elaboracion, Max(d.Vencimiento) As Vencimiento, Sum(d.Cantidad * IsNull(d.Signo, 1)) As Saldo"
+            var cmd = new SqlCommand("Select d.RefCodigo As Lote, Max(d.Elaboracion) As Elaboracion, Max(d.Vencimiento) As Vencimiento, Max(d.idUbicacion) As idUbicacion, Sum(d.Cantidad * IsNull(d.Signo, 1)) As Saldo"
                 + " From DetCompra d Join Compra c On c.idCompra = d.idCompra"
                 + " Where d.idArticulo = @a And d.Bodega = @b And c.Fecha <= @f And IsNull(d.RefCodigo, '') <> '' And IsNull(c.Borrar, 0) = 0"
                 + " Group By d.RefCodigo Having Sum(d.Cantidad * IsNull(d.Signo, 1)) > 0 Order By Max(d.Vencimiento)");
@@ -34,6 +35,7 @@ namespace Garvefen
             cantidad = Convert.ToDouble(Fila["Saldo"]);
             if (Fila["Elaboracion"] != DBNull.Value) dtElaboracion = (DateTime)Fila["Elaboracion"];
             if (Fila["Vencimiento"] != DBNull.Value) dtVencimiento = (DateTime)Fila["Vencimiento"];
+            if (Fila["idUbicacion"] != DBNull.Value) IdUbicacion = Convert.ToInt32(Fila["idUbicacion"]);
             base.Acepta();
         }
     }

@@ -25,6 +25,7 @@ namespace Garvefen
         public static string stDirConta;
         public static string stEmpresa;
         public static string stDirExcel;
+        public static string stDirRespaldo;
         public static bool IngresoBase;
         public static string stDirAyuda;
         public static string stDirReportes;
@@ -33,6 +34,8 @@ namespace Garvefen
         public static string ImpresoraNombre;
         public static bool bFiltroSucursalesAvanzado;
         public static bool bFiltroSucursales;
+        /// <summary>The branches (idRolSucursal, comma-separated) the user may see when bFiltroSucursales is on.</summary>
+        public static string iSucursales = "";
 
         private C1.Data.C1DataSet cdsRegion;
         private MenuStrip menu;
@@ -46,6 +49,7 @@ namespace Garvefen
             stUnidadInicio = System.IO.Path.GetPathRoot(stDirInicio);
             stDirConta = cfg["Contabilidad"];
             stDirExcel = cfg["DirExcel"];
+            stDirRespaldo = cfg["DirRespaldo"];
             stUsuario = cfg["Usuario"];
             int.TryParse(cfg["Region"], out idRegion);
 
@@ -91,6 +95,7 @@ namespace Garvefen
             clientes.DropDownItems.Add("P&rocedimientos personalizados", null, (s, e) => Abre(new Proc_Personalizados()));
             clientes.DropDownItems.Add("Búsqueda de &campañas", null, (s, e) => Abre(new F_Busqueda()));
             clientes.DropDownItems.Add("Lista de &reportes", null, (s, e) => Abre(new ReporteLista()));
+            clientes.DropDownItems.Add("Reporte &texto", null, (s, e) => Abre(new ReporteTexto()));
             clientes.DropDownItems.Add("Reportes de l&otes", null, (s, e) => Abre(new LD_RepLotes()));
             clientes.DropDownItems.Add("Reporte comparativo de &transporte", null, (s, e) => Abre(new T_ReporteComparativo()));
             clientes.DropDownItems.Add("&Amortización", null, (s, e) => Abre(new LD_Amortizacion()));
@@ -120,6 +125,7 @@ namespace Garvefen
             nomina.DropDownItems.Add("&Personal", null, (s, e) => Abre(new RolPersonal()));
             nomina.DropDownItems.Add("&Vacaciones", null, (s, e) => Abre(new RolVacacion()));
             nomina.DropDownItems.Add("V&erificación del rol", null, (s, e) => Abre(new RolGeneraVerifica()));
+            nomina.DropDownItems.Add("&Ingreso de datos del rol", null, (s, e) => Abre(new RolGeneraHEDatos()));
             nomina.DropDownItems.Add("&Utilidades", null, (s, e) => Abre(new RolUtilidadAvanzado(DateTime.Today)));
             nomina.DropDownItems.Add("&Reporte Cash", null, (s, e) => Abre(new RepCash()));
             var cobranzas = new ToolStripMenuItem("&Cobranzas");

@@ -35,7 +35,7 @@ namespace Garvefen
 			// type skips straight to the grid refresh at the end.
 			if (IdTipoFactura == 4) //cuentaxpagar
 			{
-				using (EgresoAT frmAT = new EgresoAT())
+				using (EgresoATNuevo frmAT = new EgresoATNuevo())
 				{
 					frmAT.IdFactura = idCompra;
 					frmAT.drFactura = drFactura;
@@ -183,7 +183,7 @@ namespace Garvefen
 
 			if (IdTipoFactura == 4) //cuentaxpagar
 			{
-				using (EgresoAT frmAT = new EgresoAT())
+				using (EgresoATNuevo frmAT = new EgresoATNuevo())
 				{
 					frmAT.IdFactura = idCompra;
 					frmAT.drFactura = drFactura;

@@ -54,12 +54,12 @@ namespace Garvefen
 
             C1DataRow drFactura = cdsPago.TableViews["Compra"].Rows.Find(idCompra);
 
-            // Type 4 opens the outgoing withholding screen (EgresoAT) and type 1 opens the
+            // Type 4 opens the outgoing withholding screen (EgresoATNuevo) and type 1 opens the
             // incoming one (IngresoAT). Any other type skips both blocks and only refreshes the
             // grid.
             if (IdTipoFactura == 4)
             {
-                using (EgresoAT form1 = new EgresoAT())
+                using (EgresoATNuevo form1 = new EgresoATNuevo())
                 {
                     form1.IdFactura = idCompra;
                     form1.drFactura = drFactura;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using C1.C1Excel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
@@ -10,8 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using System.Data.SqlClient;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGrid;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Controls;
 
 namespace Garvefen

@@ -1,7 +1,6 @@
 namespace Garvefen
 {
     using TelriZo;
-    using BCrypt.Net;
     using C1.Data;
     using DevExpress.Data;
     using DevExpress.Utils;

@@ -1,7 +1,6 @@
 namespace Garvefen
 {
     using TelriZo;
-    using C1.C1Excel;
     using C1.Data;
     using C1.Data.SchemaObjects;
     using DevExpress.XtraEditors;

@@ -4,16 +4,11 @@ using System.Data.SqlClient;
 using System.Data.Sql;
 using C1.Data;
 
-using CtlDatobasico;
 using TelriZo;
-using Contabilidad;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraGrid.Columns;
-using NetDC;
 using DevExpress.XtraCharts;
 using LibContabilidad.DataObjects;
-using ControlesGrid;
 
 namespace Garvefen
 {

@@ -6,24 +6,15 @@ using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using LibFecha;
-using DevExpress.XtraGrid.Views.WinExplorer;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPivotGrid;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using C1.C1Excel;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Localization;
-using LibSriRuc.Comprobantes;
-using LibSriRuc.Comprobantes.Modelo;
-using LibSriRuc.Comprobantes.Enum;
-using LibSriRuc;
 
 namespace Garvefen
 {

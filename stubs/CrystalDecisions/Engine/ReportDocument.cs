@@ -14,10 +14,15 @@ namespace CrystalDecisions.CrystalReports.Engine
         public string FileName { get; private set; } = "";
         public string RecordSelectionFormula { get; set; } = "";
         public PrintOptions PrintOptions { get; } = new PrintOptions();
+        public Database Database { get; } = new Database();
+        public ReportDefinition ReportDefinition { get; } = new ReportDefinition();
+        public DataDefinition DataDefinition { get; } = new DataDefinition();
 
         public void Load(string filename)
         {
             FileName = filename;
+            Database.Tables.Clear();
+            Database.Tables.Add(new Table { Name = Path.GetFileNameWithoutExtension(filename) });
         }
 
         public void SetParameterValue(string name, object val)

@@ -22,6 +22,15 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
 
+        // Whether a layout control sizes the box to its caption (kept as a value).
+        public bool AutoSizeInLayoutControl { get; set; }
+
+        public bool ReadOnly
+        {
+            get { return Properties.ReadOnly; }
+            set { Properties.ReadOnly = value; }
+        }
+
         public event EventHandler EditValueChanged;
 
         public object EditValue

@@ -25,6 +25,7 @@ namespace DevExpress.XtraEditors
 
         public NavigatorButtons Buttons { get; } = new NavigatorButtons();
         public string TextStringFormat { get; set; } = "";
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
         public event NavigatorButtonClickEventHandler ButtonClick;
 
@@ -64,6 +65,7 @@ namespace DevExpress.XtraEditors
                     break;
                 case NavigatorButtonType.Append:
                     view.AddNewRow();
+                    view.EditFocusedRow(null);
                     break;
                 case NavigatorButtonType.Remove:
                     view.DeleteSelectedRows();

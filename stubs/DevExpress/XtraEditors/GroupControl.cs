@@ -9,6 +9,8 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
 
+        public bool ShowCaption { get; set; } = true;
+
         public void BeginInit()
         {
         }

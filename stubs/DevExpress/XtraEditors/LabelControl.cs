@@ -12,5 +12,14 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        /// <summary>Horizontal (and Default) size the label to its text; None and Vertical keep the width set.</summary>
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return autoSizeMode; }
+            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
+        }
+
+        private LabelAutoSizeMode autoSizeMode;
     }
 }

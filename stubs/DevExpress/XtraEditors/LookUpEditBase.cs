@@ -32,19 +32,52 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler EditValueChanged;
 
+        // Raised before the value changes; a handler that cancels keeps the old value.
+        public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
+
         public object EditValue
         {
             get { return editValue; }
             set
             {
-                if (Equals(editValue, value))
+                if (Equals(editValue, value) || Cancelled(value))
                 {
                     return;
                 }
                 editValue = value;
                 ShowValue();
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                RaiseEditValueChanged();
             }
+        }
+
+        /// <summary>The position of the picked row in the list (-1 when none is picked); setting it picks that row.</summary>
+        public int ItemIndex
+        {
+            get { return SelectedIndex; }
+            set { EditValue = value >= 0 && value < values.Count ? values[value] : null; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return PropertiesBase.ReadOnly; }
+            set { PropertiesBase.ReadOnly = value; }
+        }
+
+        private bool Cancelled(object newValue)
+        {
+            if (EditValueChanging == null)
+            {
+                return false;
+            }
+            var e = new DevExpress.XtraEditors.Controls.ChangingEventArgs(editValue, newValue);
+            EditValueChanging(this, e);
+            return e.Cancel;
+        }
+
+        private void RaiseEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            PropertiesBase.RaiseEditValueChanged(this);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -58,8 +91,13 @@ namespace DevExpress.XtraEditors
             base.OnSelectedIndexChanged(e);
             if (!filling && SelectedIndex >= 0 && !Equals(editValue, values[SelectedIndex]))
             {
+                if (Cancelled(values[SelectedIndex]))
+                {
+                    ShowValue();
+                    return;
+                }
                 editValue = values[SelectedIndex];
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                RaiseEditValueChanged();
             }
         }
 
@@ -77,7 +115,7 @@ namespace DevExpress.XtraEditors
 
         private void Fill()
         {
-            Enabled = !PropertiesBase.ReadOnly;
+            Enabled = !PropertiesBase.ReadOnly && PropertiesBase.Enabled;
             IList list = ListBindingHelper.GetList(PropertiesBase.DataSource) as IList;
             if (watched != null)
             {

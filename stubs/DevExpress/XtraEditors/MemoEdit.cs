@@ -11,6 +11,8 @@ namespace DevExpress.XtraEditors
             ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
         }
 
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+
         public new RepositoryItemMemoEdit Properties
         {
             get { return (RepositoryItemMemoEdit)PropertiesBase; }

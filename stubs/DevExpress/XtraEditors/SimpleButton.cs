@@ -9,6 +9,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public string ToolTipTitle { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 
         private readonly ToolTip toolTip = new ToolTip();
         private string toolTipText = "";

@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors
         public object ImageList
         {
             get { return button.ImageList; }
-            set { button.ImageList = value as ImageList; }
+            set { button.ImageList = value as ImageList ?? (value as DevExpress.Utils.ImageCollection)?.ImageList; }
         }
 
         public int ImageIndex

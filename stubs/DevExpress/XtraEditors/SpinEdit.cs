@@ -57,6 +57,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnValueChanged(e);
             EditValueChanged?.Invoke(this, e);
+            Properties.RaiseEditValueChanged(this);
         }
     }
 }

@@ -20,6 +20,9 @@ namespace DevExpress.XtraGrid
         internal readonly DataGridView Grid = new DataGridView();
         // The auto-filter row (GridView.OptionsView.ShowAutoFilterRow): a text box above each column.
         private readonly Panel filterRow = new Panel { Dock = DockStyle.Top, Height = 20, Visible = false };
+        // The new-item row (GridView.OptionsView.NewItemRowPosition): a strip of cells above or below the rows; a click on
+        // it adds one row to the data source and edits that cell. The DataGridView's own new row is never shown.
+        private readonly Panel newItemRow = new Panel { Height = 22, Visible = false, BackColor = System.Drawing.SystemColors.Window };
         private object dataSource;
         private string dataMember = "";
         private BaseView mainView;
@@ -31,16 +34,20 @@ namespace DevExpress.XtraGrid
             Grid.AutoGenerateColumns = false;
             Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             Grid.MultiSelect = false;
+            Grid.AllowUserToAddRows = false;
             Grid.AllowUserToDeleteRows = false;
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.CellFormatting += Grid_CellFormatting;
             EmbeddedNavigator = new ControlNavigator(this) { Visible = false };
             Controls.Add(Grid);
+            Controls.Add(newItemRow);
             Controls.Add(EmbeddedNavigator);
             Controls.Add(filterRow);
             Grid.ColumnWidthChanged += (s, e) => PlaceFilterBoxes();
             Grid.Scroll += (s, e) => PlaceFilterBoxes();
             filterRow.Layout += (s, e) => PlaceFilterBoxes();
+            newItemRow.Layout += (s, e) => PlaceFilterBoxes();
+            newItemRow.Click += (s, e) => NewItemRow_Click(null);
             Grid.KeyDown += (s, e) => OnKeyDown(e);
             Grid.EditingControlShowing += (s, e) =>
             {
@@ -230,12 +237,42 @@ namespace DevExpress.XtraGrid
 
         private void PlaceFilterBoxes()
         {
-            int x = (Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0) - Grid.HorizontalScrollingOffset;
-            for (int i = 0; i < filterRow.Controls.Count && i < Grid.Columns.Count; i++)
+            foreach (Panel strip in new[] { filterRow, newItemRow })
             {
-                filterRow.Controls[i].SetBounds(x, 0, Grid.Columns[i].Width, filterRow.Height);
-                x += Grid.Columns[i].Width;
+                int x = (Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0) - Grid.HorizontalScrollingOffset;
+                for (int i = 0; i < strip.Controls.Count && i < Grid.Columns.Count; i++)
+                {
+                    strip.Controls[i].SetBounds(x, 0, Grid.Columns[i].Width, strip.Height);
+                    x += Grid.Columns[i].Width;
+                }
             }
+        }
+
+        // Shows the new-item row above or below the rows (one cell for each column of the DataGridView), or none.
+        internal void LayoutNewItemRow(DevExpress.XtraGrid.Views.Grid.NewItemRowPosition position)
+        {
+            newItemRow.Controls.Clear();
+            newItemRow.Visible = position != DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
+            newItemRow.Dock = position == DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Top ? DockStyle.Top : DockStyle.Bottom;
+            foreach (DataGridViewColumn column in Grid.Columns)
+            {
+                Label cell = new Label { BorderStyle = BorderStyle.FixedSingle, Tag = column, Text = newItemRow.Controls.Count == 0 ? "*" : "" };
+                cell.Click += (s, e) => NewItemRow_Click((DataGridViewColumn)((Control)s).Tag);
+                newItemRow.Controls.Add(cell);
+            }
+            PlaceFilterBoxes();
+        }
+
+        // A click on the new-item row adds a row and edits the clicked column's cell of it.
+        private void NewItemRow_Click(DataGridViewColumn column)
+        {
+            ColumnView view = mainView as ColumnView;
+            if (view == null || Grid.ReadOnly)
+            {
+                return;
+            }
+            view.AddNewRow();
+            view.EditFocusedRow(column);
         }
 
         // Shows the rows whose text in each filtered column starts with what was typed above it (case as the data set compares).
@@ -292,7 +329,6 @@ namespace DevExpress.XtraGrid
                 return;
             }
             Grid.DataSource = null;
-            Grid.AllowUserToAddRows = false;
             (mainView as ColumnView)?.LayoutColumns();
             (mainView as ColumnView)?.ApplyOptions();
             Grid.DataMember = dataMember;

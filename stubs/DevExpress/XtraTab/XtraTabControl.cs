@@ -23,6 +23,12 @@ namespace DevExpress.XtraTab
             set { SelectedTab = value; }
         }
 
+        public int SelectedTabPageIndex
+        {
+            get { return TabPages.IndexOf(SelectedTabPage); }
+            set { SelectedTabPage = TabPages[value]; }
+        }
+
         internal void ShowPages()
         {
             var selected = SelectedTab;

@@ -17,6 +17,11 @@ namespace DevExpress.XtraTab
             get { return (XtraTabPage)List[index]; }
         }
 
+        public int IndexOf(XtraTabPage page)
+        {
+            return List.IndexOf(page);
+        }
+
         public void Add(XtraTabPage page)
         {
             page.Owner = owner;

@@ -7,6 +7,7 @@ namespace DevExpress.XtraEditors.Controls
         Combo,
         Ellipsis,
         Delete,
-        Plus
+        Plus,
+        Down
     }
 }

@@ -22,6 +22,15 @@ namespace DevExpress.XtraEditors.Controls
             Visible = visible;
         }
 
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            ImageLocation imageLocation, System.Drawing.Image image, DevExpress.Utils.KeyShortcut shortcut,
+            DevExpress.Utils.AppearanceObject appearance, string toolTip, object tag, DevExpress.Utils.SuperToolTip superTip,
+            bool enableImageTransparency) : this(kind)
+        {
+            Caption = caption ?? "";
+            Visible = visible;
+        }
+
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public bool Visible { get; set; } = true;

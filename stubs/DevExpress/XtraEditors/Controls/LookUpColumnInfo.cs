@@ -29,6 +29,12 @@ namespace DevExpress.XtraEditors.Controls
         {
         }
 
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString,
+            bool visible, DevExpress.Utils.HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder)
+            : this(fieldName, caption, width, formatType, formatString, visible, alignment, sortOrder, DevExpress.Utils.DefaultBoolean.Default)
+        {
+        }
+
         public int Width { get; set; } = 20;
         public bool Visible { get; set; } = true;
 

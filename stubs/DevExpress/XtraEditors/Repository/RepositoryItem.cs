@@ -23,6 +23,14 @@ namespace DevExpress.XtraEditors.Repository
         public event KeyPressEventHandler KeyPress;
         public event MouseEventHandler MouseDown;
 
+        // Raised when the value of an editor with these settings changes.
+        public event EventHandler EditValueChanged;
+
+        internal void RaiseEditValueChanged(object editor)
+        {
+            EditValueChanged?.Invoke(editor, EventArgs.Empty);
+        }
+
         // A mouse button pressed on an editor with these settings.
         internal void RaiseMouseDown(object sender, MouseEventArgs e)
         {

@@ -7,5 +7,8 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public CalendarView CalendarView { get; set; }
         public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
+        public object NullDate { get; set; }
+        public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
+        public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
     }
 }

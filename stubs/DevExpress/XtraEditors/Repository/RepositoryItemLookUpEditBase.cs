@@ -17,6 +17,15 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowFooter { get; set; } = true;
         public bool ShowHeader { get; set; } = true;
 
+        private bool enabled = true;
+
+        // Whether the user may pick from the editor (a grid column with these settings is read-only when not).
+        public bool Enabled
+        {
+            get { return enabled; }
+            set { enabled = value; OnChanged(); }
+        }
+
 
         public object DataSource
         {
@@ -59,7 +68,7 @@ namespace DevExpress.XtraEditors.Repository
 
         internal override DataGridViewColumn CreateGridColumn()
         {
-            DataGridViewComboBoxColumn column = new DataGridViewComboBoxColumn { ReadOnly = ReadOnly, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+            DataGridViewComboBoxColumn column = new DataGridViewComboBoxColumn { ReadOnly = ReadOnly || !enabled, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
             if (dataSource != null)
             {
                 column.ValueMember = valueMember;

@@ -14,8 +14,10 @@ namespace DevExpress.XtraGrid.Columns
         private RepositoryItem columnEdit;
 
         public string Name { get; set; }
+        public object Tag { get; set; }
 
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public string UnboundExpression { get; set; } = "";
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
 

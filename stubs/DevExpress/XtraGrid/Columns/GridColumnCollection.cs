@@ -1,12 +1,13 @@
-// Stands in for DevExpress.XtraGrid.Columns.GridColumnCollection: the columns of a view, also found by field name.
+// Stands in for DevExpress.XtraGrid.Columns.GridColumnCollection: the columns of a view, also found by field name (a CollectionBase, as the code casts it).
 using System;
-using System.Collections.ObjectModel;
+using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public class GridColumnCollection : Collection<GridColumn>
+    public class GridColumnCollection : CollectionBase, IEnumerable<GridColumn>
     {
         private readonly ColumnView view;
 
@@ -15,9 +16,19 @@ namespace DevExpress.XtraGrid.Columns
             this.view = view;
         }
 
+        public GridColumn this[int index]
+        {
+            get { return (GridColumn)InnerList[index]; }
+        }
+
         public GridColumn this[string fieldName]
         {
             get { return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)); }
+        }
+
+        public void Add(GridColumn column)
+        {
+            List.Add(column);
         }
 
         public void AddRange(GridColumn[] columns)
@@ -28,16 +39,41 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        protected override void InsertItem(int index, GridColumn item)
+        public void Insert(int index, GridColumn column)
         {
-            base.InsertItem(index, item);
-            item.View = view;
+            List.Insert(index, column);
+        }
+
+        public void Remove(GridColumn column)
+        {
+            List.Remove(column);
+        }
+
+        public bool Contains(GridColumn column)
+        {
+            return List.Contains(column);
+        }
+
+        public int IndexOf(GridColumn column)
+        {
+            return List.IndexOf(column);
+        }
+
+        IEnumerator<GridColumn> IEnumerable<GridColumn>.GetEnumerator()
+        {
+            return InnerList.Cast<GridColumn>().GetEnumerator();
+        }
+
+        protected override void OnInsertComplete(int index, object value)
+        {
+            base.OnInsertComplete(index, value);
+            ((GridColumn)value).View = view;
             view.ColumnChanged();
         }
 
-        protected override void RemoveItem(int index)
+        protected override void OnRemoveComplete(int index, object value)
         {
-            base.RemoveItem(index);
+            base.OnRemoveComplete(index, value);
             view.ColumnChanged();
         }
     }

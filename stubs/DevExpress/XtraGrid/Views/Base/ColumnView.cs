@@ -14,8 +14,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         private CurrencyManager manager;
         private int focused = GridControl.InvalidRowHandle;
-        // The last new row as InitNewRow left it: the user has not filled it while its values are these.
-        private DataRow newRow;
+        // The last row AddNewRow added, and its values as InitNewRow left them: the user has not filled it while they stay.
+        private object newRow;
         private object[] newRowValues;
 
         public ColumnView()
@@ -142,6 +142,8 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns[fieldName], value));
         }
 
+        // Adds one row to the data source, raises InitNewRow for it and focuses it. The row is in the list (and the
+        // table) at once; while the user leaves it as InitNewRow left it, it is dropped again.
         public void AddNewRow()
         {
             CurrencyManager cm = Manager;
@@ -149,20 +151,42 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 return;
             }
-            CancelUntouchedNewRow();
-            // Mono's DataGridView fails when the list adds a row while it shows its own new-item row, so that row
-            // is hidden while the view adds one.
-            bool newItemRow = GridControl != null && GridControl.Grid.AllowUserToAddRows;
-            if (newItemRow)
-            {
-                GridControl.Grid.AllowUserToAddRows = false;
-            }
+            UpdateCurrentRow();
+            Console.Error.WriteLine("DBG AddNew");
             cm.AddNew();
-            if (newItemRow)
+            int rowHandle = cm.Position;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
+            newRow = GetRow(rowHandle);
+            newRowValues = Values(newRow);
+            cm.EndCurrentEdit();
+            // Mono's DataView reports the ended new row as added a second time, and the DataGridView then shows one row too many.
+            if (GridControl.Grid.RowCount != cm.Count)
             {
-                GridControl.Grid.AllowUserToAddRows = true;
+                cm.Refresh();
             }
-            RaiseInitNewRow(cm.Position);
+            cm.Position = cm.List.IndexOf(newRow);
+        }
+
+        // Puts the keyboard in the focused row's cell of the column (or the first column), once the click that asked
+        // for it is over; what the user types then starts the cell's edit.
+        internal void EditFocusedRow(DataGridViewColumn column)
+        {
+            DataGridView grid = GridControl?.Grid;
+            if (grid == null || !grid.IsHandleCreated)
+            {
+                return;
+            }
+            grid.BeginInvoke((Action)(() =>
+            {
+                int row = FocusedRowHandle;
+                column = column ?? grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                Console.Error.WriteLine("DBG EditFocusedRow " + row + " " + grid.RowCount);
+                if (column != null && row >= 0 && row < grid.RowCount)
+                {
+                    grid.Focus();
+                    grid.CurrentCell = grid.Rows[row].Cells[column.Index];
+                }
+            }));
         }
 
         public void DeleteRow(int rowHandle)
@@ -207,32 +231,44 @@ namespace DevExpress.XtraGrid.Views.Base
             return rows.Distinct().OrderBy(i => i).ToArray();
         }
 
-        // The DataGridView opens a new row as soon as its new-item row becomes current; the grid adds a row
-        // only when the user types into it, so a new row that nobody filled is dropped (when the grid shows,
-        // before the view adds or moves, when the row is posted, and after the user leaves it).
+        // A row that AddNewRow added and nobody filled is dropped (when the grid shows, before the view adds or moves,
+        // when the row is posted, and after the user leaves it).
         internal bool CancelUntouchedNewRow()
         {
-            CurrencyManager cm = Manager;
-            DataRowView row = cm != null && cm.Position >= 0 && cm.Position < cm.Count ? cm.Current as DataRowView : null;
-            if (row == null || !row.IsNew || !Untouched(row.Row))
+            if (newRow == null || !Untouched(newRow))
             {
                 return false;
             }
-            cm.CancelCurrentEdit();
+            CurrencyManager cm = Manager;
+            int index = cm == null ? -1 : cm.List.IndexOf(newRow);
+            newRow = null;
+            if (index < 0)
+            {
+                return false;
+            }
+            cm.RemoveAt(index);
             return true;
         }
 
-        private bool Untouched(DataRow row)
+        private bool Untouched(object row)
         {
-            return row == newRow ? row.ItemArray.SequenceEqual(newRowValues)
-                : row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || Equals(row[c], c.DefaultValue));
+            DataRowView rowView = row as DataRowView;
+            if (rowView != null && (rowView.Row.RowState == DataRowState.Detached || rowView.Row.RowState == DataRowState.Deleted))
+            {
+                return false;
+            }
+            return row == newRow && Values(row).SequenceEqual(newRowValues);
         }
 
-        private void RaiseInitNewRow(int rowHandle)
+        // The values of a row of the list, field by field.
+        private object[] Values(object row)
         {
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
-            newRow = GetDataRow(rowHandle);
-            newRowValues = newRow?.ItemArray;
+            DataRowView rowView = row as DataRowView;
+            if (rowView != null)
+            {
+                return rowView.Row.ItemArray;
+            }
+            return row == null ? new object[0] : TypeDescriptor.GetProperties(row).Cast<PropertyDescriptor>().Select(p => p.GetValue(row)).ToArray();
         }
 
         internal void MoveFirst()
@@ -329,18 +365,19 @@ namespace DevExpress.XtraGrid.Views.Base
                     CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
                 }
             };
-            grid.DefaultValuesNeeded += (s, e) => RaiseInitNewRow(e.Row.Index);
             grid.MouseUp += (s, e) => MouseUp?.Invoke(this, e);
+            grid.CurrentCellChanged += (s, e) => Console.Error.WriteLine("DBG CurrentCell " + grid.CurrentCell?.RowIndex + "," + grid.CurrentCell?.ColumnIndex + " pos=" + Manager?.Position+ " focused=" + grid.Focused);
             grid.RowLeave += (s, e) =>
             {
-                DataRowView row = GetRow(e.RowIndex) as DataRowView;
-                if (row != null && row.IsNew && !grid.IsCurrentRowDirty && Untouched(row.Row) && grid.IsHandleCreated)
+                Console.Error.WriteLine("DBG RowLeave " + e.RowIndex + " pos=" + Manager?.Position);
+                object row = GetRow(e.RowIndex);
+                if (row != null && row == newRow && !grid.IsCurrentRowDirty && grid.IsHandleCreated)
                 {
                     grid.BeginInvoke((Action)(() =>
                     {
-                        if (row.Row.RowState == DataRowState.Added && Untouched(row.Row))
+                        if (FocusedRowHandle != Manager?.List.IndexOf(row))
                         {
-                            row.Row.Delete();
+                            CancelUntouchedNewRow();
                         }
                     }));
                 }
@@ -359,28 +396,15 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 manager.PositionChanged -= Manager_PositionChanged;
                 manager.ItemChanged -= Manager_PositionChanged;
-                manager.ListChanged -= Manager_ListChanged;
             }
             manager = cm;
             if (manager != null)
             {
                 manager.PositionChanged += Manager_PositionChanged;
                 manager.ItemChanged += Manager_PositionChanged;
-                manager.ListChanged += Manager_ListChanged;
+                manager.ListChanged += (s2, e2) => Console.Error.WriteLine("DBG ListChanged " + e2.ListChangedType + " " + e2.NewIndex + " count=" + manager.Count + " pos=" + manager.Position + "\n" + (e2.ListChangedType == ListChangedType.ItemAdded ? Environment.StackTrace : ""));
             }
             Manager_PositionChanged(this, EventArgs.Empty);
-        }
-
-        // Mono's DataGridView puts the rows loaded into an emptied list after its new-item row, and then
-        // opens a new row there; the new-item row is left out until the load is over.
-        private void Manager_ListChanged(object sender, ListChangedEventArgs e)
-        {
-            DataGridView grid = GridControl?.Grid;
-            if (e.ListChangedType == ListChangedType.Reset && manager.Count == 0 && grid != null && grid.AllowUserToAddRows && grid.IsHandleCreated)
-            {
-                grid.AllowUserToAddRows = false;
-                grid.BeginInvoke((Action)(() => grid.AllowUserToAddRows = true));
-            }
         }
 
         private void Manager_PositionChanged(object sender, EventArgs e)

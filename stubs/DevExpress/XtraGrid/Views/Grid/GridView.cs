@@ -1,4 +1,4 @@
-// Stands in for DevExpress.XtraGrid.Views.Grid.GridView: the row-and-column view of a grid; its options set the DataGridView's new row and selection, appearance is plain.
+// Stands in for DevExpress.XtraGrid.Views.Grid.GridView: the row-and-column view of a grid; its options set the grid's new-item row and the DataGridView's selection, appearance is plain.
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -47,10 +47,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void ApplyOptions()
         {
-            GridControl.Grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None;
             GridControl.Grid.MultiSelect = OptionsSelection.MultiSelect;
             GridControl.Grid.ReadOnly = !OptionsBehavior.Editable;
             GridControl.LayoutFilterRow(OptionsView.ShowAutoFilterRow);
+            GridControl.LayoutNewItemRow(OptionsView.NewItemRowPosition);
         }
     }
 }
