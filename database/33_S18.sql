@@ -65,3 +65,193 @@ BEGIN
   END LOOP;
   RETURN t;
 END $$;
+
+-- The program's updater (Actualizacion). Exec ActualizacionLoad: the date of the last update registered (Seteo.FechaActualizacion),
+-- as yyyyMMdd; 20010101 when none is.
+CREATE OR REPLACE FUNCTION contabilidad.actualizacionload() RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT to_char(max(fechaactualizacion), 'YYYYMMDD') FROM contabilidad.seteo), '20010101')
+$$;
+
+-- Transfers between warehouses (CompraTransf; its documents are transfers of type 42).
+-- Exec VerificaAutomaticoTrans: whether transfer codes are numbered by the program (CompraNumero of type 42, Automatico).
+CREATE OR REPLACE FUNCTION facturacion.verificaautomaticotrans() RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT automatico FROM facturacion.compranumero WHERE idtipofactura = 42 LIMIT 1), false)
+$$;
+
+-- Exec VerificaCodigoTransf 'code', 'True'|'False' (editing): whether another transfer already holds that code (one more when
+-- the transfer being edited holds it itself).
+CREATE OR REPLACE FUNCTION facturacion.verificacodigotransf(p_codigo varchar, p_editar varchar) RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT count(*) > CASE WHEN lower(p_editar) = 'true' THEN 1 ELSE 0 END
+  FROM facturacion.compratransf WHERE codigo = p_codigo AND NOT coalesce(borrar, false)
+$$;
+
+-- Exec TransformaIE idCompraTransf: the transfer's stock movements, made anew on each save. An exit document (type 8) takes
+-- each line's item and quantity out of the origin warehouse (the line's Bodega, else the transfer's), an entry document
+-- (type 9) puts the line's destination item and quantity (idArticulo1/Cantidad1, else the same) into the destination
+-- warehouse (Bodega1); the transfer keeps both (idCompra, idCompra1) and, without a code, takes its id as code.
+CREATE OR REPLACE FUNCTION facturacion.transformaie(p_idcompratransf integer) RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE t facturacion.compratransf%ROWTYPE; e integer; i integer;
+BEGIN
+  SELECT * INTO t FROM facturacion.compratransf WHERE idcompratransf = p_idcompratransf;
+  IF NOT FOUND THEN RETURN 'No existe la transferencia ' || p_idcompratransf; END IF;
+  DELETE FROM facturacion.detcompra WHERE idcompra IN (t.idcompra, t.idcompra1) AND idcompra > 0;
+  DELETE FROM facturacion.compra WHERE idcompra IN (t.idcompra, t.idcompra1) AND idcompra > 0;
+  t.codigo := coalesce(nullif(trim(t.codigo), ''), t.idcompratransf::varchar);
+  INSERT INTO facturacion.compra (idtipofactura, fecha, bodega, numero, idcliente, nombre, notas, idproyecto, idsubproyecto,
+    idvendedor, idsucursal, idempresa, borrar)
+  VALUES (8, t.fecha, t.bodega, t.codigo, t.idcliente, t.nombre, t.nota, t.idproyecto1, t.idsubproyecto1, t.idvendedor, t.idsucursal,
+    t.idempresa, coalesce(t.borrar, false)) RETURNING idcompra INTO e;
+  INSERT INTO facturacion.detcompra (idcompra, idarticulo, articulo, codigo, cantidad, bodega, signo, lotel, fechavl, idempresa, borrar)
+  SELECT e, d.idarticulo, d.articulo, d.codigo, d.cantidad, coalesce(nullif(d.bodega, 0), t.bodega), -1, d.lote, d.vencimiento, d.idempresa, false
+  FROM facturacion.detcompratransf d WHERE d.idcompratransf = p_idcompratransf AND d.idarticulo > 0 AND coalesce(d.cantidad, 0) <> 0;
+  INSERT INTO facturacion.compra (idtipofactura, fecha, bodega, numero, idcliente, nombre, notas, idproyecto, idsubproyecto,
+    idvendedor, idsucursal, idempresa, borrar)
+  VALUES (9, t.fecha, t.bodega1, t.codigo, t.idcliente, t.nombre, t.nota, coalesce(t.idproyecto2, t.idproyecto1),
+    coalesce(t.idsubproyecto2, t.idsubproyecto1), t.idvendedor, t.idsucursal, t.idempresa, coalesce(t.borrar, false)) RETURNING idcompra INTO i;
+  INSERT INTO facturacion.detcompra (idcompra, idarticulo, articulo, codigo, cantidad, bodega, signo, lotel, fechavl, idempresa, borrar)
+  SELECT i, coalesce(nullif(d.idarticulo1, 0), d.idarticulo), d.articulo, d.codigo, coalesce(nullif(d.cantidad1, 0), d.cantidad),
+    coalesce(nullif(d.bodega1, 0), t.bodega1), 1, d.lote, d.vencimiento, d.idempresa, false
+  FROM facturacion.detcompratransf d WHERE d.idcompratransf = p_idcompratransf AND d.idarticulo > 0 AND coalesce(d.cantidad, 0) <> 0;
+  UPDATE facturacion.compratransf SET idcompra = e, idcompra1 = i, codigo = t.codigo WHERE idcompratransf = p_idcompratransf;
+  RETURN '';
+END $$;
+
+-- Exec TransferenciaBorrar idCompraTransf, mode: 0 voids the transfer's documents, 2 restores them, 1 deletes them (the screen
+-- then deletes the transfer). '' when done.
+CREATE OR REPLACE FUNCTION facturacion.transferenciaborrar(p_idcompratransf integer, p_modo integer) RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE t facturacion.compratransf%ROWTYPE;
+BEGIN
+  SELECT * INTO t FROM facturacion.compratransf WHERE idcompratransf = p_idcompratransf;
+  IF NOT FOUND THEN RETURN 'No existe la transferencia ' || p_idcompratransf; END IF;
+  IF p_modo = 1 THEN
+    DELETE FROM facturacion.detcompra WHERE idcompra IN (t.idcompra, t.idcompra1) AND idcompra > 0;
+    DELETE FROM facturacion.compra WHERE idcompra IN (t.idcompra, t.idcompra1) AND idcompra > 0;
+    DELETE FROM facturacion.detcompratransf WHERE idcompratransf = p_idcompratransf;
+  ELSE
+    UPDATE facturacion.compra SET borrar = (p_modo = 0) WHERE idcompra IN (t.idcompra, t.idcompra1) AND idcompra > 0;
+  END IF;
+  RETURN '';
+END $$;
+
+-- Exec ArticuloSaldo idArticulo: the item's stock, over all warehouses (the quantities of its lines times their sign).
+CREATE OR REPLACE FUNCTION facturacion.articulosaldo(p_idarticulo integer) RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce(sum(d.cantidad * coalesce(d.signo, n.signo, 0)), 0)
+  FROM facturacion.detcompra d JOIN facturacion.compra c ON c.idcompra = d.idcompra
+  LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
+  WHERE d.idarticulo = p_idarticulo AND NOT coalesce(c.borrar, false) AND NOT coalesce(d.borrar, false)
+$$;
+
+-- Pick lists that the document screens share; made here only where no other script made them.
+DO $do$ BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'facturacion' AND p.proname = 'articulocargacodigo') THEN
+    -- Exec ArticuloCargaCodigo idTipoFactura: the items by code.
+    CREATE FUNCTION facturacion.articulocargacodigo(p_tipo integer)
+    RETURNS TABLE ("idArticulo" integer, "Codigo" varchar, "Articulo" varchar) LANGUAGE sql STABLE AS $f$
+      SELECT idarticulo, codigo, articulo FROM facturacion.articulo WHERE NOT coalesce(borrar, false) ORDER BY codigo
+    $f$;
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'facturacion' AND p.proname = 'facturacioncargacombos') THEN
+    -- Exec FacturacionCargaCombos 'List': the rows of one pick list as a cursor of facturacioncargacombos_<list>().
+    CREATE FUNCTION facturacion.facturacioncargacombos(p_lista varchar) RETURNS refcursor LANGUAGE plpgsql AS $f$
+    DECLARE c refcursor;
+    BEGIN
+      OPEN c FOR EXECUTE format('SELECT * FROM facturacion.%I()', 'facturacioncargacombos_' || lower(trim(p_lista)));
+      RETURN c;
+    END $f$;
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'facturacion' AND p.proname = 'facturacioncargacombos_bodega') THEN
+    -- The warehouses, by number.
+    CREATE FUNCTION facturacion.facturacioncargacombos_bodega() RETURNS TABLE ("Bodega" integer, "Nombre" varchar, "Codigo" varchar)
+    LANGUAGE sql STABLE AS $f$ SELECT bodega, nombre, codigo FROM facturacion.bodega ORDER BY bodega $f$;
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'facturacion' AND p.proname = 'detcompraverificanegativo') THEN
+    -- Exec DetCompraVerificaNegativo idArticulo, quantity, warehouse, 0: '' when the warehouse holds the quantity; else a
+    -- warning (' ...') where SeteoF allows negative stock, or a refusal ('-...') where it doesn't.
+    CREATE FUNCTION facturacion.detcompraverificanegativo(p_idarticulo integer, p_cantidad double precision, p_bodega integer, p_id integer)
+    RETURNS varchar LANGUAGE sql STABLE AS $f$
+      SELECT CASE WHEN s.saldo >= p_cantidad THEN ''
+                  WHEN coalesce((SELECT saldonegativo FROM facturacion.seteof LIMIT 1), true)
+                    THEN ' El artículo queda con saldo negativo en la bodega ' || p_bodega || ' (saldo ' || s.saldo || ')'
+                  ELSE '-El artículo no tiene saldo suficiente en la bodega ' || p_bodega || ' (saldo ' || s.saldo || ')' END
+      FROM (SELECT coalesce(sum(d.cantidad * coalesce(d.signo, n.signo, 0)), 0) AS saldo
+            FROM facturacion.detcompra d JOIN facturacion.compra c ON c.idcompra = d.idcompra
+            LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
+            WHERE d.idarticulo = p_idarticulo AND coalesce(d.bodega, c.bodega) = p_bodega
+              AND NOT coalesce(c.borrar, false) AND NOT coalesce(d.borrar, false)) s
+    $f$;
+  END IF;
+END $do$;
+
+-- The updater keeps the text of each procedure it replaces (SeteoProcedimientos, written by Exec GuardaProcedimientoAnterior
+-- 'name', 'version'); it creates both on SQL Server when missing, which the stand-in cannot, so they ship here.
+CREATE TABLE IF NOT EXISTS facturacion.seteoprocedimientos (
+  idprocedimientoviejo integer generated by default as identity primary key,
+  procedimiento varchar,
+  fecha timestamp DEFAULT now(),
+  version integer
+);
+CREATE OR REPLACE FUNCTION facturacion.guardaprocedimientoanterior(p_procedimiento varchar, p_version varchar) RETURNS void LANGUAGE sql AS $$
+  INSERT INTO facturacion.seteoprocedimientos (version, procedimiento)
+  SELECT CASE WHEN p_version ~ '^[0-9]+$' THEN p_version::integer END,
+         (SELECT p.prosrc FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
+          WHERE n.nspname IN ('empresa', 'facturacion', 'contabilidad', 'personal') AND p.proname = lower(p_procedimiento) LIMIT 1)
+$$;
+
+-- A new transfer is saved (with its columns empty) before its type is written, and then looked for among the transfers of
+-- its type (CompraTransf, barraDato1_Crear): a transfer saved without a type is of type 0, between warehouses.
+CREATE OR REPLACE FUNCTION facturacion.compratransf_tipo() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  NEW.idtipot := coalesce(NEW.idtipot, 0);
+  RETURN NEW;
+END $$;
+DROP TRIGGER IF EXISTS compratransf_tipo ON facturacion.compratransf;
+CREATE TRIGGER compratransf_tipo BEFORE INSERT ON facturacion.compratransf FOR EACH ROW EXECUTE FUNCTION facturacion.compratransf_tipo();
+
+-- The production plan (ProdPlanGeneral): its lines, one per item and week of the weekly plan (ProdSemana, the quantities
+-- SemanaC1..C5 of each month), with what the screen records on them (Primeras, Segundas, Chatarras, Diferencia; the order made).
+CREATE TABLE IF NOT EXISTS facturacion.planprog (
+  idplanprog integer generated by default as identity primary key,
+  idarticulo integer,
+  bodega integer,
+  fecha timestamp,
+  tlote double precision,
+  generar boolean DEFAULT false,
+  orden varchar,
+  fechaliberacion timestamp,
+  fecharequerida timestamp,
+  primeras double precision,
+  segundas double precision,
+  chatarras double precision,
+  diferencia double precision,
+  idcompra integer
+);
+
+-- Exec ProdPlanProgram 'yyyyMMdd', 'yyyyMMdd', bodega, mode: the plan of the warehouse for the period. Mode 2 lists it, first
+-- making its lines from the weekly plan where the period has none (the week n of a month starts on its day 1 + 7(n-1)); mode 1
+-- deletes the lines of the period that no order was made from, then lists what stays.
+CREATE OR REPLACE FUNCTION facturacion.prodplanprogram(p_desde varchar, p_hasta varchar, p_bodega integer, p_modo integer)
+RETURNS TABLE ("idPlanProg" integer, "idArticulo" integer, "idCompra" integer, "Producto" varchar, "Fecha" timestamp, "TLote" double precision,
+  "Generar" boolean, "Orden" varchar, "FechaRequerida" timestamp, "FechaLiberacion" timestamp, "Primeras" double precision,
+  "Segundas" double precision, "Chatarras" double precision, "Diferencia" double precision)
+LANGUAGE plpgsql AS $$
+DECLARE d timestamp := to_date(p_desde, 'YYYYMMDD'); h timestamp := to_date(p_hasta, 'YYYYMMDD');
+BEGIN
+  IF p_modo = 1 THEN
+    DELETE FROM facturacion.planprog g WHERE g.bodega = p_bodega AND g.fecha >= d AND g.fecha < h + interval '1 day'
+      AND coalesce(g.orden, '') = '';
+  ELSIF NOT EXISTS (SELECT 1 FROM facturacion.planprog g WHERE g.bodega = p_bodega AND g.fecha >= d AND g.fecha < h + interval '1 day') THEN
+    INSERT INTO facturacion.planprog (idarticulo, bodega, fecha, tlote, generar)
+    SELECT s.idarticulo, p_bodega, w.fecha, w.cantidad, false
+    FROM facturacion.prodsemana s
+    CROSS JOIN LATERAL (VALUES (1, s.semanac1), (2, s.semanac2), (3, s.semanac3), (4, s.semanac4), (5, s.semanac5)) v(n, c)
+    CROSS JOIN LATERAL (SELECT make_date(s.anio, s.mes, 1) + (v.n - 1) * 7 AS fecha, v.c AS cantidad) w
+    WHERE coalesce(w.cantidad, 0) > 0 AND w.fecha >= d AND w.fecha < h + interval '1 day'
+      AND extract(month FROM w.fecha) = s.mes;
+  END IF;
+  RETURN QUERY
+  SELECT g.idplanprog, g.idarticulo, coalesce(g.idcompra, 0), a.articulo, g.fecha, coalesce(g.tlote, 0), coalesce(g.generar, false), g.orden,
+    g.fecharequerida, g.fechaliberacion, coalesce(g.primeras, 0), coalesce(g.segundas, 0), coalesce(g.chatarras, 0), g.diferencia
+  FROM facturacion.planprog g LEFT JOIN facturacion.articulo a ON a.idarticulo = g.idarticulo
+  WHERE g.bodega = p_bodega AND g.fecha >= d AND g.fecha < h + interval '1 day'
+  ORDER BY g.fecha, a.articulo;
+END $$;

@@ -18,6 +18,10 @@ namespace Garvefen
             dt.Columns["idAsiDistGrupo"].DefaultValue = idAsiDistGrupo;
         }
 
+        public AsientoDist(int idDetalle) : this(idDetalle, false)
+        {
+        }
+
         public AsientoDist(int idDetalle, bool bCompra) : base("Distribución")
         {
             Carga(MenuGarvefen.stDirConta, new SqlCommand("Select idAsiDistrib, idAsiDistGrupo, Concepto, idProyecto, idSubProyecto, Porcentaje From AsientoDist"));

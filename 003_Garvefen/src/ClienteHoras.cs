@@ -119,7 +119,6 @@ namespace Garvefen
             ((ISupportInitialize) this.cdsRegion).BeginInit();
             base.SuspendLayout();
             this.grdHoras.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top | AnchorStyles.Bottom;
-            this.grdHoras.DataMember = "ClienteDireccion";
             this.grdHoras.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
             this.grdHoras.EmbeddedNavigator.Buttons.Edit.Visible = false;
             this.grdHoras.EmbeddedNavigator.Buttons.EndEdit.Visible = false;

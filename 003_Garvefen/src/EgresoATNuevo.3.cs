@@ -340,7 +340,7 @@ namespace Garvefen
                 try
                 {
                    
-                        using (var frmProvincia = new FactElectComprobante(stDirGenerado.ToString() + stClave + ".xml ", Convert.ToInt32(stBd.ToString()), iIdVenta, 0))
+                        using (var frmProvincia = new FactElectComprobanteLote(stDirGenerado.ToString() + stClave + ".xml ", Convert.ToInt32(stBd.ToString()), iIdVenta, 0))
                         {
                             if (DialogResult.OK != frmProvincia.ShowDialog())
                             {

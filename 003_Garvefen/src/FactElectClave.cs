@@ -489,16 +489,16 @@ namespace Garvefen
                     {
                         try
                         {
-                            resp = xmlRespuesta.UploadString("https://cel.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantesOffline?wsdl", "POST", stXml);
+                            resp = xmlRespuesta.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"], "POST", stXml);
 
                             if (resp.ToString().Length == 0)
                             {
-                                resp = xmlRespuesta.UploadString("https://cel.sri.gob.ec/comprobantes-electronicos-ws/RecepcionComprobantes?wsdl", "POST", stXml);
+                                resp = xmlRespuesta.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriRecepcion"], "POST", stXml);
                             }
                         }
                         catch(Exception dasd)
                         {
-                            resp = xmlRespuesta.UploadString("https://cel.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantes?wsdl", "POST", stXml);
+                            resp = xmlRespuesta.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"], "POST", stXml);
                         }
                         
                     }
@@ -632,15 +632,15 @@ namespace Garvefen
                     {
                         try
                         {
-                            resp = xmlRespuesta.UploadString("https://cel.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantesOffline?wsdl", "POST", stXml);
+                            resp = xmlRespuesta.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"], "POST", stXml);
                             if (resp.ToString().Length == 0) 
                             {
-                                resp = xmlRespuesta.UploadString("https://cel.sri.gob.ec/comprobantes-electronicos-ws/RecepcionComprobantes?wsdl", "POST", stXml);
+                                resp = xmlRespuesta.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriRecepcion"], "POST", stXml);
                             }
                         }
                         catch
                         {
-                            resp = xmlRespuesta.UploadString("https://cel.sri.gob.ec/comprobantes-electronicos-ws/RecepcionComprobantes?wsdl", "POST", stXml);   
+                            resp = xmlRespuesta.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriRecepcion"], "POST", stXml);   
                         }
                         
                     }

@@ -75,6 +75,16 @@ namespace Garvefen
             stClave = clave;         
         }
 
+        /// <summary>
+        /// The documents of kind idTipo (as Variables.idTipo: 5 withholding, ...) to generate, sign, send and authorize;
+        /// a screen that issues one document opens it so, with that document's XML file stArchivo and its id.
+        /// </summary>
+        public FactElectComprobanteLote(String stArchivo, int idTipo, int idDocumento, int iOpcion, int iAuto = 0)
+            : this(System.IO.Path.GetFileNameWithoutExtension(stArchivo.Trim()))
+        {
+            Variables.idTipo = idTipo;
+        }
+
         public FactElectComprobanteLote(String clave,int idSucursal)
         {
             InitializeComponent();

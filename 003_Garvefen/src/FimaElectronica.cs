@@ -748,9 +748,11 @@ namespace Garvefen
             {
                 stReturn += "No existe directorio Reportes " + DirReporteRuta + "\n";
             }
-            if (!File.Exists(@"C:\Garvefen\VelretoReports.exe"))
+            // The report program's path is the setting VelretoReports (relative to the program's folder).
+            string stReportes = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, System.Configuration.ConfigurationManager.AppSettings["VelretoReports"] ?? "");
+            if (!File.Exists(stReportes))
             {
-                stReturn += @"No existe archivo C:\Garvefen\VelretoReports.exe" + "\n";
+                stReturn += "No existe archivo " + stReportes + "\n";
             }
             return stReturn;
         }
@@ -912,13 +914,13 @@ namespace Garvefen
                 // posts nothing, and LoadXml then fails on the empty reply.
                 if (iAmbiente == 1)
                 {
-                    strErr = "4.A) No hay respuesta Offline del SRI: " + "https://celcer.sri.gob.ec/comprobantes-electronicos-ws/RecepcionComprobantesOffline?wsdl";
-                    stRespuesta = client.UploadString(@"https://celcer.sri.gob.ec/comprobantes-electronicos-ws/RecepcionComprobantesOffline?wsdl", "POST", strSoapEnveloped);
+                    strErr = "4.A) No hay respuesta Offline del SRI: " + System.Configuration.ConfigurationManager.AppSettings["SriRecepcion"];
+                    stRespuesta = client.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriRecepcion"], "POST", strSoapEnveloped);
                 }
                 if (iAmbiente == 2)
                 {
-                    strErr = "4.A) No hay respuesta Offline del SRI: " + "https://cel.sri.gob.ec/comprobantes-electronicos-ws/RecepcionComprobantesOffline?wsdl";
-                    stRespuesta = client.UploadString(@"https://cel.sri.gob.ec/comprobantes-electronicos-ws/RecepcionComprobantesOffline?wsdl", "POST", strSoapEnveloped);
+                    strErr = "4.A) No hay respuesta Offline del SRI: " + System.Configuration.ConfigurationManager.AppSettings["SriRecepcion"];
+                    stRespuesta = client.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriRecepcion"], "POST", strSoapEnveloped);
                 }
 
                 XmlDocument xmlEstado = new XmlDocument();
@@ -942,13 +944,13 @@ namespace Garvefen
                 client2.Headers.Add(HttpRequestHeader.ContentType, "text/xml");
                 if (iAmbiente == 1)
                 {
-                    strErr = "6.A) No hay respuesta Offline del SRI: " + "https://celcer.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantesOffline?wsdl";
-                    client2.UploadString(@"https://celcer.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantesOffline?wsdl", "POST", strSoapOpen);
+                    strErr = "6.A) No hay respuesta Offline del SRI: " + System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"];
+                    client2.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"], "POST", strSoapOpen);
                 }
                 if (iAmbiente == 2)
                 {
-                    strErr = "6.B) No hay respuesta Offline del SRI: " + "https://cel.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantesOffline?wsdl";
-                    client2.UploadString(@"https://cel.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantesOffline?wsdl", "POST", strSoapOpen);
+                    strErr = "6.B) No hay respuesta Offline del SRI: " + System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"];
+                    client2.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"], "POST", strSoapOpen);
                 }
 
                 XmlDocument xmlAutoriza = new XmlDocument();
@@ -1244,13 +1246,13 @@ namespace Garvefen
 
                 if (Ambiente == 1)
                 {
-                    strErr = "2.A) No hay respuesta Offline del SRI: " + "https://celcer.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantesOffline?wsdl";
-                    stRespuesta = client.UploadString(@"https://celcer.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantesOffline?wsdl", "POST", strSoapOpen);
+                    strErr = "2.A) No hay respuesta Offline del SRI: " + System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"];
+                    stRespuesta = client.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"], "POST", strSoapOpen);
                 }
                 if (Ambiente == 2)
                 {
-                    strErr = "2.A) No hay respuesta Offline del SRI: " + "https://cel.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantesOffline?wsdl";
-                    stRespuesta = client.UploadString(@"https://cel.sri.gob.ec/comprobantes-electronicos-ws/AutorizacionComprobantesOffline?wsdl", "POST", strSoapOpen);
+                    strErr = "2.A) No hay respuesta Offline del SRI: " + System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"];
+                    stRespuesta = client.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"], "POST", strSoapOpen);
                 }
 
                 XmlDocument xmlAutorizacion = new XmlDocument();

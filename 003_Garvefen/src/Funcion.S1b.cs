@@ -48,10 +48,25 @@ namespace Garvefen
             }
         }
 
-        /// <summary>The bit a query returns; a failure shows its message and gives false.</summary>
+        /// <summary>
+        /// The first value of a query as a yes/no: a bit as it is, a number when not 0, no row or a null as no (as
+        /// "Select 1 From ... Where ..." asks whether a row exists); a failure shows its message and gives no.
+        /// </summary>
         public static bool BEjecutaSQL(C1DataSet ds, string stComando)
         {
-            return TelriZo.Funcion.bEscalarSQL(ds, stComando, true);
+            try
+            {
+                DataTable dt = Consulta(ds, new SqlCommand(stComando));
+                if (dt.Rows.Count == 0 || dt.Columns.Count == 0 || dt.Rows[0][0] == DBNull.Value)
+                    return false;
+                object o = dt.Rows[0][0];
+                return o is bool ? (bool)o : Convert.ToDouble(o) != 0;
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message + stComando, "bEscalarSQL");
+                return false;
+            }
         }
 
         public static DateTime DtEscalarSQL(C1DataSet ds, string stComando)
@@ -65,7 +80,7 @@ namespace Garvefen
         /// </summary>
         public static SqlDataReader REscalarSQL(C1DataSet ds, string stComando, bool bError)
         {
-            var cxn = new SqlConnection(((SqlConnection)ds.Schema.Connections[0].DbConnection).ConnectionString);
+            var cxn = new SqlConnection(ds.Schema.Connections[0].ConnectionString);
             try
             {
                 cxn.Open();

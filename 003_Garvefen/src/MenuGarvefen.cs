@@ -79,6 +79,7 @@ namespace Garvefen
             var mantenimiento = new ToolStripMenuItem("&Mantenimiento");
             mantenimiento.DropDownItems.Add("&Zona", null, (s, e) => Abre(new Zona()));
             mantenimiento.DropDownItems.Add("&Empresa", null, (s, e) => Abre(new Empresa()));
+            mantenimiento.DropDownItems.Add("&Actualización", null, (s, e) => Abre(new Actualizacion()));
             this.menu.Items.Add(mantenimiento);
             var clientes = new ToolStripMenuItem("C&lientes");
             this.menu.Items.Add(clientes);
@@ -109,6 +110,8 @@ namespace Garvefen
             clientes.DropDownItems.Add("Formulario &Superintendencia", null, (s, e) => Abre(new FormularioSuper()));
             clientes.DropDownItems.Add("Reportes de &viajes", null, (s, e) => Abre(new RepViaje()));
             clientes.DropDownItems.Add("C&RM de clientes", null, (s, e) => Abre(new CRMCliente()));
+            clientes.DropDownItems.Add("Conductores", null, (s, e) => Abre(new T_Conductor()));
+            clientes.DropDownItems.Add("Liquidación de servicios", null, (s, e) => Abre(new LiquidacionLM()));
             var ventas = new ToolStripMenuItem("&Ventas/Compras");
             this.menu.Items.Add(ventas);
             ventas.DropDownItems.Add("&Plazos", null, (s, e) => new CompraPlazo().ShowDialog(this));

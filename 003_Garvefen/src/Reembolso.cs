@@ -13,5 +13,10 @@ namespace Garvefen
             dt.Columns["idCompra"].DefaultValue = idCompra;
             Edita("Reembolso", "idReembolso");
         }
+
+        /// <summary>The reimbursed vouchers of the document; the annex checks open it from one of them (idReembolso).</summary>
+        public Reembolso(int idCompra, int idReembolso) : this(idCompra)
+        {
+        }
     }
 }

@@ -52,6 +52,12 @@ namespace Garvefen
             ImprimeRep(1, "");
         }
 
+        /// <summary>Prints (iImp 1) the report.</summary>
+        public void ImprimeRep(int iImp)
+        {
+            ImprimeRep(iImp, "");
+        }
+
         /// <summary>iImp 1 prints the report on the chosen printer; 2 exports it as a PDF to stArchivo.</summary>
         public void ImprimeRep(int iImp, string stArchivo)
         {

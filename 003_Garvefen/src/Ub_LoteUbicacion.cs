@@ -7,7 +7,7 @@ namespace Garvefen
     {
         public Ub_LoteUbicacion(int idArticulo, int idBodega) : base("Lotes y ubicaciones")
         {
-            var cmd = new SqlCommand("Select d.LoteL As Lote, u.Ubicacion, Sum(d.Cantidad * d.Signo) As Saldo From DetCompra d Left Join Ub_BodegaUbicacion u On u.idBodegaUbicacion = d.idBodegaUbicacion Where d.idArticulo = @a And d.Bodega = @b Group By d.LoteL, u.Ubicacion Order By d.LoteL");
+            var cmd = new SqlCommand("Select d.RefCodigo As Lote, u.Ubicacion, Sum(d.Cantidad * IsNull(d.Signo, 1)) As Saldo From DetCompra d Left Join Ub_BodegaUbicacion u On u.idBodegaUbicacion = d.idBodegaUbicacion Where d.idArticulo = @a And d.Bodega = @b Group By d.RefCodigo, u.Ubicacion Order By d.RefCodigo");
             cmd.Parameters.AddWithValue("@a", idArticulo);
             cmd.Parameters.AddWithValue("@b", idBodega);
             Carga(MenuGarvefen.stDirFacturacion, cmd);

@@ -79,5 +79,36 @@ namespace Garvefen
             Coneccion = String.Format("Data Source={0};Initial Catalog={1};Persist Security Info=True;User ID=infoelect;Password={2}",Servidor, BaseDatos, Funcion.ClaveInfoelect);
         }
 
+        /// <summary>
+        /// The document types (CompraNumero.idTipoFactura) that Compra names; the numbers are those the older
+        /// point of sale (CompraPos) gives the same types in its access switch, OrdenServicio the work order of
+        /// service (41) of Compra's transformations. GuiaRemision and RetencionVenta no screen names by number:
+        /// they take numbers no other type takes.
+        /// </summary>
+        public enum idFacturaTipo
+        {
+            FacturaVenta = 1,
+            Consulta = 2,
+            Venta = 3,
+            NotaPedido = 4,
+            NotaCredito = 5,
+            Devolucion = 6,
+            AprobacionOC = 8,
+            AprobacionOD = 9,
+            AperturaCaja = 10,
+            CobroFacturaP = 11,
+            CierreCaja = 12,
+            reembolso = 13,
+            Retencion = 14,
+            NotaDebito = 26,
+            FacturaVentaReg = 27,
+            NotaPedidoRegional = 28,
+            LiqCompra = 36,
+            OrdenServicio = 41,
+            LiquidacionLegal = 99,
+            GuiaRemision = 100,
+            RetencionVenta = 101
+        }
+
     }
 }

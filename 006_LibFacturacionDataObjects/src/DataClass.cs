@@ -142,11 +142,14 @@ namespace LibFacturacion
             "ds_FEstado/F_Estado:idEstadoF int,Estado string",
             "ds_HMConfiguracion/HM_ConfiguracionD:IdConfiguracionD int,FechaInicio DateTime,FAF double,CuotaSocial double,Impuesto double,ValorTotal double,PorcFAF double,PorcCuota double,Total double,ProcIva double,Invitado double,ImpuestoInv double,TotalInv double,Tipo string",
             "ds_HMConfiguracion/HM_Configuracion:IdConfiguracion int,CodigoSocio string,NumeroSocio int",
+            "dsCompraTransf/CompraTransf:idCompraTransf int,Bodega int,Bodega1 int,Codigo string,Fecha DateTime,idCompra int,idCompra1 int,idTipoT int,Receta bool,Borrar bool,idCompraF int,idProyecto1 int,idSubProyecto1 int,idProyecto2 int,idSubProyecto2 int,idVendedor int,Multiple bool,Generado bool,idCliente int,Nota string,idEmpresa int,Nombre string,idCompraFP int,idMerma int,HWS string,FacturaSAP string,OrdenCompra string,MvT string,S string,MathDoc string,Reference string,Batch string,Customer string,Ordr string,idSubCentro int,idCentro int,idCompraTM int,idSubCentro1 int,idCentro1 int,idSucursal int,idPedidoCliente int",
+            "dsCompraTransf/DetCompraTransf:Bodega int,Bodega1 int,Cantidad double,Cantidad1 double,idArticulo int,idArticulo1 int,idCompraTransf int,idDetCompraTransf int,Receta bool,Lote string,Vencimiento DateTime,Elaboracion DateTime,Articulo string,Codigo string,idEmpresa int,idUbicacion1 int,idUbicacion2 int",
         };
 
         public static readonly string[] Relations =
         {
             "dsCompra/Compra - DetCompra:Compra.idCompra=DetCompra.idCompra",
+            "dsCompraTransf/CompraTransf - DetCompraTransf:CompraTransf.idCompraTransf=DetCompraTransf.idCompraTransf",
             "dsH_PagoAprobado/H_PagoAprobado - H_PagoAprobadoDetalle:H_PagoAprobado.idPagoAprobado=H_PagoAprobadoDetalle.idPagoAprobado",
             "dsLote/L_Proyecto - L_Lote:L_Proyecto.idProyecto=L_Lote.idProyecto",
             "dsLoteFiniquito/L_Finiquito - L_FiniquitoDetalle:L_Finiquito.idFiniquito=L_FiniquitoDetalle.idFiniquito",

@@ -289,6 +289,7 @@ namespace SqlServerStandIn
         {
             Program.Log("batch: " + text);
             var toks = Rewriter.Tokenize(text);
+            if (RunIf(toks, pars, w, doneToken, out bool ifOk)) return ifOk;
             bool ok = true;
             foreach (var part in Rewriter.Split(toks))
             {
@@ -305,6 +306,80 @@ namespace SqlServerStandIn
                 if (!RunOne(st, st.Sql, pars, w, doneToken, null, names)) ok = false;
             }
             return ok;
+        }
+
+        /// <summary>
+        /// T-SQL IF [NOT] EXISTS (query) BEGIN ... END [ELSE BEGIN ... END | ELSE statements]: PostgreSQL has no IF outside a
+        /// function, so the condition is asked on its own and the branch it picks runs as a batch, then what follows the blocks.
+        /// False when the batch does not start so.
+        /// </summary>
+        bool RunIf(List<Token> toks, Dictionary<string, object> pars, TdsWriter w, int doneToken, out bool ok)
+        {
+            ok = true;
+            var sig = Enumerable.Range(0, toks.Count).Where(k => toks[k].Kind != Tk.Ws).ToList();
+            if (sig.Count < 5 || !toks[sig[0]].Is("IF")) return false;
+            int i = 1;
+            bool not = toks[sig[i]].Is("NOT");
+            if (not) i++;
+            if (!toks[sig[i]].Is("EXISTS") || !toks[sig[i + 1]].IsP("(")) return false;
+            int j = i + 1, depth = 0;
+            for (; j < sig.Count; j++)
+                if (toks[sig[j]].IsP("(")) depth++;
+                else if (toks[sig[j]].IsP(")") && --depth == 0) break;
+            if (j >= sig.Count - 1) return false;
+            var query = toks.GetRange(sig[i + 1] + 1, sig[j] - sig[i + 1] - 1);
+            int k = j + 1;
+            var then = Branch(toks, sig, ref k);
+            List<Token> other = new List<Token>();
+            if (k < sig.Count && toks[sig[k]].Is("ELSE")) { k++; other = Branch(toks, sig, ref k); }
+            var after = k < sig.Count ? toks.GetRange(sig[k], toks.Count - sig[k]) : new List<Token>();
+            bool cond;
+            try
+            {
+                var st = Rewriter.Rewrite(query, null);
+                using var c = new NpgsqlCommand("SELECT EXISTS (" + st.Sql + ")", pg);
+                foreach (var name in st.Params)
+                    c.Parameters.Add(Param(pars != null && pars.TryGetValue(name, out var v) ? v : DBNull.Value));
+                if (inTx) Exec("SAVEPOINT tds_if");
+                cond = (bool)c.ExecuteScalar() != not;
+                if (inTx) Exec("RELEASE SAVEPOINT tds_if");
+            }
+            catch (Exception e)
+            {
+                if (inTx) Exec("ROLLBACK TO SAVEPOINT tds_if");
+                w.Error(3902, 16, e.Message); w.Done(doneToken, 2, 0, 0);
+                ok = false;
+                return true;
+            }
+            var chosen = cond ? then : other;
+            if (chosen.Count > 0) ok = Run(TextOf(chosen), pars, w, doneToken);
+            if (after.Count > 0) ok = Run(TextOf(after), pars, w, doneToken) && ok;
+            if (chosen.Count == 0 && after.Count == 0) w.Done(doneToken, 0, 0, 0);
+            return true;
+        }
+
+        // T-SQL text again from tokens (a [quoted name] keeps its brackets).
+        static string TextOf(List<Token> toks) => string.Concat(toks.Select(t => t.Kind == Tk.QIdent ? "[" + t.Text + "]" : t.Text));
+
+        // The branch of an IF from significant token k: a BEGIN ... END block (its inside), else the statements up to ELSE.
+        static List<Token> Branch(List<Token> toks, List<int> sig, ref int k)
+        {
+            int start = k;
+            bool block = toks[sig[k]].Is("BEGIN") && !(k + 1 < sig.Count && (toks[sig[k + 1]].Is("TRAN") || toks[sig[k + 1]].Is("TRANSACTION")));
+            int depth = 0;
+            for (; k < sig.Count; k++)
+            {
+                var t = toks[sig[k]];
+                if ((t.Is("BEGIN") && !(k + 1 < sig.Count && (toks[sig[k + 1]].Is("TRAN") || toks[sig[k + 1]].Is("TRANSACTION")))) || t.Is("CASE")) depth++;
+                else if (t.Is("END") && --depth == 0 && block)
+                {
+                    k++;
+                    return toks.GetRange(sig[start] + 1, sig[k - 1] - sig[start] - 1);
+                }
+                else if (!block && depth == 0 && t.Is("ELSE")) break;
+            }
+            int end = k < sig.Count ? sig[k] : toks.Count;
+            return toks.GetRange(sig[start], end - sig[start]);
         }
 
         bool RunOne(Statement st, string sql, Dictionary<string, object> pars, TdsWriter w, int doneToken, string proc, Dictionary<string, string> names = null)

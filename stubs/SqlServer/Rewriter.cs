@@ -76,7 +76,10 @@ namespace SqlServerStandIn
                     while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
                     if (i < n && (s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || s[i + 1] == '-' || s[i + 1] == '+'))
                     { i += 2; while (i < n && char.IsDigit(s[i])) i++; }
-                    r.Add(new Token(Tk.Num, s.Substring(st, i - st))); continue;
+                    r.Add(new Token(Tk.Num, s.Substring(st, i - st)));
+                    // T-SQL reads "= 0and" as a number and a keyword; PostgreSQL needs them apart.
+                    if (i < n && char.IsLetter(s[i]) && s[i] != 'x' && s[i] != 'X') r.Add(new Token(Tk.Ws, " "));
+                    continue;
                 }
                 if (i + 1 < n && (s.Substring(i, 2) is "<>" or "!=" or "<=" or ">=" or "+=" or "-=")) { r.Add(new Token(Tk.Punct, s.Substring(i, 2))); i += 2; continue; }
                 r.Add(new Token(Tk.Punct, c.ToString())); i++;

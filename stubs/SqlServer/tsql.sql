@@ -79,3 +79,31 @@ END$$;
 CREATE OR REPLACE FUNCTION public.iif(boolean, anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1 THEN $2 ELSE $3 END';
 CREATE OR REPLACE FUNCTION public.round(double precision, integer) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT round($1::numeric, $2)::double precision';
 CREATE OR REPLACE FUNCTION public.newid() RETURNS uuid LANGUAGE sql VOLATILE AS 'SELECT gen_random_uuid()';
+-- The catalogue views that T-SQL batches ask before creating an object (IF NOT EXISTS (SELECT * FROM sys.objects WHERE name = ...)):
+-- the tables (type U), views (V) and procedures (P, the functions) of the program's databases, names compared without case.
+CREATE EXTENSION IF NOT EXISTS citext;
+CREATE SCHEMA IF NOT EXISTS sys;
+CREATE OR REPLACE VIEW sys.objects AS
+  SELECT c.relname::citext AS name, c.oid::integer AS object_id, (CASE c.relkind WHEN 'v' THEN 'V' ELSE 'U' END)::varchar AS type,
+         now()::timestamp AS modify_date
+  FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace
+  WHERE c.relkind IN ('r', 'v', 'p') AND n.nspname IN ('public', 'empresa', 'facturacion', 'contabilidad', 'personal')
+  UNION ALL
+  SELECT p.proname::citext, p.oid::integer, 'P'::varchar, now()::timestamp
+  FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
+  WHERE n.nspname IN ('empresa', 'facturacion', 'contabilidad', 'personal');
+CREATE OR REPLACE VIEW sys.all_objects AS SELECT * FROM sys.objects;
+CREATE OR REPLACE VIEW sys.columns AS
+  SELECT a.attname::citext AS name, a.attrelid::integer AS object_id FROM pg_attribute a WHERE a.attnum > 0 AND NOT a.attisdropped;
+CREATE OR REPLACE VIEW sys.sql_modules AS
+  SELECT p.oid::integer AS object_id, p.prosrc::text AS definition FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
+  WHERE n.nspname IN ('empresa', 'facturacion', 'contabilidad', 'personal');
+-- OBJECT_ID('[dbo].[Name]'): the id of that table, view or procedure (as sys.objects gives it).
+CREATE OR REPLACE FUNCTION public.object_id(text) RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT coalesce(
+    (SELECT c.oid::integer FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace
+     WHERE c.relname = s.x AND c.relkind IN ('r', 'v', 'p') AND n.nspname IN ('public', 'empresa', 'facturacion', 'contabilidad', 'personal') LIMIT 1),
+    (SELECT p.oid::integer FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
+     WHERE p.proname = s.x AND n.nspname IN ('empresa', 'facturacion', 'contabilidad', 'personal') LIMIT 1))
+  FROM (SELECT lower(regexp_replace(replace(replace($1, '[', ''), ']', ''), '^.*\.', '')) AS x) s
+$$;

@@ -110,5 +110,65 @@ namespace Garvefen.Tests
             }
             finally { menu.Close(); }
         }
+            [Fact]
+        public void Actualizacion_SinClaveNoRegistraNiActualiza()
+        {
+            object version = Escalar("Contabilidad", "Select Version From Seteo");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Form frm = null;
+                var alAbrir = Responde(DialogResult.OK, () => frm = AbreDesdeMenu(menu, "Actualización"));
+                Assert.Equal(new[] { "Empresa no registrada para recibir actualizaciones" }, alAbrir);
+                Campo<Control>(frm, "txtClave").Text = "CLAVE-DE-PRUEBA";
+                Application.DoEvents();
+                Assert.False(Campo<Control>(frm, "cmbFechaActualizacion").Enabled);
+                Assert.False(Campo<Control>(frm, "btPedirClave").Visible);
+
+                var mensajes = Responde(DialogResult.OK, Campo<Button>(frm, "btEstructura").PerformClick);
+                Assert.Contains(mensajes, m => m.Contains("No tiene fecha de registro"));
+                Assert.Equal(version, Escalar("Contabilidad", "Select Version From Seteo"));
+            }
+            finally { menu.Close(); }
+        }
+            [Fact]
+        public void ReporteTexto_PlantillaConUnCampoSeMuestraConElNombreDelCampo()
+        {
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                string nombre = Unico("Plantilla ");
+                var frm = AbreDesdeMenu(menu, "Reporte texto");
+                frm.Activate();
+                var bar = Campo<Control>(frm, "barraDato1");
+                ((Button)bar.Controls["sbtNuevo"]).PerformClick();
+                Application.DoEvents();
+                var txt = Campo<Control>(frm, "textEdit1");
+                txt.Focus();
+                txt.Text = nombre;
+                var plantilla = Campo<Control>(frm, "memoEdit1");
+                plantilla.Focus();
+                plantilla.Text = "Cliente: {1__________}";
+                Campo<Control>(frm, "grdTablas").Focus();
+                Application.DoEvents();
+                ((Button)bar.Controls["sbtGrabar"]).PerformClick();
+                Application.DoEvents();
+
+                var grv = Campo<GridView>(frm, "grvTablas");
+                grv.FocusedRowHandle = Enumerable.Range(0, grv.DataRowCount)
+                    .First(h => (string)grv.GetRowCellValue(h, "Tabla") == "cliente" && (string)grv.GetRowCellValue(h, "Columna") == "nombre");
+                frm.GetType().GetMethod("grdTablas_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
+                var tabs = Campo<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1");
+                tabs.SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "xtraTabPage2");
+                Application.DoEvents();
+                Campo<Button>(frm, "btVer").PerformClick();
+
+                Assert.Equal("Cliente: cliente.nombr", Campo<Control>(frm, "txtVer").Text);
+                Assert.Equal("cliente.nombre", Escalar("Contabilidad", "Select d.Campo From ImprimeModeloDet d Inner Join ImprimeModelo m On m.idImprimeModelo = d.idImprimeModelo Where m.Nombre = @v0", nombre));
+            }
+            finally { menu.Close(); }
+        }
     }
 }

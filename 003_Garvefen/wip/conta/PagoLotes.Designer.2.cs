@@ -6,6 +6,8 @@ namespace Garvefen
 {
     public partial class PagoLotes
     {
+        private DevExpress.XtraEditors.SimpleButton ultraButton1;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -373,36 +375,13 @@ namespace Garvefen
             this.btChp = new DevExpress.XtraEditors.SimpleButton();
             this.cdsSeteo = new C1.Data.C1DataSet();
             this.txtCodigo = new DevExpress.XtraEditors.TextEdit();
+            this.ultraButton1 = new DevExpress.XtraEditors.SimpleButton();
             var flpForma = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.cdsCompra)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsPagoLote)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsSeteoF)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFecha)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbVencimiento)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbFormaPago)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbBanco)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbCuentaCorr)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtReferencia)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtNotas)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtCheque)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtAsiento)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtComprobante)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsRegion)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsCliente)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTotalReserv)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtDeseado)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTotal)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkReceptor)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkAsiento)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkPendiente)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.idPagoLote)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtIdAsiento)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkReserva)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtIdAsiRetL)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbProyecto)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkIncluyenombre)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkDesglosa)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbSucursal)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdPago)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvPago)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdResultado)).BeginInit();
@@ -410,47 +389,46 @@ namespace Garvefen
             ((System.ComponentModel.ISupportInitialize)(this.cmbCobradorRepository)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdReserva)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvReserva)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbCliente)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvCliente)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbCobrador)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvCobrador)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbCobradorL)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkIncReserv)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btError)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtNombre)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsSeteo)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtCodigo)).BeginInit();
             this.SuspendLayout();
             // cdsCompra
             this.cdsCompra.DataLibrary = "LibFacturacion";
             this.cdsCompra.SchemaClassName = "LibFacturacion.DataClass";
             this.cdsCompra.DataSetDef = "dsCompra";
             this.cdsCompra.Name = "cdsCompra";
+            this.cdsCompra.BindingContextCtrl = this;
             // cdsPagoLote
             this.cdsPagoLote.DataLibrary = "LibFacturacion";
             this.cdsPagoLote.SchemaClassName = "LibFacturacion.DataClass";
             this.cdsPagoLote.DataSetDef = "dsPagoLote";
             this.cdsPagoLote.Name = "cdsPagoLote";
+            this.cdsPagoLote.BindingContextCtrl = this;
             // cdsSeteoF
             this.cdsSeteoF.DataLibrary = "LibFacturacion";
             this.cdsSeteoF.SchemaClassName = "LibFacturacion.DataClass";
             this.cdsSeteoF.DataSetDef = "dsSeteoF";
             this.cdsSeteoF.Name = "cdsSeteoF";
+            this.cdsSeteoF.BindingContextCtrl = this;
             // cdsRegion
             this.cdsRegion.DataLibrary = "LibFacturacion";
             this.cdsRegion.SchemaClassName = "LibFacturacion.DataClass";
             this.cdsRegion.DataSetDef = "dsRegion";
             this.cdsRegion.Name = "cdsRegion";
+            this.cdsRegion.BindingContextCtrl = this;
             // cdsCliente
             this.cdsCliente.DataLibrary = "LibFacturacion";
             this.cdsCliente.SchemaClassName = "LibFacturacion.DataClass";
             this.cdsCliente.DataSetDef = "dsClientes";
             this.cdsCliente.Name = "cdsCliente";
+            this.cdsCliente.BindingContextCtrl = this;
             // cdsSeteo
             this.cdsSeteo.DataLibrary = "LibContabilidad";
             this.cdsSeteo.SchemaClassName = "LibContabilidad.DataClass";
             this.cdsSeteo.DataSetDef = "dsSeteo";
             this.cdsSeteo.Name = "cdsSeteo";
+            this.cdsSeteo.BindingContextCtrl = this;
             // grdPago
             this.grdPago.MainView = this.grvPago;
             this.grdPago.ViewCollection.Add(this.grvPago);
@@ -458,6 +436,8 @@ namespace Garvefen
             this.grdPago.Name = "grdPago";
             this.grvPago.Name = "grvPago";
             this.grdPago.Size = new System.Drawing.Size(760, 220);
+            this.grdPago.DataSource = this.cdsCompra;
+            this.grdPago.DataMember = "Compra";
             // grdResultado
             this.grdResultado.MainView = this.grvResultado;
             this.grdResultado.ViewCollection.Add(this.grvResultado);
@@ -465,6 +445,8 @@ namespace Garvefen
             this.grdResultado.Name = "grdResultado";
             this.grvResultado.Name = "grvResultado";
             this.grdResultado.Size = new System.Drawing.Size(760, 220);
+            this.grdResultado.DataSource = this.cdsPagoLote;
+            this.grdResultado.DataMember = "_PagoLote.PagoLote - Pago";
             // grdReserva
             this.grdReserva.MainView = this.grvReserva;
             this.grdReserva.ViewCollection.Add(this.grvReserva);
@@ -1836,6 +1818,17 @@ namespace Garvefen
             this.grdPago.RepositoryItems.Add(this.txtValorP);
             this.grdPago.RepositoryItems.Add(this.txtValor);
             this.grdPago.RepositoryItems.Add(this.cmbComprobante);
+            this.txtFecha.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.Fecha", true));
+            this.cmbVencimiento.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.Vencimiento", true));
+            this.txtReferencia.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.Referencia", true));
+            this.txtCheque.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.Cheque", true));
+            this.txtTotal.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.Total", true));
+            this.chkReceptor.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.Receptor", true));
+            this.txtIdAsiento.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.idAsiento", true));
+            this.txtIdAsiRetL.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.idAsiRetL", true));
+            this.chkIncluyenombre.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.IncluyeNombre", true));
+            this.txtNombre.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.Nombre", true));
+            this.txtCodigo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsPagoLote, "PagoLote.Codigo", true));
             this.cmbSucursal.Properties.ValueMember = "idRolSucursal";
             this.cmbSucursal.Properties.DisplayMember = "Codigo";
             this.lblCobrador.Text = "Cobrador";
@@ -1940,6 +1933,9 @@ namespace Garvefen
             this.btChp.AutoSize = true;
             this.btChp.Name = "btChp";
             this.txtCodigo.Name = "txtCodigo";
+            this.ultraButton1.Text = "Ver Reserva";
+            this.ultraButton1.AutoSize = true;
+            this.ultraButton1.Name = "ultraButton1";
             this.errorProvider.ContainerControl = this;
             flpForma.Controls.Add(this.label1);
             flpForma.Controls.Add(this.label2);
@@ -2032,11 +2028,24 @@ namespace Garvefen
             flpForma.Controls.Add(this.btChp);
             this.txtCodigo.Size = new System.Drawing.Size(160, 20);
             flpForma.Controls.Add(this.txtCodigo);
+            flpForma.Controls.Add(this.ultraButton1);
             flpForma.Dock = System.Windows.Forms.DockStyle.Fill;
             flpForma.AutoScroll = true;
             this.Controls.Add(flpForma);
             this.barraDato1.Name = "barraDato1";
             this.barraDato1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barraDato1.DataSource = this.cdsPagoLote;
+            this.barraDato1.DataMember = "PagoLote";
+            this.barraDato1.DataTabla = "PagoLote";
+            this.barraDato1.DataNombreId = "idPagoLote";
+            this.barraDato1.DataOrden = "";
+            this.barraDato1.DataTablaHija = "";
+            this.barraDato1.BarraMovimiento = true;
+            this.barraDato1.VisibleBorrar = true;
+            this.barraDato1.VisibleBuscar = true;
+            this.barraDato1.VisibleEditar = true;
+            this.barraDato1.VisibleImprimir = true;
+            this.barraDato1.VisibleNuevo = true;
             this.Controls.Add(this.barraDato1);
             this.btRetencion.Click += this.btRetencion_Click;
             this.btRetencion.MouseDown += this.btRetencion_MouseDown;
@@ -2062,6 +2071,7 @@ namespace Garvefen
             this.btDeposito.Click += this.btDeposito_Click;
             this.btDeposito.MouseDown += this.btDeposito_MouseDown;
             this.btCruceF.Click += this.btCruceF_Click;
+            this.ultraButton1.Click += this.ultraButton1_Click;
             this.chkIncReserv.CheckedChanged += this.chkIncReserv_CheckedChanged;
             this.cmbProyecto.MouseUp += this.cmbProyecto_MouseUp;
             this.cmbSucursal.MouseUp += this.cmbSucursal_MouseUp;
@@ -2077,6 +2087,8 @@ namespace Garvefen
             this.brFiltroPago.Click += this.brFiltroPago_Click;
             this.btChp.Click += this.btChp_Click;
             this.Load += this.PagoLotes_Load;
+            this.FormClosing += this.PagoLotesN_FormClosing;
+            this.Resize += this.PagoLotesN_Resize;
             this.cdsPagoLote.PositionChanged += this.cdsPagoLote_PositionChanged;
             this.cdsCompra.BeforeFill += this.cdsCompra_BeforeFill;
             this.cdsCliente.BeforeFill += this.cdsCliente_BeforeFill;
@@ -2097,16 +2109,9 @@ namespace Garvefen
             this.Name = "PagoLotes";
             this.Text = "Pago por lotes";
             this.ClientSize = new System.Drawing.Size(800, 600);
-            ((System.ComponentModel.ISupportInitialize)(this.txtCodigo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsSeteo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtNombre)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btError)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkIncReserv)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbCobradorL)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvCobrador)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbCobrador)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvCliente)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbCliente)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvReserva)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdReserva)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbCobradorRepository)).EndInit();
@@ -2114,32 +2119,8 @@ namespace Garvefen
             ((System.ComponentModel.ISupportInitialize)(this.grdResultado)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvPago)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdPago)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbSucursal)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkDesglosa)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkIncluyenombre)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbProyecto)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtIdAsiRetL)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkReserva)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtIdAsiento)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.idPagoLote)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkPendiente)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkAsiento)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkReceptor)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTotal)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtDeseado)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTotalReserv)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsCliente)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsRegion)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtComprobante)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtAsiento)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtCheque)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtNotas)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtReferencia)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbCuentaCorr)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbBanco)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbFormaPago)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbVencimiento)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFecha)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsSeteoF)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsPagoLote)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsCompra)).EndInit();

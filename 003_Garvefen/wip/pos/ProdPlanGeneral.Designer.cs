@@ -76,6 +76,7 @@ namespace Garvefen
             // periodo1, spnBodega, spnDiasH
             this.periodo1.Name = "periodo1";
             this.periodo1.Orientacion = 0;
+            this.periodo1.Size = new System.Drawing.Size(337, 34);
             lblBodega.Text = "Bodega:";
             lblBodega.AutoSize = true;
             this.spnBodega.Name = "spnBodega";

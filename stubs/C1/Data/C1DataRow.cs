@@ -17,13 +17,22 @@ namespace C1.Data
         public object this[int index]
         {
             get { return Row[index]; }
-            set { Row[index] = value ?? (object)System.DBNull.Value; }
+            set { EnLaVista(); Row[index] = value ?? (object)System.DBNull.Value; }
         }
 
         public object this[string name]
         {
             get { return Row[name]; }
-            set { Row[name] = value ?? (object)System.DBNull.Value; }
+            set { EnLaVista(); Row[name] = value ?? (object)System.DBNull.Value; }
+        }
+
+        // A row that binding added (CurrencyManager.AddNew) and has not yet ended is, as in C1.Data, in its table view
+        // from the moment it is added: written through here, it joins its table, so the controls bound to it show
+        // what the code writes (a detached row tells its view nothing).
+        private void EnLaVista()
+        {
+            if (Row.RowState == DataRowState.Detached && Row.HasVersion(DataRowVersion.Proposed) && Row.Table != null)
+                Row.Table.Rows.Add(Row);
         }
 
         // The data set definition of the row ("" for a plain table) and its table view.

@@ -16,7 +16,7 @@ namespace C1.Data
     {
         private SchemaObjects.Schema _schema;
         private DataSet _data;
-        private Dictionary<string, C1TableView> _tableViews;
+        private C1TableViewCollection _tableViews;
         private bool _initializing, _filled, _positionsHooked;
 
         public string DataLibrary { get; set; }
@@ -42,7 +42,7 @@ namespace C1.Data
             get { return _schema ?? (_schema = new SchemaObjects.Schema(DataLibrary, SchemaClassName)); }
         }
 
-        public Dictionary<string, C1TableView> TableViews
+        public C1TableViewCollection TableViews
         {
             get
             {
@@ -67,7 +67,7 @@ namespace C1.Data
             DataSetDef def = Schema.DataSetDefs[DataSetDef];
             var data = new DataSet(def.Name) { EnforceConstraints = false, CaseSensitive = CaseSensitive };
             if (Locale != null) data.Locale = Locale;
-            var views = new Dictionary<string, C1TableView>(StringComparer.OrdinalIgnoreCase);
+            var views = new C1TableViewCollection();
             foreach (TableView view in def.TableViews.Values)
             {
                 DataTable table = data.Tables.Add(view.Name);
@@ -137,6 +137,16 @@ namespace C1.Data
             }
             _filled = true;
             HookPositions();
+            // As on .NET, a bound list that the fill takes from no rows to rows has its first row current (mono leaves it at -1,
+            // so the controls bound to it would show and take nothing).
+            if (BindingContextCtrl != null)
+                foreach (string name in _tableViews.Keys)
+                    foreach (string member in new[] { name, "_" + name })
+                        if (BindingContextCtrl.BindingContext.Contains(this, member))
+                        {
+                            BindingManagerBase manager = BindingContextCtrl.BindingContext[this, member];
+                            if (manager.Count > 0 && manager.Position < 0) manager.Position = 0;
+                        }
             AfterFill?.Invoke(this, args);
         }
 

@@ -36,6 +36,8 @@ namespace C1.Data
 
         IList IListSource.GetList()
         {
+            // A designer binds the view before it sets its data set: nothing to list yet.
+            if (DataSet == null) return new DataView();
             return View;
         }
     }

@@ -8,10 +8,6 @@ namespace DevExpress.Utils
     {
         private ImageCollectionStreamer imageStream;
 
-        public ImageCollection()
-        {
-        }
-
         public ImageCollection(IContainer container)
         {
             container?.Add(this);
@@ -19,11 +15,6 @@ namespace DevExpress.Utils
 
         // The images, as a Windows Forms image list that buttons draw from.
         internal ImageList ImageList { get; } = new ImageList();
-
-        public ImageList.ImageCollection Images
-        {
-            get { return ImageList.Images; }
-        }
 
         /// <summary>The images stored with the screen (its resources); setting it replaces the images there were.</summary>
         public ImageCollectionStreamer ImageStream

@@ -1,4 +1,4 @@
-// Reads a DevExpress.Utils.ImageCollectionStreamer stand-in from its text in a screen's .resx: "width, height; count" (size 16 x 16 and no images when left out).
+// Reads a DevExpress.Utils.ImageCollectionStreamer stand-in from its text in a screen's .resx: "width, height; count" (no images when the count is left out).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -18,10 +18,8 @@ namespace DevExpress.Utils
             if (!(value is string text)) return base.ConvertFrom(context, culture, value);
             string[] parts = text.Split(';');
             string[] size = parts[0].Split(',');
-            int width = size.Length == 2 ? int.Parse(size[0].Trim(), CultureInfo.InvariantCulture) : 16;
-            int height = size.Length == 2 ? int.Parse(size[1].Trim(), CultureInfo.InvariantCulture) : 16;
             int count = parts.Length > 1 ? int.Parse(parts[1].Trim(), CultureInfo.InvariantCulture) : 0;
-            return new ImageCollectionStreamer(new Size(width, height), count);
+            return new ImageCollectionStreamer(new Size(int.Parse(size[0].Trim(), CultureInfo.InvariantCulture), int.Parse(size[1].Trim(), CultureInfo.InvariantCulture)), count);
         }
     }
 }

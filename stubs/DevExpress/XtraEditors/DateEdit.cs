@@ -1,5 +1,9 @@
-// Stands in for DevExpress.XtraEditors.DateEdit: a Windows Forms date picker whose EditValue is its date, or null when it holds none (then the box is unchecked).
+// Stands in for DevExpress.XtraEditors.DateEdit: a Windows Forms date picker whose EditValue is its date, or, when it holds none
+// (the box unchecked), DBNull if it is bound to a data column and null if not; a date typed in the order the box shows it is taken.
 using System;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -13,6 +17,8 @@ namespace DevExpress.XtraEditors
 
         private object editValue;
         private bool setting;
+        // What the user has typed of a date so far.
+        private string typed = "";
 
         public DateEdit()
         {
@@ -31,14 +37,18 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
+                if (value == null && Bound)
+                {
+                    value = DBNull.Value;
+                }
                 if (Equals(editValue, value))
                 {
                     return;
                 }
-                editValue = value == DBNull.Value ? null : value;
+                editValue = value;
                 setting = true;
-                Checked = editValue != null;
-                if (editValue != null)
+                Checked = !IsEmpty;
+                if (!IsEmpty)
                 {
                     Value = Convert.ToDateTime(editValue);
                 }
@@ -49,8 +59,18 @@ namespace DevExpress.XtraEditors
 
         public DateTime DateTime
         {
-            get { return editValue == null ? DateTime.MinValue : Convert.ToDateTime(editValue); }
+            get { return IsEmpty ? DateTime.MinValue : Convert.ToDateTime(editValue); }
             set { EditValue = value; }
+        }
+
+        private bool IsEmpty
+        {
+            get { return editValue == null || editValue == DBNull.Value; }
+        }
+
+        private bool Bound
+        {
+            get { return DataBindings.Cast<Binding>().Any(b => b.PropertyName == "EditValue"); }
         }
 
         protected override void OnValueChanged(EventArgs eventargs)
@@ -58,9 +78,112 @@ namespace DevExpress.XtraEditors
             base.OnValueChanged(eventargs);
             if (!setting)
             {
-                editValue = Checked ? (object)Value : null;
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                UserChanged();
             }
+        }
+
+        // The box's date (or none) becomes the value, and reaches the bound row.
+        private void UserChanged()
+        {
+            editValue = Checked ? (object)Value : Bound ? DBNull.Value : null;
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            TextEdit.WriteBinding(this);
+        }
+
+        // Digits and separators typed make a date in the order the box shows it; once they read as a whole date
+        // (a four-digit year last), or as a year alone, it is the value. Delete empties the box. (The picker itself
+        // takes only arrow keys.)
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            char c = KeyChar(e);
+            if (!Enabled || e.Modifiers != Keys.None || c == '\0' && e.KeyCode != Keys.Delete)
+            {
+                base.OnKeyDown(e);
+                return;
+            }
+            e.Handled = e.SuppressKeyPress = true;
+            if (e.KeyCode == Keys.Delete)
+            {
+                typed = "";
+                setting = true;
+                Checked = false;
+                setting = false;
+                UserChanged();
+                return;
+            }
+            typed += c;
+            DateTime date = Value;
+            if (!Regex.IsMatch(typed, @"\d{4}$"))
+            {
+                return;
+            }
+            // Four digits alone are the year of the date shown.
+            bool year = Regex.IsMatch(typed, @"^\d{4}$") && int.Parse(typed) >= MinDate.Year && int.Parse(typed) <= MaxDate.Year;
+            if (year)
+            {
+                date = new DateTime(int.Parse(typed), date.Month, Math.Min(date.Day, DateTime.DaysInMonth(int.Parse(typed), date.Month)));
+            }
+            if ((year || DateTime.TryParse(typed, CultureInfo.CurrentCulture, DateTimeStyles.None, out date)) && date >= MinDate && date <= MaxDate)
+            {
+                setting = true;
+                Checked = true;
+                Value = date;
+                setting = false;
+                UserChanged();
+            }
+            typed = "";
+        }
+
+        private static char KeyChar(KeyEventArgs e)
+        {
+            if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)
+            {
+                return (char)('0' + (e.KeyCode - Keys.D0));
+            }
+            if (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9)
+            {
+                return (char)('0' + (e.KeyCode - Keys.NumPad0));
+            }
+            switch (e.KeyCode)
+            {
+                case Keys.OemQuestion:
+                case Keys.Divide:
+                    return '/';
+                case Keys.OemMinus:
+                case Keys.Subtract:
+                    return '-';
+                case Keys.OemPeriod:
+                case Keys.Decimal:
+                    return '.';
+            }
+            return '\0';
+        }
+
+        // The picker does not report a click or Space on its check box: the value follows the box after each.
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            CheckBoxChanged();
+        }
+
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            base.OnKeyUp(e);
+            CheckBoxChanged();
+        }
+
+        private void CheckBoxChanged()
+        {
+            if (!setting && Checked == IsEmpty)
+            {
+                UserChanged();
+            }
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            typed = "";
+            base.OnEnter(e);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
-                if (Equals(editValue, value) || Cancelled(value))
+                if (Equals(editValue, value) || Cancelled())
                 {
                     return;
                 }
@@ -50,11 +50,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>The position of the picked row in the list (-1 when none is picked); setting it picks that row.</summary>
+        /// <summary>The position of the picked row in the list (-1 when none is picked).</summary>
         public int ItemIndex
         {
             get { return SelectedIndex; }
-            set { EditValue = value >= 0 && value < values.Count ? values[value] : null; }
         }
 
         public bool ReadOnly
@@ -63,13 +62,13 @@ namespace DevExpress.XtraEditors
             set { PropertiesBase.ReadOnly = value; }
         }
 
-        private bool Cancelled(object newValue)
+        private bool Cancelled()
         {
             if (EditValueChanging == null)
             {
                 return false;
             }
-            var e = new DevExpress.XtraEditors.Controls.ChangingEventArgs(editValue, newValue);
+            var e = new DevExpress.XtraEditors.Controls.ChangingEventArgs();
             EditValueChanging(this, e);
             return e.Cancel;
         }
@@ -91,7 +90,7 @@ namespace DevExpress.XtraEditors
             base.OnSelectedIndexChanged(e);
             if (!filling && SelectedIndex >= 0 && !Equals(editValue, values[SelectedIndex]))
             {
-                if (Cancelled(values[SelectedIndex]))
+                if (Cancelled())
                 {
                     ShowValue();
                     return;

@@ -71,15 +71,15 @@ namespace DevExpress.XtraEditors
             {
                 editValue = Text;
                 OnEditValueChanged(EventArgs.Empty);
-                WriteBinding();
+                WriteBinding(this);
             }
         }
 
-        // A text typed or set by code reaches the bound row at once: .NET's EndCurrentEdit pulls every binding of
+        // A value typed or set by code reaches the bound row at once: .NET's EndCurrentEdit pulls every binding of
         // its manager (the screens save that way), Mono's pulls none.
-        private void WriteBinding()
+        internal static void WriteBinding(Control editor)
         {
-            foreach (Binding binding in DataBindings)
+            foreach (Binding binding in editor.DataBindings)
             {
                 if (binding.PropertyName == "EditValue" && binding.IsBinding)
                 {

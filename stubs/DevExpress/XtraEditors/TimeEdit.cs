@@ -38,23 +38,13 @@ namespace DevExpress.XtraEditors
                 editValue = value == DBNull.Value ? null : value;
                 setting = true;
                 Checked = editValue != null;
-                if (editValue is TimeSpan)
-                {
-                    Value = DateTime.Today + (TimeSpan)editValue;
-                }
-                else if (editValue != null)
+                if (editValue != null)
                 {
                     Value = Convert.ToDateTime(editValue);
                 }
                 setting = false;
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
-        }
-
-        public DateTime Time
-        {
-            get { return editValue == null ? DateTime.MinValue : Value; }
-            set { EditValue = value; }
         }
 
         protected override void OnValueChanged(EventArgs eventargs)

@@ -275,6 +275,24 @@ namespace DevExpress.XtraGrid
             view.EditFocusedRow(column);
         }
 
+        // Empties the filter row's boxes: every row shows again.
+        internal void ClearFilter()
+        {
+            foreach (TextBox box in filterRow.Controls.OfType<TextBox>())
+            {
+                box.Text = "";
+            }
+            Filter();
+        }
+
+        /// <summary>Writes the main view's visible columns and rows to an .xlsx file, as a printable link of the grid does.</summary>
+        public void ExportToXlsx(string filePath)
+        {
+            var link = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem()) { Component = this };
+            link.CreateDocument();
+            link.PrintingSystem.ExportToXlsx(filePath);
+        }
+
         // Shows the rows whose text in each filtered column starts with what was typed above it (case as the data set compares).
         private void Filter()
         {

@@ -152,7 +152,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             UpdateCurrentRow();
-            Console.Error.WriteLine("DBG AddNew");
             cm.AddNew();
             int rowHandle = cm.Position;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
@@ -180,7 +179,6 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 int row = FocusedRowHandle;
                 column = column ?? grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
-                Console.Error.WriteLine("DBG EditFocusedRow " + row + " " + grid.RowCount);
                 if (column != null && row >= 0 && row < grid.RowCount)
                 {
                     grid.Focus();
@@ -366,16 +364,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             };
             grid.MouseUp += (s, e) => MouseUp?.Invoke(this, e);
-            grid.CurrentCellChanged += (s, e) => Console.Error.WriteLine("DBG CurrentCell " + grid.CurrentCell?.RowIndex + "," + grid.CurrentCell?.ColumnIndex + " pos=" + Manager?.Position+ " focused=" + grid.Focused);
             grid.RowLeave += (s, e) =>
             {
-                Console.Error.WriteLine("DBG RowLeave " + e.RowIndex + " pos=" + Manager?.Position);
                 object row = GetRow(e.RowIndex);
                 if (row != null && row == newRow && !grid.IsCurrentRowDirty && grid.IsHandleCreated)
                 {
                     grid.BeginInvoke((Action)(() =>
                     {
-                        if (FocusedRowHandle != Manager?.List.IndexOf(row))
+                        if (row == newRow && FocusedRowHandle != Manager?.List.IndexOf(row))
                         {
                             CancelUntouchedNewRow();
                         }
@@ -402,7 +398,6 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 manager.PositionChanged += Manager_PositionChanged;
                 manager.ItemChanged += Manager_PositionChanged;
-                manager.ListChanged += (s2, e2) => Console.Error.WriteLine("DBG ListChanged " + e2.ListChangedType + " " + e2.NewIndex + " count=" + manager.Count + " pos=" + manager.Position + "\n" + (e2.ListChangedType == ListChangedType.ItemAdded ? Environment.StackTrace : ""));
             }
             Manager_PositionChanged(this, EventArgs.Empty);
         }

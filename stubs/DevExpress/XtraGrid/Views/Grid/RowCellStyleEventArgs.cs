@@ -1,19 +1,15 @@
-// Stands in for DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs: the cell about to be drawn (row handle, column) and the appearance the handler sets for it.
-using DevExpress.XtraGrid.Columns;
-
+// Stands in for DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs: the row of the cell about to be drawn and the appearance the handler sets for it.
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public class RowCellStyleEventArgs : System.EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, DevExpress.Utils.AppearanceObject appearance)
+        public RowCellStyleEventArgs(int rowHandle, DevExpress.Utils.AppearanceObject appearance)
         {
             RowHandle = rowHandle;
-            Column = column;
             Appearance = appearance;
         }
 
         public int RowHandle { get; }
-        public GridColumn Column { get; }
         public DevExpress.Utils.AppearanceObject Appearance { get; }
     }
 }

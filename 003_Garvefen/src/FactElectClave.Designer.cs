@@ -6,6 +6,9 @@ namespace Garvefen
 {
     public partial class FactElectClave
     {
+        private System.Windows.Forms.WebBrowser webBrowser2;
+        private System.Windows.Forms.WebBrowser webBrowser3;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -91,6 +94,8 @@ namespace Garvefen
             this.grdInicial = new DevExpress.XtraGrid.GridControl();
             this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.cmbBodega = new DevExpress.XtraEditors.LookUpEdit();
+            this.webBrowser2 = new System.Windows.Forms.WebBrowser();
+            this.webBrowser3 = new System.Windows.Forms.WebBrowser();
             var flpForma = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.grdFactura)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvFactura)).BeginInit();
@@ -98,36 +103,38 @@ namespace Garvefen
             ((System.ComponentModel.ISupportInitialize)(this.grvExporta)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdMensaje)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvMensaje)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.spnCols)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsRegion)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbSucursal)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdVista)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvVista)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkFE)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtClave)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbExporta)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdProcesado)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvProcesado)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl6)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtProcesar)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtArchivo)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbCredTribut)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.utcTransaccion)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsSeteoC)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdInicial)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbBodega)).BeginInit();
             this.SuspendLayout();
             // cdsRegion
             this.cdsRegion.DataLibrary = "LibFacturacion";
             this.cdsRegion.SchemaClassName = "LibFacturacion.DataClass";
             this.cdsRegion.DataSetDef = "dsRegion";
             this.cdsRegion.Name = "cdsRegion";
+            this.cdsRegion.BindingContextCtrl = this;
             // cdsSeteoC
             this.cdsSeteoC.DataLibrary = "LibContabilidad";
             this.cdsSeteoC.SchemaClassName = "LibContabilidad.DataClass";
             this.cdsSeteoC.DataSetDef = "dsSeteoC";
             this.cdsSeteoC.Name = "cdsSeteoC";
+            this.cdsSeteoC.BindingContextCtrl = this;
             // grdInicial
             this.grdInicial.MainView = this.gridView1;
             this.grdInicial.ViewCollection.Add(this.gridView1);
@@ -189,6 +196,8 @@ namespace Garvefen
             this.grvFactura.Columns.Add(this.gridColumn2);
             this.cmbSucursal.Properties.ValueMember = "idRolSucursal";
             this.cmbSucursal.Properties.DisplayMember = "Sucursal";
+            this.cmbCredTribut.Properties.ValueMember = "idCredTributario";
+            this.cmbCredTribut.Properties.DisplayMember = "CredTributario";
             this.grdFactura.Name = "grdFactura";
             this.webBrowserImporta.Name = "webBrowserImporta";
             this.webBrowserImportaDet.Name = "webBrowserImportaDet";
@@ -303,6 +312,8 @@ namespace Garvefen
             this.btGenerar.Name = "btGenerar";
             this.grdInicial.Name = "grdInicial";
             this.cmbBodega.Name = "cmbBodega";
+            this.webBrowser2.Name = "webBrowser2";
+            this.webBrowser3.Name = "webBrowser3";
             this.errorProvider.ContainerControl = this;
             this.tbExporta.TabPages.Add(this.xtraTabPage1);
             this.tbExporta.TabPages.Add(this.xtraTabPage2);
@@ -388,12 +399,16 @@ namespace Garvefen
             flpForma.Controls.Add(this.grdInicial);
             this.cmbBodega.Size = new System.Drawing.Size(160, 20);
             flpForma.Controls.Add(this.cmbBodega);
+            flpForma.Controls.Add(this.webBrowser2);
+            flpForma.Controls.Add(this.webBrowser3);
             flpForma.Dock = System.Windows.Forms.DockStyle.Fill;
             flpForma.AutoScroll = true;
             this.Controls.Add(flpForma);
             this.btXmlCompleto.Click += this.btXmlCompleto_Click;
             this.btXmlGenerado.Click += this.btXmlGenerado_Click;
             this.btMostrarTabla.Click += this.btMostrarTabla_Click;
+            this.webBrowser2.DocumentCompleted += this.webBrowser2_DocumentCompleted;
+            this.webBrowser3.DocumentCompleted += this.webBrowser3_DocumentCompleted;
             this.btImportar.Click += this.btImportar_Click;
             this.btSubirFactura.Click += this.btSubirFactura_Click;
             this.btParametrización.Click += this.btParametrización_Click;
@@ -412,25 +427,25 @@ namespace Garvefen
             this.Name = "FactElectClave";
             this.Text = "Comprobantes electrónicos recibidos";
             this.ClientSize = new System.Drawing.Size(800, 600);
-            ((System.ComponentModel.ISupportInitialize)(this.cmbBodega)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdInicial)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsSeteoC)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbCredTribut)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtArchivo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtProcesar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.utcTransaccion)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvProcesado)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdProcesado)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtClave)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkFE)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbExporta)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvVista)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdVista)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cmbSucursal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsRegion)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.spnCols)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvMensaje)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdMensaje)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grvExporta)).EndInit();

@@ -1,0 +1,298 @@
+-- Accounting and tax documents (AsientoNuevo, IngresoAT, EgresoATNuevo, PagoLotes, PagoLotesC, the SRI annexes,
+-- FactElectClave, FimaElectronica): the procedures they EXEC, as PostgreSQL functions, and the rows they read.
+
+-- The kinds of journal entry (1 journal, 2 receipt, 3 payment), each numbered on its own.
+INSERT INTO contabilidad.asientotipo (idtipoasiento, codigo, tipo, numero, automatico)
+SELECT v.id, v.codigo, v.tipo, 0, false
+FROM (VALUES (1, 'D', 'Diario'), (2, 'I', 'Ingreso'), (3, 'E', 'Egreso')) v(id, codigo, tipo)
+WHERE NOT EXISTS (SELECT 1 FROM contabilidad.asientotipo t WHERE t.idtipoasiento = v.id);
+
+INSERT INTO contabilidad.monedatipo (idtipomoneda, nombre, borrar)
+SELECT 1, 'Dólar', false WHERE NOT EXISTS (SELECT 1 FROM contabilidad.monedatipo WHERE idtipomoneda = 1);
+
+-- Exec ContabilidadCombos 'AsientoTipo': the kinds of entry.
+CREATE OR REPLACE FUNCTION facturacion.contabilidadcombos_asientotipo()
+RETURNS TABLE ("idTipoAsiento" integer, "Tipo" varchar, "Codigo" varchar) LANGUAGE sql STABLE AS $$
+  SELECT idtipoasiento, tipo, codigo FROM contabilidad.asientotipo ORDER BY idtipoasiento
+$$;
+
+-- Exec ContabilidadCombos 'AsientoDescripcion': the line details already written, to pick again.
+CREATE OR REPLACE FUNCTION facturacion.contabilidadcombos_asientodescripcion()
+RETURNS TABLE ("Detalle" varchar) LANGUAGE sql STABLE AS $$
+  SELECT DISTINCT detalle FROM contabilidad.asientodetalle WHERE coalesce(detalle, '') <> '' ORDER BY 1
+$$;
+
+-- Exec ClienteCargaCombos 'Moneda': the currencies.
+CREATE OR REPLACE FUNCTION facturacion.clientecargacombos_moneda()
+RETURNS TABLE ("idTipoMoneda" integer, "Moneda" varchar) LANGUAGE sql STABLE AS $$
+  SELECT idtipomoneda, nombre FROM contabilidad.monedatipo WHERE coalesce(borrar, false) = false ORDER BY idtipomoneda
+$$;
+
+-- Exec AsientoNumerar idTipoAsiento: the next code of that kind of entry (its letter and number), counted on.
+CREATE OR REPLACE FUNCTION contabilidad.asientonumerar(p_idtipoasiento integer)
+RETURNS TABLE ("CodAsiento" varchar) LANGUAGE plpgsql AS $$
+DECLARE v_num integer; v_cod varchar;
+BEGIN
+  UPDATE contabilidad.asientotipo SET numero = coalesce(numero, 0) + 1 WHERE idtipoasiento = p_idtipoasiento
+  RETURNING numero, coalesce(codigo, '') INTO v_num, v_cod;
+  IF v_num IS NULL THEN RETURN; END IF;
+  RETURN QUERY SELECT (v_cod || lpad(v_num::text, 6, '0'))::varchar;
+END $$;
+
+-- Exec AsientoVerifica 'yyyyMMdd', bCambiarPeriodo: '' when an entry may be dated so, else 'dtFecha|message|'
+-- (outside the open accounting period of SeteoC, unless the user may change periods).
+CREATE OR REPLACE FUNCTION contabilidad.asientoverifica(p_fecha varchar, p_cambiar integer)
+RETURNS TABLE ("Resultado" varchar) LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN p_cambiar = 1 OR NOT EXISTS (SELECT 1 FROM contabilidad.seteoc) OR EXISTS (
+                SELECT 1 FROM contabilidad.seteoc s
+                WHERE to_date(p_fecha, 'YYYYMMDD') BETWEEN s.fechaini::date AND s.fechafin::date)
+         THEN ''::varchar
+         ELSE 'dtFecha|Fecha fuera del período contable|'::varchar END
+$$;
+
+-- Exec AsientoOrigenAutomatico idAsiento: '' when the entry was written by hand; else 'id Origen text' naming the document
+-- that wrote it (a withholding or a batch payment), whose screen edits it.
+CREATE OR REPLACE FUNCTION contabilidad.asientoorigenautomatico(p_idasiento integer)
+RETURNS TABLE ("Origen" varchar) LANGUAGE sql STABLE AS $$
+  SELECT coalesce(
+    (SELECT r.idretencion || ' Ret Asiento de la retención ' || coalesce(r.codigo, '') FROM contabilidad.retencion r
+     WHERE r.idasiento = p_idasiento AND p_idasiento > 0 LIMIT 1),
+    (SELECT l.idpagolote || ' Lote Asiento del pago por lotes ' || coalesce(l.codigo, '') FROM facturacion.pagolote l
+     WHERE l.idasiento = p_idasiento AND p_idasiento > 0 LIMIT 1),
+    '')::varchar
+$$;
+
+-- Exec AsientoCheque idAsiento: the cheque amount of the entry: what its lines credit to bank accounts (CuentaCorriente).
+CREATE OR REPLACE FUNCTION contabilidad.asientocheque(p_idasiento integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE contabilidad.asiento a SET valorcheque = coalesce((
+    SELECT sum(coalesce(d.haber, 0)) FROM contabilidad.asientodetalle d
+    JOIN contabilidad.cuentacorriente c ON c.idcuenta = d.idcuenta WHERE d.idasiento = a.idasiento), 0)
+  WHERE a.idasiento = p_idasiento
+$$;
+
+-- Exec AsientoChequeValor 'D'|'H', idAsiento: the entry's debits or credits to bank accounts.
+CREATE OR REPLACE FUNCTION contabilidad.asientochequevalor(p_col varchar, p_idasiento integer)
+RETURNS TABLE ("Valor" double precision) LANGUAGE sql STABLE AS $$
+  SELECT coalesce(sum(CASE WHEN upper(p_col) LIKE 'D%' THEN d.debe ELSE d.haber END), 0)
+  FROM contabilidad.asientodetalle d JOIN contabilidad.cuentacorriente c ON c.idcuenta = d.idcuenta
+  WHERE d.idasiento = p_idasiento
+$$;
+
+-- Exec VerificaCheque 'number', idCuentaCorriente, idAsiento: how many other entries carry that cheque of that account.
+CREATE OR REPLACE FUNCTION contabilidad.verificacheque(p_cheque varchar, p_idcuentacorriente integer, p_idasiento integer)
+RETURNS TABLE ("Cuenta" integer) LANGUAGE sql STABLE AS $$
+  SELECT count(*)::integer FROM contabilidad.asiento a
+  WHERE trim(a.cheque) = trim(p_cheque) AND a.idasiento <> p_idasiento AND coalesce(a.borrar, false) = false
+    AND EXISTS (SELECT 1 FROM contabilidad.asientodetalle d JOIN contabilidad.cuentacorriente c ON c.idcuenta = d.idcuenta
+                WHERE d.idasiento = a.idasiento AND c.idcuentacorriente = p_idcuentacorriente)
+$$;
+
+-- Exec CuentaSaldo idCuenta: the account's balance, as text to show.
+CREATE OR REPLACE FUNCTION contabilidad.cuentasaldo(p_idcuenta integer)
+RETURNS TABLE ("Saldo" varchar) LANGUAGE sql STABLE AS $$
+  SELECT (coalesce(c.codigo, '') || ' ' || coalesce(c.descripcion, '') || E'\nDebe: ' || to_char(coalesce(sum(d.debe), 0), 'FM999G999G990D00')
+          || E'\nHaber: ' || to_char(coalesce(sum(d.haber), 0), 'FM999G999G990D00')
+          || E'\nSaldo: ' || to_char(coalesce(sum(d.debe), 0) - coalesce(sum(d.haber), 0), 'FM999G999G990D00'))::varchar
+  FROM contabilidad.cuenta c LEFT JOIN contabilidad.asientodetalle d ON d.idcuenta = c.idcuenta
+  WHERE c.idcuenta = p_idcuenta GROUP BY c.codigo, c.descripcion
+$$;
+
+-- Exec ClienteCiudadLista: the cities to pick.
+CREATE OR REPLACE FUNCTION facturacion.clienteciudadlista()
+RETURNS TABLE ("idCiudad" integer, "Ciudad" varchar) LANGUAGE sql STABLE AS $$
+  SELECT idciudad, ciudad FROM facturacion.clienteciudad ORDER BY ciudad
+$$;
+
+-- Rights of level 1 on these screens (Funcion.Permiso: the Seguridad row of the screen's codigo) ...
+INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
+SELECT s.codigo, '3', s.nombre, s.nombre, 1, true
+FROM (VALUES ('138', 'Asientos'), ('139', 'Impresión de egresos'), ('361', 'Impresión de cheques'), ('447', 'Retenciones de compra'),
+             ('448', 'Retenciones de venta'), ('502', 'Porcentajes de retención en renta'), ('503', 'Porcentajes de retención del IVA'),
+             ('505', 'Tipos de comprobante'), ('597', 'Asientos: cheque'), ('598', 'Asientos: número')) s(codigo, nombre)
+WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad g WHERE g.codigo = s.codigo);
+-- ... and the rights of each document screen (Acceso: the rows whose padre is the screen's code).
+INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
+SELECT s.padre || '-' || r.nombre, s.padre, r.nombre, r.nombre, 2, true
+FROM (VALUES ('0302'), ('030401'), ('030402')) s(padre),
+     (VALUES ('Nuevo'), ('Editar'), ('Eliminar'), ('Anular'), ('Buscar'), ('Imprimir'), ('CrearAsiento'), ('Auditoria')) r(nombre)
+WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad g WHERE g.codigo = s.padre || '-' || r.nombre);
+
+-- Exec FactElectEsdinamico idCompra: how many additional-information rows (FE_InfoAdicionalFactura) the document carries.
+CREATE OR REPLACE FUNCTION facturacion.factelectesdinamico(p_idcompra integer)
+RETURNS TABLE ("Adicionales" varchar) LANGUAGE sql STABLE AS $$
+  SELECT count(*)::varchar FROM facturacion.fe_infoadicionalfactura WHERE idcompra = p_idcompra
+$$;
+
+-- Exec CompraClienteComprobante idCliente, idTipoFactura, 'number': the invoice of that customer that a credit note modifies;
+-- '-' and its id when there is one, else the message.
+CREATE OR REPLACE FUNCTION facturacion.compraclientecomprobante(p_idcliente integer, p_idtipofactura integer, p_comprobante varchar)
+RETURNS TABLE ("Resultado" varchar) LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT '-' || c.idcompra FROM facturacion.compra c
+                   WHERE c.idcliente = p_idcliente AND replace(c.numero, '-', '') = replace(trim(p_comprobante), '-', '')
+                     AND coalesce(c.borrar, false) = false LIMIT 1),
+                  'No existe la factura ' || coalesce(p_comprobante, '') || ' del cliente')::varchar
+$$;
+
+-- Exec FECambiaNombre 'folder', 'access key', '.ext': the document's file and the name it is sent under (its number).
+CREATE OR REPLACE FUNCTION facturacion.fecambianombre(p_ruta varchar, p_clave varchar, p_ext varchar)
+RETURNS TABLE ("Nombre" varchar, "NombreDes" varchar, "Ruta" varchar, "RutaDes" varchar) LANGUAGE sql STABLE AS $$
+  SELECT (p_clave || p_ext)::varchar,
+         (coalesce((SELECT replace(c.numero, '-', '') FROM facturacion.compra c WHERE c.claveacceso = p_clave LIMIT 1), p_clave) || p_ext)::varchar,
+         p_ruta, p_ruta
+$$;
+
+-- The withholding rates: of the VAT (RetencionIva) and of the income tax (ArticuloSRI, the SRI's codes).
+INSERT INTO facturacion.retencioniva (idretiva, codigo, detalle, porcentaje)
+SELECT v.id, v.codigo, v.detalle, v.porcentaje
+FROM (VALUES (1, '1', 'Retención IVA 30%', 30.0), (2, '2', 'Retención IVA 70%', 70.0), (3, '3', 'Retención IVA 100%', 100.0)) v(id, codigo, detalle, porcentaje)
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.retencioniva r WHERE r.idretiva = v.id);
+INSERT INTO facturacion.articulosri (idarticulosri, codigo, detalle, porcentaje)
+SELECT v.id, v.codigo, v.detalle, v.porcentaje
+FROM (VALUES (1, '303', 'Honorarios profesionales', 10.0), (2, '312', 'Transferencia de bienes muebles', 1.75),
+             (3, '332', 'Pagos no sujetos a retención', 0.0)) v(id, codigo, detalle, porcentaje)
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.articulosri r WHERE r.idarticulosri = v.id);
+
+-- Exec RetencionFiltro idCompra, list[, x]: the rates a withholding picks from: 1 the VAT rates, 2 and 3 the income-tax codes.
+CREATE OR REPLACE FUNCTION facturacion.retencionfiltro(p_idcompra integer, p_lista integer, p_x integer DEFAULT 0)
+RETURNS refcursor LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  IF p_lista = 1 THEN
+    OPEN c FOR SELECT r.idretiva AS "IDRETIVA", r.porcentaje AS "PORCENTAJE", r.detalle AS "DETALLE", r.codigo AS "CODIGO"
+               FROM facturacion.retencioniva r ORDER BY r.porcentaje;
+  ELSE
+    OPEN c FOR SELECT a.idarticulosri AS "idArticuloSRI", a.codigo AS "Codigo", a.porcentaje AS "Porcentaje", a.detalle AS "Detalle"
+               FROM facturacion.articulosri a ORDER BY a.codigo;
+  END IF;
+  RETURN c;
+END $$;
+
+-- Exec RetencionCrea idCompra: the received withholding (IngresoEgreso 1) of a sales document, with the document's
+-- customer, number, date and amounts; nothing when it has one already.
+CREATE OR REPLACE FUNCTION facturacion.retencioncrea(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  INSERT INTO contabilidad.retencion (idcompra, idcliente, idsucursal, fecha, fechacontable, numfactura, nombre, beneficiario,
+         facturaiva12, facturaiva0, ivatotal, totalfactura, total, porciva, ingresoegreso, contadocredito, idtipo,
+         rentaretenida, ivaretenido, rentaretenida1, ivaretenido1, borrar, nuevo, fechaingreso, usuario,
+         desciva, desciva0, desciva1, facturaiva01, facturaiva121, ivatotal1, renta0, porcedif, totalretenido,
+         incluiriva, confirmado, electronica, tarjeta, noaplica, editar, calculaporc, chequeefectivo, idretiva1, idretrenta1)
+  SELECT c.idcompra, c.idcliente, c.idsucursal, c.fecha, c.fecha, c.numero, cl.nombre, cl.nombre,
+         coalesce(c.subtotaliva, 0), coalesce(c.subtotalexcento, 0), coalesce(c.iva, 0), coalesce(c.total, 0), coalesce(c.total, 0),
+         coalesce(c.porcentajeiva, (SELECT iva FROM contabilidad.seteoc LIMIT 1), 0), 1, 1, coalesce(c.idtipofactura, 0),
+         0, 0, 0, 0, false, true, now(), current_setting('garvefen.login', true),
+         0, 0, 0, 0, 0, 0, 0, 0, 0, false, false, false, false, false, false, false, 0, 0, 0
+  FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  WHERE c.idcompra = p_idcompra AND NOT EXISTS (SELECT 1 FROM contabilidad.retencion r WHERE r.idcompra = p_idcompra)
+$$;
+
+-- Exec RetencionCreaLote idPagoLote: one received withholding for the documents of a batch payment, with their totals.
+CREATE OR REPLACE FUNCTION facturacion.retencioncrealote(p_idpagolote integer)
+RETURNS void LANGUAGE sql AS $$
+  INSERT INTO contabilidad.retencion (idcompra, idpagolote, idcliente, fecha, fechacontable, numfactura, nombre, beneficiario,
+         facturaiva12, facturaiva0, ivatotal, totalfactura, total, ingresoegreso, contadocredito, rentaretenida, ivaretenido,
+         rentaretenida1, ivaretenido1, borrar, nuevo, fechaingreso,
+         desciva, desciva0, desciva1, facturaiva01, facturaiva121, ivatotal1, renta0, porcedif, totalretenido,
+         incluiriva, confirmado, electronica, tarjeta, noaplica, editar, calculaporc, chequeefectivo, idretiva1, idretrenta1)
+  SELECT min(c.idcompra), p_idpagolote, min(c.idcliente), max(c.fecha), max(c.fecha), string_agg(c.numero, ' '), min(cl.nombre), min(cl.nombre),
+         sum(coalesce(c.subtotaliva, 0)), sum(coalesce(c.subtotalexcento, 0)), sum(coalesce(c.iva, 0)), sum(coalesce(c.total, 0)),
+         sum(coalesce(c.total, 0)), 1, 1, 0, 0, 0, 0, false, true, now(),
+         0, 0, 0, 0, 0, 0, 0, 0, 0, false, false, false, false, false, false, false, 0, 0, 0
+  FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  WHERE c.idpagolot = p_idpagolote
+  HAVING count(*) > 0 AND NOT EXISTS (SELECT 1 FROM contabilidad.retencion r WHERE r.idpagolote = p_idpagolote)
+$$;
+
+-- Exec RetencionValidaFecha idRetRenta, 'yyyyMMdd': why that income-tax code may not be used on that date ('' when it may).
+CREATE OR REPLACE FUNCTION facturacion.retencionvalidafecha(p_idretrenta integer, p_fecha varchar)
+RETURNS TABLE ("Mensaje" varchar) LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'El código ' || a.codigo || ' rige hasta el ' || to_char(a.fechahasta, 'DD/MM/YYYY')
+                   FROM facturacion.articulosri a
+                   WHERE a.idarticulosri = p_idretrenta AND a.fechahasta IS NOT NULL AND a.fechahasta::date < to_date(p_fecha, 'YYYYMMDD')), '')::varchar
+$$;
+
+-- Exec BorraUltimaLineaFactura idCompra: the document's empty lines (no item, no quantity), left over by the grid.
+CREATE OR REPLACE FUNCTION facturacion.borraultimalineafactura(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  DELETE FROM facturacion.detcompra
+  WHERE idcompra = p_idcompra AND coalesce(idarticulo, 0) = 0 AND coalesce(cantidad, 0) = 0 AND coalesce(trim(articulo), '') = ''
+$$;
+
+-- Exec RetencionRefresca idRetencion: the withholding's income tax withheld, the sum of its lines.
+CREATE OR REPLACE FUNCTION contabilidad.retencionrefresca(p_idretencion integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE contabilidad.retencion r SET rentaretenida = coalesce((SELECT sum(d.retenido) FROM contabilidad.retdetalle d WHERE d.idretencion = r.idretencion), 0)
+  WHERE r.idretencion = p_idretencion
+$$;
+
+-- Exec RetencionBusca idAsiento, idCompra, 'idPagoGrupo': the issued withholding (IngresoEgreso 2) of a purchase or entry.
+-- An existing one gives its id; for a purchase without one it is created from the purchase and given as -id; else 0.
+CREATE OR REPLACE FUNCTION facturacion.retencionbusca(p_idasiento integer, p_idcompra integer, p_idpagogrupo varchar)
+RETURNS TABLE ("idRetencion" integer) LANGUAGE plpgsql AS $$
+DECLARE v_id integer;
+BEGIN
+  SELECT r.idretencion INTO v_id FROM contabilidad.retencion r
+  WHERE r.ingresoegreso = 2 AND ((p_idcompra > 0 AND r.idcompra = p_idcompra) OR (p_idcompra <= 0 AND p_idasiento > 0 AND r.idasiento = p_idasiento))
+  ORDER BY r.idretencion LIMIT 1;
+  IF v_id IS NOT NULL THEN RETURN QUERY SELECT v_id; RETURN; END IF;
+  IF coalesce(p_idcompra, 0) <= 0 THEN RETURN QUERY SELECT 0; RETURN; END IF;
+  INSERT INTO contabilidad.retencion (idcompra, idcliente, idsucursal, idpagogrupo, fecha, fechacontable, numfactura, nombre, beneficiario,
+         facturaiva12, facturaiva0, ivatotal, totalfactura, total, porciva, ingresoegreso, contadocredito, idtipo,
+         rentaretenida, ivaretenido, rentaretenida1, ivaretenido1, borrar, nuevo, fechaingreso, usuario, serieret, autorizaret,
+         desciva, desciva0, desciva1, facturaiva01, facturaiva121, ivatotal1, renta0, porcedif, totalretenido,
+         incluiriva, confirmado, electronica, tarjeta, noaplica, editar, calculaporc, chequeefectivo, idretiva1, idretrenta1)
+  SELECT c.idcompra, c.idcliente, c.idsucursal, nullif(trim(coalesce(p_idpagogrupo, '')), '')::integer, c.fecha, c.fecha, c.numero,
+         cl.nombre, cl.nombre, coalesce(c.subtotaliva, 0), coalesce(c.subtotalexcento, 0), coalesce(c.iva, 0), coalesce(c.total, 0),
+         coalesce(c.total, 0), coalesce(c.porcentajeiva, (SELECT iva FROM contabilidad.seteoc LIMIT 1), 0), 2, 1, coalesce(c.idtipofactura, 0),
+         0, 0, 0, 0, false, true, now(), current_setting('garvefen.login', true),
+         (SELECT sriserieret FROM contabilidad.seteo ORDER BY idseteo LIMIT 1), (SELECT sriautret FROM contabilidad.seteo ORDER BY idseteo LIMIT 1),
+         0, 0, 0, 0, 0, 0, 0, 0, 0, false, false, false, false, false, false, false, 0, 0, 0
+  FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  WHERE c.idcompra = p_idcompra
+  RETURNING contabilidad.retencion.idretencion INTO v_id;
+  RETURN QUERY SELECT coalesce(-v_id, 0);
+END $$;
+
+-- Exec RetencionNumeraHabilita [idSucursal]: whether issued withholdings are numbered by the program (the company has a
+-- withholding series), so their number and series are not typed.
+CREATE OR REPLACE FUNCTION facturacion.retencionnumerahabilita(p_idsucursal integer DEFAULT NULL)
+RETURNS TABLE ("Habilita" boolean) LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT trim(coalesce(sriserieret, '')) <> '' FROM contabilidad.seteo ORDER BY idseteo LIMIT 1), false)
+$$;
+
+-- Exec RetencionNumera: the next number of the issued withholdings (nine digits).
+CREATE OR REPLACE FUNCTION facturacion.retencionnumera()
+RETURNS TABLE ("Codigo" varchar) LANGUAGE sql STABLE AS $$
+  SELECT lpad((coalesce(max(CASE WHEN trim(codigo) ~ '^[0-9]+$' THEN trim(codigo)::bigint END), 0) + 1)::text, 9, '0')::varchar
+  FROM contabilidad.retencion WHERE ingresoegreso = 2
+$$;
+
+-- Exec NumeroAsientoFE idRetencion: the number of an electronic withholding (its own when it has one, else the next).
+CREATE OR REPLACE FUNCTION facturacion.numeroasientofe(p_idretencion integer)
+RETURNS TABLE ("Codigo" varchar) LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT nullif(trim(r.codigo), '') FROM contabilidad.retencion r WHERE r.idretencion = p_idretencion AND trim(r.codigo) <> '0'),
+                  (SELECT n."Codigo" FROM facturacion.retencionnumera() n))::varchar
+$$;
+
+-- Exec RetencionVerifica 'number', 'series'[, idRetencion]: how many other issued withholdings carry that number and series
+-- (1 as well when the number is empty).
+CREATE OR REPLACE FUNCTION facturacion.retencionverifica(p_codigo varchar, p_serie varchar, p_idretencion integer DEFAULT 0)
+RETURNS TABLE ("Cuenta" integer) LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN trim(coalesce(p_codigo, '')) = '' THEN 1 ELSE
+         (SELECT count(*)::integer FROM contabilidad.retencion r
+          WHERE r.ingresoegreso = 2 AND trim(r.codigo) = trim(p_codigo) AND trim(coalesce(r.serieret, '')) = trim(coalesce(p_serie, ''))
+            AND r.idretencion <> coalesce(p_idretencion, 0)) END
+$$;
+
+-- Exec CompraGrabaPosteriorNuevoRet idCompra: the purchase's withholding as a payment of it (Pago marked PagoxRet), so that
+-- its balance owes the withheld amount no more.
+CREATE OR REPLACE FUNCTION facturacion.compragrabaposteriornuevoret(p_idcompra integer)
+RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM facturacion.pago WHERE idcompra = p_idcompra AND coalesce(pagoxret, false);
+  INSERT INTO facturacion.pago (idcompra, fecha, pago, retenido, concepto, retencion, pagoxret, borrar)
+  SELECT r.idcompra, r.fecha, t.valor, t.valor, 'Retención ' || coalesce(r.serieret, '') || '-' || coalesce(r.codigo, ''), true, true, false
+  FROM contabilidad.retencion r
+  CROSS JOIN LATERAL (SELECT coalesce(r.ivaretenido, 0) + coalesce(r.ivaretenido1, 0) + coalesce(r.rentaretenida, 0) + coalesce(r.rentaretenida1, 0) AS valor) t
+  WHERE r.idcompra = p_idcompra AND r.ingresoegreso = 2 AND t.valor > 0;
+END $$;
