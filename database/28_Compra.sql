@@ -19,15 +19,24 @@ FROM (VALUES ('Nuevo'), ('Editar'), ('Eliminar'), ('Anular'), ('Recuperar'), ('C
              ('CambiarFecha'), ('CambiarNumeracion'), ('CambiarPrecio'), ('CambiarDescuento')) r(nombre)
 WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad s WHERE s.padre = '0403' AND s.nombre = r.nombre);
 
--- A customer with its invoice series, and two items: one with VAT 15% and one with VAT 0% (rates of 23_S2.sql).
+-- The SRI's tax support codes a document names (CompraCredTribut), and a customer with its invoice series, and two items: one with VAT 15% and one with VAT 0% (rates of 23_S2.sql).
+INSERT INTO facturacion.compracredtribut (codigo, credtributario)
+SELECT v.codigo, v.nombre FROM (VALUES ('01', 'Crédito tributario para declaración de IVA'),
+                                      ('02', 'Costo o gasto para declaración de IR')) v(codigo, nombre)
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.compracredtribut c WHERE c.codigo = v.codigo);
 INSERT INTO facturacion.cliente (nombre, codigo, ruc, proveedor, ambos, entrega, seriefactura, contadocred, idformapago, idplazo, idtipoprecio, borrar)
 SELECT 'Cliente Compra', 'CCOMPRA', '0990000000001', false, false, true, '001001', 1, 1, 1, 1, false
 WHERE NOT EXISTS (SELECT 1 FROM facturacion.cliente WHERE codigo = 'CCOMPRA');
+INSERT INTO facturacion.clientetiporuc (idtiporuc, codigo, tiporuc)
+SELECT 1, '04', 'RUC' WHERE NOT EXISTS (SELECT 1 FROM facturacion.clientetiporuc WHERE idtiporuc = 1);
+UPDATE facturacion.cliente SET idtiporuc = 1 WHERE codigo = 'CCOMPRA' AND idtiporuc IS NULL;
+UPDATE facturacion.cliente SET idcredtribut = (SELECT c.idcredtributario FROM facturacion.compracredtribut c WHERE c.codigo = '01' ORDER BY 1 LIMIT 1)
+WHERE codigo = 'CCOMPRA' AND idcredtribut IS NULL;
 
 INSERT INTO facturacion.articulounidad (unidades, codigo, cantidad, peso, borrar)
 SELECT 'Unidad', 'UND', 1, false, false WHERE NOT EXISTS (SELECT 1 FROM facturacion.articulounidad WHERE codigo = 'UND');
-INSERT INTO facturacion.articulo (codigo, articulo, precio1, idarticulo_iva, iva, idunidad, habilitado, borrar, fechaingreso)
-SELECT v.codigo, v.articulo, v.precio, i.idarticulo_iva, i.porcentaje,
+INSERT INTO facturacion.articulo (codigo, articulo, precio1, idarticulo_iva, iva, tipopromocion, idunidad, habilitado, borrar, fechaingreso)
+SELECT v.codigo, v.articulo, v.precio, i.idarticulo_iva, i.porcentaje, 0,
        (SELECT u.idunidad FROM facturacion.articulounidad u WHERE u.codigo = 'UND' ORDER BY 1 LIMIT 1), true, false, now()
 FROM (VALUES ('ACOMPRA1', 'Artículo con IVA', 10.0::double precision, 15::double precision),
              ('ACOMPRA2', 'Artículo sin IVA', 4.0, 0)) v(codigo, articulo, precio, porcentaje)
@@ -36,7 +45,8 @@ WHERE NOT EXISTS (SELECT 1 FROM facturacion.articulo x WHERE x.codigo = v.codigo
 
 -- The sales settings (SeteoF) the screen reads as plain values: customers listed by name (VerNombreLista), up to 100
 -- lines a document, a discount limit of 100%, and every other switch left off where unset.
-UPDATE facturacion.seteof SET vernombrelista = coalesce(vernombrelista, true), limitedescuento = coalesce(limitedescuento, 100),
+UPDATE facturacion.seteof SET vernombrelista = coalesce(vernombrelista, true), copia_dist = coalesce(copia_dist, true),
+  saldonegativo = coalesce(saldonegativo, true), limitedescuento = coalesce(limitedescuento, 100),
   numerolineas = coalesce(numerolineas, 100), tiempoventa = coalesce(tiempoventa, 0), idcliente = coalesce(idcliente, 0),
   tipoprecio = coalesce(tipoprecio, 1);
 DO $$
@@ -119,11 +129,15 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
          FROM facturacion.compra c WHERE c.idcompra = p_idcompra), '')
 $$;
 
--- The sales invoice's default cost centre (a document takes its project from CompraNumero.Proyecto,
+-- The sales invoice's default cost centre and warehouse (a document takes its project from CompraNumero.Proyecto,
 -- ProyectoPredefinido 1): the head office.
 INSERT INTO facturacion.proyecto (centrocosto, nombre, visible, fechaingreso)
 SELECT 'MATRIZ', 'Matriz', true, now() WHERE NOT EXISTS (SELECT 1 FROM facturacion.proyecto WHERE centrocosto = 'MATRIZ');
 UPDATE facturacion.compranumero SET proyecto = 'MATRIZ' WHERE idtipofactura = 1 AND coalesce(proyecto, '') = '';
+-- and its warehouse (ProyectoPredefinido 3): warehouse 1, the first one.
+INSERT INTO facturacion.bodega (bodega, nombre, codigo)
+SELECT 1, 'Bodega principal', '001' WHERE NOT EXISTS (SELECT 1 FROM facturacion.bodega WHERE bodega = 1);
+UPDATE facturacion.compranumero SET bodega = 1 WHERE idtipofactura = 1 AND bodega IS NULL;
 
 -- Exec AutFacturaEstacion idTipoFactura, idComprobante, idProyecto: the SRI authorization of the series a document
 -- is issued under (the project's AutFactura) and its expiry (yyyy-mm-dd); one row, blank where there is none.
@@ -178,3 +192,53 @@ BEGIN
   END IF;
   RETURN c;
 END $$;
+
+-- The kind of voucher a sale is issued as (ValoresIniciales: 15, the local sales voucher).
+INSERT INTO facturacion.compracomprobante (idcomprobante, comprobante, codigo)
+SELECT 15, 'Factura', '18' WHERE NOT EXISTS (SELECT 1 FROM facturacion.compracomprobante WHERE idcomprobante = 15);
+
+-- Exec CompraVerifica idTipoFactura, idComprobante, idCredTributario, idCliente, 'comprobante', 'comprob1', 'notas': the
+-- header's faults as "control|message|" pairs, '' when there is none: a voucher kind that does not exist, a customer
+-- that does not exist, a voucher number the customer already has on another document of the type.
+DROP FUNCTION IF EXISTS facturacion.compraverifica(integer, integer, integer, integer, varchar, varchar, varchar);
+CREATE FUNCTION facturacion.compraverifica(p_idtipofactura integer, p_idcomprobante integer, p_idcredtributario integer,
+                                           p_idcliente integer, p_comprobante varchar, p_comprob1 varchar, p_notas varchar)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN NOT EXISTS (SELECT 1 FROM facturacion.compracomprobante c WHERE c.idcomprobante = p_idcomprobante)
+              THEN 'cmbComprobante1|Tipo de comprobante no existe|' ELSE '' END
+      || CASE WHEN NOT EXISTS (SELECT 1 FROM facturacion.cliente c WHERE c.idcliente = p_idcliente)
+              THEN 'utcTransaccion|Cliente no existe|' ELSE '' END
+      || CASE WHEN coalesce(p_comprobante, '') <> '' AND EXISTS (SELECT 1 FROM facturacion.compra c
+                   WHERE c.idtipofactura = p_idtipofactura AND c.idcliente = p_idcliente AND c.comprobante = p_comprobante
+                     AND NOT coalesce(c.borrar, false))
+              THEN 'txtComprobante|Comprobante ya ingresado|' ELSE '' END
+$$;
+
+-- Exec ArticuloCargaFue 1|2, idArticulo: the item's other tax shown on the electronic document (its ICE): 1 whether it
+-- has one, 2 its value.
+DROP FUNCTION IF EXISTS facturacion.articulocargafue(integer, integer);
+CREATE FUNCTION facturacion.articulocargafue(p_que integer, p_idarticulo integer) RETURNS refcursor LANGUAGE plpgsql AS $$
+DECLARE c refcursor; v double precision;
+BEGIN
+  SELECT coalesce(a.ice, 0) INTO v FROM facturacion.articulo a WHERE a.idarticulo = p_idarticulo;
+  IF p_que = 1 THEN OPEN c FOR SELECT CASE WHEN coalesce(v, 0) > 0 THEN 1 ELSE 0 END;
+  ELSE OPEN c FOR SELECT coalesce(v, 0); END IF;
+  RETURN c;
+END $$;
+
+-- Exec ArticuloPromocionLista idTipoFactura, idArticulo, cantidad, contado: the item's promotional discount for the
+-- quantity (from Articulo.CantidadPromocion on: DescuentoContado cash, DescuentoCredito else); 0 without promotion.
+CREATE OR REPLACE FUNCTION facturacion.articulopromocionlista(p_idtipofactura integer, p_idarticulo integer, p_cantidad numeric, p_contado integer)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT CASE WHEN coalesce(a.tipopromocion, 0) > 0 AND p_cantidad >= coalesce(a.cantidadpromocion, 0)
+                               THEN CASE WHEN p_contado = 1 THEN a.descuentocontado ELSE a.descuentocredito END END
+                   FROM facturacion.articulo a WHERE a.idarticulo = p_idarticulo), 0)
+$$;
+
+-- Exec DetCompraVerifNegValida idArticulo, cantidad, idTipoFactura: whether a line must be checked against the stock
+-- (a document that takes stock out, CompraNumero.Signo < 0, while SeteoF.SaldoNegativo does not allow going below zero).
+CREATE OR REPLACE FUNCTION facturacion.detcompraverifnegvalida(p_idarticulo integer, p_cantidad numeric, p_idtipofactura integer)
+RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT n.signo < 0 FROM facturacion.compranumero n WHERE n.idtipofactura = p_idtipofactura), false)
+     AND NOT coalesce((SELECT bool_or(coalesce(f.saldonegativo, false)) FROM facturacion.seteof f), false)
+$$;

@@ -296,3 +296,54 @@ BEGIN
   CROSS JOIN LATERAL (SELECT coalesce(r.ivaretenido, 0) + coalesce(r.ivaretenido1, 0) + coalesce(r.rentaretenida, 0) + coalesce(r.rentaretenida1, 0) AS valor) t
   WHERE r.idcompra = p_idcompra AND r.ingresoegreso = 2 AND t.valor > 0;
 END $$;
+
+-- ClienteCargaCombos 'Banco' and 'CuentaCorriente': the banks and the company's bank accounts.
+CREATE OR REPLACE FUNCTION facturacion.clientecargacombos_banco()
+RETURNS TABLE ("idBanco" integer, "Banco" varchar) LANGUAGE sql STABLE AS $$
+  SELECT b.idbanco, b.nombre FROM contabilidad.banco b WHERE coalesce(b.borrar, false) = false ORDER BY b.nombre
+$$;
+CREATE OR REPLACE FUNCTION facturacion.clientecargacombos_cuentacorriente()
+RETURNS TABLE ("idCuentaCorriente" integer, "NumCuenta" varchar, "idBanco" integer, "idCuenta" integer) LANGUAGE sql STABLE AS $$
+  SELECT c.idcuentacorriente, c.numcuenta, c.idbanco, c.idcuenta FROM contabilidad.cuentacorriente c ORDER BY c.numcuenta
+$$;
+
+-- Exec PagoSeguridadCxC idTipoFactura: whether the batch collects (customers' documents), which picks its rights (0417, else 0418).
+CREATE OR REPLACE FUNCTION facturacion.pagoseguridadcxc(p_idtipofactura integer)
+RETURNS TABLE ("CxC" boolean) LANGUAGE sql IMMUTABLE AS $$
+  SELECT p_idtipofactura IN (1, 11, 12, 24, 27, 99)
+$$;
+
+-- Exec PagoLoteVerificaCodigo 'code', idPagoLote: why that code may not be the batch's ('' when no other batch has it).
+CREATE OR REPLACE FUNCTION facturacion.pagoloteverificacodigo(p_codigo varchar, p_idpagolote integer)
+RETURNS TABLE ("Mensaje" varchar) LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN trim(coalesce(p_codigo, '')) <> '' AND EXISTS (
+                SELECT 1 FROM facturacion.pagolote l WHERE trim(l.codigo) = trim(p_codigo) AND l.idpagolote <> p_idpagolote
+                  AND l.idtipofactura = (SELECT idtipofactura FROM facturacion.pagolote WHERE idpagolote = p_idpagolote))
+              THEN 'Código ya existe en otro pago por lotes' ELSE '' END::varchar
+$$;
+
+-- Exec VentaClientesPuntosPago @idCompra, @idFormaPago, @Pago, @idCliente: why a payment may not be taken as given ('' when it
+-- may): more than the document owes.
+CREATE OR REPLACE FUNCTION facturacion.ventaclientespuntospago(idcompra integer, idformapago integer, pago double precision, idcliente integer)
+RETURNS TABLE ("Mensaje" varchar) LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN pago > coalesce((SELECT abs(c.saldo) FROM facturacion.compra c WHERE c.idcompra = ventaclientespuntospago.idcompra), pago) + 0.005
+              THEN 'El pago es mayor que el saldo del documento' ELSE '' END::varchar
+$$;
+
+-- Exec PagoLotePagoAct idPagoLote, idTipoFactura: the batch's payments take its date, branch and project, and the documents
+-- they pay owe what their payments leave.
+CREATE OR REPLACE FUNCTION facturacion.pagolotepagoact(p_idpagolote integer, p_idtipofactura integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.pago p SET fecha = coalesce(l.fecha, p.fecha), idsucursal = coalesce(l.idsucursal, p.idsucursal),
+         idproyecto = coalesce(l.idproyecto, p.idproyecto), borrar = coalesce(p.borrar, false)
+  FROM facturacion.pagolote l WHERE l.idpagolote = p.idpagolote AND p.idpagolote = p_idpagolote;
+  UPDATE facturacion.compra c SET saldo = coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
+                                                WHERE p.idcompra = c.idcompra AND coalesce(p.borrar, false) = false), 0)
+  WHERE c.idcompra IN (SELECT p.idcompra FROM facturacion.pago p WHERE p.idpagolote = p_idpagolote)
+$$;
+
+-- ChequesPosfechadosValida idCuentaCorriente: whether that account takes post-dated cheques (1) or not (0).
+CREATE OR REPLACE FUNCTION facturacion.chequesposfechadosvalida(p_idcuentacorriente integer)
+RETURNS TABLE ("Posfechado" integer) LANGUAGE sql STABLE AS $$
+  SELECT count(*)::integer FROM contabilidad.cuentacorriente WHERE idcuentacorriente = p_idcuentacorriente AND coalesce(posfechado, false)
+$$;

@@ -209,3 +209,205 @@ RETURNS void LANGUAGE sql AS $$
          factretenido = coalesce(c.retenido, 0), facttotal = coalesce(c.total, 0)
   FROM facturacion.compra c WHERE c.idcompra = g.idcompra AND g.idcampaniapago = p_id
 $$;
+
+-- Exec TSP_Contratollena 'list', 'condition': the pick lists of the dispatch order (T_OrdenDespacho). The condition the screen
+-- builds from the user's agencies names tables these lists don't read, so only the contract list ('Contrato', "Where
+-- TSP_Contrato.idContrato = n") takes it.
+CREATE OR REPLACE FUNCTION facturacion.tsp_contratollena(p_lista varchar, p_condicion varchar)
+RETURNS refcursor LANGUAGE plpgsql AS $$
+DECLARE c refcursor;
+BEGIN
+  CASE lower(trim(p_lista))
+    WHEN 'clientecontrato' THEN
+      OPEN c FOR SELECT idcliente AS "idCliente", nombre AS "Nombre", codigo AS "Codigo" FROM facturacion.cliente
+                 WHERE coalesce(borrar, false) = false ORDER BY nombre;
+    WHEN 'proyecto' THEN
+      OPEN c FOR SELECT idproyecto AS "idProyecto", nombre AS "Proyecto" FROM facturacion.proyecto ORDER BY nombre;
+    WHEN 'origendestino' THEN
+      OPEN c FOR SELECT idorigendestino AS "idOrigenDestino", origendestino AS "OrigenDestino" FROM facturacion.tsp_origendestino ORDER BY origendestino;
+    WHEN 'transportista' THEN
+      OPEN c FOR SELECT idtransportista AS "idTransportista", razonsocial AS "RazonSocial" FROM facturacion.tsp_transportista ORDER BY razonsocial;
+    WHEN 'conductor' THEN
+      OPEN c FOR SELECT idconductor AS "idConductor", nombres AS "Nombres" FROM facturacion.tsp_conductor ORDER BY nombres;
+    WHEN 'vehiculo', 'arrastre' THEN
+      OPEN c FOR SELECT idvehiculo AS "idVehiculo", placa AS "Placa" FROM facturacion.tsp_vehiculo ORDER BY placa;
+    WHEN 'estado' THEN
+      OPEN c FOR SELECT * FROM (VALUES (1, 'Pendiente'::varchar), (2, 'Cumplido'), (3, 'Anulado')) e("idEstado", "Estado");
+    WHEN 'unidad' THEN
+      OPEN c FOR SELECT idunidad AS "idUnidad", unidades AS "Unidad" FROM facturacion.articulounidad
+                 WHERE coalesce(borrar, false) = false ORDER BY unidades;
+    WHEN 'formapago2' THEN
+      OPEN c FOR SELECT idformapago AS "idFormaPago", formapago AS "FormaPago" FROM facturacion.compraformapago
+                 WHERE coalesce(borrar, false) = false ORDER BY formapago;
+    ELSE
+      OPEN c FOR EXECUTE 'SELECT TSP_Contrato.idcontrato AS "idContrato", TSP_Contrato.referencia AS "Referencia", '
+        || 'TSP_Contrato.articulo AS "Articulo", TSP_Contrato.tarifa AS "Tarifa", TSP_Contrato.costototal AS "CostoTotal", '
+        || 'TSP_Contrato.valorfactura AS "ValorFactura", coalesce(TSP_Contrato.multiplicador, false) AS "Multiplicador", '
+        || 'coalesce(TSP_Contrato.multiplicadorcliente, false) AS "MultiplicadorCliente", TSP_Contrato.observaciones AS "Observaciones" '
+        || 'FROM facturacion.tsp_contrato TSP_Contrato ' || coalesce(p_condicion, '');
+  END CASE;
+  RETURN c;
+END $$;
+
+-- Exec TSP_OrdenTrabajoNumero idAgencia: the next dispatch order number (the highest numeric one plus one).
+CREATE OR REPLACE FUNCTION facturacion.tsp_ordentrabajonumero(p_idagencia integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT (coalesce(max(CASE WHEN nroorden ~ '^[0-9]+$' THEN nroorden::bigint END), 0) + 1)::varchar FROM facturacion.tsp_ordentrabajo
+$$;
+
+-- Exec TSP_OrdenTrabajoVerificaO idCliente, idAgencia, 'ordenCliente', idOrdenTrabajo: "Retire ..." when another order (not voided)
+-- of the customer already has that customer order number, else ''.
+CREATE OR REPLACE FUNCTION facturacion.tsp_ordentrabajoverificao(p_idcliente integer, p_idagencia integer, p_orden varchar, p_id integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'Retire la orden del cliente ' || p_orden || ': ya consta en la orden de despacho ' || coalesce(o.nroorden, '')
+                   FROM facturacion.tsp_ordentrabajo o
+                   WHERE o.idcliente = p_idcliente AND trim(o.ordencliente) = trim(p_orden) AND o.idordentrabajo <> coalesce(p_id, 0)
+                     AND coalesce(o.estado, 1) <> 3 LIMIT 1), '')::varchar
+$$;
+
+-- Exec TSP_OrdenTrabajoCreaCoti idOrdenTrabajo: after the order is saved, the lines take the order's id as their order
+-- number (idOrden) and the order is marked to pay on the lines that have a carrier.
+CREATE OR REPLACE FUNCTION facturacion.tsp_ordentrabajocreacoti(p_id integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.tsp_ordentrabajodetalle SET idorden = p_id, pagar = coalesce(pagar, idtransportista IS NOT NULL)
+  WHERE idordentrabajo = p_id
+$$;
+
+-- Exec TSP_Asiento idOrdenTrabajo: how many accounting entries the order's extra costs and discounts have (its mark "Contabilizado").
+CREATE OR REPLACE FUNCTION facturacion.tsp_asiento(p_id integer)
+RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT (SELECT count(*) FROM facturacion.tsp_extras e JOIN facturacion.tsp_ordentrabajodetalle d ON d.idordentrabajodetalle = e.iddespacho
+          WHERE d.idordentrabajo = p_id AND coalesce(e.contabilizado, false))::integer
+       + (SELECT count(*) FROM facturacion.tsp_descuentos s WHERE s.idordentrabajo = p_id AND coalesce(s.contabilizado, false))::integer
+$$;
+
+-- Exec TSP_OrdenTrabajoBorra idOrdenTrabajo: why the order can't be voided (a line is already paid by a purchase), or ''.
+CREATE OR REPLACE FUNCTION facturacion.tsp_ordentrabajoborra(p_id integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'La orden tiene líneas pagadas' FROM facturacion.tsp_ordentrabajodetalle d
+                   JOIN facturacion.compra c ON c.idcompra = d.idcompra WHERE d.idordentrabajo = p_id LIMIT 1), '')::varchar
+$$;
+
+-- Exec TSP_OrdenTrabajoGuiaR idOrdenTrabajo, idGuiaRemision, 1: the remission guide takes the order's customer.
+CREATE OR REPLACE FUNCTION facturacion.tsp_ordentrabajoguiar(p_id integer, p_idguia integer, p_opcion integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.guiaremision g SET nombredestinatario = coalesce(g.nombredestinatario, c.nombre)
+  FROM facturacion.tsp_ordentrabajo o LEFT JOIN facturacion.cliente c ON c.idcliente = o.idcliente
+  WHERE o.idordentrabajo = p_id AND g.idguiaremision = p_idguia
+$$;
+
+-- Columns the dispatch order's own SQL names: the day an order was fulfilled and the purchase of a line's difference.
+ALTER TABLE facturacion.tsp_ordentrabajo ADD COLUMN IF NOT EXISTS fechacumplido timestamp;
+ALTER TABLE facturacion.tsp_ordentrabajodetalle ADD COLUMN IF NOT EXISTS idcompradif integer;
+
+-- The discounts of each dispatch line (T_DescuentoDetalle): a discount (TSP_Descuentos) spread over order lines
+-- (idOrdenTrabajo holds the line, TSP_OrdenTrabajoDetalle.idOrdenTrabajoDetalle, as the screens pass it).
+CREATE TABLE IF NOT EXISTS facturacion.tsp_descuentodetalle (
+  iddescuentodet integer generated by default as identity primary key,
+  iddescuento integer,
+  idordentrabajo integer,
+  orden varchar,
+  valor double precision,
+  idcompra integer
+);
+
+-- Exec TSP_ContratollenaD idOrden, idContrato, 1: the order takes the contract's terms: one unit at the contract's total cost
+-- (what the carriers are paid at most) and at its invoice value (what the customer pays), and its unit.
+-- Exec TSP_ContratollenaD idOrden, idContrato, 3, idOrdenTrabajoDetalle: generates the discount of a dispatch line: its
+-- discount value (Valor, the cost total times the discount percentage) on the line, once.
+DROP FUNCTION IF EXISTS facturacion.tsp_contratollenad(integer, integer, integer, integer);
+CREATE FUNCTION facturacion.tsp_contratollenad(p_idorden integer, p_idcontrato integer, p_modo integer, p_iddetalle integer DEFAULT 0)
+RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  IF p_modo = 1 THEN
+    UPDATE facturacion.tsp_ordentrabajo o SET idcontrato = c.idcontrato, idunidad = c.idunidad,
+           cantidad = 1, precio = coalesce(c.costototal, 0), total = coalesce(c.costototal, 0),
+           cantidadcliente = 1, costocliente = coalesce(c.valorfactura, 0), totalcliente = coalesce(c.valorfactura, 0)
+    FROM facturacion.tsp_contrato c WHERE c.idcontrato = p_idcontrato AND o.idordentrabajo = p_idorden;
+  ELSIF p_modo = 3 THEN
+    INSERT INTO facturacion.tsp_descuentodetalle (idordentrabajo, orden, valor)
+    SELECT d.idordentrabajodetalle, o.nroorden, coalesce(d.valor, 0)
+    FROM facturacion.tsp_ordentrabajodetalle d JOIN facturacion.tsp_ordentrabajo o ON o.idordentrabajo = d.idordentrabajo
+    WHERE d.idordentrabajodetalle = p_iddetalle AND coalesce(d.valor, 0) <> 0
+      AND NOT EXISTS (SELECT 1 FROM facturacion.tsp_descuentodetalle x WHERE x.idordentrabajo = p_iddetalle);
+  END IF;
+END $$;
+
+-- Exec TSP_DescuentoOT idOrdenTrabajoDetalle[, idDescuento]: the discounts of a dispatch line (of the discount, when given).
+CREATE OR REPLACE FUNCTION facturacion.tsp_descuentoot(p_idot integer, p_iddescuento integer DEFAULT 0)
+RETURNS TABLE ("Orden" varchar, "Valor" double precision, "idDescuentoDet" integer, "idDescuento" integer) LANGUAGE sql STABLE AS $$
+  SELECT orden, valor, iddescuentodet, iddescuento FROM facturacion.tsp_descuentodetalle
+  WHERE (p_idot = 0 OR idordentrabajo = p_idot) AND (p_iddescuento = 0 OR iddescuento = p_iddescuento) ORDER BY iddescuentodet
+$$;
+
+-- Exec TSP_DescuentoDet idDescuento: the lines a discount is spread over, to edit (T_DescuentoDistribuye).
+CREATE OR REPLACE FUNCTION facturacion.tsp_descuentodet(p_iddescuento integer)
+RETURNS TABLE ("idDescuentoDet" integer, "idDescuento" integer, "idOrdenTrabajo" integer, "Orden" varchar, "Valor" double precision)
+LANGUAGE sql STABLE AS $$
+  SELECT iddescuentodet, iddescuento, idordentrabajo, orden, valor FROM facturacion.tsp_descuentodetalle
+  WHERE iddescuento = p_iddescuento ORDER BY iddescuentodet
+$$;
+
+-- exec TSP_ActualizaSaldoOT: each discount's balance: what it takes off less what its lines already spread.
+CREATE OR REPLACE FUNCTION facturacion.tsp_actualizasaldoot()
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.tsp_descuentos s SET saldo = coalesce(s.totaladescontar, 0)
+    - coalesce((SELECT sum(coalesce(d.valor, 0)) FROM facturacion.tsp_descuentodetalle d WHERE d.iddescuento = s.iddescuento), 0)
+$$;
+
+-- Exec Tsp_DescuentosBorra idDescuentoDet, 1: deletes a discount line, unless a document was already made of it ("Aviso ...").
+CREATE OR REPLACE FUNCTION facturacion.tsp_descuentosborra(p_id integer, p_modo integer)
+RETURNS varchar LANGUAGE plpgsql AS $$
+BEGIN
+  IF EXISTS (SELECT 1 FROM facturacion.tsp_descuentodetalle WHERE iddescuentodet = p_id AND coalesce(idcompra, 0) > 0) THEN
+    RETURN 'Aviso: el descuento ya tiene documento generado';
+  END IF;
+  DELETE FROM facturacion.tsp_descuentodetalle WHERE iddescuentodet = p_id;
+  RETURN '';
+END $$;
+
+-- Exec TSP_UsuarioAgencia 'user': the agency condition of the user's dispatch orders (no user is tied to an agency here, so
+-- every order, with or without agency). One condition with no Or, as the dispatch order screen appends it with And to the
+-- record it moves to (replaces the form in 27_S6.sql, whose Or let that screen land on other orders).
+CREATE OR REPLACE FUNCTION facturacion.tsp_usuarioagencia(p_usuario varchar)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT 'Is Distinct From -1'::varchar
+$$;
+
+-- The numbering of the payment approvals (H_PagoAprobar numbers them as document types 51, purchases, and 52, entries),
+-- automatic from their counters.
+INSERT INTO facturacion.compranumero (idtipofactura, nombre, abrev, automatico, numero, visible)
+SELECT v.id, v.nombre, v.abrev, true, 0, false
+FROM (VALUES (51, 'Pagos aprobados de compras', 'PAC'), (52, 'Pagos aprobados de asientos', 'PAA')) v(id, nombre, abrev)
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.compranumero n WHERE n.idtipofactura = v.id);
+
+-- The numbering of the follow-ups (G_Numeracion, one row per kind the screens pass as Tipo: 1 customers, 2 suppliers and
+-- sales, 3 collections, 4 payments), automatic.
+INSERT INTO facturacion.g_numeracion (idnumeracion, nombre, numero, codigo, automatico, abreviatura)
+SELECT v.id, v.nombre, 0, v.codigo, true, v.codigo
+FROM (VALUES (1, 'Seguimiento de clientes', 'SGC'), (2, 'Seguimiento de proveedores y ventas', 'SGP'), (3, 'Seguimiento de cobros', 'SGB'),
+             (4, 'Seguimiento de pagos', 'SGG')) v(id, nombre, codigo)
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.g_numeracion n WHERE n.idnumeracion = v.id);
+
+-- exec RequisicionOCListado 'user': the purchase orders (idTipoFactura 2) still to approve, with the approval mark to tick.
+CREATE OR REPLACE FUNCTION facturacion.requisicionoclistado(p_usuario varchar)
+RETURNS TABLE ("idCompra" integer, "Numero" varchar, "Fecha" timestamp, "Proveedor" varchar, "SubTotal" double precision,
+               "Iva" double precision, "Total" double precision, "Notas" varchar, "Usuario" varchar, "Autoriza" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT c.idcompra, c.numero, c.fecha, cl.nombre, coalesce(c.subtotal, 0)::double precision, coalesce(c.iva, 0)::double precision,
+         coalesce(c.total, 0)::double precision, c.notas, c.usuario, false
+  FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  WHERE c.idtipofactura = 2 AND coalesce(c.borrar, false) = false AND coalesce(c.autprincipal, false) = false
+  ORDER BY c.fecha, c.numero
+$$;
+
+-- Exec RequisicionListadoGrabar idCompra, 3: approves the purchase order (Compra.AutPrincipal); "Aviso ..." when it is voided.
+CREATE OR REPLACE FUNCTION facturacion.requisicionlistadograbar(p_idcompra integer, p_opcion integer)
+RETURNS varchar LANGUAGE plpgsql AS $$
+BEGIN
+  IF EXISTS (SELECT 1 FROM facturacion.compra WHERE idcompra = p_idcompra AND coalesce(borrar, false)) THEN
+    RETURN 'Aviso: la orden de compra está anulada';
+  END IF;
+  UPDATE facturacion.compra SET autprincipal = true, fechaeditado = localtimestamp WHERE idcompra = p_idcompra;
+  RETURN '';
+END $$;

@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    /// <summary>
+    /// The document screen (Compra) as the Ventas/Compras menu opens it (new Compra(idTipoFactura)), on the SQL Server
+    /// stand-in, under xvfb-run. Its load runs the user licence audit, which refuses (no licence ships); the tests begin
+    /// behind it: the screen is built and the steps its load runs after the check are run, then the job.
+    /// </summary>
+    public class CompraTests : IDisposable
+    {
+        readonly List<Timer> relojes = new List<Timer>();
+
+        public void Dispose()
+        {
+            relojes.ForEach(t => t.Dispose());
+        }
+
+        static T Campo<T>(object o, string nombre)
+        {
+            return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
+        }
+
+        static object Llama(object o, string metodo, params object[] args)
+        {
+            return o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null,
+                args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
+        }
+
+        static object Escalar(string stSql, params object[] valores)
+        {
+            using (var cn = new SqlConnection(new Funcion().AccesoBase("Facturacion")))
+            using (var cmd = new SqlCommand(stSql, cn))
+            {
+                for (int i = 0; i < valores.Length; i++)
+                    cmd.Parameters.AddWithValue("@v" + i, valores[i]);
+                cn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>Answers the message boxes the screen shows (OK each) and keeps their texts.</summary>
+        List<string> Responde()
+        {
+            var vistos = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            relojes.Add(timer);
+            timer.Tick += (s, e) =>
+            {
+                var caja = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
+                if (caja == null) return;
+                var texto = caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(caja);
+                vistos.Add(caja.Text + ": " + texto);
+                caja.DialogResult = DialogResult.OK;
+                caja.Close();
+            };
+            timer.Start();
+            return vistos;
+        }
+
+        /// <summary>
+        /// The screen as the menu builds it (new Compra(idTipoFactura)), shown inside the menu without its load, whose
+        /// licence audit refuses; then the steps that load (Compra2_Load) runs after the check.
+        /// </summary>
+        static Compra DetrasDeLaLicencia(MenuGarvefen menu, int idTipoFactura)
+        {
+            var frm = new Compra(idTipoFactura);
+            typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "Compra2_Load"));
+            frm.MdiParent = menu;
+            frm.Show();
+            foreach (var paso in new[] { "Seguridades", "Configuracion", "ListaTipoPrecio", "Personalizaciones", "Visibilidad", "VisibilidadColumnas" })
+                Llama(frm, paso);
+            Llama(frm, "HabilitaControles", false);
+            Campo<TelriZo.TelriZo>(frm, "barraDato1").HabilitaControles(false);
+            Llama(frm, "HabilitaTab");
+            Llama(frm, "ModificaGrilla", false);
+            Llama(frm, "LlenaCombos");
+            Llama(frm, "ClienteCarga", "");
+            Campo<TelriZo.TelriZo>(frm, "barraDato1").PosUltima();
+            Llama(frm, "VisibleBotones");
+            Application.DoEvents();
+            return frm;
+        }
+
+        static void Boton(TelriZo.TelriZo barra, string nombre)
+        {
+            ((Button)barra.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(barra)).PerformClick();
+            Application.DoEvents();
+        }
+
+        static int Id(string stSql, string codigo)
+        {
+            return Convert.ToInt32(Escalar(stSql, codigo));
+        }
+
+        /// <summary>A new document of the type with its customer, branch and tax support picked, as a user fills the header.</summary>
+        static void Cabecera(Compra frm, int idCliente)
+        {
+            Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtNuevo");
+            var cmbCliente = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbCliente");
+            cmbCliente.Focus();
+            cmbCliente.EditValue = idCliente;
+            Campo<Control>(frm, "grdCompra").Focus();
+            typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cmbCliente, new object[] { EventArgs.Empty });
+            var cmbSucursal = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbSucursal");
+            cmbSucursal.Focus();
+            cmbSucursal.EditValue = ((System.Data.DataView)cmbSucursal.Properties.DataSource)[0][0];
+            var cmbCred = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbCredTribut");
+            cmbCred.Focus();
+            cmbCred.EditValue = Id("Select idCredTributario From CompraCredTribut Where Codigo = @v0", "01");
+            Campo<Control>(frm, "grdCompra").Focus();
+        }
+
+        [Fact]
+        public void Factura_ClienteYDosLineas_SeGrabaConSusTotalesEImpuestos()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idArt1 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1");
+            int idArt2 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2");
+            int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                var grv = Campo<GridView>(frm, "grvCompra");
+                foreach (var linea in new[] { new object[] { idArt1, 2.0 }, new object[] { idArt2, 3.0 } })
+                {
+                    grv.AddNewRow();
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), linea[0]);
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), linea[1]);
+                }
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+
+                Assert.Equal(antes + 1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
+                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                // 2 x 10.00 at VAT 15% and 3 x 4.00 at 0%: VAT 3.00, total 35.00; each line keeps its price and its rate.
+                Assert.Equal(3.0, Convert.ToDouble(Escalar("Select Iva From Compra Where idCompra = @v0", idCompra)), 2);
+                Assert.Equal(35.0, Convert.ToDouble(Escalar("Select Total From Compra Where idCompra = @v0", idCompra)), 2);
+                Assert.Equal("10:2:15|4:3:0", Convert.ToString(Escalar(
+                    "Select string_agg(Cast(Precio As varchar) + ':' + Cast(Cantidad As varchar) + ':' + Cast(Impuesto As varchar), '|' Order By Precio Desc) From DetCompra Where idCompra = @v0", idCompra)));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        [Fact]
+        public void Factura_SinLineas_NoSeGrabaYMarcaElTotalEnCero()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra"));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+
+                Assert.Equal("No puede grabar la transacción en Cero.", Campo<ErrorProvider>(frm, "errorProvider").GetError(Campo<Control>(frm, "txtTotal")));
+                Assert.Equal(antes, Convert.ToInt32(Escalar("Select Count(*) From Compra")));
+            }
+            finally { menu.Dispose(); }
+        }
+    }
+}
