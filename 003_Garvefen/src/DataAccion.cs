@@ -8,7 +8,8 @@ namespace Garvefen
 
     public partial class Funcion
     {
-        /// <summary>Actions on a record; Buscar is the navigation bar's direction that loads the record whose id IdRegistro holds.</summary>
-        public enum CRUD { Buscar = 5 }
+        /// <summary>Actions on a record; Buscar is the navigation bar's direction that loads the record whose id IdRegistro holds.
+        /// Editar and Borrar tell the negotiation balance procedure (Prov_ActualizaSaldoNegociacion) whether a disbursement was changed or voided.</summary>
+        public enum CRUD { Editar = 3, Borrar = 4, Buscar = 5 }
     }
 }

@@ -112,13 +112,25 @@ namespace Garvefen
             clientes.DropDownItems.Add("C&RM de clientes", null, (s, e) => Abre(new CRMCliente()));
             clientes.DropDownItems.Add("Conductores", null, (s, e) => Abre(new T_Conductor()));
             clientes.DropDownItems.Add("Liquidación de servicios", null, (s, e) => Abre(new LiquidacionLM()));
+            clientes.DropDownItems.Add("Órdenes de despacho", null, (s, e) => Abre(new T_OrdenDespacho()));
+            clientes.DropDownItems.Add("Campañas", null, (s, e) => Abre(new BI_Campania()));
             var ventas = new ToolStripMenuItem("&Ventas/Compras");
             this.menu.Items.Add(ventas);
+            // One item per document type the database holds (its CompraNumero row): Compra for that type.
+            foreach (DataRowView drTipo in Funcion.DvProcedimiento(cdsRegion, "Select idTipoFactura, Nombre From CompraNumero Order By idTipoFactura"))
+            {
+                int idTipoFactura = Convert.ToInt32(drTipo["idTipoFactura"]);
+                ventas.DropDownItems.Add(Convert.ToString(drTipo["Nombre"]), null, (s, e) => Abre(new Compra(idTipoFactura)));
+            }
             ventas.DropDownItems.Add("&Plazos", null, (s, e) => new CompraPlazo().ShowDialog(this));
             ventas.DropDownItems.Add("Busca &Importación", null, (s, e) => new BuscaImportacionN().ShowDialog(this));
             ventas.DropDownItems.Add("&Empresas del inventario consolidado", null, (s, e) => new Mot_Empresas().ShowDialog(this));
             ventas.DropDownItems.Add("Busca P&romoción", null, (s, e) => new BuscaCompraPromocion().ShowDialog(this));
             ventas.DropDownItems.Add("&Guías de remisión", null, (s, e) => Abre(new GuiaRemisionEFact()));
+            ventas.DropDownItems.Add("Pedidos", null, (s, e) => Abre(new CompraPedido()));
+            ventas.DropDownItems.Add("Notas de Entrega", null, (s, e) => Abre(new NotasEntrega()));
+            ventas.DropDownItems.Add("Órdenes de Compra de Requisiciones", null, (s, e) => Abre(new RequisicionListadoOC()));
+            ventas.DropDownItems.Add("Provisión de Requisiciones", null, (s, e) => Abre(new RequisicionProvision()));
             var nomina = new ToolStripMenuItem("&Nómina");
             this.menu.Items.Add(nomina);
             nomina.DropDownItems.Add("&Cargos", null, (s, e) => Abre(new RolCargo()));
@@ -131,6 +143,7 @@ namespace Garvefen
             nomina.DropDownItems.Add("&Ingreso de datos del rol", null, (s, e) => Abre(new RolGeneraHEDatos()));
             nomina.DropDownItems.Add("&Utilidades", null, (s, e) => Abre(new RolUtilidadAvanzado(DateTime.Today)));
             nomina.DropDownItems.Add("&Reporte Cash", null, (s, e) => Abre(new RepCash()));
+            nomina.DropDownItems.Add("Cash de transporte", null, (s, e) => Abre(new T_GeneraCash()));
             var cobranzas = new ToolStripMenuItem("&Cobranzas");
             this.menu.Items.Add(cobranzas);
             cobranzas.DropDownItems.Add("&Busca Pagos", null, (s, e) => { using (var f = new BuscaPagos(1)) f.ShowDialog(this); });
@@ -140,6 +153,12 @@ namespace Garvefen
             cobranzas.DropDownItems.Add("&Reportes de Junta", null, (s, e) => Abre(new JuntaReporte()));
             cobranzas.DropDownItems.Add("&Gastos de Caja Chica", null, (s, e) => Abre(new CCajaGasto()));
             cobranzas.DropDownItems.Add("Busca &Seguimientos de Venta", null, (s, e) => { using (var f = new G_SeguimientoVenBuscar()) f.ShowDialog(this); });
+            cobranzas.DropDownItems.Add("Aprobar Pago Compras", null, (s, e) => Abre(new H_PagoAprobar(1)));
+            cobranzas.DropDownItems.Add("Aprobar Pago Asientos", null, (s, e) => Abre(new H_PagoAprobar(2)));
+            cobranzas.DropDownItems.Add("Seguimiento de Ventas", null, (s, e) => Abre(new G_SeguimientoVentas()));
+            cobranzas.DropDownItems.Add("Seguimiento de Cobros", null, (s, e) => Abre(new G_SeguimientoPago()));
+            cobranzas.DropDownItems.Add("Seguimiento de Clientes", null, (s, e) => Abre(new G_SeguimientoCliente()));
+            cobranzas.DropDownItems.Add("Reporte de Comisiones", null, (s, e) => Abre(new RepComisiones()));
             var contabilidad = new ToolStripMenuItem("C&ontabilidad");
             this.menu.Items.Add(contabilidad);
             contabilidad.DropDownItems.Add("Sub-Áreas", null, (s, e) => new AI_SubArea(1).ShowDialog(this));
@@ -162,6 +181,15 @@ namespace Garvefen
             inventario.DropDownItems.Add("&Imprimir packing", null, (s, e) => Abre(new P_Packing_Imprimir()));
             inventario.DropDownItems.Add("&Precios por centro de costo", null, (s, e) => Abre(new ArticuloPrecioProyecto()));
             inventario.DropDownItems.Add("&Egresos de presentaciones", null, (s, e) => Abre(new ArticuloPresGenera()));
+            inventario.DropDownItems.Add("&Artículos", null, (s, e) => Abre(new Articulo()));
+            inventario.DropDownItems.Add("Artículos &POS", null, (s, e) => Abre(new ArticuloPos()));
+            inventario.DropDownItems.Add("&Kardex por lote", null, (s, e) => Abre(new ArticuloKardex()));
+            inventario.DropDownItems.Add("&Lotes por vencer", null, (s, e) => Abre(new LoteTodoArticulo()));
+            inventario.DropDownItems.Add("Asignar &ubicación", null, (s, e) => Abre(new Ub_AsignarUbicacion()));
+            inventario.DropDownItems.Add("&Recetas", null, (s, e) => Abre(new ProdRecetaDesp()));
+            inventario.DropDownItems.Add("Reporte de activos &fijos", null, (s, e) => Abre(new RepActivoFijo()));
+            inventario.DropDownItems.Add("&Horas por cliente", null, (s, e) => Abre(new ClienteHoras()));
+            inventario.DropDownItems.Add("&Búsqueda general", null, (s, e) => Abre(new FrmBusqueda()));
             this.Controls.Add(this.menu);
             this.MainMenuStrip = this.menu;
             this.IsMdiContainer = true;

@@ -18,7 +18,7 @@ namespace Garvefen.Tests
     {
         public void Dispose()
         {
-            foreach (Form abierto in Application.OpenForms.Cast<Form>().ToList()) abierto.Close();
+            Responde(() => { foreach (Form abierto in Application.OpenForms.Cast<Form>().ToList()) abierto.Close(); });
         }
 
         static T Campo<T>(object o, string nombre)

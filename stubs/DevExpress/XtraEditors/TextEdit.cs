@@ -16,6 +16,9 @@ namespace DevExpress.XtraEditors
 
         private object editValue;
         private bool setting;
+        // While the typed text is written to the bound row, the value the binding hands back is kept without retyping the
+        // text, so the caret stays where the user is typing ("12." is not turned into "12" before the decimals).
+        private bool writing;
 
         public TextEdit() : this(new RepositoryItemTextEdit())
         {
@@ -52,9 +55,12 @@ namespace DevExpress.XtraEditors
                     return;
                 }
                 editValue = value;
-                setting = true;
-                Text = value == null || value == DBNull.Value ? "" : value.ToString();
-                setting = false;
+                if (!writing)
+                {
+                    setting = true;
+                    Text = value == null || value == DBNull.Value ? "" : value.ToString();
+                    setting = false;
+                }
                 OnEditValueChanged(EventArgs.Empty);
             }
         }
@@ -71,7 +77,9 @@ namespace DevExpress.XtraEditors
             {
                 editValue = Text;
                 OnEditValueChanged(EventArgs.Empty);
-                WriteBinding(this);
+                writing = true;
+                try { WriteBinding(this); }
+                finally { writing = false; }
             }
         }
 

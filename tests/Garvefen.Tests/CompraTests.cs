@@ -158,7 +158,7 @@ namespace Garvefen.Tests
         public void Factura_SinLineas_NoSeGrabaYMarcaElTotalEnCero()
         {
             int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
-            int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra"));
+            int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente));
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -169,7 +169,7 @@ namespace Garvefen.Tests
                 Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
 
                 Assert.Equal("No puede grabar la transacción en Cero.", Campo<ErrorProvider>(frm, "errorProvider").GetError(Campo<Control>(frm, "txtTotal")));
-                Assert.Equal(antes, Convert.ToInt32(Escalar("Select Count(*) From Compra")));
+                Assert.Equal(antes, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
             }
             finally { menu.Dispose(); }
         }
