@@ -411,3 +411,57 @@ BEGIN
   UPDATE facturacion.compra SET autprincipal = true, fechaeditado = localtimestamp WHERE idcompra = p_idcompra;
   RETURN '';
 END $$;
+
+-- The states an order goes through on CompraPedido (Compra.idEstado of the orders): entered, created, verified, picked,
+-- invoiced; its buttons move the ticked orders one state on.
+CREATE TABLE IF NOT EXISTS facturacion.estadopedido (
+  idestado integer PRIMARY KEY,
+  estadopedido varchar
+);
+INSERT INTO facturacion.estadopedido (idestado, estadopedido)
+SELECT v.id, v.nombre FROM (VALUES (1, 'Ingresado'), (2, 'Creado'), (3, 'Verificado'), (4, 'Picking'), (5, 'Facturado')) v(id, nombre)
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.estadopedido e WHERE e.idestado = v.id);
+
+-- Exec Corp_PedidoEstado 'desde', 'hasta', idCliente, idEstado: the orders (document type 13) of the period, of the customer
+-- and in the state given (0: all), with the invoice made from each (idVenta) and the mark to tick.
+CREATE OR REPLACE FUNCTION facturacion.corp_pedidoestado(p_desde varchar, p_hasta varchar, p_idcliente integer, p_idestado integer)
+RETURNS TABLE ("idCompra" integer, "Numero" varchar, "Fecha" timestamp, "Cliente" varchar, "Total" double precision,
+               "idEstado" integer, "Estado" varchar, "Confirmar" boolean, "idVenta" integer) LANGUAGE sql STABLE AS $$
+  SELECT c.idcompra, c.numero, c.fecha, cl.nombre, coalesce(c.total, 0)::double precision, coalesce(c.idestado, 1), e.estadopedido, false,
+         (SELECT max(v.idcompra) FROM facturacion.compra v WHERE v.idtipofactura = 1 AND v.pedido = c.idcompra::varchar)
+  FROM facturacion.compra c
+  LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  LEFT JOIN facturacion.estadopedido e ON e.idestado = coalesce(c.idestado, 1)
+  WHERE c.idtipofactura = 13 AND coalesce(c.borrar, false) = false
+    AND c.fecha >= to_date(p_desde, 'YYYYMMDD') AND c.fecha < to_date(p_hasta, 'YYYYMMDD') + 1
+    AND (p_idcliente = 0 OR c.idcliente = p_idcliente) AND (p_idestado = 0 OR coalesce(c.idestado, 1) = p_idestado)
+  ORDER BY c.fecha, c.numero
+$$;
+
+-- Exec Corp_PedidoDetalle idCompra: the lines of an order.
+CREATE OR REPLACE FUNCTION facturacion.corp_pedidodetalle(p_idcompra integer)
+RETURNS TABLE ("idDetCompra" integer, "Codigo" varchar, "Articulo" varchar, "Cantidad" double precision, "Precio" double precision,
+               "SubTotal" double precision) LANGUAGE sql STABLE AS $$
+  SELECT d.iddetcompra, coalesce(d.codigo, a.codigo), coalesce(d.articulo, a.articulo), d.cantidad, d.precio,
+         coalesce(d.subtotal, coalesce(d.cantidad, 0) * coalesce(d.precio, 0))
+  FROM facturacion.detcompra d LEFT JOIN facturacion.articulo a ON a.idarticulo = d.idarticulo
+  WHERE d.idcompra = p_idcompra ORDER BY d.iddetcompra
+$$;
+
+-- Exec CompraTransformaCopia idCompra, 1: makes the sales invoice of an order: a copy of the order and its lines as document
+-- type 1, numbered by its counter, that names the order (Pedido); returns the invoice's id.
+CREATE OR REPLACE FUNCTION facturacion.compratransformacopia(p_idcompra integer, p_opcion integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_id integer;
+BEGIN
+  INSERT INTO facturacion.compra (idtipofactura, numero, idcliente, fecha, fechaingreso, fechavencimiento, subtotal, iva, total, saldo,
+                                  idproyecto, idsucursal, idvendedor, notas, pedido, usuario, borrar)
+  SELECT 1, facturacion.facturanumeroestacion(1), c.idcliente, localtimestamp, localtimestamp, c.fechavencimiento, c.subtotal, c.iva,
+         c.total, c.total, c.idproyecto, c.idsucursal, c.idvendedor, c.notas, c.idcompra::varchar, c.usuario, false
+  FROM facturacion.compra c WHERE c.idcompra = p_idcompra
+  RETURNING idcompra INTO v_id;
+  INSERT INTO facturacion.detcompra (idcompra, idarticulo, codigo, articulo, cantidad, precio, subtotal, impuesto, bodega, idunidad, signo)
+  SELECT v_id, d.idarticulo, d.codigo, d.articulo, d.cantidad, d.precio, d.subtotal, d.impuesto, d.bodega, d.idunidad, -1
+  FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra ORDER BY d.iddetcompra;
+  RETURN v_id;
+END $$;

@@ -255,3 +255,79 @@ BEGIN
   WHERE g.bodega = p_bodega AND g.fecha >= d AND g.fecha < h + interval '1 day'
   ORDER BY g.fecha, a.articulo;
 END $$;
+
+-- The point of sale (CompraPosN) on the path of a ticket. The user's rights on the sales ticket of type 1 (CompraPosN.Seguridades):
+-- entry (Seguridad 1403) and the rights of its role 0432.
+INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
+SELECT '1403', '0', 'Punto de venta', 'Punto de venta', 1, true WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad WHERE codigo = '1403');
+INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
+SELECT '0432-' || r.nombre, '0432', r.nombre, r.nombre, 2, true
+FROM (VALUES ('Nuevo'), ('Editar'), ('Eliminar'), ('Anular'), ('Recuperar'), ('CambiarPeriodo'), ('Buscar'), ('Imprimir'),
+             ('CambiarFecha'), ('CambiarNumeracion'), ('CambiarPrecio'), ('CambiarDescuento')) r(nombre)
+WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad s WHERE s.padre = '0432' AND s.nombre = r.nombre);
+
+-- Exec ReporteEspecialDatos id: what the special report picked asks for, shown as the tip of its box (its file; '' for none).
+CREATE OR REPLACE FUNCTION facturacion.reporteespecialdatos(p_idcomprareporte integer) RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT r.ruta FROM facturacion.comprareporte r WHERE r.idcomprareporte = p_idcomprareporte), '')::varchar
+$$;
+
+-- Exec CompraValidaAut 'authorization', 'access key', type, voucher, party, 'series', 'number', 'ddMMyyyy': '' when the document's
+-- authorization and access key can stand, else what is wrong (an access key has 49 digits; an authorization 10, 37 or 49).
+CREATE OR REPLACE FUNCTION facturacion.compravalidaaut(p_aut varchar, p_clave varchar, p_idtipofactura integer, p_idcomprobante integer,
+  p_idcliente integer, p_serie varchar, p_numero varchar, p_fecha varchar) RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT (CASE
+    WHEN coalesce(p_clave, '') <> '' AND (length(p_clave) <> 49 OR p_clave !~ '^[0-9]+$') THEN 'La clave de acceso debe tener 49 dígitos.'
+    WHEN coalesce(p_aut, '') <> '' AND (length(p_aut) NOT IN (10, 37, 49) OR p_aut !~ '^[0-9]+$') THEN 'La autorización debe tener 10, 37 o 49 dígitos.'
+    ELSE '' END)::varchar
+$$;
+
+-- Exec ArticuloPrecio idArticulo, idCliente, cantidad, idFormaPago, idTipoFactura: the point of sale's form (no project) of the line's
+-- unit price of database/28_Compra.sql.
+CREATE OR REPLACE FUNCTION facturacion.articuloprecio(p_idarticulo integer, p_idcliente integer, p_cantidad numeric, p_idformapago integer,
+                                                      p_idtipofactura integer) RETURNS refcursor LANGUAGE sql AS $$
+  SELECT facturacion.articuloprecio(p_idarticulo, p_idcliente, p_cantidad, p_idformapago, p_idtipofactura, 0)
+$$;
+
+-- Exec CompraNumeroLineas idTipoFactura, lines, mode: '' while the document may take another line, else why not (SeteoF.NumeroLineas,
+-- the most lines a document holds; 0 for no limit).
+CREATE OR REPLACE FUNCTION facturacion.compranumerolineas(p_idtipofactura integer, p_lineas integer, p_modo integer) RETURNS varchar
+LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'El documento admite hasta ' || s.numerolineas || ' líneas.' FROM facturacion.seteof s
+                   WHERE coalesce(s.numerolineas, 0) > 0 AND p_lineas >= s.numerolineas LIMIT 1), '')::varchar
+$$;
+
+-- dbo.funSeteoVerificaIVa('yyyyMMdd'): the general VAT rate in force on that date (the highest rate an item may carry; 0 for none).
+CREATE OR REPLACE FUNCTION facturacion.funseteoverificaiva(p_fecha varchar) RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce(max(i.porcentaje), 0)::double precision FROM facturacion.articulo_iva i
+$$;
+
+-- Exec CompraTarjetaVerifica idFormaPago: '' unless the payment form is a card (CompraFormaPago.Tarjeta), whose sale needs its voucher's
+-- lot number.
+CREATE OR REPLACE FUNCTION facturacion.compratarjetaverifica(p_idformapago integer) RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'Ingrese el lote y el número de la tarjeta.' FROM facturacion.compraformapago f
+                   WHERE f.idformapago = p_idformapago AND coalesce(f.tarjeta, false)), '')::varchar
+$$;
+
+-- Exec CompraVerificaNumero 'numero', idTipoFactura, idComprobante, idCompra, idCliente, 'cliente': '' when no other live document of the
+-- type holds that number (a purchase: from that supplier), else why the number is refused.
+CREATE OR REPLACE FUNCTION facturacion.compraverificanumero(p_numero varchar, p_idtipofactura integer, p_idcomprobante integer,
+  p_idcompra integer, p_idcliente integer, p_cliente varchar) RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'El número ' || p_numero || ' ya existe en el documento ' || c.idcompra || '.'
+                   FROM facturacion.compra c JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
+                   WHERE c.idtipofactura = p_idtipofactura AND c.numero = p_numero AND c.idcompra <> p_idcompra
+                     AND NOT coalesce(c.borrar, false) AND coalesce(p_numero, '') <> ''
+                     AND (coalesce(n.signo, -1) < 0 OR c.idcliente = p_idcliente)
+                   ORDER BY c.idcompra LIMIT 1), '')::varchar
+$$;
+
+-- Exec DetCompraBodegaAct idCompra: where the lines show no warehouse (SeteoF.VerBodega off), each line takes the document's.
+CREATE OR REPLACE FUNCTION facturacion.detcomprabodegaact(p_idcompra integer) RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.detcompra d SET bodega = c.bodega FROM facturacion.compra c
+  WHERE c.idcompra = p_idcompra AND d.idcompra = c.idcompra AND c.bodega IS NOT NULL
+$$;
+
+-- Exec CompraGrabaPosteriorNuevo idCompra: the company's own step after a new document is saved; nothing in the code shows any work
+-- for it, so it does none.
+CREATE OR REPLACE FUNCTION facturacion.compragrabaposteriornuevo(p_idcompra integer) RETURNS void LANGUAGE sql AS $$
+  SELECT
+$$;

@@ -786,7 +786,7 @@ namespace Garvefen
                     // The dialog receives the same path and com code as the external tool. A
                     // result other than OK, or any exception, only shows a message. The method
                     // then still goes on to ProximoId.
-                    using (var f = new FactElectComprobante(rutaexa + clave + ".xml ", Convert.ToInt32(com.ToString()),
+                    using (var f = new FactElectComprobanteLote(rutaexa + clave + ".xml ", Convert.ToInt32(com.ToString()),
                         idc, 0, 0))
                     {
                         if (DialogResult.OK != f.ShowDialog())

@@ -122,6 +122,7 @@ namespace Garvefen
                 int idTipoFactura = Convert.ToInt32(drTipo["idTipoFactura"]);
                 ventas.DropDownItems.Add(Convert.ToString(drTipo["Nombre"]), null, (s, e) => Abre(new Compra(idTipoFactura)));
             }
+            ventas.DropDownItems.Add("P&unto de venta", null, (s, e) => Abre(new CompraPosN(1)));
             ventas.DropDownItems.Add("&Plazos", null, (s, e) => new CompraPlazo().ShowDialog(this));
             ventas.DropDownItems.Add("Busca &Importación", null, (s, e) => new BuscaImportacionN().ShowDialog(this));
             ventas.DropDownItems.Add("&Empresas del inventario consolidado", null, (s, e) => new Mot_Empresas().ShowDialog(this));
@@ -159,6 +160,9 @@ namespace Garvefen
             cobranzas.DropDownItems.Add("Seguimiento de Cobros", null, (s, e) => Abre(new G_SeguimientoPago()));
             cobranzas.DropDownItems.Add("Seguimiento de Clientes", null, (s, e) => Abre(new G_SeguimientoCliente()));
             cobranzas.DropDownItems.Add("Reporte de Comisiones", null, (s, e) => Abre(new RepComisiones()));
+            cobranzas.DropDownItems.Add("Cuentas por Cobrar por Lotes", null, (s, e) => Abre(new PagoLotes(1)));
+            cobranzas.DropDownItems.Add("Cuentas por Pagar por Lotes", null, (s, e) => Abre(new PagoLotes(4)));
+            cobranzas.DropDownItems.Add("Cobros por Lotes", null, (s, e) => Abre(new PagoLotesC(1)));
             var contabilidad = new ToolStripMenuItem("C&ontabilidad");
             this.menu.Items.Add(contabilidad);
             contabilidad.DropDownItems.Add("Sub-Áreas", null, (s, e) => new AI_SubArea(1).ShowDialog(this));
@@ -175,6 +179,11 @@ namespace Garvefen
             contabilidad.DropDownItems.Add("Busca Depósitos", null, (s, e) => Abre(new DepositoBusca()));
             contabilidad.DropDownItems.Add("Balance Colombia", null, (s, e) => Abre(new BalanceColombia()));
             contabilidad.DropDownItems.Add("Comprobantes Electrónicos", null, (s, e) => Abre(new FactElectComprobanteLote()));
+            contabilidad.DropDownItems.Add("Asientos", null, (s, e) => Abre(new AsientoNuevo()));
+            contabilidad.DropDownItems.Add("Anexo SRI", null, (s, e) => Abre(new AnexoSRI()));
+            contabilidad.DropDownItems.Add("Verifica Anexo Transaccional", null, (s, e) =>
+                Abre(new AnexoTransVerifica(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), DateTime.Today, 0, true, false)));
+            contabilidad.DropDownItems.Add("Verifica Formulario 104", null, (s, e) => Abre(new F_104_Verifica()));
             var inventario = new ToolStripMenuItem("&Inventario");
             this.menu.Items.Add(inventario);
             inventario.DropDownItems.Add("&Tipos de pack", null, (s, e) => Abre(new P_Pack_Tipo()));
@@ -190,6 +199,7 @@ namespace Garvefen
             inventario.DropDownItems.Add("Reporte de activos &fijos", null, (s, e) => Abre(new RepActivoFijo()));
             inventario.DropDownItems.Add("&Horas por cliente", null, (s, e) => Abre(new ClienteHoras()));
             inventario.DropDownItems.Add("&Búsqueda general", null, (s, e) => Abre(new FrmBusqueda()));
+            inventario.DropDownItems.Add("Plan de pro&ducción", null, (s, e) => Abre(new ProdPlanGeneral()));
             this.Controls.Add(this.menu);
             this.MainMenuStrip = this.menu;
             this.IsMdiContainer = true;

@@ -67,7 +67,6 @@ namespace Garvefen
         private int idDetNegociacion;
         private double desembolso;
         private double saldo;
-        System.Globalization.CultureInfo us;
 
         /// <summary>
         /// All checks run and every failing field gets its own error, rather than stopping at the

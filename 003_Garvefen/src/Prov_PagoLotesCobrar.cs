@@ -18,18 +18,14 @@ namespace Garvefen
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ImageList imageList;
         private System.Windows.Forms.Label label2;
-        private C1.Data.C1DataSet cdsPagoLote;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.ErrorProvider errorProvider;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
-        private C1.Data.C1DataSet cdsAsiento;
         private C1.Data.C1DataSet cdsSeteoF;
         private DevExpress.XtraEditors.SimpleButton btRetencion;
-        private C1.Data.C1DataSet cdsAsignaCuenta;
         private C1.Data.C1DataSet cdsSeteo;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label10;
@@ -37,16 +33,7 @@ namespace Garvefen
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.ImageList imageList1;
         private System.Windows.Forms.Label label12;
-        private DevExpress.XtraEditors.DateEdit txtFecha;
-        private DevExpress.XtraEditors.DateEdit cmbVencimiento;
-        private DevExpress.XtraEditors.LookUpEdit cmbFormaPago;
-        private DevExpress.XtraEditors.LookUpEdit cmbBanco;
-        private DevExpress.XtraEditors.LookUpEdit cmbCuentaCorr;
-        private DevExpress.XtraEditors.TextEdit txtReferencia;
-        private DevExpress.XtraEditors.TextEdit txtNotas;
-        private DevExpress.XtraEditors.TextEdit txtCheque;
         private DevExpress.XtraEditors.TextEdit txtAsiento;
-        private DevExpress.XtraEditors.TextEdit txtComprobante;
         private DevExpress.XtraEditors.SimpleButton btCruceF;
         private DevExpress.XtraEditors.SimpleButton btReserva;
         private DevExpress.XtraEditors.SimpleButton btCash;
@@ -55,45 +42,30 @@ namespace Garvefen
         private DevExpress.XtraEditors.SimpleButton btFactura;
         private DevExpress.XtraEditors.SimpleButton btAsiRet;
         private DevExpress.XtraEditors.SimpleButton btAsiento;
-        private C1.Data.C1DataSet cdsRegion;
         private DevExpress.XtraEditors.SimpleButton btFiltro;
         private DevExpress.XtraEditors.SimpleButton btAgregar;
         private DevExpress.XtraEditors.SimpleButton btDeposito;
-        private C1.Data.C1DataSet cdsCuentaCorr;
         private C1.Data.C1DataSet cdsCliente;
         private C1.Data.C1DataSet cdsCompraTabla;
         private DevExpress.XtraEditors.SimpleButton btAuditoria;
-        private DevExpress.XtraEditors.TextEdit txtTotalReserv;
         /// <summary>
         /// Protected, unlike the other editors, so a form derived from this one can read or set
         /// this value directly.
         /// </summary>
-        protected DevExpress.XtraEditors.TextEdit txtDeseado;
-        private DevExpress.XtraEditors.TextEdit txtTotal;
-        private DevExpress.XtraEditors.CheckEdit chkAChequePosf;
         private DevExpress.XtraEditors.CheckEdit chkAsiento;
-        private DevExpress.XtraEditors.CheckEdit chkChequePosf;
-        private DevExpress.XtraEditors.TextEdit idPagoLote;
         private DevExpress.XtraEditors.TextEdit txtIdAsiento;
         private DevExpress.XtraEditors.CheckEdit chkReserva;
         private DevExpress.XtraEditors.TextEdit txtIdAsiRetL;
         private DevExpress.XtraEditors.LookUpEdit cmbProyecto;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label14;
-        private DevExpress.XtraEditors.CheckEdit chkIncluyenombre;
-        private DevExpress.XtraEditors.CheckEdit chkDesglosa;
         private DevExpress.XtraEditors.LookUpEdit cmbSucursal;
         private DevExpress.XtraGrid.GridControl grdPago;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvPago;
-        private DevExpress.XtraGrid.GridControl grdReserva;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvReserva;
-        private DevExpress.XtraEditors.SearchLookUpEdit cmbCliente;
         private DevExpress.XtraGrid.Views.Grid.GridView grvCliente;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
         private DevExpress.XtraEditors.LookUpEdit cmbClienteL;
-        private DevExpress.XtraEditors.SearchLookUpEdit cmbCobrador;
         private DevExpress.XtraGrid.Views.Grid.GridView grvCobradorCOmbo;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
@@ -101,8 +73,6 @@ namespace Garvefen
         private DevExpress.XtraEditors.SplitContainerControl spcGrande;
         private System.Windows.Forms.GroupBox gbCash;
         private DevExpress.XtraEditors.CheckEdit chkIncReserv;
-        private DevExpress.XtraGrid.GridControl grdResultado;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvResultado;
         private DevExpress.XtraGrid.Columns.GridColumn colidPagoR;
         private DevExpress.XtraGrid.Columns.GridColumn colidPagoLoteR;
         private DevExpress.XtraGrid.Columns.GridColumn colidCompraR;
@@ -120,7 +90,6 @@ namespace Garvefen
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cmbNumCuentaR;
         private DevExpress.XtraGrid.Columns.GridColumn colidSucursalR;
         private DevExpress.XtraGrid.Columns.GridColumn colFecha1;
-        private DevExpress.XtraGrid.Columns.GridColumn colPagoR;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtValor;
         private DevExpress.XtraGrid.Columns.GridColumn colInteresR;
         private DevExpress.XtraGrid.Columns.GridColumn colConceptoR;
@@ -167,7 +136,6 @@ namespace Garvefen
         private DevExpress.XtraGrid.Columns.GridColumn colPagoDesembolsoR;
         private DevExpress.XtraGrid.Columns.GridColumn colidDetNegociacionR;
         private DevExpress.XtraGrid.Columns.GridColumn colidNegociacionR;
-        private TelriZo.TelriZo barraDato1;
         /// <summary>
         /// Protected like txtDeseado, so a derived form can reach this editor.
         /// </summary>
@@ -177,15 +145,13 @@ namespace Garvefen
         private DevExpress.XtraEditors.SimpleButton btQuitar;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
         private System.Windows.Forms.Label label15;
-        private DevExpress.XtraEditors.TextEdit tbVTotal;
-        private DevExpress.XtraEditors.TextEdit txtCodigo;
 
-        int IdTipoFactura, iIdPagoLote;
+        int iIdPagoLote;
         /// <summary>
         /// All three rows start as null for each new form and stay null until code assigns them, so
         /// any read before that assignment gets null.
         /// </summary>
-        C1.Data.C1DataRow drPagoLote, drSeteoF, drSeteo;
+        C1.Data.C1DataRow drSeteo;
         /// <summary>
         /// Each form instance creates its own Acceso when it is constructed, and that instance
         /// lives as long as the form.
@@ -199,14 +165,13 @@ namespace Garvefen
         /// Double like the negotiation amounts below, with the same rounding behaviour when these
         /// values are added or compared.
         /// </summary>
-        double sFactNegoc, anticipo;
         //Datos para pagar negociaciones
-        private int idNegociacion, idDetNegociacion, idPlazoCliente;
+        private int idPlazoCliente;
         /// <summary>
         /// These amounts are double, so sums built from them carry binary floating-point rounding
         /// and may not match decimal figures exactly.
         /// </summary>
-        private double idporcNegocCliente, idAnticipo, desembolso, saldo;  
+        private double idporcNegocCliente, idAnticipo;
 
         /// <summary>
         /// Limpiar los recursos que se estén utilizando.

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using Garvefen;
 using Xunit;
 
@@ -14,13 +15,296 @@ namespace Garvefen.Tests
     /// The accounting and tax documents (AsientoNuevo, IngresoAT, EgresoATNuevo, PagoLotes, PagoLotesC, the SRI annexes,
     /// FactElectClave, FimaElectronica) on the SQL Server and SRI stand-ins, under xvfb-run.
     /// </summary>
-    public partial class ContaTests : IDisposable
+    public class ContaTests
     {
-        public void Dispose()
+        static void Escribe(Form frm, string campo, object valor)
         {
-            Responde(() => { foreach (Form abierto in Application.OpenForms.Cast<Form>().ToList()) abierto.Close(); });
+            var editor = Campo<Control>(frm, campo);
+            editor.Focus();
+            editor.GetType().GetProperty("EditValue").SetValue(editor, valor);
+            frm.SelectNextControl(editor, true, true, true, true);
         }
 
+        static void Pulsa(Control bar, string nombre)
+        {
+            ((Button)bar.Controls.Find(nombre, true)[0]).PerformClick();
+            Application.DoEvents();
+        }
+
+        // The texts the form's error provider holds for its controls.
+        static string Errores(Form frm, string stProveedor = "errorProvider")
+        {
+            var ep = Campo<object>(frm, stProveedor);
+            var todos = new List<Control>();
+            Action<Control> junta = null;
+            junta = c => { foreach (Control h in c.Controls) { todos.Add(h); junta(h); } };
+            junta(frm);
+            return string.Join("; ", todos.Select(c => c.Name + "=" + (string)ep.GetType().GetMethod("GetError").Invoke(ep, new object[] { c })).Where(t => !t.EndsWith("=")));
+        }
+
+        // Runs abre, which shows a dialog T modally; once T is up, runs accion on it (answering message boxes OK and
+        // keeping their texts in mensajes). Returns the dialog.
+        static T EnDialogo<T>(Action abre, Action<T> accion, List<string> mensajes) where T : Form
+        {
+            T dialogo = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form abierto in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (abierto is T && dialogo == null && abierto.Visible)
+                    {
+                        dialogo = (T)abierto;
+                        dialogo.BeginInvoke((Action)(() =>
+                        {
+                            try { accion(dialogo); }
+                            catch (Exception ex) { mensajes.Add("excepción: " + ex); }
+                            finally { if (dialogo.Visible) dialogo.Close(); }
+                        }));
+                        return;
+                    }
+                    if (abierto.Modal && !(abierto is T))
+                    {
+                        mensajes.Add(abierto.Text + ": " + abierto.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(abierto));
+                        abierto.DialogResult = DialogResult.OK;
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            try { abre(); }
+            finally { timer.Dispose(); }
+            return dialogo;
+        }
+
+        static int Cuenta(string stCodigo)
+        {
+            Escalar("Contabilidad", "Insert Into Cuenta (Codigo, Descripcion, Grupo, Borrar) Values (@v0, @v0, 0, 0)", stCodigo);
+            return Convert.ToInt32(Escalar("Contabilidad", "Select idCuenta From Cuenta Where Codigo = @v0", stCodigo));
+        }
+
+        static int Cliente(string stNombre, bool bProveedor)
+        {
+            Escalar("Facturacion", "Insert Into Cliente (Nombre, Codigo, Proveedor, Ambos, Borrar) Values (@v0, @v0, @v1, 0, 0)", stNombre, bProveedor);
+            return Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", stNombre));
+        }
+
+        // A document of the kind idTipoFactura for a new customer (or supplier): 100 taxed at 15% and nothing untaxed.
+        static int Documento(string numero, int idTipoFactura, bool bProveedor)
+        {
+            int idCliente = Cliente(numero, bProveedor);
+            Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, SubtotalIva, SubtotalExcento, Descuento, Descuento0, Flete, Iva, Total, Borrar) Values (@v0, @v1, @v2, @v3, 100, 0, 0, 0, 0, 15, 115, 0)",
+                numero, DateTime.Today, idCliente, idTipoFactura);
+            return Convert.ToInt32(Escalar("Facturacion", "Select idCompra From Compra Where Numero = @v0", numero));
+        }
+
+        [Fact]
+        public void IngresoAT_RetencionRecibidaDeUnaFacturaSeGraba()
+        {
+            string numero = Unico("IR");
+            int idCompra = Documento(numero, 1, false);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                string errores = null;
+                // As the sales screen opens it once the invoice is saved.
+                var frm = EnDialogo<IngresoAT>(() => { using (var ing = new IngresoAT()) { ing.IdFactura = idCompra; ing.ShowDialog(menu); } }, f =>
+                {
+                    Escribe(f, "txtCodRet", "000123");
+                    Escribe(f, "txtSerieRet", "001001");
+                    Escribe(f, "cmbPorcIvaRet", 1);
+                    var grv = Campo<GridView>(f, "grvRenta");
+                    grv.AddNewRow();
+                    grv.SetRowCellValue(grv.FocusedRowHandle, "idRetRenta", 1);
+                    grv.SetRowCellValue(grv.FocusedRowHandle, "Base", 100.0);
+                    Campo<Button>(f, "btAceptar").PerformClick();
+                    errores = Errores(f);
+                }, mensajes);
+
+                Assert.True(frm.DialogResult == DialogResult.OK, string.Join("\n", mensajes) + errores);
+                int idRetencion = Convert.ToInt32(Escalar("Contabilidad", "Select idRetencion From Retencion Where idCompra = @v0", idCompra));
+                Assert.Equal("000123", Escalar("Contabilidad", "Select Codigo From Retencion Where idRetencion = @v0", idRetencion));
+                Assert.Equal(1, Convert.ToInt32(Escalar("Contabilidad", "Select IngresoEgreso From Retencion Where idRetencion = @v0", idRetencion)));
+                Assert.Equal(10.0, Convert.ToDouble(Escalar("Contabilidad", "Select Retenido From RetDetalle Where idRetencion = @v0", idRetencion)));
+            }
+            finally { Cierra(menu); }
+        }
+
+        [Fact]
+        public void EgresoATNuevo_RetencionEmitidaDeUnaCompraSeGraba()
+        {
+            string numero = Unico("ER");
+            int idCompra = Documento(numero, 4, true);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                string errores = null;
+                // As the purchase screen opens it (EgresoAT is EgresoATNuevo) once the purchase is saved.
+                var frm = EnDialogo<EgresoATNuevo>(() => { using (var egreso = new EgresoATNuevo()) { egreso.IdFactura = idCompra; egreso.ShowDialog(menu); } }, f =>
+                {
+                    Escribe(f, "txtCodRet", "000000777");
+                    Escribe(f, "txtSerieRet", "001001");
+                    Escribe(f, "cmbPorcIvaRet", 1);
+                    // The line's code and base, then its base typed in the grid (the screen works out what is withheld).
+                    var linea = Campo<C1.Data.C1DataSet>(f, "cdsRetDetalle").TableViews["RetDetalle"].AddNew();
+                    linea["idRetencion"] = int.Parse(Campo<Control>(f, "txtIdRet").Text);
+                    linea["idRetRenta"] = 2;
+                    linea["Base"] = 0.0;
+                    linea["Retenido"] = 0.0;
+                    var grv = Campo<GridView>(f, "grvRenta");
+                    grv.SetRowCellValue(grv.RowCount - 1, "Base", 100.0);
+                    Campo<Button>(f, "btAceptar").PerformClick();
+                    errores = Errores(f);
+                }, mensajes);
+
+                Assert.True(frm.DialogResult == DialogResult.OK, string.Join("\n", mensajes) + errores);
+                int idRetencion = Convert.ToInt32(Escalar("Contabilidad", "Select idRetencion From Retencion Where idCompra = @v0", idCompra));
+                Assert.Equal(2, Convert.ToInt32(Escalar("Contabilidad", "Select IngresoEgreso From Retencion Where idRetencion = @v0", idRetencion)));
+                Assert.Equal(1.75, Convert.ToDouble(Escalar("Contabilidad", "Select Retenido From RetDetalle Where idRetencion = @v0", idRetencion)));
+                Assert.Equal(4.5 + 1.75, Convert.ToDouble(Escalar("Facturacion", "Select Retenido From Pago Where idCompra = @v0 And PagoxRet = 1", idCompra)), 2);
+            }
+            finally { Cierra(menu); }
+        }
+
+        // A bank, one of the company's accounts there, a form of payment and a collector: what a batch payment names.
+        static int[] DatosDePago(string nombre)
+        {
+            Escalar("Contabilidad", "Insert Into Banco (Nombre, Borrar) Values (@v0, 0)", nombre);
+            int idBanco = Convert.ToInt32(Escalar("Contabilidad", "Select idBanco From Banco Where Nombre = @v0", nombre));
+            int idCuenta = Cuenta(nombre + "B");
+            Escalar("Contabilidad", "Insert Into CuentaCorriente (NumCuenta, idBanco, idCuenta) Values (@v0, @v1, @v2)", nombre, idBanco, idCuenta);
+            int idCuentaCorriente = Convert.ToInt32(Escalar("Contabilidad", "Select idCuentaCorriente From CuentaCorriente Where NumCuenta = @v0", nombre));
+            Escalar("Facturacion", "Insert Into CompraFormaPago (FormaPago, Borrar) Values (@v0, 0)", nombre);
+            int idFormaPago = Convert.ToInt32(Escalar("Facturacion", "Select idFormaPago From CompraFormaPago Where FormaPago = @v0", nombre));
+            Escalar("Personal", "Insert Into Personal (Nombre, Apellido) Values (@v0, 'Cobrador')", nombre);
+            int idPersonal = Convert.ToInt32(Escalar("Personal", "Select idPersonal From Personal Where Nombre = @v0", nombre));
+            return new[] { idBanco, idCuentaCorriente, idFormaPago, idPersonal };
+        }
+
+        [Fact]
+        public void PagoLotes_CobroDeDosFacturasSeGraba()
+        {
+            string numero = Unico("PL");
+            int idCompra1 = Documento(numero + "A", 1, false);
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Compra Where idCompra = @v0", idCompra1));
+            Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, SubtotalIva, SubtotalExcento, Descuento, Descuento0, Flete, Iva, Total, Saldo, Borrar) Values (@v0, @v1, @v2, 1, 100, 0, 0, 0, 0, 15, 115, 115, 0)",
+                numero + "B", DateTime.Today, idCliente);
+            Escalar("Facturacion", "Update Compra Set Saldo = Total Where idCliente = @v0", idCliente);
+            int[] pago = DatosDePago(numero);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Cuentas por Cobrar por Lotes", mensajes);
+                var bar = Campo<Control>(frm, "barraDato1");
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
+                Escribe(frm, "cmbCliente", idCliente);
+                Escribe(frm, "cmbBanco", pago[0]);
+                Escribe(frm, "cmbCuentaCorr", pago[1]);
+                Escribe(frm, "cmbFormaPago", pago[2]);
+                Escribe(frm, "cmbCobrador", pago[3]);
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btFiltro").PerformClick()));
+                var grv = Campo<GridView>(frm, "grvPago");
+                grv.SelectAll();
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btAgregar").PerformClick()));
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
+
+                Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
+                Assert.Equal(2, Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From Pago p Join Compra c On c.idCompra = p.idCompra Where c.idCliente = @v0 And p.idPagoLote Is Not Null", idCliente)));
+                Assert.Equal(230.0, Convert.ToDouble(Escalar("Facturacion", "Select Total From PagoLote Where idPagoLote = (Select Max(idPagoLote) From Pago p Join Compra c On c.idCompra = p.idCompra Where c.idCliente = @v0)", idCliente)));
+                Assert.Equal(0.0, Convert.ToDouble(Escalar("Facturacion", "Select Sum(Saldo) From Compra Where idCliente = @v0", idCliente)), 2);
+            }
+            finally { Cierra(menu); }
+        }
+
+        static Form AbreDesdeMenu(MenuGarvefen menu, string stItem, List<string> mensajes)
+        {
+            mensajes.AddRange(Responde(() =>
+            {
+                menu.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
+                    .First(i => i.Text.Replace("&", "") == stItem).PerformClick();
+                Application.DoEvents();
+            }));
+            return menu.MdiChildren.Last();
+        }
+
+        // Closes the screens the test opened and the menu, answering what they ask.
+        static void Cierra(MenuGarvefen menu)
+        {
+            Responde(() => { foreach (Form abierto in Application.OpenForms.Cast<Form>().ToList()) if (abierto != menu) abierto.Close(); menu.Close(); });
+        }
+
+        // A new entry of two lines (debit and credit of 25.50) typed on Asientos; bCuadra false credits 20 only.
+        static Form AsientoDeDosLineas(MenuGarvefen menu, string nombre, bool bCuadra, List<string> mensajes, out int idDebe, out int idHaber, out int idCliente)
+        {
+            idDebe = Cuenta(nombre + "D");
+            idHaber = Cuenta(nombre + "H");
+            idCliente = Cliente(nombre, false);
+            Escalar("Facturacion", "Insert Into Proyecto (Nombre, CentroCosto) Values (@v0, @v0)", nombre);
+            int idProyecto = Convert.ToInt32(Escalar("Facturacion", "Select idProyecto From Proyecto Where Nombre = @v0", nombre));
+            Escalar("Facturacion", "Insert Into SubProyecto (Nombre, idProyecto) Values (@v0, @v1)", nombre, idProyecto);
+            int idSubProyecto = Convert.ToInt32(Escalar("Facturacion", "Select idSubProyecto From SubProyecto Where Nombre = @v0", nombre));
+            var frm = AbreDesdeMenu(menu, "Asientos", mensajes);
+            var bar = Campo<Control>(frm, "barraDato1");
+            mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
+            Escribe(frm, "cmbPersona", idCliente);
+            Escribe(frm, "cmbTipo", 1);
+            var grv = Campo<GridView>(frm, "grvAsiento");
+            foreach (var linea in new[] { new object[] { idDebe, 25.5, 0.0 }, new object[] { idHaber, 0.0, bCuadra ? 25.5 : 20.0 } })
+            {
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, "idCuenta", linea[0]);
+                grv.SetRowCellValue(grv.FocusedRowHandle, "Debe", linea[1]);
+                grv.SetRowCellValue(grv.FocusedRowHandle, "Haber", linea[2]);
+                grv.SetRowCellValue(grv.FocusedRowHandle, "idProyecto", idProyecto);
+                grv.SetRowCellValue(grv.FocusedRowHandle, "idSubProyecto", idSubProyecto);
+            }
+            mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
+            return frm;
+        }
+
+        [Fact]
+        public void Asientos_DosLineasSeGraban()
+        {
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                int idDebe, idHaber, idCliente;
+                var frm = AsientoDeDosLineas(menu, Unico("AS"), true, mensajes, out idDebe, out idHaber, out idCliente);
+
+                Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
+                int idAsiento = Convert.ToInt32(Escalar("Contabilidad", "Select Max(idAsiento) From AsientoDetalle Where idCuenta = @v0", idDebe));
+                Assert.Equal(2, Convert.ToInt32(Escalar("Contabilidad", "Select Count(*) From AsientoDetalle Where idAsiento = @v0", idAsiento)));
+                Assert.Equal(25.5, Convert.ToDouble(Escalar("Contabilidad", "Select Haber From AsientoDetalle Where idAsiento = @v0 And idCuenta = @v1", idAsiento, idHaber)));
+                Assert.Equal(idCliente, Convert.ToInt32(Escalar("Contabilidad", "Select idCliente From Asiento Where idAsiento = @v0", idAsiento)));
+                Assert.StartsWith("D", (string)Escalar("Contabilidad", "Select CodAsiento From Asiento Where idAsiento = @v0", idAsiento));
+            }
+            finally { Cierra(menu); }
+        }
+
+        [Fact]
+        public void Asientos_DescuadradoMarcaLaDiferenciaYNoSeGraba()
+        {
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                int idDebe, idHaber, idCliente;
+                var frm = AsientoDeDosLineas(menu, Unico("AD"), false, mensajes, out idDebe, out idHaber, out idCliente);
+
+                Assert.Contains("diferencia de 5.50", Errores(frm).Replace(",", "."));
+                Assert.Equal(0, Convert.ToInt32(Escalar("Contabilidad", "Select Count(*) From AsientoDetalle Where idCuenta = @v0", idDebe)));
+            }
+            finally { Cierra(menu); }
+        }
         static T Campo<T>(object o, string nombre)
         {
             return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);

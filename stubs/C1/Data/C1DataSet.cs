@@ -17,7 +17,7 @@ namespace C1.Data
         private SchemaObjects.Schema _schema;
         private DataSet _data;
         private C1TableViewCollection _tableViews;
-        private bool _initializing, _filled, _positionsHooked;
+        private bool _initializing, _filled, _positionsHooked, _aliasesSynced;
 
         public string DataLibrary { get; set; }
         public string DataLibraryUrl { get; set; }
@@ -137,6 +137,7 @@ namespace C1.Data
             }
             _filled = true;
             HookPositions();
+            SyncAliases();
             // As on .NET, a bound list that the fill takes from no rows to rows has its first row current (mono leaves it at -1,
             // so the controls bound to it would show and take nothing).
             if (BindingContextCtrl != null)
@@ -263,6 +264,7 @@ namespace C1.Data
             // The current row is reported from the start, filled or not (a screen may add its first row itself).
             if (_data == null && DataSetDef != null) Build();
             if (_data != null) HookPositions();
+            if (_data != null) SyncAliases();
         }
 
         bool IListSource.ContainsListCollection { get { return true; } }
@@ -273,12 +275,33 @@ namespace C1.Data
             return new DataSetList(Data);
         }
 
+        // A table view has one current row: the form's controls bound to it by its name and by "_" + name follow the same row.
+        private void SyncAliases()
+        {
+            if (_aliasesSynced || BindingContextCtrl == null) return;
+            _aliasesSynced = true;
+            foreach (string name in _tableViews.Keys)
+            {
+                BindingManagerBase a = BindingContextCtrl.BindingContext[this, name], b = BindingContextCtrl.BindingContext[this, "_" + name];
+                EventHandler ab = (s, e) => { if (a.Position < b.Count && b.Position != a.Position) b.Position = a.Position; };
+                EventHandler ba = (s, e) => { if (b.Position < a.Count && a.Position != b.Position) a.Position = b.Position; };
+                a.PositionChanged += ab;
+                a.CurrentChanged += ab;
+                b.PositionChanged += ba;
+                b.CurrentChanged += ba;
+                // A value written into the current row shows in the controls of both names.
+                ((CurrencyManager)a).ItemChanged += (s, e) => { if (b.Position == a.Position) foreach (Binding binding in b.Bindings) binding.ReadValue(); };
+                ((CurrencyManager)b).ItemChanged += (s, e) => { if (b.Position == a.Position) foreach (Binding binding in a.Bindings) binding.ReadValue(); };
+            }
+        }
+
         // Reports the current row of each table view of the form's BindingContext.
         private void HookPositions()
         {
             if (_positionsHooked || BindingContextCtrl == null || PositionChanged == null) return;
             _positionsHooked = true;
-            foreach (string name in _tableViews.Keys)
+            // Each table view's row is reported under both the names the controls bind it by (name and "_" + name).
+            foreach (string name in _tableViews.Keys.SelectMany(n => new[] { n, "_" + n }).ToList())
             {
                 BindingManagerBase manager = BindingContextCtrl.BindingContext[this, name];
                 // A row added through the manager becomes current without a position change event on mono: CurrentChanged reports it.

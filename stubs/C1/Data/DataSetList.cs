@@ -1,4 +1,4 @@
-// Stands in for the list that a ComponentOne C1.Data C1DataSet gives to WinForms binding: its table views, each also as "_" + name (the view on its own, as the screens' DataMember "_Compra.Compra - DetCompra" names it).
+// Stands in for the list that a ComponentOne C1.Data C1DataSet gives to WinForms binding: its table views, each also as "_" + name (the view on its own, as the screens' DataMember "_Compra.Compra - DetCompra" names it); both names give one list, as a table view has one current row.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -10,6 +10,7 @@ namespace C1.Data
     internal class DataSetList : IList, ITypedList
     {
         private readonly DataViewManager _manager;
+        private readonly System.Collections.Generic.Dictionary<string, object> _views = new System.Collections.Generic.Dictionary<string, object>();
 
         internal DataSetList(DataSet data)
         {
@@ -24,7 +25,8 @@ namespace C1.Data
             if (listAccessors != null && listAccessors.Length > 0)
                 return typed.GetItemProperties(listAccessors.Select(a => a is Alias ? ((Alias)a).Real : a).ToArray());
             PropertyDescriptorCollection tables = typed.GetItemProperties(null);
-            return new PropertyDescriptorCollection(tables.Cast<PropertyDescriptor>().Concat(tables.Cast<PropertyDescriptor>().Select(t => new Alias(t))).ToArray());
+            return new PropertyDescriptorCollection(tables.Cast<PropertyDescriptor>().Select(t => new Alias(this, t, t.Name))
+                .Concat(tables.Cast<PropertyDescriptor>().Select(t => new Alias(this, t, "_" + t.Name))).ToArray());
         }
 
         public string GetListName(PropertyDescriptor[] listAccessors)
@@ -50,8 +52,11 @@ namespace C1.Data
 
         private class Alias : PropertyDescriptor
         {
-            internal Alias(PropertyDescriptor real) : base("_" + real.Name, null)
+            private readonly DataSetList _owner;
+
+            internal Alias(DataSetList owner, PropertyDescriptor real, string name) : base(name, null)
             {
+                _owner = owner;
                 Real = real;
             }
 
@@ -60,7 +65,12 @@ namespace C1.Data
             public override bool IsReadOnly { get { return Real.IsReadOnly; } }
             public override Type PropertyType { get { return Real.PropertyType; } }
             public override bool CanResetValue(object component) { return false; }
-            public override object GetValue(object component) { return Real.GetValue(component); }
+            public override object GetValue(object component)
+            {
+                object view;
+                if (!_owner._views.TryGetValue(Real.Name, out view)) _owner._views[Real.Name] = view = Real.GetValue(component);
+                return view;
+            }
             public override void ResetValue(object component) { }
             public override void SetValue(object component, object value) { Real.SetValue(component, value); }
             public override bool ShouldSerializeValue(object component) { return false; }

@@ -1,4 +1,5 @@
-// Stands in for DevExpress.XtraTab.XtraTabControl: a Windows Forms tab control whose TabPages hide the pages that are not PageVisible.
+// Stands in for DevExpress.XtraTab.XtraTabControl: a Windows Forms tab control whose TabPages hide the pages that are not PageVisible
+// (a hidden page stays in the control's binding context, so its controls still show and take their data).
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -43,6 +44,25 @@ namespace DevExpress.XtraTab
             if (selected != null && base.TabPages.Contains(selected))
             {
                 SelectedTab = selected;
+            }
+            BindHiddenPages();
+        }
+
+        protected override void OnBindingContextChanged(System.EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            BindHiddenPages();
+        }
+
+        private void BindHiddenPages()
+        {
+            if (BindingContext == null) return;
+            foreach (XtraTabPage page in TabPages)
+            {
+                if (!page.PageVisible && page.BindingContext != BindingContext)
+                {
+                    page.BindingContext = BindingContext;
+                }
             }
         }
 

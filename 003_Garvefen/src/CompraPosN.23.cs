@@ -712,7 +712,7 @@ namespace Garvefen
             if ((int)(cmbTipoCompra.EditValue) == 4 || (int)(cmbTipoCompra.EditValue) == 6 ||
                 (int)(cmbTipoCompra.EditValue) == 28)
             {
-                using (EgresoAT egreso = new EgresoAT())
+                using (EgresoATNuevo egreso = new EgresoATNuevo())
                 {
                     egreso.IdFactura = (int)(txtIdCompra.EditValue);
                     egreso.drFactura = drCompra;
