@@ -9,6 +9,7 @@ ALTER TABLE facturacion.detcompra ADD COLUMN IF NOT EXISTS idubicacion integer;
 INSERT INTO facturacion.compranumero (idtipofactura, nombre, abrev, codigo, automatico, numero, signo, visible)
 SELECT 1, 'Factura', 'FAC', '01', true, 0, -1, true
 WHERE NOT EXISTS (SELECT 1 FROM facturacion.compranumero n WHERE n.idtipofactura = 1);
+SELECT setval(pg_get_serial_sequence('facturacion.compranumero', 'idtipofactura'), (SELECT max(idtipofactura) FROM facturacion.compranumero));
 
 -- The user's rights on it (Compra.Seguridades): entry to the sales invoice (Seguridad 17) and the rights of its role 0403.
 INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)

@@ -347,3 +347,74 @@ CREATE OR REPLACE FUNCTION facturacion.chequesposfechadosvalida(p_idcuentacorrie
 RETURNS TABLE ("Posfechado" integer) LANGUAGE sql STABLE AS $$
   SELECT count(*)::integer FROM contabilidad.cuentacorriente WHERE idcuentacorriente = p_idcuentacorriente AND coalesce(posfechado, false)
 $$;
+
+-- The documents a tax return of the period takes (sales 1, 27 and purchases 4, 28 not deleted), with their bases, VAT and the
+-- withholdings on them; the ids let the verification screens open each document. p_idsucursal 0 is every branch.
+CREATE OR REPLACE FUNCTION facturacion.s4b_documentosperiodo(p_desde varchar, p_hasta varchar, p_idsucursal integer, p_sinventas boolean)
+RETURNS TABLE ("idCompra" integer, "idCliente" integer, "idRetencion" integer, "idGuiaRemision" integer, "idReembolso" integer,
+               "Tipo" varchar, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar, "Ruc" varchar, "BaseIva" double precision,
+               "Base0" double precision, "Iva" double precision, "Total" double precision, "IvaRetenido" double precision,
+               "RentaRetenida" double precision) LANGUAGE sql STABLE AS $$
+  SELECT c.idcompra, c.idcliente, r.idretencion, 0, 0,
+         (CASE WHEN c.idtipofactura IN (1, 27) THEN 'Venta' ELSE 'Compra' END)::varchar, c.fecha, c.numero, cl.nombre, cl.ruc,
+         coalesce(c.subtotaliva, 0), coalesce(c.subtotalexcento, 0), coalesce(c.iva, 0), coalesce(c.total, 0),
+         coalesce(r.ivaretenido, 0) + coalesce(r.ivaretenido1, 0), coalesce(r.rentaretenida, 0) + coalesce(r.rentaretenida1, 0)
+  FROM facturacion.compra c
+  LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  LEFT JOIN LATERAL (SELECT * FROM contabilidad.retencion x WHERE x.idcompra = c.idcompra ORDER BY x.idretencion LIMIT 1) r ON true
+  WHERE coalesce(c.borrar, false) = false AND c.idtipofactura IN (1, 27, 4, 28)
+    AND (NOT p_sinventas OR c.idtipofactura IN (4, 28))
+    AND c.fecha::date BETWEEN to_date(p_desde, 'YYYYMMDD') AND to_date(p_hasta, 'YYYYMMDD')
+    AND (coalesce(p_idsucursal, 0) = 0 OR c.idsucursal = p_idsucursal)
+  ORDER BY c.fecha, c.idcompra
+$$;
+
+-- Exec Formulario104VerificaXML 'desde', 'hasta', idSucursal: what the VAT return (form 104) of the period takes.
+DROP FUNCTION IF EXISTS facturacion.formulario104verificaxml(varchar, varchar, integer);
+CREATE FUNCTION facturacion.formulario104verificaxml(p_desde varchar, p_hasta varchar, p_idsucursal integer)
+RETURNS TABLE ("idCompra" integer, "idCliente" integer, "idRetencion" integer, "idGuiaRemision" integer, "idReembolso" integer,
+               "Tipo" varchar, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar, "Ruc" varchar, "BaseIva" double precision,
+               "Base0" double precision, "Iva" double precision, "Total" double precision, "IvaRetenido" double precision,
+               "RentaRetenida" double precision) LANGUAGE sql STABLE AS $$
+  SELECT * FROM facturacion.s4b_documentosperiodo(p_desde, p_hasta, p_idsucursal, false)
+$$;
+
+-- Exec ATSVerificaXML 'desde', 'hasta', idSucursal, sinVentas (and the older ATSVerificaXML without it): what the transactional
+-- annex (ATS) of the period takes; sinVentas 1 leaves the sales out.
+DROP FUNCTION IF EXISTS facturacion.atsverificaxml(varchar, varchar, integer, integer);
+CREATE FUNCTION facturacion.atsverificaxml(p_desde varchar, p_hasta varchar, p_idsucursal integer, p_sinventas integer DEFAULT 0)
+RETURNS TABLE ("idCompra" integer, "idCliente" integer, "idRetencion" integer, "idGuiaRemision" integer, "idReembolso" integer,
+               "Tipo" varchar, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar, "Ruc" varchar, "BaseIva" double precision,
+               "Base0" double precision, "Iva" double precision, "Total" double precision, "IvaRetenido" double precision,
+               "RentaRetenida" double precision) LANGUAGE sql STABLE AS $$
+  SELECT * FROM facturacion.s4b_documentosperiodo(p_desde, p_hasta, p_idsucursal, coalesce(p_sinventas, 0) = 1)
+$$;
+DROP FUNCTION IF EXISTS facturacion.atsverifica(varchar, varchar, integer);
+CREATE FUNCTION facturacion.atsverifica(p_desde varchar, p_hasta varchar, p_idsucursal integer)
+RETURNS TABLE ("idCompra" integer, "idCliente" integer, "idRetencion" integer, "idGuiaRemision" integer, "idReembolso" integer,
+               "Tipo" varchar, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar, "Ruc" varchar, "BaseIva" double precision,
+               "Base0" double precision, "Iva" double precision, "Total" double precision, "IvaRetenido" double precision,
+               "RentaRetenida" double precision) LANGUAGE sql STABLE AS $$
+  SELECT * FROM facturacion.s4b_documentosperiodo(p_desde, p_hasta, p_idsucursal, false)
+$$;
+
+-- Exec FactElectProcesaArchivo @COMPROBANTE = ..., @SERIE_COMPROBANTE = ..., ...: one line of the SRI's listing of the documents
+-- received (the file Anexo SRI reads), kept in TmpFactElect; dates as the listing gives them (dd/mm/yyyy [hh:mi:ss]).
+DROP FUNCTION IF EXISTS facturacion.factelectprocesaarchivo(varchar, varchar, varchar, varchar, varchar, varchar, varchar, varchar, varchar, varchar, varchar);
+CREATE FUNCTION facturacion.factelectprocesaarchivo(comprobante varchar DEFAULT NULL, serie_comprobante varchar DEFAULT NULL,
+    ruc_emisor varchar DEFAULT NULL, razon_social_emisor varchar DEFAULT NULL, fecha_emision varchar DEFAULT NULL,
+    fecha_autorizacion varchar DEFAULT NULL, tipo_emision varchar DEFAULT NULL, identificacion varchar DEFAULT NULL,
+    identificacion_receptor varchar DEFAULT NULL, clave_acceso varchar DEFAULT NULL, numero_autorizacion varchar DEFAULT NULL)
+RETURNS void LANGUAGE sql AS $$
+  INSERT INTO facturacion.tmpfactelect (numero, ruc, nombre, tipodocumento, numerodocumento, clave, autorizacion, fecha, fechaautorizacion, tipoemision)
+  SELECT coalesce((SELECT max(numero) FROM facturacion.tmpfactelect), 0) + 1, ruc_emisor, razon_social_emisor, comprobante,
+         serie_comprobante, clave_acceso, coalesce(numero_autorizacion, clave_acceso),
+         to_timestamp(nullif(trim(fecha_emision), ''), 'DD/MM/YYYY'), to_timestamp(nullif(trim(fecha_autorizacion), ''), 'DD/MM/YYYY HH24:MI:SS'),
+         tipo_emision
+$$;
+
+-- The seed rows above name their keys: the keys' sequences continue after them.
+SELECT setval(pg_get_serial_sequence('contabilidad.asientotipo', 'idtipoasiento'), (SELECT max(idtipoasiento) FROM contabilidad.asientotipo));
+SELECT setval(pg_get_serial_sequence('contabilidad.monedatipo', 'idtipomoneda'), (SELECT max(idtipomoneda) FROM contabilidad.monedatipo));
+SELECT setval(pg_get_serial_sequence('facturacion.retencioniva', 'idretiva'), (SELECT max(idretiva) FROM facturacion.retencioniva));
+SELECT setval(pg_get_serial_sequence('facturacion.articulosri', 'idarticulosri'), (SELECT max(idarticulosri) FROM facturacion.articulosri));

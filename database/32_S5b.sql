@@ -380,6 +380,7 @@ INSERT INTO facturacion.compranumero (idtipofactura, nombre, abrev, automatico, 
 SELECT v.id, v.nombre, v.abrev, true, 0, false
 FROM (VALUES (51, 'Pagos aprobados de compras', 'PAC'), (52, 'Pagos aprobados de asientos', 'PAA')) v(id, nombre, abrev)
 WHERE NOT EXISTS (SELECT 1 FROM facturacion.compranumero n WHERE n.idtipofactura = v.id);
+SELECT setval(pg_get_serial_sequence('facturacion.compranumero', 'idtipofactura'), (SELECT max(idtipofactura) FROM facturacion.compranumero));
 
 -- The numbering of the follow-ups (G_Numeracion, one row per kind the screens pass as Tipo: 1 customers, 2 suppliers and
 -- sales, 3 collections, 4 payments), automatic.

@@ -431,12 +431,12 @@ namespace Garvefen
             this.cmbTransportistaB.View = this.repositoryItemSearchLookUpEdit1View;
             var panel = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill, AutoScroll = true };
             this.groupBox1.Text = "Orden";
-            this.groupBox1.Size = new System.Drawing.Size(1000, 190);
+            this.groupBox1.Size = new System.Drawing.Size(1000, 200);
             var flujo1 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill };
-            flujo1.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.txtOrden, this.label2, this.cmbFecha, this.label4, this.cmbCliente, this.label5, this.cmbAgencia, this.label6, this.txtOrdCliente, this.label7, this.cmbFechaCliente, this.cmbHoraCliente, this.label8, this.cmbFechaDespacho, this.cmbHoraDespacho, this.label9, this.txtidContrato, this.label10, this.cmbEstado, this.chkAutorizar, this.label11, this.cmbUnidadCliente, this.label12, this.spnCantidadCliente, this.label14, this.spnCostoCliente, this.label17, this.spnTotalCliente, this.label3, this.spnCantidades, this.spnCosto, this.spTotal, this.spnCostoT, this.spnTotal, this.txtObservacion, this.txtMotivo });
+            flujo1.Controls.AddRange(new System.Windows.Forms.Control[] { Par(this.label1, this.txtOrden), Par(this.label2, this.cmbFecha), Par(this.label4, this.cmbCliente), Par(this.label5, this.cmbAgencia), Par(this.label6, this.txtOrdCliente), Par(this.label7, this.cmbFechaCliente), Par(this.cmbHoraCliente), Par(this.label8, this.cmbFechaDespacho), Par(this.cmbHoraDespacho), Par(this.label9, this.txtidContrato), Par(this.label10, this.cmbEstado), Par(this.chkAutorizar), Par(this.label11, this.cmbUnidadCliente), Par(this.label12, this.spnCantidadCliente), Par(this.label14, this.spnCostoCliente), Par(this.label17, this.spnTotalCliente), Par(this.label3, this.spnCantidades), Par(this.spnCosto), Par(this.spTotal), Par(this.spnCostoT), Par(this.spnTotal), Par(this.txtObservacion), Par(this.txtMotivo) });
             this.groupBox1.Controls.Add(flujo1);
             this.groupBox3.Text = "Transporte";
-            this.groupBox3.Size = new System.Drawing.Size(1000, 60);
+            this.groupBox3.Size = new System.Drawing.Size(1000, 90);
             var flujo3 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill };
             flujo3.Controls.AddRange(new System.Windows.Forms.Control[] { this.btContratos, this.btOrdenCliente, this.btTransportista, this.btConductor, this.btVehiculo, this.btGuiaRemision, this.btDescuento, this.btExtraCosto, this.simpleButton1, this.simpleButton2, this.simpleButton3, this.btAuditoria, this.lblContabilizado });
             this.groupBox3.Controls.Add(flujo3);
@@ -449,6 +449,14 @@ namespace Garvefen
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.T_OrdenDespacho_FormClosing);
             this.Load += new System.EventHandler(this.T_OrdenDespacho_Load);
             this.ResumeLayout(false);
+        }
+
+        // A label and its editor, kept side by side in the flow.
+        private static System.Windows.Forms.Control Par(params System.Windows.Forms.Control[] controles)
+        {
+            var par = new System.Windows.Forms.FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = new System.Windows.Forms.Padding(0) };
+            par.Controls.AddRange(controles);
+            return par;
         }
     }
 }

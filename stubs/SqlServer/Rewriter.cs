@@ -132,6 +132,12 @@ namespace SqlServerStandIn
             ["datetime2"] = "timestamp", ["tinyint"] = "smallint", ["uniqueidentifier"] = "uuid", ["money"] = "numeric", ["image"] = "bytea", ["varbinary"] = "bytea",
         };
 
+        // The words a statement begins with; any other word first names a procedure (T-SQL runs "Name args" as EXEC Name args).
+        static readonly HashSet<string> SqlStarts = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        { "SELECT", "WITH", "INSERT", "UPDATE", "DELETE", "MERGE", "VALUES", "TRUNCATE", "CREATE", "DROP", "ALTER", "IF", "WHILE",
+          "RETURN", "GRANT", "REVOKE", "OPEN", "CLOSE", "FETCH", "DEALLOCATE", "RAISERROR", "THROW", "TABLE", "SAVE", "END", "ELSE",
+          "BREAK", "CONTINUE", "USE", "SET", "DECLARE", "BEGIN", "COMMIT", "ROLLBACK", "PRINT", "EXEC", "EXECUTE", "SHOW", "EXPLAIN" };
+
         public static Statement Rewrite(List<Token> t, IList<string> knownParams)
         {
             var st = new Statement();
@@ -156,6 +162,8 @@ namespace SqlServerStandIn
                 case "EXECUTE":
                     return Exec(rest, knownParams, st);
             }
+            if (t[fi].Kind == Tk.Word && !SqlStarts.Contains(st.Kind))
+                return Exec(t.Skip(fi).Where(x => x.Kind != Tk.Ws).ToList(), knownParams, st);
             st.Sql = Render(Transform(st.Kind == "UPDATE" ? UpdateFrom(t) : t), st, knownParams);
             return st;
         }

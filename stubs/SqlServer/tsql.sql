@@ -98,6 +98,8 @@ CREATE OR REPLACE VIEW sys.columns AS
 CREATE OR REPLACE VIEW sys.sql_modules AS
   SELECT p.oid::integer AS object_id, p.prosrc::text AS definition FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
   WHERE n.nspname IN ('empresa', 'facturacion', 'contabilidad', 'personal');
+GRANT USAGE ON SCHEMA sys TO garvefen;
+GRANT SELECT ON ALL TABLES IN SCHEMA sys TO garvefen;
 -- OBJECT_ID('[dbo].[Name]'): the id of that table, view or procedure (as sys.objects gives it).
 CREATE OR REPLACE FUNCTION public.object_id(text) RETURNS integer LANGUAGE sql STABLE AS $$
   SELECT coalesce(

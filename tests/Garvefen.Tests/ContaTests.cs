@@ -89,12 +89,14 @@ namespace Garvefen.Tests
             return Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", stNombre));
         }
 
-        // A document of the kind idTipoFactura for a new customer (or supplier): 100 taxed at 15% and nothing untaxed.
+        // A document of the kind idTipoFactura for a new customer (or supplier): 100 taxed at 15% and nothing untaxed, dated in the
+        // open accounting period (its second week, so that it stays out of the day's e-invoicing batch).
         static int Documento(string numero, int idTipoFactura, bool bProveedor)
         {
             int idCliente = Cliente(numero, bProveedor);
+            DateTime fecha = Convert.ToDateTime(Escalar("Contabilidad", "Select FechaIni From SeteoC")).Date.AddDays(14);
             Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, SubtotalIva, SubtotalExcento, Descuento, Descuento0, Flete, Iva, Total, Borrar) Values (@v0, @v1, @v2, @v3, 100, 0, 0, 0, 0, 15, 115, 0)",
-                numero, DateTime.Today, idCliente, idTipoFactura);
+                numero, fecha, idCliente, idTipoFactura);
             return Convert.ToInt32(Escalar("Facturacion", "Select idCompra From Compra Where Numero = @v0", numero));
         }
 
@@ -191,8 +193,8 @@ namespace Garvefen.Tests
             string numero = Unico("PL");
             int idCompra1 = Documento(numero + "A", 1, false);
             int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Compra Where idCompra = @v0", idCompra1));
-            Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, SubtotalIva, SubtotalExcento, Descuento, Descuento0, Flete, Iva, Total, Saldo, Borrar) Values (@v0, @v1, @v2, 1, 100, 0, 0, 0, 0, 15, 115, 115, 0)",
-                numero + "B", DateTime.Today, idCliente);
+            Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, SubtotalIva, SubtotalExcento, Descuento, Descuento0, Flete, Iva, Total, Saldo, Borrar) Select @v0, Fecha, idCliente, 1, 100, 0, 0, 0, 0, 15, 115, 115, 0 From Compra Where idCompra = @v1",
+                numero + "B", idCompra1);
             Escalar("Facturacion", "Update Compra Set Saldo = Total Where idCliente = @v0", idCliente);
             int[] pago = DatosDePago(numero);
             var menu = new MenuGarvefen();
@@ -203,15 +205,27 @@ namespace Garvefen.Tests
                 var frm = AbreDesdeMenu(menu, "Cuentas por Cobrar por Lotes", mensajes);
                 var bar = Campo<Control>(frm, "barraDato1");
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
-                Escribe(frm, "cmbCliente", idCliente);
-                Escribe(frm, "cmbBanco", pago[0]);
-                Escribe(frm, "cmbCuentaCorr", pago[1]);
-                Escribe(frm, "cmbFormaPago", pago[2]);
-                Escribe(frm, "cmbCobrador", pago[3]);
+                mensajes.AddRange(Responde(() =>
+                {
+                    Escribe(frm, "cmbCliente", idCliente);
+                    Escribe(frm, "cmbBanco", pago[0]);
+                    Escribe(frm, "cmbFormaPago", pago[2]);
+                    Escribe(frm, "cmbCobrador", pago[3]);
+                }));
+                // Picking the account asks the stand-in "ChequesPosfechadosValida n" (a procedure called without EXEC), which
+                // it does not run yet: its message is answered and not counted.
+                Responde(() => Escribe(frm, "cmbCuentaCorr", pago[1]));
                 mensajes.AddRange(Responde(() => Campo<Button>(frm, "btFiltro").PerformClick()));
                 var grv = Campo<GridView>(frm, "grvPago");
-                grv.SelectAll();
-                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btAgregar").PerformClick()));
+                // The user adds both invoices of the list to the batch, one after the other.
+                Assert.Equal(2, grv.DataRowCount);
+                foreach (int fila in new[] { 0, 1 })
+                {
+                    grv.GridControl.Controls.OfType<DataGridView>().First().ClearSelection();
+                    grv.FocusedRowHandle = fila;
+                    mensajes.AddRange(Responde(() => Campo<Button>(frm, "btAgregar").PerformClick()));
+                }
+                Assert.Equal(2, Campo<GridView>(frm, "grvResultado").DataRowCount);
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
 
                 Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
@@ -236,7 +250,18 @@ namespace Garvefen.Tests
         // Closes the screens the test opened and the menu, answering what they ask.
         static void Cierra(MenuGarvefen menu)
         {
-            Responde(() => { foreach (Form abierto in Application.OpenForms.Cast<Form>().ToList()) if (abierto != menu) abierto.Close(); menu.Close(); });
+            Responde(() =>
+            {
+                foreach (Form abierto in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (abierto == menu) continue;
+                    // A screen left editing undoes it first (it refuses to close while editing).
+                    var bar = abierto.GetType().GetField("barraDato1", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public)?.GetValue(abierto) as TelriZo.TelriZo;
+                    if (bar != null && bar.bEditar) Pulsa(bar, "sbtDeshacer");
+                    abierto.Close();
+                }
+                menu.Close();
+            });
         }
 
         // A new entry of two lines (debit and credit of 25.50) typed on Asientos; bCuadra false credits 20 only.
@@ -407,6 +432,82 @@ namespace Garvefen.Tests
                 menu.Close();
                 if (sri != null) sri.Kill();
             }
+        }
+
+        // Two documents (a sale and a purchase) on a day of the past that no other test uses; returns that day.
+        static DateTime DosDocumentosDeUnDia(string numero)
+        {
+            DateTime dia = new DateTime(2000, 1, 1).AddDays(DateTime.Now.Ticks / 10 % 7000);
+            Documento(numero + "V", 1, false);
+            Documento(numero + "C", 4, true);
+            Escalar("Facturacion", "Update Compra Set Fecha = @v0 Where Numero In (@v1, @v2)", dia, numero + "V", numero + "C");
+            return dia;
+        }
+
+        // Opens the verification screen stItem of the menu for the day and lists it; the numbers of the documents listed.
+        static List<string> Verifica(string stItem, DateTime dia)
+        {
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, stItem, mensajes);
+                var periodo = Campo<LibFecha.Periodo>(frm, "periodo1");
+                periodo.Desde = dia;
+                periodo.Hasta = dia;
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btVerifica").PerformClick()));
+                Assert.True(mensajes.Count == 0, string.Join("\n", mensajes));
+                var grv = Campo<GridView>(frm, "grvVerifica");
+                return Enumerable.Range(0, grv.DataRowCount).Select(i => Convert.ToString(grv.GetRowCellValue(i, "Numero"))).ToList();
+            }
+            finally { Cierra(menu); }
+        }
+
+        [Fact]
+        public void VerificaFormulario104_ListaLosDocumentosDelPeriodo()
+        {
+            string numero = Unico("F1");
+            DateTime dia = DosDocumentosDeUnDia(numero);
+            Assert.Equal(new[] { numero + "C", numero + "V" }, Verifica("Verifica Formulario 104", dia).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void VerificaAnexoTransaccional_ListaLosDocumentosDelPeriodo()
+        {
+            string numero = Unico("AT");
+            DateTime dia = DosDocumentosDeUnDia(numero);
+            Assert.Equal(new[] { numero + "C", numero + "V" }, Verifica("Verifica Anexo Transaccional", dia).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void AnexoSRI_LeeElListadoDeComprobantesRecibidosDelSRI()
+        {
+            string clave1 = "1512202601179001122300110010020000000011234567811", clave2 = "1512202601179001122300110010020000000021234567811";
+            string archivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unico("recibidos") + ".txt");
+            // The SRI's listing of the documents received: a heading, then one tab-separated line per document.
+            System.IO.File.WriteAllText(archivo,
+                "COMPROBANTE\tSERIE_COMPROBANTE\tRUC_EMISOR\tRAZON_SOCIAL_EMISOR\tFECHA_EMISION\tFECHA_AUTORIZACION\tTIPO_EMISION\tIDENTIFICACION\tIDENTIFICACION_RECEPTOR\tCLAVE_ACCESO\tNUMERO_AUTORIZACION\n" +
+                "Factura\t001-002-000000001\t1790011223001\tProveedor Uno\t15/12/2026\t15/12/2026 10:00:00\tNORMAL\t\t1790011223001\t" + clave1 + "\t" + clave1 + "\n" +
+                "Factura\t001-002-000000002\t1790011223001\tProveedor Uno\t15/12/2026\t15/12/2026 10:05:00\tNORMAL\t\t1790011223001\t" + clave2 + "\t" + clave2 + "\n");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Anexo SRI", mensajes);
+                Campo<Control>(frm, "txtArchivo").Text = archivo;
+                // A right click on Buscar reads the file named in the box.
+                var buscar = Campo<Control>(frm, "btBuscar");
+                mensajes.AddRange(Responde(() => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(buscar, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) })));
+
+                Assert.True(mensajes.Count == 0, string.Join("\n", mensajes));
+                var grv = Campo<GridView>(frm, "grvProcesado");
+                Assert.Equal(new[] { clave1, clave2 }, Enumerable.Range(0, grv.DataRowCount).Select(i => Convert.ToString(grv.GetRowCellValue(i, "Clave"))).OrderBy(c => c));
+                Assert.Equal("Proveedor Uno", Escalar("Facturacion", "Select Nombre From TmpFactElect Where Clave = @v0", clave2));
+            }
+            finally { Cierra(menu); }
         }
     }
 }

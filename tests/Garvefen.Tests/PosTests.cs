@@ -18,7 +18,7 @@ namespace Garvefen.Tests
     {
         static T Campo<T>(object o, string nombre)
         {
-            return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
         }
 
         static object Escalar(string stBase, string stSql, params object[] valores)
@@ -169,6 +169,171 @@ namespace Garvefen.Tests
                 Assert.Equal("cliente.nombre", Escalar("Contabilidad", "Select d.Campo From ImprimeModeloDet d Inner Join ImprimeModelo m On m.idImprimeModelo = d.idImprimeModelo Where m.Nombre = @v0", nombre));
             }
             finally { menu.Close(); }
+        }
+
+        [Fact]
+        public void ProdPlanGeneral_ListaElPlanDelPeriodoDesdeElPlanSemanal()
+        {
+            int bodega = 800000 + (int)(DateTime.Now.Ticks % 100000);
+            int anio = Math.Max(2100, Convert.ToInt32(Escalar("Facturacion", "Select Coalesce(Max(Anio), 0) From ProdSemana")) + 1);  // a month with no other weekly plan
+            int idArticulo = Convert.ToInt32(Escalar("Facturacion", "Select min(idArticulo) From Articulo"));
+            Escalar("Facturacion", "Insert Into ProdSemana (Anio, Mes, idArticulo, SemanaC1, SemanaC3) Values (@v0, 3, @v1, 120, 80)", anio, idArticulo);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Plan de producción");
+                var periodo = Campo<LibFecha.Periodo>(frm, "periodo1");
+                periodo.Desde = new DateTime(anio, 3, 1);
+                periodo.Hasta = new DateTime(anio, 3, 31);
+                Campo<NumericUpDown>(frm, "spnBodega").Value = bodega;
+                // The plan loads on a right click of its button.
+                frm.GetType().GetMethod("simpleButton8_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(frm, new object[] { Campo<Control>(frm, "simpleButton8"), new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+
+                var grv = Campo<GridView>(frm, "grvProgramacion");
+                Assert.Equal(2, grv.DataRowCount);
+                Assert.Equal(120.0, Convert.ToDouble(grv.GetRowCellValue(0, "TLote")));
+                Assert.Equal(new DateTime(anio, 3, 15), (DateTime)grv.GetRowCellValue(1, "Fecha"));
+                Assert.Equal(2, Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From PlanProg Where Bodega = @v0", bodega)));
+            }
+            finally { menu.Close(); }
+        }
+
+        [Fact]
+        public void CompraTransf_DosArticulosDeUnaBodegaAOtraMuevenElSaldoDeAmbas()
+        {
+            string codigo = Unico("T");
+            int bOrigen = 500000 + (int)(DateTime.Now.Ticks % 400000), bDestino = bOrigen + 1;
+            Escalar("Facturacion", "Insert Into Bodega (Codigo, Nombre, Bodega) Values (@v0, 'Origen', @v1)", codigo + "O", bOrigen);
+            Escalar("Facturacion", "Insert Into Bodega (Codigo, Nombre, Bodega) Values (@v0, 'Destino', @v1)", codigo + "D", bDestino);
+            var articulos = new[] { codigo + "A", codigo + "B" }.Select(c =>
+            {
+                Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo) Values (@v0, @v0)", c);
+                return Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", c));
+            }).ToArray();
+            // 10 of each in the origin warehouse: an entry document (type 9).
+            Escalar("Facturacion", "Insert Into Compra (idTipoFactura, Fecha, Bodega, Numero, Borrar) Values (9, getdate(), @v0, @v1, 0)", bOrigen, codigo);
+            int idIngreso = Convert.ToInt32(Escalar("Facturacion", "Select max(idCompra) From Compra Where Numero = @v0", codigo));
+            foreach (int id in articulos)
+                Escalar("Facturacion", "Insert Into DetCompra (idCompra, idArticulo, Cantidad, Bodega, Signo) Values (@v0, @v1, 10, @v2, 1)", idIngreso, id, bOrigen);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                // Compra opens the transfer of a document as new CompraTransf(0, id); with no id it shows the last one.
+                var frm = new CompraTransf(0, 0) { MdiParent = menu };
+                frm.Show();
+                Application.DoEvents();
+                var bar = Campo<Control>(frm, "barraDato1");
+                ((Button)bar.Controls["sbtNuevo"]).PerformClick();
+                frm.Activate();
+                Escribe(frm, "txtCodigo", c => c.Text = codigo);
+                Escribe(frm, "dtFechaT", c => ((DevExpress.XtraEditors.DateEdit)c).EditValue = DateTime.Today);
+                Escribe(frm, "spnBodega", c => ((NumericUpDown)c).Value = bOrigen);
+                Escribe(frm, "spnBodega1", c => ((NumericUpDown)c).Value = bDestino);
+                Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.SearchLookUpEdit)c).EditValue = Convert.ToInt32(Escalar("Facturacion", "Select min(idCliente) From Cliente")));
+                Campo<Control>(frm, "grdTransferencia").Focus();
+                var grv = Campo<GridView>(frm, "grvTransferencia");
+                for (int i = 0; i < 2; i++)
+                {
+                    grv.AddNewRow();
+                    grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", articulos[i]);
+                    grv.SetRowCellValue(grv.FocusedRowHandle, "Cantidad", 3.0 + i);
+                }
+                Responde(DialogResult.OK, ((Button)bar.Controls["sbtGrabar"]).PerformClick);
+
+                string saldo = "Select Sum(d.Cantidad * d.Signo) From DetCompra d Inner Join Compra c On c.idCompra = d.idCompra "
+                    + "Where d.idArticulo = @v0 And d.Bodega = @v1 And IsNull(c.Borrar, 0) = 0";
+                Assert.Equal(7.0, Convert.ToDouble(Escalar("Facturacion", saldo, articulos[0], bOrigen)));
+                Assert.Equal(3.0, Convert.ToDouble(Escalar("Facturacion", saldo, articulos[0], bDestino)));
+                Assert.Equal(6.0, Convert.ToDouble(Escalar("Facturacion", saldo, articulos[1], bOrigen)));
+                Assert.Equal(4.0, Convert.ToDouble(Escalar("Facturacion", saldo, articulos[1], bDestino)));
+            }
+            finally { menu.Close(); }
+        }
+
+        static object Llama(object o, string metodo, params object[] args)
+        {
+            return o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null,
+                args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
+        }
+
+        // The point of sale as the menu builds it (new CompraPosN(1)), shown inside the menu without its load, whose licence audit
+        // refuses; then the steps that load (Compra2_Load) runs after the check.
+        static CompraPosN PosDetrasDeLaLicencia(MenuGarvefen menu)
+        {
+            var frm = new CompraPosN(1);
+            typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "Compra2_Load"));
+            frm.MdiParent = menu;
+            frm.Show();
+            Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbRepEspecial").EditValue = 0;
+            foreach (var paso in new[] { "Seguridades", "Configuracion", "Personalizaciones", "Visibilidad", "VisibilidadColumnas" })
+                Llama(frm, paso);
+            Campo<TelriZo.TelriZo>(frm, "barraDato1").HabilitaControles(false);
+            Llama(frm, "HabilitaTab");
+            Llama(frm, "ModificaGrilla", false);
+            Llama(frm, "HabilitaControles", false);
+            Llama(frm, "LlenaCombos");
+            Campo<TelriZo.TelriZo>(frm, "barraDato1").PosUltima();
+            Llama(frm, "VisibleBotones");
+            Application.DoEvents();
+            return frm;
+        }
+
+        [Fact]
+        public void CompraPosN_TicketDeDosArticulosSeGrabaYSeLee()
+        {
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
+            int idArt1 = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
+            int idArt2 = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+            int antes = Convert.ToInt32(Escalar("Facturacion", "Select Coalesce(Max(idCompra), 0) From Compra"));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde(DialogResult.OK, () =>
+                {
+                    var frm = PosDetrasDeLaLicencia(menu);
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevoPVP").PerformClick();
+                    Application.DoEvents();
+                    Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = idCliente);
+                    // Leaving the box validates it (the customer's defaults are taken).
+                    Campo<Control>(frm, "grdCompra").Focus();
+                    typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<Control>(frm, "cmbCliente"), new object[] { EventArgs.Empty });
+                    // The tax support: its box is on the page AT, which the screen keeps hidden (no user reaches it), so it is written
+                    // into the document's row as that box would.
+                    var compra = (System.Data.DataRowView)frm.BindingContext[Campo<C1.Data.C1DataSet>(frm, "cdsCompra"), "_Compra"].Current;
+                    compra["idCredTributario"] = Convert.ToInt32(Escalar("Facturacion", "Select idCredTributario From CompraCredTribut Where Codigo = @v0", "01"));
+                    var grv = Campo<GridView>(frm, "grvCompra");
+                    foreach (var linea in new[] { new object[] { idArt1, 2.0 }, new object[] { idArt2, 3.0 } })
+                    {
+                        Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevo").PerformClick();
+                        grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colidArticulo"), linea[0]);
+                        grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCantidad"), linea[1]);
+                    }
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGrabarPos").PerformClick();
+                    Application.DoEvents();
+                });
+
+                int idCompra = Convert.ToInt32(Escalar("Facturacion", "Select Max(idCompra) From Compra Where idCliente = @v0 And idCompra > @v1", idCliente, antes));
+                Assert.Equal(1, Convert.ToInt32(Escalar("Facturacion", "Select idTipoFactura From Compra Where idCompra = @v0", idCompra)));
+                // 2 x 10.00 at VAT 15% and 3 x 4.00 at 0%: total 35.00.
+                Assert.Equal(35.0, Convert.ToDouble(Escalar("Facturacion", "Select Total From Compra Where idCompra = @v0", idCompra)), 2);
+                Assert.Equal("2:10|3:4", Convert.ToString(Escalar("Facturacion",
+                    "Select string_agg(Cast(Cantidad As varchar) + ':' + Cast(Precio As varchar), '|' Order By Precio Desc) From DetCompra Where idCompra = @v0", idCompra)));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        // As a user: the control takes the focus, then its value changes (leaving it later validates it into its binding).
+        static void Escribe(Form frm, string campo, Action<Control> escribe)
+        {
+            var control = Campo<Control>(frm, campo);
+            control.Focus();
+            Application.DoEvents();
+            escribe(control);
+            Application.DoEvents();
         }
     }
 }

@@ -78,6 +78,10 @@ namespace C1.Data
         public void CancelEdit()
         {
             Row.CancelEdit();
+            // A row just added (AddNew) and given no values yet is discarded, as the new row of an edit that is cancelled.
+            if (Row.RowState == System.Data.DataRowState.Added
+                && Row.Table.Columns.Cast<System.Data.DataColumn>().All(c => c.AutoIncrement || Row.Table.PrimaryKey.Contains(c) || Row.IsNull(c)))
+                Row.Table.Rows.Remove(Row);
         }
 
         public C1DataRow[] GetChildRows(string relationName)

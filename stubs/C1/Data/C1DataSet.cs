@@ -300,8 +300,7 @@ namespace C1.Data
         {
             if (_positionsHooked || BindingContextCtrl == null || PositionChanged == null) return;
             _positionsHooked = true;
-            // Each table view's row is reported under both the names the controls bind it by (name and "_" + name).
-            foreach (string name in _tableViews.Keys.SelectMany(n => new[] { n, "_" + n }).ToList())
+            foreach (string name in _tableViews.Keys)
             {
                 BindingManagerBase manager = BindingContextCtrl.BindingContext[this, name];
                 // A row added through the manager becomes current without a position change event on mono: CurrentChanged reports it.
@@ -312,6 +311,8 @@ namespace C1.Data
                     if (current != null && current.Row == last) return;
                     last = current?.Row;
                     PositionChanged?.Invoke(this, new PositionChangeEventArgs(name, current == null ? null : new C1DataRow(current.Row)));
+                    // The same row under the other name the controls bind the table view by ("_" + name, SyncAliases).
+                    PositionChanged?.Invoke(this, new PositionChangeEventArgs("_" + name, current == null ? null : new C1DataRow(current.Row)));
                 };
                 manager.PositionChanged += report;
                 manager.CurrentChanged += report;

@@ -40,6 +40,12 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
+                // null and DBNull are both "no value": a binding that gives an empty column to an empty editor changes nothing.
+                if ((editValue == null || editValue is DBNull) && (value == null || value is DBNull))
+                {
+                    editValue = value;
+                    return;
+                }
                 if (Equals(editValue, value) || Cancelled())
                 {
                     return;

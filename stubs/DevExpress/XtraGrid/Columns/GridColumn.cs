@@ -45,12 +45,6 @@ namespace DevExpress.XtraGrid.Columns
             set { caption = value; Changed(); }
         }
 
-        // The screens compare a column by its text (FocusedColumn.ToString() == "Contacto"): its caption.
-        public override string ToString()
-        {
-            return Caption;
-        }
-
         public string FieldName
         {
             get { return fieldName; }
