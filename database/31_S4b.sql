@@ -117,6 +117,10 @@ SELECT s.padre || '-' || r.nombre, s.padre, r.nombre, r.nombre, 2, true
 FROM (VALUES ('0302'), ('030401'), ('030402')) s(padre),
      (VALUES ('Nuevo'), ('Editar'), ('Eliminar'), ('Anular'), ('Buscar'), ('Imprimir'), ('CrearAsiento'), ('Auditoria')) r(nombre)
 WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad g WHERE g.codigo = s.padre || '-' || r.nombre);
+-- ... and the batch payment screens' right to write the batch's entry (0417 collections, 0418 payments).
+INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
+SELECT s.padre || '-CrearAsiento', s.padre, 'CrearAsiento', 'CrearAsiento', 2, true FROM (VALUES ('0417'), ('0418')) s(padre)
+WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad g WHERE g.codigo = s.padre || '-CrearAsiento');
 
 -- Exec FactElectEsdinamico idCompra: how many additional-information rows (FE_InfoAdicionalFactura) the document carries.
 CREATE OR REPLACE FUNCTION facturacion.factelectesdinamico(p_idcompra integer)
@@ -412,6 +416,156 @@ RETURNS void LANGUAGE sql AS $$
          to_timestamp(nullif(trim(fecha_emision), ''), 'DD/MM/YYYY'), to_timestamp(nullif(trim(fecha_autorizacion), ''), 'DD/MM/YYYY HH24:MI:SS'),
          tipo_emision
 $$;
+
+-- Exec FactElectImportaSRI @ambiente = ..., @razonSocial = ..., ... (FactElectClave, "Subir factura"): the header of a received
+-- e-invoice that the SRI authorized, each element of its infoTributaria and infoFactura by its name (fechaEmision as yyyyMMdd),
+-- with the authorization, the tax support and the branch and warehouse picked. Keeps it as a purchase of its supplier (by RUC,
+-- added where missing) and answers its idCompra; 'Aviso: ...' when it is no invoice or its key was already imported.
+DROP FUNCTION IF EXISTS facturacion.factelectimportasri;
+CREATE FUNCTION facturacion.factelectimportasri(
+    ambiente varchar DEFAULT NULL, tipoemision varchar DEFAULT NULL, razonsocial varchar DEFAULT NULL, nombrecomercial varchar DEFAULT NULL,
+    ruc varchar DEFAULT NULL, claveacceso varchar DEFAULT NULL, coddoc varchar DEFAULT NULL, estab varchar DEFAULT NULL,
+    ptoemi varchar DEFAULT NULL, secuencial varchar DEFAULT NULL, dirmatriz varchar DEFAULT NULL, agenteretencion varchar DEFAULT NULL,
+    contribuyenterimpe varchar DEFAULT NULL, regimenmicroempresas varchar DEFAULT NULL,
+    fechaemision varchar DEFAULT NULL, direstablecimiento varchar DEFAULT NULL, contribuyenteespecial varchar DEFAULT NULL,
+    obligadocontabilidad varchar DEFAULT NULL, comercioexterior varchar DEFAULT NULL, tipoidentificacioncomprador varchar DEFAULT NULL,
+    guiaremision varchar DEFAULT NULL, razonsocialcomprador varchar DEFAULT NULL, identificacioncomprador varchar DEFAULT NULL,
+    direccioncomprador varchar DEFAULT NULL, totalsinimpuestos varchar DEFAULT NULL, totalsubsidio varchar DEFAULT NULL,
+    totaldescuento varchar DEFAULT NULL, totalconimpuestos varchar DEFAULT NULL, compensaciones varchar DEFAULT NULL,
+    propina varchar DEFAULT NULL, importetotal varchar DEFAULT NULL, moneda varchar DEFAULT NULL, placa varchar DEFAULT NULL,
+    pagos varchar DEFAULT NULL, valorretiva varchar DEFAULT NULL, valorretrenta varchar DEFAULT NULL,
+    campoadicional1 varchar DEFAULT NULL, campoadicional2 varchar DEFAULT NULL, campoadicional3 varchar DEFAULT NULL,
+    autorizacion varchar DEFAULT NULL, fechaautorizacion varchar DEFAULT NULL, formapago varchar DEFAULT NULL,
+    idtipofactura varchar DEFAULT NULL, versionxml varchar DEFAULT NULL, creditotributario integer DEFAULT 0, ecua integer DEFAULT 0,
+    idsucursal integer DEFAULT 0, idbodega integer DEFAULT 1)
+RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE v_idcliente integer; v_idcompra integer; v_total double precision; v_sub double precision; v_iva double precision;
+BEGIN
+  IF coalesce(coddoc, '') <> '01' THEN
+    RETURN 'Aviso: No es una factura: ' || coalesce(claveacceso, '');
+  END IF;
+  IF EXISTS (SELECT 1 FROM facturacion.compra c WHERE c.claveacceso = factelectimportasri.claveacceso AND c.idtipofactura = 4
+             AND coalesce(c.borrar, false) = false) THEN
+    RETURN 'Aviso: La factura ya fue importada: ' || claveacceso;
+  END IF;
+  SELECT c.idcliente INTO v_idcliente FROM facturacion.cliente c WHERE c.ruc = factelectimportasri.ruc ORDER BY c.idcliente LIMIT 1;
+  IF v_idcliente IS NULL THEN
+    INSERT INTO facturacion.cliente (nombre, codigo, ruc, direccion, proveedor, ambos, borrar)
+    VALUES (razonsocial, ruc, ruc, dirmatriz, true, false, false) RETURNING idcliente INTO v_idcliente;
+  END IF;
+  v_total := coalesce(nullif(importetotal, '')::double precision, 0);
+  v_sub := coalesce(nullif(totalsinimpuestos, '')::double precision, 0);
+  v_iva := round((v_total - v_sub - coalesce(nullif(propina, '')::double precision, 0))::numeric, 2);
+  INSERT INTO facturacion.compra (numero, comprobante, fecha, idcliente, idtipofactura, subtotal, subtotaliva, subtotalexcento, descuento,
+      descuento0, flete, iva, propina, total, saldo, claveacceso, autfactura, idcredtributario, idsucursal, bodega, xml_importado, borrar)
+  VALUES (estab || '-' || ptoemi || '-' || secuencial, estab || ptoemi || secuencial, to_date(fechaemision, 'YYYYMMDD'), v_idcliente, 4,
+      v_sub, CASE WHEN v_iva > 0 THEN v_sub ELSE 0 END, CASE WHEN v_iva > 0 THEN 0 ELSE v_sub END,
+      coalesce(nullif(totaldescuento, '')::double precision, 0), 0, 0, v_iva, coalesce(nullif(propina, '')::double precision, 0), v_total, v_total,
+      claveacceso, autorizacion, nullif(creditotributario, 0), nullif(idsucursal, 0), idbodega, true, false)
+  RETURNING idcompra INTO v_idcompra;
+  RETURN v_idcompra::varchar;
+END $$;
+
+-- Exec FactElectImportaSRIDetalle @codigoPrincipal = ..., @descripcion = ..., ..., @idcompra = n, ...: one line of the imported
+-- invoice (its taxes as codigo/codigoPorcentaje/tarifa/baseImponible/impuestoValor, the ICE and IRBPN ones with those endings),
+-- kept on the purchase with the item of that code where there is one; answers ''.
+DROP FUNCTION IF EXISTS facturacion.factelectimportasridetalle;
+CREATE FUNCTION facturacion.factelectimportasridetalle(
+    codigoprincipal varchar DEFAULT NULL, codigointerno varchar DEFAULT NULL, codigoadicional varchar DEFAULT NULL,
+    descripcion varchar DEFAULT NULL, unidadmedida varchar DEFAULT NULL, cantidad varchar DEFAULT NULL, preciounitario varchar DEFAULT NULL,
+    preciosinsubsidio varchar DEFAULT NULL, descuento varchar DEFAULT NULL, preciototalsinimpuesto varchar DEFAULT NULL,
+    codigo varchar DEFAULT NULL, codigoporcentaje varchar DEFAULT NULL, tarifa varchar DEFAULT NULL, baseimponible varchar DEFAULT NULL,
+    impuestovalor varchar DEFAULT NULL, codigoice varchar DEFAULT NULL, codigoporcentajeice varchar DEFAULT NULL,
+    tarifaice varchar DEFAULT NULL, baseimponibleice varchar DEFAULT NULL, impuestovalorice varchar DEFAULT NULL,
+    codigoirbpn varchar DEFAULT NULL, codigoporcentajeirbpn varchar DEFAULT NULL, tarifairbpn varchar DEFAULT NULL,
+    baseimponibleirbpn varchar DEFAULT NULL, impuestovalorirbpn varchar DEFAULT NULL,
+    idcompra integer DEFAULT NULL, ecua integer DEFAULT 0, numfactrep varchar DEFAULT '', idbodega integer DEFAULT 1)
+RETURNS varchar LANGUAGE plpgsql AS $$
+BEGIN
+  INSERT INTO facturacion.detcompra (idcompra, idarticulo, codigo, articulo, cantidad, precio, descuentoart, subtotal, impuesto, p_ice, p_irbp,
+      bodega, borrar)
+  VALUES (idcompra, (SELECT a.idarticulo FROM facturacion.articulo a WHERE a.codigo = codigoprincipal ORDER BY a.idarticulo LIMIT 1),
+      coalesce(codigoprincipal, codigointerno), descripcion, nullif(cantidad, '')::double precision, nullif(preciounitario, '')::double precision,
+      coalesce(nullif(descuento, '')::double precision, 0), nullif(preciototalsinimpuesto, '')::double precision,
+      coalesce(nullif(tarifa, '')::double precision, 0), coalesce(nullif(impuestovalorice, '')::double precision, 0),
+      coalesce(nullif(impuestovalorirbpn, '')::double precision, 0), idbodega, false);
+  RETURN '';
+END $$;
+
+-- dbo.ValSeteoGR(1, establishment): the RIMPE legend the company's e-documents carry (Seteo.Rimpe: 1 entrepreneur,
+-- 2 popular business); '' when it is in no RIMPE regime (the document then leaves contribuyenteRimpe out).
+CREATE OR REPLACE FUNCTION facturacion.valseteogr(p_tipo integer, p_estab varchar)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT CASE s.rimpe WHEN 1 THEN 'CONTRIBUYENTE RÉGIMEN RIMPE'
+                                      WHEN 2 THEN 'CONTRIBUYENTE NEGOCIO POPULAR - RÉGIMEN RIMPE' END
+                   FROM contabilidad.seteo s ORDER BY s.idseteo LIMIT 1), '')::varchar
+$$;
+
+-- The accounts a batch payment's entry posts to, which the user assigns (AsignaCuenta): what the customers owe, what is owed
+-- to the suppliers, and the reserves (advances) that a batch crosses.
+INSERT INTO contabilidad.asignacuenta (asignacion)
+SELECT v.a FROM (VALUES ('Cuentas por Cobrar'), ('Cuentas por Pagar'), ('Reservas')) v(a)
+WHERE NOT EXISTS (SELECT 1 FROM contabilidad.asignacuenta c WHERE c.asignacion = v.a);
+
+-- Exec PagoLoteVerificaAsiento idPagoLote: '' when the batch's entry may be written; 'Precaución: ...' when it has one already
+-- (the screen asks before writing it again); any other text says why it may not.
+CREATE OR REPLACE FUNCTION facturacion.pagoloteverificaasiento(p_idpagolote integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN NOT EXISTS (SELECT 1 FROM facturacion.pago p WHERE p.idpagolote = p_idpagolote AND coalesce(p.borrar, false) = false)
+              THEN 'El lote no tiene pagos.'
+              WHEN EXISTS (SELECT 1 FROM facturacion.pagolote l JOIN contabilidad.asiento a ON a.idasiento = l.idasiento
+                           WHERE l.idpagolote = p_idpagolote)
+              THEN 'Precaución: el lote ya tiene el asiento ' || coalesce((SELECT a.codasiento FROM facturacion.pagolote l
+                     JOIN contabilidad.asiento a ON a.idasiento = l.idasiento WHERE l.idpagolote = p_idpagolote), '') || '. '
+              ELSE '' END::varchar
+$$;
+
+-- Exec PagoLoteAsiento idPagoLote, idTipoFactura[, reserves]: writes (or rewrites) the batch's entry (Asiento.Origen 'PagoLote',
+-- Referencia its id; a receipt for collections, a payment for suppliers' documents) and keeps its id and code in PagoLote.
+-- Collections: the bank account of the batch's current account takes what was paid less the reserves crossed, 'Reservas' those,
+-- and each customer's 'Cuentas por Cobrar' what the customer paid; the suppliers' batches the other way round ('Cuentas por Pagar').
+DROP FUNCTION IF EXISTS facturacion.pagoloteasiento;
+CREATE FUNCTION facturacion.pagoloteasiento(p_idpagolote integer, p_idtipofactura integer, p_reserva double precision DEFAULT 0)
+RETURNS void LANGUAGE plpgsql AS $$
+DECLARE
+  l record; v_idasiento integer; v_tipo integer; v_total double precision; v_prov boolean; v_banco integer;
+BEGIN
+  SELECT * INTO l FROM facturacion.pagolote WHERE idpagolote = p_idpagolote;
+  IF NOT FOUND THEN RETURN; END IF;
+  SELECT coalesce(sum(coalesce(pago, 0)), 0) INTO v_total FROM facturacion.pago
+   WHERE idpagolote = p_idpagolote AND coalesce(borrar, false) = false;
+  v_prov := p_idtipofactura IN (2, 4, 6, 9, 14, 25, 26, 28, 36);
+  v_tipo := CASE WHEN v_prov THEN 3 ELSE 2 END;
+  v_banco := (SELECT idcuenta FROM contabilidad.cuentacorriente WHERE idcuentacorriente = l.idcuentacorriente);
+  v_idasiento := (SELECT a.idasiento FROM contabilidad.asiento a WHERE a.idasiento = l.idasiento);
+  IF v_idasiento IS NULL THEN
+    INSERT INTO contabilidad.asiento (fecha, fechaingreso, descripcion, total, totalh, idtipoasiento, codasiento, idsucursal, idproyecto,
+                                      origen, referencia, borrar)
+    VALUES (l.fecha, getdate(), 'Pago por lotes ' || coalesce(l.codigo, ''), v_total, v_total, v_tipo,
+            (SELECT n."CodAsiento" FROM contabilidad.asientonumerar(v_tipo) n), l.idsucursal, l.idproyecto, 'PagoLote', p_idpagolote::varchar, false)
+    RETURNING idasiento INTO v_idasiento;
+  ELSE
+    UPDATE contabilidad.asiento SET fecha = l.fecha, total = v_total, totalh = v_total WHERE idasiento = v_idasiento;
+    DELETE FROM contabilidad.asientodetalle WHERE idasiento = v_idasiento;
+  END IF;
+  UPDATE facturacion.pagolote SET idasiento = v_idasiento, codasiento = (SELECT codasiento FROM contabilidad.asiento WHERE idasiento = v_idasiento)
+   WHERE idpagolote = p_idpagolote;
+  INSERT INTO contabilidad.asientodetalle (idasiento, idcuenta, detalle, debe, haber, idcliente, idsucursal, idproyecto)
+  SELECT v_idasiento, x.idcuenta, x.detalle, CASE WHEN x.debe THEN x.valor ELSE 0 END, CASE WHEN x.debe THEN 0 ELSE x.valor END,
+         x.idcliente, l.idsucursal, l.idproyecto
+  FROM (SELECT v_banco AS idcuenta, 'Lote ' || coalesce(l.codigo, '') AS detalle, v_total - coalesce(p_reserva, 0) AS valor,
+               NOT v_prov AS debe, NULL::integer AS idcliente
+        UNION ALL
+        SELECT (SELECT idcuenta FROM contabilidad.asignacuenta WHERE asignacion = 'Reservas' ORDER BY idasignacion LIMIT 1),
+               'Reservas lote ' || coalesce(l.codigo, ''), coalesce(p_reserva, 0), NOT v_prov, NULL
+        WHERE coalesce(p_reserva, 0) <> 0
+        UNION ALL
+        SELECT (SELECT idcuenta FROM contabilidad.asignacuenta WHERE asignacion = CASE WHEN v_prov THEN 'Cuentas por Pagar' ELSE 'Cuentas por Cobrar' END
+                ORDER BY idasignacion LIMIT 1), coalesce(min(cl.nombre), ''), sum(coalesce(p.pago, 0)), v_prov, c.idcliente
+        FROM facturacion.pago p JOIN facturacion.compra c ON c.idcompra = p.idcompra LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+        WHERE p.idpagolote = p_idpagolote AND coalesce(p.borrar, false) = false
+        GROUP BY c.idcliente) x;
+END $$;
 
 -- The seed rows above name their keys: the keys' sequences continue after them.
 SELECT setval(pg_get_serial_sequence('contabilidad.asientotipo', 'idtipoasiento'), (SELECT max(idtipoasiento) FROM contabilidad.asientotipo));

@@ -331,3 +331,29 @@ $$;
 CREATE OR REPLACE FUNCTION facturacion.compragrabaposteriornuevo(p_idcompra integer) RETURNS void LANGUAGE sql AS $$
   SELECT
 $$;
+
+-- The tax support of a document from its voucher (SeteoG FCCCTL, with FCCCTL12: vouchers 2, 12 and 18 take support 2, the others 1),
+-- and the vouchers a customer may be given by its kind of id (Referencias: the ClienteTipoRuc codes it goes to; none set, every kind).
+-- The supports a voucher may take (CompraCredTribut.Comprobante: the voucher codes; none set, no narrowing).
+ALTER TABLE facturacion.compracomprobante ADD COLUMN IF NOT EXISTS referencias varchar;
+ALTER TABLE facturacion.compracredtribut ADD COLUMN IF NOT EXISTS comprobante varchar;
+INSERT INTO contabilidad.seteog (codigo, nombre, activado, valor, idempresa)
+SELECT v.codigo, v.nombre, true, 0, 1 FROM (VALUES ('FCCCTL', 'Controla comprobante por crédito tributario'),
+                                                  ('FCCCTL12', 'Crédito tributario 2 en comprobantes 2, 12 y 18, 1 en los demás')) v(codigo, nombre)
+WHERE NOT EXISTS (SELECT 1 FROM contabilidad.seteog s WHERE s.codigo = v.codigo);
+
+-- Exec ComprobanteFiltro idTipoFactura: the voucher types, with the kinds of customer id each goes to.
+DROP FUNCTION IF EXISTS facturacion.comprobantefiltro(integer);
+CREATE FUNCTION facturacion.comprobantefiltro(p_id integer DEFAULT 0)
+RETURNS TABLE ("idComprobante" integer, "Comprobante" varchar, "Codigo" varchar, "Referencias" varchar) LANGUAGE sql STABLE AS $$
+  SELECT c.idcomprobante, c.comprobante, c.codigo,
+         coalesce(c.referencias, (SELECT string_agg(t.codigo, ',') FROM facturacion.clientetiporuc t), '')::varchar
+  FROM facturacion.compracomprobante c ORDER BY c.comprobante
+$$;
+
+-- Exec ClienteCargaCombos 'Credito': the tax support codes, with the voucher codes each goes with.
+DROP FUNCTION IF EXISTS facturacion.clientecargacombos_credito();
+CREATE FUNCTION facturacion.clientecargacombos_credito()
+RETURNS TABLE ("idCredTributario" integer, "CredTributario" varchar, "Codigo" varchar, "Comprobante" varchar) LANGUAGE sql STABLE AS $$
+  SELECT c.idcredtributario, c.credtributario, c.codigo, c.comprobante FROM facturacion.compracredtribut c ORDER BY c.codigo
+$$;

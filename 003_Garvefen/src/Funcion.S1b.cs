@@ -162,12 +162,12 @@ namespace Garvefen
             lookUpEdit.BestFit();
         }
 
-        /// <summary>The text with letters, digits, spaces and . , - only (for the electronic documents).</summary>
+        /// <summary>The text with letters, digits, spaces and . , - / only (for the electronic documents, whose dates are dd/mm/yyyy).</summary>
         public static string EliminaSimbolos(string stTexto)
         {
             var sb = new StringBuilder();
             foreach (char c in stTexto ?? "")
-                if (char.IsLetterOrDigit(c) || c == ' ' || c == '.' || c == ',' || c == '-')
+                if (char.IsLetterOrDigit(c) || c == ' ' || c == '.' || c == ',' || c == '-' || c == '/')
                     sb.Append(c);
             return sb.ToString();
         }

@@ -163,6 +163,8 @@ namespace Garvefen
             cobranzas.DropDownItems.Add("Cuentas por Cobrar por Lotes", null, (s, e) => Abre(new PagoLotes(1)));
             cobranzas.DropDownItems.Add("Cuentas por Pagar por Lotes", null, (s, e) => Abre(new PagoLotes(4)));
             cobranzas.DropDownItems.Add("Cobros por Lotes", null, (s, e) => Abre(new PagoLotesC(1)));
+            cobranzas.DropDownItems.Add("Cuentas por Cobrar Negociación", null, (s, e) => Abre(new Prov_PagoLotesCobrar(54)));
+            cobranzas.DropDownItems.Add("Cuentas por Pagar Negociación", null, (s, e) => Abre(new Prov_PagoLotesPagar(55)));
             var contabilidad = new ToolStripMenuItem("C&ontabilidad");
             this.menu.Items.Add(contabilidad);
             contabilidad.DropDownItems.Add("Sub-Áreas", null, (s, e) => new AI_SubArea(1).ShowDialog(this));
@@ -179,6 +181,7 @@ namespace Garvefen
             contabilidad.DropDownItems.Add("Busca Depósitos", null, (s, e) => Abre(new DepositoBusca()));
             contabilidad.DropDownItems.Add("Balance Colombia", null, (s, e) => Abre(new BalanceColombia()));
             contabilidad.DropDownItems.Add("Comprobantes Electrónicos", null, (s, e) => Abre(new FactElectComprobanteLote()));
+            contabilidad.DropDownItems.Add("Importar con Clave", null, (s, e) => Abre(new FactElectClave()));
             contabilidad.DropDownItems.Add("Asientos", null, (s, e) => Abre(new AsientoNuevo()));
             contabilidad.DropDownItems.Add("Anexo SRI", null, (s, e) => Abre(new AnexoSRI()));
             contabilidad.DropDownItems.Add("Verifica Anexo Transaccional", null, (s, e) =>

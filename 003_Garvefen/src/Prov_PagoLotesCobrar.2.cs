@@ -191,7 +191,7 @@ namespace Garvefen
             this.chkIncReserv = new CheckEdit();
             this.cdsNegociacion = new C1DataSet();
             this.cdsDetNegociacion = new C1DataSet();
-            this.barraDato1 = new TelriZo.TelriZo();
+            this.barraDato1 = new TelriZo();
             this.txtCalculaN = new TextEdit();
             this.cdsPagoNeg = new C1DataSet();
             this.tbVTotal = new TextEdit();

@@ -71,7 +71,7 @@ namespace Garvefen
 
 			if (IdTipoFactura == (int)TipoFactura.Egreso)
 			{
-				using (EgresoAT frmEgreso = new EgresoAT())
+				using (EgresoATNuevo frmEgreso = new EgresoATNuevo())
 				{
 					frmEgreso.IdFactura = iCompra;
 					frmEgreso.drFactura = drFactura;
@@ -503,7 +503,7 @@ namespace Garvefen
 
 			// The left click passes true as the last argument, and the right click handler passes
 			// false. Both print the current lot.
-			Funcion.AuditoriaImprime(cdsRegion, (int)ModulosGarvefen.Proveedores_PagosdeFacturaMasiva, Convert.ToInt32(idPagoLote.EditValue.ToString()), true);
+			Funcion.AuditoriaImprime(cdsRegion, (int)Funcion.Modulo.PagoCobroLote, Convert.ToInt32(idPagoLote.EditValue.ToString()), true);
 			this.Cursor = Cursors.Default;
 		}
 		private void btAuditoria_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -513,7 +513,7 @@ namespace Garvefen
 			if (e.Button != MouseButtons.Right) return;
 
 			this.Cursor = Cursors.WaitCursor;
-			Funcion.AuditoriaImprime(cdsRegion, (int)ModulosGarvefen.Proveedores_PagosdeFacturaMasiva, Convert.ToInt32(idPagoLote.EditValue.ToString()), false);
+			Funcion.AuditoriaImprime(cdsRegion, (int)Funcion.Modulo.PagoCobroLote, Convert.ToInt32(idPagoLote.EditValue.ToString()), false);
 			this.Cursor = Cursors.Default;
 		}
 		/// <summary>

@@ -71,7 +71,7 @@ namespace Garvefen
             // opens neither, but the grid is still refreshed.
             if (IdTipoFactura == 4)
             {
-                using (EgresoAT AA = new EgresoAT())
+                using (EgresoATNuevo AA = new EgresoATNuevo())
                 {
                     AA.IdFactura = iIdCompra;
                     AA.drFactura = drFact;

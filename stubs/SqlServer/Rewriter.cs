@@ -272,11 +272,14 @@ namespace SqlServerStandIn
             if (cur.Count > 0) args.Add(cur);
             st.Arg = name.ToString();
             var sb = new StringBuilder("SELECT * FROM " + ProcName(st.Arg) + "(");
+            // When every argument names its parameter (@name = value), PostgreSQL's named notation passes them by name.
+            bool porNombre = args.Count > 0 && args.All(arg => arg.Count > 2 && arg[0].Kind == Tk.Var && arg[1].IsP("="));
             for (int a = 0; a < args.Count; a++)
             {
                 var arg = args[a];
-                if (arg.Count > 2 && arg[0].Kind == Tk.Var && arg[1].IsP("=")) arg = arg.Skip(2).ToList();
                 if (a > 0) sb.Append(", ");
+                if (porNombre) sb.Append('"').Append(arg[0].Text.TrimStart('@').ToLowerInvariant()).Append("\" => ");
+                if (arg.Count > 2 && arg[0].Kind == Tk.Var && arg[1].IsP("=")) arg = arg.Skip(2).ToList();
                 sb.Append(Render(Transform(arg), st, knownParams));
             }
             st.Sql = sb.Append(")").ToString();

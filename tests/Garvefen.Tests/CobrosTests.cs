@@ -353,5 +353,94 @@ namespace Garvefen.Tests
             }
             finally { menu.Dispose(); }
         }
+        [Fact]
+        public void BICampania_DesdeElMenu_GrabaLaCampaniaYSusPagos()
+        {
+            string u = Unico("CA");
+            int idCiudad = Convert.ToInt32(Escalar("Insert Into ClienteCiudad (Ciudad) Values (@v0) Select SCOPE_IDENTITY()", u));
+            int idMarca = Convert.ToInt32(Escalar("Insert Into BI_Marca (Marca) Values (@v0) Select SCOPE_IDENTITY()", u));
+            int idAC = Convert.ToInt32(Escalar("Insert Into BI_AgenciaContacto (Contacto, idMarca) Values ('Agencia ' + @v0, @v1) Select SCOPE_IDENTITY()", u, idMarca));
+            int idEC = Convert.ToInt32(Escalar("Insert Into BI_EmpresaContacto (Contacto, idMarca) Values ('Empresa ' + @v0, @v1) Select SCOPE_IDENTITY()", u, idMarca));
+            int idAEC = Convert.ToInt32(Escalar("Insert Into BI_MarcaAEC (idMarca, idAgenciaContacto, idEmpresaContacto) Values (@v0, @v1, @v2) Select SCOPE_IDENTITY()", idMarca, idAC, idEC));
+            Escalar("Insert Into BI_CampaniaPadre (Campania, idMarcaAEC, Fecha, FechaIngreso) Values (@v0 + ' anterior', @v1, GetDate(), GetDate())", u, idAEC);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Form frm = null;
+                var mensajes = Responde(() => frm = AbreDesdeMenu(menu, "Campañas"));
+                Assert.Empty(mensajes);
+                var bar = Campo<Control>(frm, "barraDato1");
+                Responde(() => Pulsa(bar, "sbtNuevo"));
+                Escribe(frm, "dtFecha", DateTime.Today);
+                Escribe(frm, "txtTiempoC", "3 meses");
+                Escribe(frm, "txtCampania", u);
+                Escribe(frm, "cmbMarca", idAEC);
+                Escribe(frm, "txtMarca", "Marca " + u);
+                Escribe(frm, "cmbContactoAgencia", idAC);
+                Escribe(frm, "cmbEmpresaContacto", idEC);
+                Escribe(frm, "txtObservaciones", "Agencia " + u);
+                Escribe(frm, "cmbCiudadC", idCiudad);
+                Escribe(frm, "txtDiasEntrega", "15");
+                mensajes = Responde(() => Pulsa(bar, "sbtGrabar"));
+                Assert.Empty(mensajes);
+                int idPadre = Convert.ToInt32(Escalar("Select idCampaniaPadre From BI_CampaniaPadre Where Campania = @v0 And idMarcaAEC = @v1 And idCiudad = @v2", u, idAEC, idCiudad));
+
+                // Its payments, in the screen that its "Forma de Pago" button opens on the campaign (its refresh reads the
+                // contract's first payment, as its comment says: one is there already).
+                Escalar("Insert Into BI_CampaniaPago (idCampaniaPadre, Fecha, Valor) Values (@v0, GetDate(), 100)", idPadre);
+                Responde(() => Campo<SimpleButton>(frm, "btPago").PerformClick());
+                var pago = Application.OpenForms.OfType<BI_CampaniaPago>().Last();
+                var barP = Campo<Control>(pago, "barraDato1");
+                Responde(() => Pulsa(barP, "sbtEditar"));
+                var grv = Campo<GridView>(pago, "grvPrecios");
+                foreach (var valor in new[] { 300.0, 200.0 })
+                {
+                    grv.AddNewRow();
+                    grv.SetRowCellValue(grv.FocusedRowHandle, "Fecha", DateTime.Today);
+                    grv.SetRowCellValue(grv.FocusedRowHandle, "Valor", valor);
+                }
+                Responde(() => Pulsa(barP, "sbtGrabar"));
+                Assert.Equal(3, Escalar("Select count(*) From BI_CampaniaPago Where idCampaniaPadre = @v0", idPadre));
+                Assert.Equal(600.0, Convert.ToDouble(Escalar("Select TotalPago From BI_CampaniaPadre Where idCampaniaPadre = @v0", idPadre)));
+            }
+            finally { menu.Dispose(); }
+        }
+        [Fact]
+        public void TOrdenDespacho_LaOrdenElegidaEnLaBusquedaSeMuestraConSusLineas()
+        {
+            string u = Unico("OB");
+            int idCli = Convert.ToInt32(Escalar("Insert Into Cliente (Nombre, Codigo, Borrar) Values (@v0, @v0, 0) Select SCOPE_IDENTITY()", u));
+            int idAg = Convert.ToInt32(Escalar("Insert Into Proyecto (Nombre) Values (@v0) Select SCOPE_IDENTITY()", u));
+            int[] ids = new[] { "A", "B" }.Select(n => Convert.ToInt32(Escalar("Insert Into TSP_OrdenTrabajo (NroOrden, OrdenCliente, idCliente, idAgencia, Fecha, Estado, idContrato) " +
+                                                                             "Values ('1', @v0, @v1, @v2, GetDate(), 1, 0) Select SCOPE_IDENTITY()", u + n, idCli, idAg))).ToArray();
+            Escalar("Insert Into TSP_OrdenTrabajoDetalle (idOrdenTrabajo, Cantidad, Costo) Values (@v0, 1, 200), (@v0, 1, 150)", ids[0]);
+            int elegida = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Console.WriteLine("forms: " + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + x.Visible)));
+                var f = Application.OpenForms.OfType<T_OrdenDespachoBusca>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                f.idOrdenT = elegida;
+                f.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Órdenes de despacho");
+                var txt = Campo<Control>(frm, "txtOrdCliente");
+                foreach (int h in new[] { 0, 1, 0 })
+                {
+                    elegida = ids[h];
+                    Pulsa(Campo<Control>(frm, "barraDato1"), "sbtBuscar");
+                    Assert.Equal(u + "AB"[h], txt.GetType().GetProperty("EditValue").GetValue(txt));
+                    Assert.Equal(h == 0 ? 2 : 0, Campo<GridView>(frm, "grvDetalle").DataRowCount);
+                }
+            }
+            finally { timer.Dispose(); menu.Dispose(); }
+        }
     }
 }

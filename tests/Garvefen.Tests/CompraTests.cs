@@ -85,7 +85,14 @@ namespace Garvefen.Tests
             Llama(frm, "ModificaGrilla", false);
             Llama(frm, "LlenaCombos");
             Llama(frm, "ClienteCarga", "");
-            Campo<TelriZo.TelriZo>(frm, "barraDato1").PosUltima();
+            // A positive IdBusqueda (new Compra(-idCompra)) opens that document; otherwise the last one is shown.
+            var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
+            if (Campo<int>(frm, "IdBusqueda") > 0)
+            {
+                barra.IdRegistro = Campo<int>(frm, "IdBusqueda");
+                barra.ProximoId(5);
+            }
+            else barra.PosUltima();
             Llama(frm, "VisibleBotones");
             Application.DoEvents();
             return frm;
@@ -120,6 +127,18 @@ namespace Garvefen.Tests
             Campo<Control>(frm, "grdCompra").Focus();
         }
 
+        static void DosLineasYGraba(Compra frm, int idArt1, int idArt2)
+        {
+            var grv = Campo<GridView>(frm, "grvCompra");
+            foreach (var linea in new[] { new object[] { idArt1, 2.0 }, new object[] { idArt2, 3.0 } })
+            {
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), linea[0]);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), linea[1]);
+            }
+            Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+        }
+
         [Fact]
         public void Factura_ClienteYDosLineas_SeGrabaConSusTotalesEImpuestos()
         {
@@ -134,14 +153,7 @@ namespace Garvefen.Tests
                 Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, idCliente);
-                var grv = Campo<GridView>(frm, "grvCompra");
-                foreach (var linea in new[] { new object[] { idArt1, 2.0 }, new object[] { idArt2, 3.0 } })
-                {
-                    grv.AddNewRow();
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), linea[0]);
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), linea[1]);
-                }
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                DosLineasYGraba(frm, idArt1, idArt2);
 
                 Assert.Equal(antes + 1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
                 int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
@@ -150,6 +162,37 @@ namespace Garvefen.Tests
                 Assert.Equal(35.0, Convert.ToDouble(Escalar("Select Total From Compra Where idCompra = @v0", idCompra)), 2);
                 Assert.Equal("10:2:15|4:3:0", Convert.ToString(Escalar(
                     "Select string_agg(Cast(Precio As varchar) + ':' + Cast(Cantidad As varchar) + ':' + Cast(Impuesto As varchar), '|' Order By Precio Desc) From DetCompra Where idCompra = @v0", idCompra)));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        /// <summary>A saved document opened as its callers open it (new Compra(-idCompra)) shows its own header and its lines.</summary>
+        [Fact]
+        public void Factura_AbiertaPorSuId_MuestraSuClienteYSusLineas()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var nueva = DetrasDeLaLicencia(menu, 1);
+                int idCompra = 0;
+                // Two documents: the first is opened, so the screen shows it only if it opens the one asked (not the last).
+                for (int i = 0; i < 2; i++)
+                {
+                    Cabecera(nueva, idCliente);
+                    DosLineasYGraba(nueva, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                    if (i == 0) idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                }
+                menu.Dispose();
+                menu = new MenuGarvefen();
+                menu.Show();
+
+                var frm = DetrasDeLaLicencia(menu, -idCompra);
+                Assert.Equal(idCompra, Campo<DevExpress.XtraEditors.TextEdit>(frm, "txtIdCompra").EditValue);
+                Assert.Equal(idCliente, Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbCliente").EditValue);
+                Assert.Equal(2, Campo<Control>(frm, "grdCompra").Controls.OfType<DataGridView>().Single().Rows.Count);
             }
             finally { menu.Dispose(); }
         }

@@ -15,7 +15,7 @@ namespace Garvefen.Tests
     /// The accounting and tax documents (AsientoNuevo, IngresoAT, EgresoATNuevo, PagoLotes, PagoLotesC, the SRI annexes,
     /// FactElectClave, FimaElectronica) on the SQL Server and SRI stand-ins, under xvfb-run.
     /// </summary>
-    public class ContaTests
+    public partial class ContaTests
     {
         static void Escribe(Form frm, string campo, object valor)
         {

@@ -159,9 +159,9 @@ namespace Garvefen.Tests
             try
             {
                 string apellido = "G" + DateTime.Now.Ticks % 10000000;
-                int grupo = Convert.ToInt32(Escalar("Personal", "Select Min(idRolGrupo) From RolGrupo"));
-                int cargo = Convert.ToInt32(Escalar("Personal", "Select Min(idCargo) From RolCargo"));
-                int departamento = Convert.ToInt32(Escalar("Personal", "Select Min(idDepartamento) From RolDepartamento"));
+                int grupo = Convert.ToInt32(Escalar("Personal", "Insert Into RolGrupo (Grupo) Values ('Grupo Nuevo'); Select Scope_Identity()"));
+                int cargo = Convert.ToInt32(Escalar("Personal", "Insert Into RolCargo (Descripcion) Values ('Cargo Nuevo'); Select Scope_Identity()"));
+                int departamento = Convert.ToInt32(Escalar("Personal", "Insert Into RolDepartamento (Descripcion) Values ('Departamento Nuevo'); Select Scope_Identity()"));
                 int sucursal = Convert.ToInt32(Escalar("Personal", "Select Min(idRolSucursal) From RolSucursal"));
                 var frm = AbreDesdeMenu(menu, "Personal");
                 // As on a new database, where the screen counts no employee yet and checks the boxes themselves.

@@ -292,7 +292,7 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                Responde(DialogResult.OK, () =>
+                var mensajes = Responde(DialogResult.OK, () =>
                 {
                     var frm = PosDetrasDeLaLicencia(menu);
                     Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevoPVP").PerformClick();
@@ -300,11 +300,10 @@ namespace Garvefen.Tests
                     Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = idCliente);
                     // Leaving the box validates it (the customer's defaults are taken).
                     Campo<Control>(frm, "grdCompra").Focus();
-                    typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<Control>(frm, "cmbCliente"), new object[] { EventArgs.Empty });
-                    // The tax support: its box is on the page AT, which the screen keeps hidden (no user reaches it), so it is written
-                    // into the document's row as that box would.
-                    var compra = (System.Data.DataRowView)frm.BindingContext[Campo<C1.Data.C1DataSet>(frm, "cdsCompra"), "_Compra"].Current;
-                    compra["idCredTributario"] = Convert.ToInt32(Escalar("Facturacion", "Select idCredTributario From CompraCredTribut Where Codigo = @v0", "01"));
+                    Valida(frm, "cmbCliente");
+                    // The voucher kind (an invoice): leaving its box gives the ticket its tax support (SeteoG FCCCTL, FCCCTL12).
+                    Escribe(frm, "cmbComprobante1", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = 15);
+                    Valida(frm, "cmbComprobante1");
                     var grv = Campo<GridView>(frm, "grvCompra");
                     foreach (var linea in new[] { new object[] { idArt1, 2.0 }, new object[] { idArt2, 3.0 } })
                     {
@@ -318,12 +317,19 @@ namespace Garvefen.Tests
 
                 int idCompra = Convert.ToInt32(Escalar("Facturacion", "Select Max(idCompra) From Compra Where idCliente = @v0 And idCompra > @v1", idCliente, antes));
                 Assert.Equal(1, Convert.ToInt32(Escalar("Facturacion", "Select idTipoFactura From Compra Where idCompra = @v0", idCompra)));
+                Assert.Equal("01", Escalar("Facturacion", "Select t.Codigo From Compra c Inner Join CompraCredTribut t On t.idCredTributario = c.idCredTributario Where c.idCompra = @v0", idCompra));
+                Assert.DoesNotContain(mensajes, m => m.Contains("Object reference"));
                 // 2 x 10.00 at VAT 15% and 3 x 4.00 at 0%: total 35.00.
                 Assert.Equal(35.0, Convert.ToDouble(Escalar("Facturacion", "Select Total From Compra Where idCompra = @v0", idCompra)), 2);
                 Assert.Equal("2:10|3:4", Convert.ToString(Escalar("Facturacion",
                     "Select string_agg(Cast(Cantidad As varchar) + ':' + Cast(Precio As varchar), '|' Order By Precio Desc) From DetCompra Where idCompra = @v0", idCompra)));
             }
             finally { menu.Dispose(); }
+        }
+
+        static void Valida(Form frm, string campo)
+        {
+            typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<Control>(frm, campo), new object[] { EventArgs.Empty });
         }
 
         // As a user: the control takes the focus, then its value changes (leaving it later validates it into its binding).

@@ -17,13 +17,13 @@ namespace C1.Data
         public object this[int index]
         {
             get { return Row[index]; }
-            set { EnLaVista(); Row[index] = value ?? (object)System.DBNull.Value; }
+            set { EnLaVista(); Row[index] = value ?? (object)System.DBNull.Value; Written(); }
         }
 
         public object this[string name]
         {
             get { return Row[name]; }
-            set { EnLaVista(); Row[name] = value ?? (object)System.DBNull.Value; }
+            set { EnLaVista(); Row[name] = value ?? (object)System.DBNull.Value; Written(); }
         }
 
         // A row that binding added (CurrencyManager.AddNew) and has not yet ended is, as in C1.Data, in its table view
@@ -33,6 +33,13 @@ namespace C1.Data
         {
             if (Row.RowState == DataRowState.Detached && Row.HasVersion(DataRowVersion.Proposed) && Row.Table != null)
                 Row.Table.Rows.Add(Row);
+        }
+
+        // Tells the data set that the code wrote a field, so the controls bound to the row show it (C1DataSet.SyncAliases).
+        internal const string WrittenKey = "C1.Data.RowWritten";
+        private void Written()
+        {
+            (Row.Table?.ExtendedProperties[WrittenKey] as Action<DataRow>)?.Invoke(Row);
         }
 
         // The data set definition of the row ("" for a plain table) and its table view.
@@ -61,6 +68,7 @@ namespace C1.Data
         public void SetFieldValueNull(int index)
         {
             Row[index] = System.DBNull.Value;
+            Written();
         }
 
         public C1DataRow GetParentRow(string relationName)

@@ -1,5 +1,6 @@
 // Stands in for DevExpress.XtraEditors.RadioGroup: a panel of Windows Forms radio buttons, one per item; EditValue is the value of the checked item.
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -39,9 +40,23 @@ namespace DevExpress.XtraEditors
                 {
                     ((RadioButton)Controls[i]).Checked = i == value;
                 }
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                try
+                {
+                    SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                    EditValueChanged?.Invoke(this, EventArgs.Empty);
+                }
+                catch (Exception) when (PushedByBinding())
+                {
+                    // .NET Framework's Binding with formatting on (as the designers bind) reports an exception raised while it pushes
+                    // a value into the control (BindingComplete) and goes on; mono's lets it out (and keeps no FormattingEnabled).
+                }
             }
+        }
+
+        private bool PushedByBinding()
+        {
+            return DataBindings["EditValue"] != null
+                && new System.Diagnostics.StackTrace().GetFrames().Any(f => f.GetMethod()?.DeclaringType == typeof(Binding));
         }
 
         public object EditValue

@@ -353,6 +353,8 @@ namespace DevExpress.XtraGrid
             if (dataSource == null || Manager != null || emptyParent == null)
             {
                 Grid.DataSource = dataSource;
+                // Mono's grid may drop a relation's DataMember as the source is set: it is set again on the source.
+                Grid.DataMember = dataMember;
             }
             (mainView as ColumnView)?.Attach();
         }
