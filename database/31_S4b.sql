@@ -567,6 +567,26 @@ BEGIN
         GROUP BY c.idcliente) x;
 END $$;
 
+-- Exec PagoLoteVerificaBorrar idPagoLote: '' when the batch may be deleted; 'Precaución: ...' when it has an entry, which goes with
+-- it (the screen asks first).
+CREATE OR REPLACE FUNCTION facturacion.pagoloteverificaborrar(p_idpagolote integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'Precaución: el lote tiene el asiento ' || coalesce(a.codasiento, '') || ', que también se borra. '
+                   FROM facturacion.pagolote l JOIN contabilidad.asiento a ON a.idasiento = l.idasiento
+                   WHERE l.idpagolote = p_idpagolote AND coalesce(a.borrar, false) = false), '')::varchar
+$$;
+
+-- Exec PagoLoteBorrar idPagoLote: deletes the batch (Borrar), its payments and its entry; the documents it paid owe again what
+-- their other payments leave.
+CREATE OR REPLACE FUNCTION facturacion.pagoloteborrar(p_idpagolote integer) RETURNS void LANGUAGE sql AS $$
+  UPDATE contabilidad.asiento SET borrar = true WHERE idasiento = (SELECT idasiento FROM facturacion.pagolote WHERE idpagolote = p_idpagolote);
+  UPDATE facturacion.pago SET borrar = true WHERE idpagolote = p_idpagolote;
+  UPDATE facturacion.pagolote SET borrar = true WHERE idpagolote = p_idpagolote;
+  UPDATE facturacion.compra c SET saldo = coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
+                                                WHERE p.idcompra = c.idcompra AND coalesce(p.borrar, false) = false), 0)
+  WHERE c.idcompra IN (SELECT p.idcompra FROM facturacion.pago p WHERE p.idpagolote = p_idpagolote)
+$$;
+
 -- The seed rows above name their keys: the keys' sequences continue after them.
 SELECT setval(pg_get_serial_sequence('contabilidad.asientotipo', 'idtipoasiento'), (SELECT max(idtipoasiento) FROM contabilidad.asientotipo));
 SELECT setval(pg_get_serial_sequence('contabilidad.monedatipo', 'idtipomoneda'), (SELECT max(idtipomoneda) FROM contabilidad.monedatipo));

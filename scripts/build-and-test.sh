@@ -6,14 +6,19 @@ dotnet build Garvefen.slnx -nologo -v q
 if [ -f scripts/start-services.sh ]; then bash scripts/start-services.sh; fi
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: *//')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-set +e
-MONO_IOMAP=all timeout 1800 xvfb-run -a mono "$runner" bin/Garvefen.Tests.dll -parallel none -xml /tmp/garvefen-tests.xml
-rc=$?
-set -e
+rm -f /tmp/garvefen-tests.xml
+# Under mono, libgdiplus may crash while the process shuts down, after the results are written, and leave it hanging:
+# the results file decides, and the runner is stopped once it has written them.
+MONO_IOMAP=all timeout 1800 xvfb-run -a mono "$runner" bin/Garvefen.Tests.dll -parallel none -xml /tmp/garvefen-tests.xml &
+pid=$!
+while kill -0 $pid 2>/dev/null && [ ! -s /tmp/garvefen-tests.xml ]; do sleep 2; done
+for _ in $(seq 15); do kill -0 $pid 2>/dev/null || break; sleep 2; done
+pkill -f 'xunit.console.exe bin/Garvefen.Tests.dll' 2>/dev/null || true
+wait $pid 2>/dev/null || true
 python3 - <<'PY'
-import xml.etree.ElementTree as ET
+import sys, xml.etree.ElementTree as ET
 a = ET.parse('/tmp/garvefen-tests.xml').getroot().find('assembly')
 total, failed, errors, skipped = (int(a.get(k, 0)) for k in ('total', 'failed', 'errors', 'skipped'))
 print(f"Tests: {total - failed - skipped} passed, {failed + errors} failed, {skipped} skipped")
+sys.exit(1 if failed + errors or not total else 0)
 PY
-exit $rc

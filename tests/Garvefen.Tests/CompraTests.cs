@@ -73,6 +73,8 @@ namespace Garvefen.Tests
         /// </summary>
         static Compra DetrasDeLaLicencia(MenuGarvefen menu, int idTipoFactura)
         {
+            // The screen opens on the last document of its kind: as on a company's database, there is one (a fresh one holds none).
+            Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, Borrar) Select @v0, getdate(), 'PREVIO', 0 Where Not Exists (Select 1 From Compra Where idTipoFactura = @v0)", idTipoFactura);
             var frm = new Compra(idTipoFactura);
             typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "Compra2_Load"));
             frm.MdiParent = menu;

@@ -47,27 +47,43 @@ namespace Garvefen.Tests
             }
         }
 
+        // A batch collected into a new current account (pago[1]): 30 of one invoice and 40 of another, each of a new customer.
+        // Returns idPagoLote, the account's data (DatosDePago) and the invoices.
+        static int LoteDeDosCobros(string numero, out int[] pago, out int[] facturas)
+        {
+            pago = DatosDePago(numero);
+            facturas = new[] { Documento(numero + "A", 1, false), Documento(numero + "B", 1, false) };
+            Escalar("Facturacion", "Insert Into PagoLote (Codigo, Fecha, idTipoFactura, idCuentaCorriente, idBanco, idFormaPago, Total, Borrar) Select @v0, Fecha, 1, @v1, @v2, @v3, 70, 0 From Compra Where idCompra = @v4",
+                numero, pago[1], pago[0], pago[2], facturas[0]);
+            int idPagoLote = Convert.ToInt32(Escalar("Facturacion", "Select idPagoLote From PagoLote Where Codigo = @v0", numero));
+            Escalar("Facturacion", "Insert Into Pago (idPagoLote, idCompra, Pago, Borrar) Values (@v0, @v1, 30, 0), (@v0, @v2, 40, 0)", idPagoLote, facturas[0], facturas[1]);
+            Escalar("Facturacion", "Update Compra Set Saldo = Total - (Select Sum(Pago) From Pago p Where p.idCompra = Compra.idCompra) Where idCompra In (@v0, @v1)", facturas[0], facturas[1]);
+            return idPagoLote;
+        }
+
+        // Opens the collections batch screen from the menu on its last batch (the one just written).
+        static Form UltimoLote(MenuGarvefen menu, int idPagoLote, List<string> mensajes)
+        {
+            var frm = AbreDesdeMenu(menu, "Cuentas por Cobrar por Lotes", mensajes);
+            mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtUltimo")));
+            Assert.Equal(idPagoLote.ToString(), Campo<Control>(frm, "idPagoLote").Text);
+            return frm;
+        }
+
         [Fact]
         public void PagoLotes_AsientoDelLoteCargaElBancoYAbonaLosClientes()
         {
             string numero = Unico("PA");
-            int[] pago = DatosDePago(numero);
-            int idCompra1 = Documento(numero + "A", 1, false), idCompra2 = Documento(numero + "B", 1, false);
+            int[] pago, facturas;
+            int idPagoLote = LoteDeDosCobros(numero, out pago, out facturas);
             int idCuentaCxc = Cuenta(numero + "C");
             Escalar("Contabilidad", "Update AsignaCuenta Set idCuenta = @v0 Where Asignacion = 'Cuentas por Cobrar'", idCuentaCxc);
-            // A batch collected into the account of pago[1]: 30 of the first invoice and 40 of the second.
-            Escalar("Facturacion", "Insert Into PagoLote (Codigo, Fecha, idTipoFactura, idCuentaCorriente, idBanco, idFormaPago, Total, Borrar) Select @v0, Fecha, 1, @v1, @v2, @v3, 70, 0 From Compra Where idCompra = @v4",
-                numero, pago[1], pago[0], pago[2], idCompra1);
-            int idPagoLote = Convert.ToInt32(Escalar("Facturacion", "Select idPagoLote From PagoLote Where Codigo = @v0", numero));
-            Escalar("Facturacion", "Insert Into Pago (idPagoLote, idCompra, Pago, Borrar) Values (@v0, @v1, 30, 0), (@v0, @v2, 40, 0)", idPagoLote, idCompra1, idCompra2);
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
                 var mensajes = new List<string>();
-                var frm = AbreDesdeMenu(menu, "Cuentas por Cobrar por Lotes", mensajes);
-                mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtUltimo")));
-                Assert.Equal(idPagoLote.ToString(), Campo<Control>(frm, "idPagoLote").Text);
+                var frm = UltimoLote(menu, idPagoLote, mensajes);
                 mensajes.AddRange(Responde(() => Campo<Button>(frm, "btAsiento").PerformClick(), DialogResult.OK));
 
                 Assert.True(mensajes.SequenceEqual(new[] { "Información: Asiento Generado." }), string.Join("\n", mensajes));
@@ -76,6 +92,31 @@ namespace Garvefen.Tests
                 Assert.Equal(70.0, Convert.ToDouble(Escalar("Contabilidad", "Select Sum(Debe) From AsientoDetalle Where idAsiento = @v0 And idCuenta = @v1", idAsiento, idCuentaBanco)));
                 Assert.Equal(70.0, Convert.ToDouble(Escalar("Contabilidad", "Select Sum(Haber) From AsientoDetalle Where idAsiento = @v0 And idCuenta = @v1", idAsiento, idCuentaCxc)));
                 Assert.Equal(3, Convert.ToInt32(Escalar("Contabilidad", "Select Count(*) From AsientoDetalle Where idAsiento = @v0", idAsiento)));
+            }
+            finally { Cierra(menu); }
+        }
+
+        [Fact]
+        public void PagoLotes_BorrarElLoteConSuAsientoDevuelveLosSaldos()
+        {
+            string numero = Unico("PB");
+            int[] pago, facturas;
+            int idPagoLote = LoteDeDosCobros(numero, out pago, out facturas);
+            Escalar("Facturacion", "Exec PagoLoteAsiento @v0, 1", idPagoLote);
+            Escalar("Contabilidad", "Update Seteo Set EliminaPago = 1");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = UltimoLote(menu, idPagoLote, mensajes);
+                // Answered Yes: the confirmation, then the warning that the batch's entry goes with it.
+                mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtBorrar")));
+
+                Assert.True(mensajes.Count == 3 && mensajes[1].Contains("Precaución") && mensajes[2].EndsWith("Registro Borrado"), string.Join("\n", mensajes));
+                Assert.Equal(true, Escalar("Facturacion", "Select Borrar From PagoLote Where idPagoLote = @v0", idPagoLote));
+                Assert.Equal(true, Escalar("Contabilidad", "Select a.Borrar From Asiento a Where a.idAsiento = (Select idAsiento From Facturacion.PagoLote Where idPagoLote = @v0)", idPagoLote));
+                Assert.Equal(230.0, Convert.ToDouble(Escalar("Facturacion", "Select Sum(Saldo) From Compra Where idCompra In (@v0, @v1)", facturas[0], facturas[1])));
             }
             finally { Cierra(menu); }
         }

@@ -12,7 +12,7 @@ using C1.Data.SchemaObjects;
 
 namespace C1.Data
 {
-    public class C1DataSet : BaseFormAwareMarshalByValueComponent, ISupportInitialize, IListSource, ICurrencyManagerProvider
+    public class C1DataSet : BaseFormAwareMarshalByValueComponent, ISupportInitialize, IListSource
     {
         private SchemaObjects.Schema _schema;
         private DataSet _data;
@@ -143,7 +143,7 @@ namespace C1.Data
             if (BindingContextCtrl != null)
                 foreach (string name in _tableViews.Keys)
                     foreach (string member in new[] { name, "_" + name })
-                        if (_managers.Contains(_source, member))
+                        if (BindingContextCtrl.BindingContext.Contains(this, member))
                         {
                             BindingManagerBase manager = BindingContextCtrl.BindingContext[this, member];
                             if (manager.Count > 0 && manager.Position < 0) manager.Position = 0;
@@ -268,39 +268,6 @@ namespace C1.Data
         }
 
         bool IListSource.ContainsListCollection { get { return true; } }
-
-        // The forms' BindingContext takes the data set's binding managers from here: a list bound through a relation
-        // ("Parent.Relation") follows the parent's current row and is empty while the parent has none, as the library allows
-        // (mono's own manager of a relation cannot be made on an empty parent).
-        private readonly BindingContext _managers = new BindingContext();
-        private readonly Dictionary<string, CurrencyManager> _related = new Dictionary<string, CurrencyManager>();
-        private Source _sourceKey;
-        private Source _source { get { return _sourceKey ?? (_sourceKey = new Source(this)); } }
-
-        CurrencyManager ICurrencyManagerProvider.CurrencyManager
-        {
-            get { return (CurrencyManager)_managers[_source, ""]; }
-        }
-
-        CurrencyManager ICurrencyManagerProvider.GetRelatedCurrencyManager(string dataMember)
-        {
-            int dot = dataMember.LastIndexOf('.');
-            DataRelation relation = dot < 0 ? null : Data.Relations[dataMember.Substring(dot + 1)];
-            if (relation == null) return (CurrencyManager)_managers[_source, dataMember];
-            CurrencyManager manager;
-            if (!_related.TryGetValue(dataMember, out manager))
-                _related[dataMember] = manager = (CurrencyManager)_managers[new RelatedList(((ICurrencyManagerProvider)this).GetRelatedCurrencyManager(dataMember.Substring(0, dot)), relation), ""];
-            return manager;
-        }
-
-        // The data set's list under a key of its own (the data set itself would be answered from here again).
-        private class Source : IListSource
-        {
-            private readonly C1DataSet _owner;
-            internal Source(C1DataSet owner) { _owner = owner; }
-            public bool ContainsListCollection { get { return true; } }
-            public IList GetList() { return ((IListSource)_owner).GetList(); }
-        }
 
         IList IListSource.GetList()
         {
