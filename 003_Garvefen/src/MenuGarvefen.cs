@@ -116,8 +116,8 @@ namespace Garvefen
             clientes.DropDownItems.Add("Campañas", null, (s, e) => Abre(new BI_Campania()));
             var ventas = new ToolStripMenuItem("&Ventas/Compras");
             this.menu.Items.Add(ventas);
-            // One item per document type the database holds (its CompraNumero row): Compra for that type.
-            foreach (DataRowView drTipo in Funcion.DvProcedimiento(cdsRegion, "Select idTipoFactura, Nombre From CompraNumero Order By idTipoFactura"))
+            // One item per document type the database holds and shows (its CompraNumero row, Visible): Compra for that type.
+            foreach (DataRowView drTipo in Funcion.DvProcedimiento(cdsRegion, "Select idTipoFactura, Nombre From CompraNumero Where Visible = 1 Order By idTipoFactura"))
             {
                 int idTipoFactura = Convert.ToInt32(drTipo["idTipoFactura"]);
                 ventas.DropDownItems.Add(Convert.ToString(drTipo["Nombre"]), null, (s, e) => Abre(new Compra(idTipoFactura)));
