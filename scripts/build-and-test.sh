@@ -6,15 +6,23 @@ dotnet build Garvefen.slnx -nologo -v q
 if [ -f scripts/start-services.sh ]; then bash scripts/start-services.sh; fi
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: *//')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-rm -f /tmp/garvefen-tests.xml
-# Under mono, libgdiplus may crash while the process shuts down, after the results are written, and leave it hanging:
-# the results file decides, and the runner is stopped once it has written them.
-MONO_IOMAP=all timeout 1800 xvfb-run -a mono "$runner" bin/Garvefen.Tests.dll -parallel none -xml /tmp/garvefen-tests.xml &
-pid=$!
-while kill -0 $pid 2>/dev/null && [ ! -s /tmp/garvefen-tests.xml ]; do sleep 2; done
-for _ in $(seq 15); do kill -0 $pid 2>/dev/null || break; sleep 2; done
-pkill -f 'xunit.console.exe bin/Garvefen.Tests.dll' 2>/dev/null || true
-wait $pid 2>/dev/null || true
+# Under mono, libgdiplus now and then crashes the runner natively (mid-run, or while it shuts down after writing the
+# results) and leaves it hanging. The results file decides: the runner is stopped once it has written it; a run that
+# crashed before writing it is run again, up to three times, on a freshly loaded database.
+for attempt in 1 2 3; do
+  rm -f /tmp/garvefen-tests.xml /tmp/garvefen-tests.log
+  MONO_IOMAP=all timeout 1200 xvfb-run -a mono "$runner" bin/Garvefen.Tests.dll -parallel none -xml /tmp/garvefen-tests.xml \
+    > >(tee /tmp/garvefen-tests.log) 2>&1 &
+  pid=$!
+  while kill -0 $pid 2>/dev/null && [ ! -s /tmp/garvefen-tests.xml ] && ! grep -qs 'Native Crash Reporting' /tmp/garvefen-tests.log; do sleep 2; done
+  for _ in $(seq 15); do kill -0 $pid 2>/dev/null && [ ! -s /tmp/garvefen-tests.xml ] || break; sleep 2; done
+  for _ in $(seq 15); do kill -0 $pid 2>/dev/null || break; sleep 2; done
+  pkill -f 'xunit.console.exe bin/Garvefen.Tests.dll' 2>/dev/null || true
+  wait $pid 2>/dev/null || true
+  [ -s /tmp/garvefen-tests.xml ] && break
+  echo "The test runner crashed before writing its results (attempt $attempt); running again on a fresh database." >&2
+  if [ -f scripts/start-services.sh ]; then bash scripts/start-services.sh; fi
+done
 python3 - <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse('/tmp/garvefen-tests.xml').getroot().find('assembly')
