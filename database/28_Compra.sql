@@ -243,3 +243,206 @@ RETURNS boolean LANGUAGE sql STABLE AS $$
   SELECT coalesce((SELECT n.signo < 0 FROM facturacion.compranumero n WHERE n.idtipofactura = p_idtipofactura), false)
      AND NOT coalesce((SELECT bool_or(coalesce(f.saldonegativo, false)) FROM facturacion.seteof f), false)
 $$;
+
+-- The purchase (type 4, a supplier's invoice: Compra takes its series, authorization and expiry from the supplier and
+-- adds stock, Signo 1) and the sales credit note (type 5: a return against an invoice, made from it by Transformar,
+-- which brings the stock back, Signo 1), both listed by the Ventas/Compras menu, with the head office and warehouse 1;
+-- the voucher kinds they take (ValoresIniciales: 1 the invoice, 4 the credit note), and the user's rights on them
+-- (Compra.Seguridades: entry 2 and role 0401 for the purchase, entry 30 and role 0405 for the credit note; Transformacion on
+-- the sales invoice's role 0403 too, which makes the credit note).
+INSERT INTO facturacion.compranumero (idtipofactura, nombre, abrev, codigo, automatico, numero, signo, visible, proyecto, bodega)
+SELECT v.id, v.nombre, v.abrev, v.codigo, true, 0, 1, true, 'MATRIZ', 1
+FROM (VALUES (4, 'Factura de compra', 'FCO', '01'), (5, 'Nota de crédito', 'NC', '04')) v(id, nombre, abrev, codigo)
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.compranumero n WHERE n.idtipofactura = v.id);
+SELECT setval(pg_get_serial_sequence('facturacion.compranumero', 'idtipofactura'), (SELECT max(idtipofactura) FROM facturacion.compranumero));
+INSERT INTO facturacion.compracomprobante (idcomprobante, comprobante, codigo)
+SELECT v.id, v.nombre, v.codigo FROM (VALUES (1, 'Factura', '01'), (4, 'Nota de Crédito', '04')) v(id, nombre, codigo)
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.compracomprobante c WHERE c.idcomprobante = v.id);
+INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
+SELECT '30', '0', 'Nota de crédito', 'Nota de crédito', 1, true WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad WHERE codigo = '30');
+INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
+SELECT p.rol || '-' || r.nombre, p.rol, r.nombre, r.nombre, 2, true
+FROM (VALUES ('0401'), ('0403'), ('0405')) p(rol),
+     (VALUES ('Nuevo'), ('Editar'), ('Eliminar'), ('Anular'), ('Recuperar'), ('CambiarPeriodo'), ('Buscar'), ('Imprimir'),
+             ('CambiarFecha'), ('CambiarNumeracion'), ('CambiarPrecio'), ('CambiarDescuento'), ('Transformacion')) r(nombre)
+WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad s WHERE s.padre = p.rol AND s.nombre = r.nombre);
+-- A supplier with its invoice series, the SRI authorization of its invoices and their expiry.
+INSERT INTO facturacion.cliente (nombre, codigo, ruc, proveedor, ambos, entrega, seriefactura, autorizafactura, fechacaducidad,
+                                 contadocred, idformapago, idplazo, idtipoprecio, idtiporuc, borrar)
+SELECT 'Proveedor Compra', 'PCOMPRA', '1790000000001', true, false, true, '002001', '1122334455', date_trunc('year', now()) + interval '2 years',
+       1, 1, 1, 1, 1, false
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.cliente WHERE codigo = 'PCOMPRA');
+UPDATE facturacion.cliente SET idcredtribut = (SELECT c.idcredtributario FROM facturacion.compracredtribut c WHERE c.codigo = '01' ORDER BY 1 LIMIT 1)
+WHERE codigo = 'PCOMPRA' AND idcredtribut IS NULL;
+
+-- A document is saved with the columns its screen leaves empty (the data set writes them all, also when it saves a row
+-- again): one whose Borrar or Impreso is left empty is in force and not yet printed, as Refresca, Editar, Borrar and
+-- Imprimir read them (yes/no).
+CREATE OR REPLACE FUNCTION facturacion.compra_nuevo() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  NEW.borrar := coalesce(NEW.borrar, false);
+  NEW.impreso := coalesce(NEW.impreso, false);
+  RETURN NEW;
+END $$;
+DROP TRIGGER IF EXISTS compra_nuevo ON facturacion.compra;
+CREATE TRIGGER compra_nuevo BEFORE INSERT OR UPDATE ON facturacion.compra FOR EACH ROW EXECUTE FUNCTION facturacion.compra_nuevo();
+
+-- Exec AsientoAutomaticoVerifica idTipoFactura (the screen's load): whether a saved document writes its entry at once
+-- (EXEC AsientoAutomatico): the sales settings' switch SeteoF.AsientoAutomatico.
+CREATE OR REPLACE FUNCTION facturacion.asientoautomaticoverifica(p_idtipofactura integer)
+RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT bool_or(coalesce(f.asientoautomatico, false)) FROM facturacion.seteof f), false)
+$$;
+
+-- Select dbo.funVerificaIvaValido(porcIva): whether the document's VAT rate is one of the rates in use (Articulo_Iva).
+CREATE OR REPLACE FUNCTION facturacion.funverificaivavalido(p_porciva double precision)
+RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT EXISTS (SELECT 1 FROM facturacion.articulo_iva i WHERE i.porcentaje = p_porciva)
+$$;
+
+-- Exec BorraUltimalineaFactura idCompra, nuevo: a saved document's empty lines (no item, no quantity), new or edited.
+CREATE OR REPLACE FUNCTION facturacion.borraultimalineafactura(p_idcompra integer, p_nuevo boolean)
+RETURNS void LANGUAGE sql AS $$
+  DELETE FROM facturacion.detcompra
+  WHERE idcompra = p_idcompra AND coalesce(idarticulo, 0) = 0 AND coalesce(cantidad, 0) = 0 AND coalesce(trim(articulo), '') = ''
+$$;
+
+-- The credit note made from an invoice (Compra's Transforma): the checks it runs before copying the document.
+-- Exec CompraVerificaTransformacionIva idCompra: 'esiva14' when the document carries VAT at 14% (the rate of 2016-17), else ''.
+CREATE OR REPLACE FUNCTION facturacion.compraverificatransformacioniva(p_idcompra integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN EXISTS (SELECT 1 FROM facturacion.compra c WHERE c.idcompra = p_idcompra AND c.porciva = 14)
+                OR EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra AND d.impuesto = 14)
+              THEN 'esiva14' ELSE '' END::varchar
+$$;
+
+-- Exec CompraVerificaTransformacion idCompra: the document already made from this one (the copy takes its number as
+-- Comprobante, or as Comprob1 for a return), of the same customer and not voided; 0 where there is none.
+CREATE OR REPLACE FUNCTION facturacion.compraverificatransformacion(p_idcompra integer)
+RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT max(t.idcompra) FROM facturacion.compra o JOIN facturacion.compra t
+                     ON t.idcompra > o.idcompra AND t.idcliente = o.idcliente AND t.idtipofactura <> o.idtipofactura
+                    AND NOT coalesce(t.borrar, false) AND coalesce(o.numero, '') <> ''
+                    AND (t.comprobante = o.numero OR t.comprob1 = o.numero)
+                   WHERE o.idcompra = p_idcompra), 0)
+$$;
+
+-- Exec CompraTransformaV idCompra, nivel: '' when the document may be transformed, else why not (a document that does not
+-- exist, is voided or has no lines).
+CREATE OR REPLACE FUNCTION facturacion.compratransformav(p_idcompra integer, p_nivel integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN NOT EXISTS (SELECT 1 FROM facturacion.compra c WHERE c.idcompra = p_idcompra) THEN 'No existe el documento.'
+              WHEN EXISTS (SELECT 1 FROM facturacion.compra c WHERE c.idcompra = p_idcompra AND coalesce(c.borrar, false))
+                   THEN 'No puede transformar un documento anulado.'
+              WHEN NOT EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false))
+                   THEN 'El documento no tiene líneas para transformar.'
+              ELSE '' END::varchar
+$$;
+
+-- Voiding (Anular), restoring and deleting a document (Compra's Borrar and Restaurar).
+-- Exec CompraVerificaPeriodo 'yyyymmdd' (a user without CambiarPeriodo): why a document of that date may not be voided: a
+-- date up to the company's closing date (Seteo.FechaCierre), else ''.
+CREATE OR REPLACE FUNCTION facturacion.compraverificaperiodo(p_fecha varchar)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'Período cerrado hasta el ' || to_char(max(s.fechacierre), 'DD/MM/YYYY') || '.' FROM contabilidad.seteo s
+                   HAVING to_date(p_fecha, 'YYYYMMDD') <= max(s.fechacierre)::date), '')::varchar
+$$;
+
+-- Exec CompraBorrarVerifica idCompra, 0: a refusal that starts with "No" (a document with payments: void them first),
+-- else the question the screen asks before voiding.
+CREATE OR REPLACE FUNCTION facturacion.compraborrarverifica(p_idcompra integer, p_modo integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN c.idcompra IS NULL THEN 'No existe el documento.'
+              WHEN EXISTS (SELECT 1 FROM facturacion.pago p WHERE p.idcompra = c.idcompra AND NOT coalesce(p.borrar, false))
+                   THEN 'No puede anular el documento: tiene pagos registrados. Anule primero sus pagos.'
+              ELSE '¿Está seguro que desea anular ' || coalesce(n.nombre, 'el documento') || ' ' || coalesce(c.numero, '') || '?' END::varchar
+  FROM (SELECT 1) x LEFT JOIN facturacion.compra c ON c.idcompra = p_idcompra
+  LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
+$$;
+
+-- Exec CompraBorrar idCompra, modo[, 1]: modo 0 voids the document and its lines (Borrar; the stock, balances and
+-- searches leave them out), modo 1 deletes a voided document for good; '' when done, else why not.
+DROP FUNCTION IF EXISTS facturacion.compraborrar(integer, integer, integer);
+CREATE FUNCTION facturacion.compraborrar(p_idcompra integer, p_modo integer, p_confirma integer DEFAULT 0)
+RETURNS varchar LANGUAGE plpgsql AS $$
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM facturacion.compra WHERE idcompra = p_idcompra) THEN RETURN 'No existe el documento.'; END IF;
+  IF p_modo = 1 THEN
+    IF NOT EXISTS (SELECT 1 FROM facturacion.compra WHERE idcompra = p_idcompra AND coalesce(borrar, false)) THEN
+      RETURN 'Solo puede eliminar documentos anulados.';
+    END IF;
+    DELETE FROM facturacion.detcompra WHERE idcompra = p_idcompra;
+    DELETE FROM facturacion.compra WHERE idcompra = p_idcompra;
+  ELSE
+    UPDATE facturacion.compra SET borrar = true WHERE idcompra = p_idcompra;
+    UPDATE facturacion.detcompra SET borrar = true WHERE idcompra = p_idcompra;
+  END IF;
+  RETURN '';
+END $$;
+
+-- Exec CompraRestaurar idCompra: a voided document and its lines in force again.
+CREATE OR REPLACE FUNCTION facturacion.comprarestaurar(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.compra SET borrar = false WHERE idcompra = p_idcompra;
+  UPDATE facturacion.detcompra SET borrar = false WHERE idcompra = p_idcompra;
+$$;
+
+-- Printing a document (Compra's Imprimir): the report of each document type.
+UPDATE facturacion.compranumero SET nombrereporte = v.reporte
+FROM (VALUES (1, 'Factura.rpt'), (4, 'FacturaCompra.rpt'), (5, 'NotaCredito.rpt')) v(id, reporte)
+WHERE compranumero.idtipofactura = v.id AND coalesce(compranumero.nombrereporte, '') = '';
+
+-- Exec FacturaTotalVerifica 1, idCompra: a warning when the document's total does not add up from its parts (subtotals,
+-- VAT, discounts, ICE, IRBP, service and tip, less the compensation taken off), else ''.
+CREATE OR REPLACE FUNCTION facturacion.facturatotalverifica(p_modo integer, p_idcompra integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT CASE WHEN abs(coalesce(c.total, 0) - s.suma) > 0.01
+                               THEN 'El total del documento (' || to_char(coalesce(c.total, 0), 'FM999999990.00')
+                                    || ') no coincide con la suma de sus valores (' || to_char(s.suma, 'FM999999990.00') || ').' END
+                   FROM facturacion.compra c
+                   CROSS JOIN LATERAL (SELECT coalesce(c.subtotaliva, 0) + coalesce(c.subtotalexcento, 0) + coalesce(c.iva, 0)
+                                              - coalesce(c.descuento, 0) - coalesce(c.descuento0, 0) + coalesce(c.ice, 0)
+                                              + coalesce(c.irbp, 0) + coalesce(c.servicio, 0) + coalesce(c.propina, 0)
+                                              - CASE WHEN coalesce(c.bcompensado, false) THEN coalesce(c.compensado, 0) ELSE 0 END AS suma) s
+                   WHERE c.idcompra = p_idcompra), '')::varchar
+$$;
+
+-- Exec CompraLlenaFormasPago idCompra: the payment forms printed on the document (Compra.FormasDePago): those of its
+-- payments, else its own.
+CREATE OR REPLACE FUNCTION facturacion.comprallenaformaspago(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.compra c SET formasdepago = coalesce(
+      (SELECT string_agg(DISTINCT f.formapago, ', ') FROM facturacion.pago p JOIN facturacion.compraformapago f ON f.idformapago = p.idformapago
+       WHERE p.idcompra = c.idcompra AND NOT coalesce(p.borrar, false)),
+      (SELECT f.formapago FROM facturacion.compraformapago f WHERE f.idformapago = c.idformapago), '')
+  WHERE c.idcompra = p_idcompra
+$$;
+
+-- Exec CompraVerificaImprimir idCompra: why the document may not be printed (voided, or with no lines), else ''.
+CREATE OR REPLACE FUNCTION facturacion.compraverificaimprimir(p_idcompra integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN EXISTS (SELECT 1 FROM facturacion.compra c WHERE c.idcompra = p_idcompra AND coalesce(c.borrar, false))
+                   THEN 'No puede imprimir un documento anulado.'
+              WHEN NOT EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false))
+                   THEN 'El documento no tiene líneas para imprimir.'
+              ELSE '' END::varchar
+$$;
+
+-- Exec CompraReporteNombre idCompra, autoimpresor: the report file the document prints on: its voucher kind's
+-- (CompraComprobante.Reporte), else its type's (CompraNumero.NombreReporte), else the first of its type in CompraReporte.
+CREATE OR REPLACE FUNCTION facturacion.comprareportenombre(p_idcompra integer, p_autoimpresor integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce(nullif(trim(k.reporte), ''), nullif(trim(n.nombrereporte), ''),
+                  (SELECT r.reporte FROM facturacion.comprareporte r WHERE r.idtipofactura = c.idtipofactura ORDER BY r.idcomprareporte LIMIT 1), '')::varchar
+  FROM (SELECT 1) x LEFT JOIN facturacion.compra c ON c.idcompra = p_idcompra
+  LEFT JOIN facturacion.compracomprobante k ON k.idcomprobante = c.idcomprobante
+  LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
+$$;
+
+-- Exec SerieExisteTipo idCompra, 'switch', idComprobante: whether the document prints on the serial numbers' form
+-- (the report's "SP" variant): its lines carry serial numbers (Serie) and the SeteoG switch named is on.
+CREATE OR REPLACE FUNCTION facturacion.serieexistetipo(p_idcompra integer, p_codigo varchar, p_idcomprobante integer)
+RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT EXISTS (SELECT 1 FROM facturacion.serie s WHERE s.idcompra = p_idcompra)
+     AND EXISTS (SELECT 1 FROM contabilidad.seteog g WHERE g.codigo = p_codigo AND coalesce(g.activado, false))
+$$;

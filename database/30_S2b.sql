@@ -390,9 +390,17 @@ LANGUAGE sql STABLE AS $$
   ORDER BY nombre
 $$;
 
--- Exec ArticuloCargaNombre 0, list (the recipe screen): the items to pick, by name (lists 1 and 3) or by code (2 and 4).
-CREATE OR REPLACE FUNCTION facturacion.articulocarganombre(p_tipo integer, p_lista integer)
-RETURNS TABLE ("idArticulo" integer, "Articulo" varchar, "Codigo" varchar) LANGUAGE sql STABLE AS $$
-  SELECT idarticulo, articulo, codigo FROM facturacion.articulo WHERE NOT coalesce(borrar, false)
-  ORDER BY CASE WHEN p_lista % 2 = 0 THEN codigo ELSE articulo END
+-- Exec ArticuloCargaNombre 0, list[, 0, warehouse]: the items to pick, by name (lists 1, 3 and the delivery notes' 6) or by
+-- code (2 and 4), with their stock (Saldo: the quantities of their lines times their sign) in the warehouse given, else in all.
+DROP FUNCTION IF EXISTS facturacion.articulocarganombre(integer, integer);
+CREATE OR REPLACE FUNCTION facturacion.articulocarganombre(p_tipo integer, p_lista integer, p_id integer DEFAULT 0, p_bodega integer DEFAULT 0)
+RETURNS TABLE ("idArticulo" integer, "Articulo" varchar, "Codigo" varchar, "Saldo" double precision) LANGUAGE sql STABLE AS $$
+  SELECT a.idarticulo, a.articulo, a.codigo,
+         coalesce((SELECT sum(d.cantidad * coalesce(d.signo, n.signo, 0)) FROM facturacion.detcompra d
+                   JOIN facturacion.compra c ON c.idcompra = d.idcompra
+                   LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
+                   WHERE d.idarticulo = a.idarticulo AND (p_bodega = 0 OR coalesce(d.bodega, c.bodega) = p_bodega)
+                     AND NOT coalesce(c.borrar, false) AND NOT coalesce(d.borrar, false)), 0)
+  FROM facturacion.articulo a WHERE NOT coalesce(a.borrar, false)
+  ORDER BY CASE WHEN p_lista % 2 = 0 THEN a.codigo ELSE a.articulo END
 $$;

@@ -592,3 +592,188 @@ SELECT setval(pg_get_serial_sequence('contabilidad.asientotipo', 'idtipoasiento'
 SELECT setval(pg_get_serial_sequence('contabilidad.monedatipo', 'idtipomoneda'), (SELECT max(idtipomoneda) FROM contabilidad.monedatipo));
 SELECT setval(pg_get_serial_sequence('facturacion.retencioniva', 'idretiva'), (SELECT max(idretiva) FROM facturacion.retencioniva));
 SELECT setval(pg_get_serial_sequence('facturacion.articulosri', 'idarticulosri'), (SELECT max(idarticulosri) FROM facturacion.articulosri));
+
+-- Cobros por Lotes (PagoLotesC) lists what a batch may pay one instalment at a time: CompraPagos holds the instalments of a
+-- credit document (its idCompraReserva is the payment's idAmortizacion), each owing its Valor less the payments made on it.
+
+-- Exec Corp_LlenaPagos 'condition': the documents (alias compra) that meet the condition the screen builds (a leading "And"
+-- when no customer was picked), one row for each instalment still owed; a document owing without instalments gives one row
+-- with idAmortizacion 0, which the screen shows and refuses to add.
+DROP FUNCTION IF EXISTS facturacion.corp_llenapagos(varchar);
+CREATE FUNCTION facturacion.corp_llenapagos(p_filtro varchar)
+RETURNS TABLE ("idCompra" integer, "idAmortizacion" integer, "idCliente" integer, "idFormaPago" integer, "Numero" varchar,
+               "Fecha" timestamp, "Cliente" varchar, "Cuota" varchar, "Vencimiento" timestamp, "Total" double precision,
+               "Saldo" double precision, "PagoAutorizado" double precision) LANGUAGE plpgsql STABLE AS $$
+DECLARE v_filtro varchar := regexp_replace(coalesce(p_filtro, ''), '^\s*and\s', '', 'i');
+BEGIN
+  RETURN QUERY EXECUTE
+    'SELECT compra.idcompra, coalesce(cuota.idamortizacion, 0), compra.idcliente, compra.idformapago, compra.numero, compra.fecha,
+            (SELECT cl.nombre FROM facturacion.cliente cl WHERE cl.idcliente = compra.idcliente),
+            cuota.nrocuota, coalesce(cuota.vence, compra.fechavencimiento), compra.total,
+            round(least(coalesce(cuota.debe, compra.saldo), compra.saldo)::numeric, 2)::double precision,
+            coalesce((SELECT sum(coalesce(a.pago, 0)) FROM facturacion.pagoautdetalle a WHERE a.idcompra = compra.idcompra), 0)
+     FROM facturacion.compra compra
+     LEFT JOIN LATERAL (SELECT cp.idcomprareserva AS idamortizacion, cp.cuota AS nrocuota, cp.fecha AS vence,
+                               coalesce(cp.valor, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
+                                 WHERE p.idamortizacion = cp.idcomprareserva AND coalesce(p.borrar, false) = false), 0) AS debe
+                        FROM facturacion.comprapagos cp WHERE cp.idcompra = compra.idcompra) cuota ON true
+     WHERE coalesce(compra.borrar, false) = false AND coalesce(compra.saldo, 0) > 0.005
+       AND (cuota.idamortizacion IS NULL OR cuota.debe > 0.005) AND (' || CASE WHEN trim(v_filtro) = '' THEN 'true' ELSE v_filtro END || ')
+     ORDER BY compra.fecha, compra.numero, cuota.vence, cuota.idamortizacion';
+END $$;
+
+-- A reserve (a reservation of a sale, 11, or of a purchase, 26) crosses what was paid on it (its Total less its Saldo) less what
+-- it already crossed (the payments that name it as idCompraCruce).
+CREATE OR REPLACE FUNCTION facturacion.s4b_reservadisponible(p_idcompra integer)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT round((coalesce(c.total, 0) - coalesce(c.saldo, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
+                 WHERE p.idcompracruce = c.idcompra AND coalesce(p.cruce, false) AND coalesce(p.borrar, false) = false), 0))::numeric, 2)::double precision
+  FROM facturacion.compra c WHERE c.idcompra = p_idcompra
+$$;
+
+-- Exec PagoLoteN_Verifica idCliente, 'voucher': why the reserves of that customer and voucher can't be listed ('' when they can):
+-- a voucher that no document of the customer carries.
+CREATE OR REPLACE FUNCTION facturacion.pagoloten_verifica(p_idcliente integer, p_comprobante varchar)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN trim(coalesce(p_comprobante, '')) = '' OR EXISTS (
+                SELECT 1 FROM facturacion.compra c WHERE trim(c.comprobante) = trim(p_comprobante) AND coalesce(c.borrar, false) = false
+                  AND (coalesce(p_idcliente, 0) = 0 OR c.idcliente = p_idcliente))
+              THEN '' ELSE 'No existe el comprobante ' || trim(p_comprobante) || ' del cliente.' END::varchar
+$$;
+
+-- Exec PagoLoteN_Compras idCliente, 'voucher', 2: the customer's reserves (every customer's with 0) that still have something to
+-- cross (mode 2), with that much as their Saldo.
+DROP FUNCTION IF EXISTS facturacion.pagoloten_compras(integer, varchar, integer);
+CREATE FUNCTION facturacion.pagoloten_compras(p_idcliente integer, p_comprobante varchar, p_modo integer DEFAULT 2)
+RETURNS TABLE ("idCompra" integer, "idCliente" integer, "Numero" varchar, "Fecha" timestamp, "Cliente" varchar,
+               "Total" double precision, "Saldo" double precision) LANGUAGE sql STABLE AS $$
+  SELECT c.idcompra, c.idcliente, c.numero, c.fecha, cl.nombre, c.total, facturacion.s4b_reservadisponible(c.idcompra)
+  FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  WHERE c.idtipofactura IN (11, 26) AND coalesce(c.borrar, false) = false
+    AND (coalesce(p_idcliente, 0) = 0 OR c.idcliente = p_idcliente)
+    AND (trim(coalesce(p_comprobante, '')) = '' OR trim(c.comprobante) = trim(p_comprobante))
+    AND facturacion.s4b_reservadisponible(c.idcompra) > 0.005
+  ORDER BY c.fecha, c.idcompra
+$$;
+
+-- Exec AbonoCruzePago idCompra[, '', idPagoLote]: the reserve idCompra pays the document of its customer whose number the
+-- reserve's Comprobante names, by its Vuelto (all it has to cross when none): a payment of that document crossed with the
+-- reserve (Cruce, idCompraCruce), in the batch when one is given. '' when done, else why not.
+DROP FUNCTION IF EXISTS facturacion.abonocruzepago(integer, varchar, integer);
+CREATE FUNCTION facturacion.abonocruzepago(p_idcompra integer, p_x varchar DEFAULT '', p_idpagolote integer DEFAULT NULL)
+RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE r record; d record; v_valor double precision;
+BEGIN
+  SELECT * INTO r FROM facturacion.compra WHERE idcompra = p_idcompra;
+  IF NOT FOUND THEN RETURN 'No existe la reserva.'; END IF;
+  SELECT * INTO d FROM facturacion.compra c
+   WHERE trim(c.numero) = trim(coalesce(r.comprobante, '')) AND c.idcliente = r.idcliente AND c.idcompra <> r.idcompra
+     AND coalesce(c.borrar, false) = false
+   ORDER BY coalesce(c.saldo, 0) DESC, c.idcompra LIMIT 1;
+  IF NOT FOUND THEN RETURN 'No existe el documento ' || coalesce(r.comprobante, '') || ' del cliente.'; END IF;
+  v_valor := least(coalesce(nullif(r.vuelto, 0), facturacion.s4b_reservadisponible(r.idcompra)),
+                   facturacion.s4b_reservadisponible(r.idcompra), coalesce(d.saldo, 0));
+  IF v_valor <= 0.001 THEN RETURN 'Sin saldo para cruzar la reserva ' || coalesce(r.numero, '') || ' con ' || coalesce(d.numero, '') || '.'; END IF;
+  INSERT INTO facturacion.pago (idcompra, idpagolote, fecha, fechaingreso, pago, nombre, concepto, cruce, idcompracruce, idsucursal,
+                                idproyecto, nuevo, borrar)
+  SELECT d.idcompra, p_idpagolote, coalesce((SELECT l.fecha FROM facturacion.pagolote l WHERE l.idpagolote = p_idpagolote), getdate()),
+         getdate(), v_valor, (SELECT cl.nombre FROM facturacion.cliente cl WHERE cl.idcliente = d.idcliente),
+         'Cruce de reserva ' || coalesce(r.numero, ''), true, r.idcompra, d.idsucursal, d.idproyecto, true, false;
+  UPDATE facturacion.compra SET saldo = coalesce(saldo, 0) - v_valor WHERE idcompra = d.idcompra;
+  RETURN '';
+END $$;
+
+-- Exec PagoLoteInteres idPagoLote: the interest of each payment of the batch made (on its date, else the batch's) after its document
+-- fell due (Pago.Interes: the payment times the document's yearly rate, else its customer's, for each day late over 360) and the
+-- batch's total with it.
+CREATE OR REPLACE FUNCTION facturacion.pagoloteinteres(p_idpagolote integer)
+RETURNS double precision LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE facturacion.pago p SET interes = round((coalesce(p.pago, 0) * coalesce(nullif(c.interes, 0), cl.interes, 0) / 100
+                                          * greatest(coalesce(p.fecha, l.fecha)::date - c.fechavencimiento::date, 0) / 360)::numeric, 2)
+  FROM facturacion.pagolote l, facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  WHERE l.idpagolote = p.idpagolote AND c.idcompra = p.idcompra AND p.idpagolote = p_idpagolote;
+  RETURN (SELECT coalesce(sum(coalesce(p.pago, 0) + coalesce(p.interes, 0)), 0) FROM facturacion.pago p
+          WHERE p.idpagolote = p_idpagolote AND coalesce(p.borrar, false) = false);
+END $$;
+
+-- A withholding has no entry (idAsiento 0) until one is written for it: the withholding screens read that id as a number.
+ALTER TABLE contabilidad.retencion ALTER COLUMN idasiento SET DEFAULT 0;
+
+-- The lines of the entry of a set of withholdings: a received one (of a sale) debits the accounts its VAT and income-tax rates
+-- name for received ones (idCuentaI) and credits its customer's 'Cuentas por Cobrar'; an issued one (of a purchase) debits
+-- 'Cuentas por Pagar' and credits the accounts of the issued ones (idCuentaE).
+CREATE OR REPLACE FUNCTION contabilidad.s4b_lineasretencion(p_ids integer[])
+RETURNS TABLE (idcuenta integer, detalle varchar, debe double precision, haber double precision, idcliente integer) LANGUAGE sql STABLE AS $$
+  WITH r AS (SELECT *, coalesce(ingresoegreso, 1) = 1 AS ingreso FROM contabilidad.retencion WHERE idretencion = ANY(p_ids)),
+  l AS (SELECT CASE WHEN r.ingreso THEN i.idcuentai ELSE i.idcuentae END AS idcuenta, coalesce(i.detalle, 'Retención IVA')::varchar AS detalle,
+               x.valor, r.ingreso, r.idcliente, r.numfactura
+        FROM r CROSS JOIN LATERAL (VALUES (r.idretiva, r.ivaretenido), (r.idretiva1, r.ivaretenido1)) x(idretiva, valor)
+        JOIN facturacion.retencioniva i ON i.idretiva = x.idretiva
+        WHERE coalesce(x.valor, 0) <> 0
+        UNION ALL
+        SELECT CASE WHEN r.ingreso THEN a.idcuentai ELSE a.idcuentae END, ('Ret. Renta ' || coalesce(a.codigo, ''))::varchar, d.retenido,
+               r.ingreso, r.idcliente, r.numfactura
+        FROM r JOIN contabilidad.retdetalle d ON d.idretencion = r.idretencion JOIN facturacion.articulosri a ON a.idarticulosri = d.idretrenta
+        WHERE coalesce(d.retenido, 0) <> 0)
+  SELECT l.idcuenta, l.detalle, CASE WHEN l.ingreso THEN l.valor ELSE 0 END, CASE WHEN l.ingreso THEN 0 ELSE l.valor END, l.idcliente FROM l
+  UNION ALL
+  SELECT (SELECT c.idcuenta FROM contabilidad.asignacuenta c WHERE c.asignacion = CASE WHEN l.ingreso THEN 'Cuentas por Cobrar' ELSE 'Cuentas por Pagar' END
+          ORDER BY c.idasignacion LIMIT 1), ('Retención ' || string_agg(DISTINCT coalesce(l.numfactura, ''), ' '))::varchar,
+         CASE WHEN l.ingreso THEN 0 ELSE sum(l.valor) END, CASE WHEN l.ingreso THEN sum(l.valor) ELSE 0 END, l.idcliente
+  FROM l GROUP BY l.ingreso, l.idcliente
+$$;
+
+-- Writes the entry of a set of withholdings into p_idasiento when that entry exists, else into a new journal entry (Origen
+-- 'Retencion'), and keeps its id in each withholding; answers the entry's id (null when the set is empty).
+CREATE OR REPLACE FUNCTION contabilidad.s4b_asientoretenciones(p_idasiento integer, p_ids integer[], p_descripcion varchar, p_referencia varchar)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE r record; v_idasiento integer; v_total double precision;
+BEGIN
+  SELECT * INTO r FROM contabilidad.retencion WHERE idretencion = ANY(p_ids) ORDER BY idretencion LIMIT 1;
+  IF NOT FOUND THEN RETURN NULL; END IF;
+  SELECT coalesce(sum(l.debe), 0) INTO v_total FROM contabilidad.s4b_lineasretencion(p_ids) l;
+  v_idasiento := (SELECT a.idasiento FROM contabilidad.asiento a WHERE a.idasiento = p_idasiento AND p_idasiento > 0);
+  IF v_idasiento IS NULL THEN
+    INSERT INTO contabilidad.asiento (fecha, fechaingreso, descripcion, total, totalh, idtipoasiento, codasiento, idsucursal, idproyecto,
+                                      idcliente, origen, referencia, borrar)
+    VALUES (coalesce(r.fechacontable, r.fecha), getdate(), p_descripcion, v_total, v_total, 1,
+            (SELECT n."CodAsiento" FROM contabilidad.asientonumerar(1) n), r.idsucursal, r.idproyecto, r.idcliente, 'Retencion', p_referencia, false)
+    RETURNING idasiento INTO v_idasiento;
+  ELSE
+    UPDATE contabilidad.asiento SET total = v_total, totalh = v_total, borrar = false WHERE idasiento = v_idasiento;
+    DELETE FROM contabilidad.asientodetalle WHERE idasiento = v_idasiento;
+  END IF;
+  INSERT INTO contabilidad.asientodetalle (idasiento, idcuenta, detalle, debe, haber, idcliente, idsucursal, idproyecto)
+  SELECT v_idasiento, l.idcuenta, l.detalle, l.debe, l.haber, l.idcliente, r.idsucursal, r.idproyecto FROM contabilidad.s4b_lineasretencion(p_ids) l;
+  UPDATE contabilidad.retencion SET idasiento = v_idasiento, codasiento = (SELECT codasiento FROM contabilidad.asiento WHERE idasiento = v_idasiento)
+  WHERE idretencion = ANY(p_ids);
+  RETURN v_idasiento;
+END $$;
+
+-- Exec AsientoRetencionC idAsiento, -idCompra, idTipoFactura: the entry of the withholdings of that document (into idAsiento when
+-- it exists), its id kept in Compra.idAsiRet.
+CREATE OR REPLACE FUNCTION facturacion.asientoretencionc(p_idasiento integer, p_id integer, p_idtipofactura integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.compra c SET idasiret = coalesce(contabilidad.s4b_asientoretenciones(p_idasiento,
+           ARRAY(SELECT r.idretencion FROM contabilidad.retencion r WHERE r.idcompra = c.idcompra AND coalesce(r.borrar, false) = false),
+           'Retención de ' || coalesce(c.numero, ''), c.idcompra::varchar), c.idasiret)
+  WHERE c.idcompra = abs(p_id)
+$$;
+
+-- Exec AsientoRetencion 0, idPagoLote, idTipoFactura: one entry of the withholdings made within a batch payment (their
+-- idPagoGrupo or idPagoLote), written again into the batch's (PagoLote.idAsiRetL) when it has one; its id kept in the batch and
+-- in each document withheld (Compra.idAsiRet).
+CREATE OR REPLACE FUNCTION facturacion.asientoretencion(p_idasiento integer, p_idpagolote integer, p_idtipofactura integer)
+RETURNS void LANGUAGE plpgsql AS $$
+DECLARE v_ids integer[]; v_idasiento integer;
+BEGIN
+  v_ids := ARRAY(SELECT r.idretencion FROM contabilidad.retencion r
+                 WHERE p_idpagolote IN (r.idpagogrupo, r.idpagolote) AND coalesce(r.borrar, false) = false);
+  v_idasiento := contabilidad.s4b_asientoretenciones(coalesce(nullif(p_idasiento, 0), (SELECT idasiretl FROM facturacion.pagolote WHERE idpagolote = p_idpagolote)),
+                   v_ids, 'Retenciones del pago por lotes ' || coalesce((SELECT codigo FROM facturacion.pagolote WHERE idpagolote = p_idpagolote), ''),
+                   p_idpagolote::varchar);
+  IF v_idasiento IS NULL THEN RETURN; END IF;
+  UPDATE facturacion.pagolote SET idasiretl = v_idasiento WHERE idpagolote = p_idpagolote;
+  UPDATE facturacion.compra SET idasiret = v_idasiento WHERE idcompra IN (SELECT r.idcompra FROM contabilidad.retencion r WHERE r.idretencion = ANY(v_ids));
+END $$;

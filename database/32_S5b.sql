@@ -466,3 +466,111 @@ BEGIN
   FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra ORDER BY d.iddetcompra;
   RETURN v_id;
 END $$;
+
+-- Delivery notes (NotasEntrega): goods a customer's project takes out of one warehouse (origin) into another (destination)
+-- before they are invoiced. A note is a document of type 8 with NotaEntrega on, Bodega the origin and BodegaD the destination;
+-- each item gives two lines, out of the origin (Signo -1) and into the destination (Signo 1), whose Saldo is what the customer
+-- still holds of it (neither invoiced nor returned).
+
+-- Exec NotaEntregaCrea 8, origin, idCliente, idProyecto, idArticulo, quantity, idCompra, destination, lines[, cost]: adds the
+-- item to the note (a new one, numbered by its type's counter or else by its id, while idCompra is 0) and returns the note's id.
+-- With a cost it is a return of what the customer holds of the deliveries from origin to destination: the goods go back from
+-- the destination to the origin at that cost, and the balances of those deliveries (oldest first) go down by the quantity.
+CREATE OR REPLACE FUNCTION facturacion.notaentregacrea(p_tipo integer, p_bodega integer, p_idcliente integer, p_idproyecto integer,
+  p_idarticulo integer, p_cantidad double precision, p_id integer, p_bodegad integer, p_lineas integer, p_costo double precision DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE v_de integer := p_bodega; v_a integer := p_bodegad; v_resta double precision := p_cantidad; l record;
+BEGIN
+  IF p_costo IS NOT NULL THEN v_de := p_bodegad; v_a := p_bodega; END IF;
+  IF coalesce(p_id, 0) = 0 THEN
+    INSERT INTO facturacion.compra (idtipofactura, fecha, fechaingreso, bodega, bodegad, idcliente, nombre, idproyecto, notaentrega, borrar)
+    VALUES (p_tipo, localtimestamp, localtimestamp, v_de, v_a, p_idcliente,
+            (SELECT nombre FROM facturacion.cliente WHERE idcliente = p_idcliente), p_idproyecto, true, false)
+    RETURNING idcompra INTO p_id;
+    UPDATE facturacion.compra SET numero = coalesce(facturacion.facturanumeroestacion(p_tipo), p_id::varchar) WHERE idcompra = p_id;
+  END IF;
+  INSERT INTO facturacion.detcompra (idcompra, idarticulo, codigo, articulo, cantidad, bodega, signo, saldo, costopromedio, idproyecto, borrar)
+  SELECT p_id, a.idarticulo, a.codigo, a.articulo, p_cantidad, b.bodega, b.signo,
+         CASE WHEN b.signo = 1 AND p_costo IS NULL THEN p_cantidad ELSE 0 END, coalesce(p_costo, a.costopromedio), p_idproyecto, false
+  FROM facturacion.articulo a, (VALUES (v_de, -1), (v_a, 1)) b(bodega, signo) WHERE a.idarticulo = p_idarticulo;
+  IF p_costo IS NOT NULL THEN
+    FOR l IN SELECT d.iddetcompra, d.saldo FROM facturacion.detcompra d JOIN facturacion.compra c ON c.idcompra = d.idcompra
+             WHERE c.notaentrega AND c.idtipofactura = p_tipo AND NOT coalesce(c.borrar, false) AND c.idcliente = p_idcliente
+               AND c.idproyecto = p_idproyecto AND c.bodega = p_bodega AND d.bodega = p_bodegad AND d.signo = 1
+               AND d.idarticulo = p_idarticulo AND d.saldo > 0
+             ORDER BY c.fecha, d.iddetcompra LOOP
+      EXIT WHEN v_resta <= 0;
+      UPDATE facturacion.detcompra SET saldo = saldo - least(l.saldo, v_resta) WHERE iddetcompra = l.iddetcompra;
+      v_resta := v_resta - least(l.saldo, v_resta);
+    END LOOP;
+  END IF;
+  RETURN p_id;
+END $$;
+
+-- Exec NotaEntregaBuscaPend idCliente, idProyecto, mode: what the customer's project holds of its delivery notes (0: every
+-- project). Mode 2, to invoice: each note line still held, with its note (Transferencia), where it is (Bodega) and how much
+-- (Saldo); mode 1, to return: per item and pair of warehouses (BodegaO, BodegaD) the quantity held and its average cost.
+-- CantidadP is the quantity the user types (0).
+CREATE OR REPLACE FUNCTION facturacion.notaentregabuscapend(p_idcliente integer, p_idproyecto integer, p_modo integer)
+RETURNS refcursor LANGUAGE plpgsql AS $$
+DECLARE r refcursor;
+BEGIN
+  IF p_modo = 2 THEN
+    OPEN r FOR SELECT d.iddetcompra AS "idDetCompra", c.idcompra AS "Transferencia", c.numero AS "Numero", c.fecha AS "Fecha",
+                      d.idarticulo AS "idArticulo", d.codigo AS "Codigo", d.articulo AS "Articulo", d.bodega AS "Bodega",
+                      d.saldo AS "Saldo", 0::double precision AS "CantidadP"
+               FROM facturacion.detcompra d JOIN facturacion.compra c ON c.idcompra = d.idcompra
+               WHERE c.notaentrega AND NOT coalesce(c.borrar, false) AND c.idcliente = p_idcliente
+                 AND (p_idproyecto = 0 OR c.idproyecto = p_idproyecto) AND d.signo = 1 AND d.saldo > 0
+               ORDER BY c.fecha, d.iddetcompra;
+  ELSE
+    OPEN r FOR SELECT d.idarticulo AS "idArticulo", min(d.codigo) AS "Codigo", min(d.articulo) AS "Articulo", c.bodega AS "BodegaO",
+                      d.bodega AS "BodegaD", sum(d.saldo) AS "Saldo",
+                      coalesce(sum(d.saldo * d.costopromedio) / sum(d.saldo), 0) AS "CostoPromedio", 0::double precision AS "CantidadP"
+               FROM facturacion.detcompra d JOIN facturacion.compra c ON c.idcompra = d.idcompra
+               WHERE c.notaentrega AND NOT coalesce(c.borrar, false) AND c.idcliente = p_idcliente
+                 AND (p_idproyecto = 0 OR c.idproyecto = p_idproyecto) AND d.signo = 1 AND d.saldo > 0
+               GROUP BY d.idarticulo, c.bodega, d.bodega ORDER BY min(d.articulo), c.bodega, d.bodega;
+  END IF;
+  RETURN r;
+END $$;
+
+-- Exec NotaEntregaCreaFactura 1, warehouse, idCliente, idProyecto, idArticulo, quantity, idDetCompra, 'text', lines, idCompra:
+-- invoices what the customer holds of a note line: adds the item to the sales invoice (type 1; a new one, numbered by its counter,
+-- while idCompra is 0) at the customer's price and the item's VAT rate, taken out of the warehouse where it is; the text, when
+-- given, is the invoice's note. The note line's balance goes down by the quantity and names the invoice (idVenta). A quantity
+-- of 0 adds nothing. Returns the invoice's id, whose totals follow its lines.
+CREATE OR REPLACE FUNCTION facturacion.notaentregacreafactura(p_agrupar integer, p_bodega integer, p_idcliente integer,
+  p_idproyecto integer, p_idarticulo integer, p_cantidad double precision, p_iddetcompra integer, p_texto varchar, p_lineas integer,
+  p_id integer)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE r refcursor; v_precio double precision;
+BEGIN
+  IF coalesce(p_cantidad, 0) <= 0 OR coalesce(p_idarticulo, 0) = 0 THEN RETURN p_id; END IF;
+  IF coalesce(p_id, 0) = 0 THEN
+    INSERT INTO facturacion.compra (idtipofactura, numero, idcliente, nombre, fecha, fechaingreso, diascredito, fechavencimiento, bodega,
+                                    idproyecto, notas, borrar)
+    SELECT 1, facturacion.facturanumeroestacion(1), p_idcliente, cl.nombre, localtimestamp, localtimestamp, coalesce(cl.diascredito, 0),
+           localtimestamp + coalesce(cl.diascredito, 0) * interval '1 day', p_bodega, p_idproyecto, nullif(p_texto, ''), false
+    FROM (SELECT 1) x LEFT JOIN facturacion.cliente cl ON cl.idcliente = p_idcliente
+    RETURNING idcompra INTO p_id;
+  END IF;
+  r := facturacion.articuloprecio(p_idarticulo, p_idcliente, p_cantidad::numeric, 0, 1, p_idproyecto);
+  FETCH r INTO v_precio;
+  CLOSE r;
+  INSERT INTO facturacion.detcompra (idcompra, idarticulo, codigo, articulo, cantidad, precio, subtotal, impuesto, bodega, signo,
+                                     costopromedio, idproyecto, iddetcompraorg, borrar)
+  SELECT p_id, a.idarticulo, a.codigo, a.articulo, p_cantidad, greatest(v_precio, 0), round((p_cantidad * greatest(v_precio, 0))::numeric, 2),
+         coalesce(i.porcentaje, 0), p_bodega, -1, a.costopromedio, p_idproyecto, p_iddetcompra, false
+  FROM facturacion.articulo a LEFT JOIN facturacion.articulo_iva i ON i.idarticulo_iva = coalesce(a.idarticulo_iva, 1)
+  WHERE a.idarticulo = p_idarticulo;
+  UPDATE facturacion.detcompra SET saldo = saldo - p_cantidad, idventa = p_id, facturado = saldo - p_cantidad <= 0
+  WHERE iddetcompra = p_iddetcompra;
+  UPDATE facturacion.compra c SET subtotal = t.subtotal, subtotaliva = t.base, subtotalexcento = t.subtotal - t.base, iva = t.iva,
+         total = t.subtotal + t.iva, saldo = t.subtotal + t.iva
+  FROM (SELECT sum(subtotal) AS subtotal, sum(CASE WHEN impuesto > 0 THEN subtotal ELSE 0 END) AS base,
+               round(sum(subtotal * impuesto / 100)::numeric, 2) AS iva
+        FROM facturacion.detcompra WHERE idcompra = p_id) t
+  WHERE c.idcompra = p_id;
+  RETURN p_id;
+END $$;

@@ -610,9 +610,9 @@ namespace Garvefen
             DateTime dtDesde = (DateTime)this.periodo1.cmbDesde.EditValue;
             DateTime dtHasta = (DateTime)this.periodo1.cmbHasta.EditValue;
 
-            for (int i = 0; i < grvVista.RowCount; i++)
+            for (int i = 0; i < grvExporta.RowCount; i++)
             {
-                string stClave = grvVista.GetRowCellValue(i, "idCompra").ToString();
+                string stClave = grvExporta.GetRowCellValue(i, "idCompra").ToString();
                 string stSQL = string.Format("Exec ImportaVentasPostgres '{0}','{1}',3,{2}", dtDesde.ToString("yyyyMMdd"), dtHasta.ToString("yyyyMMdd"), stClave.ToString());
                 Funcion.EjecutaSQL(cdsRegion, stSQL);
             }

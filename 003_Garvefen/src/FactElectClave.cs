@@ -287,11 +287,11 @@ namespace Garvefen
                     if (tipo == 1)
                     {
                         stXml1 = grvVista.GetRowCellValue(i, "xml").ToString();
+                        txtClave.Text = grvVista.GetRowCellValue(i, "clave_acceso").ToString();
                         
                         //Anulados
                         if (stXml1 == "ANULADO")
                         {
-                            txtClave.Text = grvVista.GetRowCellValue(i, "clave_acceso").ToString();
                             cls = string.Format("Exec FactElectImportaAnulados '{0}'", txtClave.Text.Replace("'", "''"));
                             Funcion.EjecutaSQL(cdsRegion, cls);
                             stXml1 = "";
@@ -510,9 +510,11 @@ namespace Garvefen
                                                     "Aviso: Documento no autorizado, anulado o fuera de los tres meses" + txtClave.Text.Replace("'", "''"));
                         Funcion.EjecutaSQL(cdsRegion, cls);
                         if (iFilaError > 0)
+                        {
                             cls = string.Format("if exists(select * from TmpFactElect where idTmpFactElect = {0}) \tupdate TmpFactElect set Mensaje = '{1}' where idTmpFactElect = {0}", iFilaError,
                                                 "Aviso: Documento no autorizado, anulado o fuera de los tres meses " + txtClave.Text.Replace("'", "''"));
-                        Funcion.EjecutaSQL(cdsRegion, cls);
+                            Funcion.EjecutaSQL(cdsRegion, cls);
+                        }
                         return "";
                     }
                                         
@@ -654,10 +656,11 @@ namespace Garvefen
                         Funcion.EjecutaSQL(cdsRegion, cls);
                         
                         if (iFilaError > 0)
+                        {
                             cls = string.Format("if exists(select * from TmpFactElect where idTmpFactElect = {0}) Update TmpFactElect set Mensaje = '{1}' where idTmpFactElect = {0}", iFilaError,
                                                 "Aviso: Documento no autorizado en modo Producción, anulado o fuera de los tres meses.\n Puede descargarse para importar como xml " + claveAcceso.Replace("'", "''"));
-                        
-                        Funcion.EjecutaSQL(cdsRegion, cls);
+                            Funcion.EjecutaSQL(cdsRegion, cls);
+                        }
                         return "";
                     }
                                         

@@ -15,7 +15,7 @@ namespace Garvefen.Tests
     /// The collections, sales follow-up, orders, transport and campaign screens of issue 17 on the SQL Server
     /// stand-in (scripts/start-services.sh), under xvfb-run.
     /// </summary>
-    public class CobrosTests
+    public partial class CobrosTests
     {
         static T Campo<T>(object o, string nombre)
         {
@@ -350,6 +350,93 @@ namespace Garvefen.Tests
                 Assert.Equal(4, Escalar("Select idEstado From Compra Where Numero = @v0", numero + "B"));
                 Assert.Equal(2, Escalar("Select count(*) From DetCompra d Join Compra v On v.idCompra = d.idCompra Where v.idTipoFactura = 1 And v.Pedido = @v0", idA.ToString()));
                 Assert.Equal(30.0, Convert.ToDouble(Escalar("Select Total From Compra Where idTipoFactura = 1 And Pedido = @v0", idA.ToString())));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        // Two items with 10 of each in a new origin warehouse (an entry document, type 9), a destination warehouse, a customer and
+        // a project: what a delivery note takes.
+        static int[] ParaNotaEntrega(string u, int bOrigen)
+        {
+            Escalar("Insert Into Bodega (Codigo, Nombre, Bodega) Values (@v0 + 'O', 'Origen', @v1), (@v0 + 'D', 'Destino', @v1 + 1)", u, bOrigen);
+            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva) Values (@v0 + 'A', @v0 + 'A', 10, 2), (@v0 + 'B', @v0 + 'B', 4, 1)", u);
+            Escalar("Insert Into Compra (idTipoFactura, Fecha, Bodega, Numero, Borrar) Values (9, getdate(), @v0, @v1, 0)", bOrigen, u);
+            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Bodega, Signo) Select c.idCompra, a.idArticulo, 10, @v1, 1 " +
+                    "From Compra c, Articulo a Where c.Numero = @v0 And a.Codigo Like @v0 + '_'", u, bOrigen);
+            return new[] {
+                Convert.ToInt32(Escalar("Select idArticulo From Articulo Where Codigo = @v0", u + "A")),
+                Convert.ToInt32(Escalar("Select idArticulo From Articulo Where Codigo = @v0", u + "B")),
+                Convert.ToInt32(Escalar("Insert Into Cliente (Nombre, Codigo, Borrar) Values (@v0, @v0, 0) Select SCOPE_IDENTITY()", u)),
+                Convert.ToInt32(Escalar("Insert Into Proyecto (Nombre) Values (@v0) Select SCOPE_IDENTITY()", u)) };
+        }
+
+        // Runs accion as Responde does; the document the screen then opens (Compra) runs the user licence audit, which refuses
+        // (no licence ships): its registration dialog (RegistroWeb) is closed too, and the program exits.
+        static System.Collections.Generic.List<string> Licencia(Action accion)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => Application.OpenForms.OfType<RegistroWeb>().FirstOrDefault()?.Close();
+            timer.Start();
+            try { return Responde(accion); }
+            finally { timer.Dispose(); }
+        }
+
+        static void NotaEntrega(Form frm, int bOrigen, int[] ids, double cantidadA, double cantidadB)
+        {
+            Escribe(frm, "cmbOrigen", bOrigen);
+            Escribe(frm, "cmbDestino", bOrigen + 1);
+            Escribe(frm, "cmbCliente", ids[2]);
+            Escribe(frm, "cmbCentro", ids[3]);
+            var grv = Campo<GridView>(frm, "grvGenEgrIng");
+            foreach (var linea in new[] { new object[] { ids[0], cantidadA }, new object[] { ids[1], cantidadB } })
+            {
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", linea[0]);
+                grv.SetRowCellValue(grv.FocusedRowHandle, "Pedido", linea[1]);
+            }
+        }
+
+        [Fact]
+        public void NotasEntrega_DesdeElMenu_GrabaLaNotaDeDosArticulosDeUnaBodegaAOtra()
+        {
+            string u = Unico("NE");
+            int bOrigen = 600000 + (int)(DateTime.Now.Ticks % 300000);
+            int[] ids = ParaNotaEntrega(u, bOrigen);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Notas de Entrega");
+                NotaEntrega(frm, bOrigen, ids, 3, 4);
+                var mensajes = Licencia(() => Campo<SimpleButton>(frm, "btGeneraIngreso").PerformClick());
+                Assert.Contains(mensajes, m => m.Contains("Porceso Terminado"));
+                Assert.Contains(mensajes, m => m.Contains("Sistema Bloqueado"));
+                Assert.Equal(1, Escalar("Select count(*) From Compra Where idTipoFactura = 8 And NotaEntrega = 1 And idCliente = @v0 And idProyecto = @v1 " +
+                                        "And Bodega = @v2 And BodegaD = @v2 + 1", ids[2], ids[3], bOrigen));
+                string saldo = "Select Sum(Cantidad * Signo) From DetCompra Where idArticulo = @v0 And Bodega = @v1";
+                Assert.Equal(new[] { 7.0, 3.0, 6.0, 4.0 }, new[] { Escalar(saldo, ids[0], bOrigen), Escalar(saldo, ids[0], bOrigen + 1),
+                    Escalar(saldo, ids[1], bOrigen), Escalar(saldo, ids[1], bOrigen + 1) }.Select(Convert.ToDouble).ToArray());
+            }
+            finally { menu.Dispose(); }
+        }
+
+        [Fact]
+        public void NotasEntrega_MasQueElSaldoDeLaBodegaOrigen_AvisaYNoGraba()
+        {
+            string u = Unico("NS");
+            int bOrigen = 300000 + (int)(DateTime.Now.Ticks % 300000);
+            int[] ids = ParaNotaEntrega(u, bOrigen);
+            // 5 more of B elsewhere (in the destination): the 10 in the origin are what counts.
+            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Bodega, Signo) Select idCompra, @v1, 5, @v2, 1 From Compra Where Numero = @v0", u, ids[1], bOrigen + 1);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Notas de Entrega");
+                NotaEntrega(frm, bOrigen, ids, 3, 12);
+                var mensajes = Licencia(() => Campo<SimpleButton>(frm, "btGeneraIngreso").PerformClick());
+                Assert.Contains(mensajes, m => m.Contains("Verifique saldo del Articulo: " + u + "B es menor a lo pedido"));
+                Assert.Equal(0, Escalar("Select count(*) From Compra Where idCliente = @v0", ids[2]));
             }
             finally { menu.Dispose(); }
         }

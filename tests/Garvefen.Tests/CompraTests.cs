@@ -48,8 +48,8 @@ namespace Garvefen.Tests
             }
         }
 
-        /// <summary>Answers the message boxes the screen shows (OK each) and keeps their texts.</summary>
-        List<string> Responde()
+        /// <summary>Answers the message boxes the screen shows (OK, or the answer given, each) and keeps their texts.</summary>
+        List<string> Responde(DialogResult respuesta = DialogResult.OK)
         {
             var vistos = new List<string>();
             var timer = new Timer { Interval = 50 };
@@ -60,7 +60,7 @@ namespace Garvefen.Tests
                 if (caja == null) return;
                 var texto = caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(caja);
                 vistos.Add(caja.Text + ": " + texto);
-                caja.DialogResult = DialogResult.OK;
+                caja.DialogResult = respuesta;
                 caja.Close();
             };
             timer.Start();
@@ -215,6 +215,161 @@ namespace Garvefen.Tests
 
                 Assert.Equal("No puede grabar la transacción en Cero.", Campo<ErrorProvider>(frm, "errorProvider").GetError(Campo<Control>(frm, "txtTotal")));
                 Assert.Equal(antes, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        /// <summary>A purchase (type 4) from the supplier: two lines at the prices the user types, saved.</summary>
+        static int GrabaCompra(Compra frm, int idProveedor)
+        {
+            Cabecera(frm, idProveedor);
+            var grv = Campo<GridView>(frm, "grvCompra");
+            foreach (var linea in new[] { new object[] { "ACOMPRA1", 2.0, 6.0 }, new object[] { "ACOMPRA2", 3.0, 2.5 } })
+            {
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", (string)linea[0]));
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), linea[1]);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), linea[2]);
+            }
+            Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+            return Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 4", idProveedor));
+        }
+
+        [Fact]
+        public void Compra_ProveedorYDosLineas_SeGrabaConSuSerieYSusLineasDeEntrada()
+        {
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                int idCompra = GrabaCompra(DetrasDeLaLicencia(menu, 4), idProveedor);
+
+                // 2 x 6.00 at VAT 15% and 3 x 2.50 at 0%: VAT 1.80, total 21.30; the supplier's series and authorization; lines that add stock.
+                Assert.Equal("21.3:1.8:002001:1122334455", Convert.ToString(Escalar(
+                    "Select Cast(Total As varchar) + ':' + Cast(Iva As varchar) + ':' + SerieFactura + ':' + AutFactura From Compra Where idCompra = @v0", idCompra)));
+                Assert.Equal("6:2:15:1|2.5:3:0:1", Convert.ToString(Escalar(
+                    "Select string_agg(Cast(Precio As varchar) + ':' + Cast(Cantidad As varchar) + ':' + Cast(Impuesto As varchar) + ':' + Cast(Signo As varchar), '|' Order By Precio Desc) From DetCompra Where idCompra = @v0", idCompra)));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        /// <summary>
+        /// A credit note against an earlier invoice: the invoice's Transforma makes the credit note (type 5) of its lines and opens it
+        /// inside the menu (there, as here, without its load, whose licence audit refuses).
+        /// </summary>
+        [Fact]
+        public void NotaDeCredito_DeUnaFactura_LlevaSuNumeroYSusLineas()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde(DialogResult.Yes);
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                int idFactura = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
+                var abiertas = new List<Compra>();
+                menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
+                {
+                    var nueva = e.Control as Compra;
+                    if (nueva == null) return;
+                    typeof(Form).GetEvent("Load").RemoveEventHandler(nueva, Delegate.CreateDelegate(typeof(EventHandler), nueva, "Compra2_Load"));
+                    abiertas.Add(nueva);
+                };
+                Campo<Button>(frm, "btTransforma").PerformClick();
+                Application.DoEvents();
+
+                Assert.Contains("Confirmación: ¿Desea crear una devolución en venta de esta Venta?", vistos);
+                int idNota = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 5", idCliente));
+                Assert.Equal(Escalar("Select Numero From Compra Where idCompra = @v0", idFactura), Escalar("Select Comprob1 From Compra Where idCompra = @v0", idNota));
+                Assert.Equal("2:1|3:1", Convert.ToString(Escalar("Select string_agg(Cast(Cantidad As varchar) + ':' + Cast(Signo As varchar), '|' Order By Cantidad) From DetCompra Where idCompra = @v0", idNota)));
+                Assert.Equal(idNota, Campo<int>(abiertas.Single(), "IdBusqueda"));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        /// <summary>A saved purchase voided (Borrar, confirmed) with its lines, then restored (a right click on Borrar).</summary>
+        [Fact]
+        public void Compra_AnuladaYRestaurada()
+        {
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde(DialogResult.Yes);
+                var frm = DetrasDeLaLicencia(menu, 4);
+                int idCompra = GrabaCompra(frm, idProveedor);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtBorrar");
+
+                Assert.Contains(vistos, v => v.StartsWith("Confirmación: ¿Está seguro que desea anular Factura de compra"));
+                Assert.Equal("True:True", Convert.ToString(Escalar(
+                    "Select Cast(c.Borrar As varchar) + ':' + Cast(bool_and(d.Borrar) As varchar) From Compra c Join DetCompra d On d.idCompra = c.idCompra Where c.idCompra = @v0 Group By c.Borrar", idCompra)), ignoreCase: true);
+                Assert.True(Campo<Label>(frm, "lblAnulado").Visible);
+
+                var borrar = Campo<TelriZo.TelriZo>(frm, "barraDato1").sbtBorrar;
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(borrar, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) });
+                Application.DoEvents();
+                Assert.Equal("False:False", Convert.ToString(Escalar(
+                    "Select Cast(c.Borrar As varchar) + ':' + Cast(bool_or(d.Borrar) As varchar) From Compra c Join DetCompra d On d.idCompra = c.idCompra Where c.idCompra = @v0 Group By c.Borrar", idCompra)), ignoreCase: true);
+                Assert.False(Campo<Label>(frm, "lblAnulado").Visible);
+            }
+            finally { menu.Dispose(); }
+        }
+
+        /// <summary>A purchase that has a payment is not voided: the refusal is shown and the document stays in force.</summary>
+        [Fact]
+        public void Compra_ConPagos_NoSeAnula()
+        {
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde(DialogResult.Yes);
+                var frm = DetrasDeLaLicencia(menu, 4);
+                int idCompra = GrabaCompra(frm, idProveedor);
+                Escalar("Insert Into Pago (idCompra, Fecha, Pago, idFormaPago, Borrar) Values (@v0, getdate(), 10, 1, 0)", idCompra);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtBorrar");
+
+                Assert.Contains("Información: No puede anular el documento: tiene pagos registrados. Anule primero sus pagos.", vistos);
+                Assert.Equal(false, Escalar("Select Borrar From Compra Where idCompra = @v0", idCompra));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        [Fact]
+        public void Factura_Imprimir_MuestraSuReporteYQuedaImpresa()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                int idFactura = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
+                string visto = null;
+                var timer = new Timer { Interval = 50 };
+                relojes.Add(timer);
+                timer.Tick += (s, e) =>
+                {
+                    var rep = Application.OpenForms.OfType<Reporte>().FirstOrDefault();
+                    if (rep == null) return;
+                    visto = rep.Archivo + " " + rep.Formula;
+                    rep.Close();
+                };
+                timer.Start();
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtImprimir");
+
+                Assert.Equal("Factura.rpt {Compra.idCompra} = " + idFactura, visto);
+                Assert.Equal("True:Efectivo", Convert.ToString(Escalar("Select Cast(Impreso As varchar) + ':' + FormasDePago From Compra Where idCompra = @v0", idFactura)), ignoreCase: true);
             }
             finally { menu.Dispose(); }
         }

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using Garvefen;
 using Xunit;
 
@@ -117,6 +119,238 @@ namespace Garvefen.Tests
                 Assert.Equal(true, Escalar("Facturacion", "Select Borrar From PagoLote Where idPagoLote = @v0", idPagoLote));
                 Assert.Equal(true, Escalar("Contabilidad", "Select a.Borrar From Asiento a Where a.idAsiento = (Select idAsiento From Facturacion.PagoLote Where idPagoLote = @v0)", idPagoLote));
                 Assert.Equal(230.0, Convert.ToDouble(Escalar("Facturacion", "Select Sum(Saldo) From Compra Where idCompra In (@v0, @v1)", facturas[0], facturas[1])));
+            }
+            finally { Cierra(menu); }
+        }
+
+        // Two invoices of a new customer owing 115 each, the second in two instalments (CompraPagos) of 60 and 55, the first in one.
+        // Returns the customer; facturas the invoices, cuotas the instalments (first invoice's, then the second's two).
+        static int DosFacturasEnCuotas(string numero, out int[] facturas, out int[] cuotas)
+        {
+            facturas = new[] { Documento(numero + "A", 1, false), Documento(numero + "B", 1, false) };
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Compra Where idCompra = @v0", facturas[0]));
+            Escalar("Facturacion", "Update Compra Set idCliente = @v0, Saldo = Total Where idCompra In (@v1, @v2)", idCliente, facturas[0], facturas[1]);
+            Escalar("Facturacion", "Insert Into CompraPagos (idCompra, Cuota, Valor, Fecha) Select @v0, '1', 115, Fecha From Compra Where idCompra = @v0", facturas[0]);
+            Escalar("Facturacion", "Insert Into CompraPagos (idCompra, Cuota, Valor, Fecha) Select @v0, '1', 60, Fecha From Compra Where idCompra = @v0", facturas[1]);
+            Escalar("Facturacion", "Insert Into CompraPagos (idCompra, Cuota, Valor, Fecha) Select @v0, '2', 55, Fecha + 30 From Compra Where idCompra = @v0", facturas[1]);
+            cuotas = new[] { facturas[0], facturas[1], facturas[1] }.Select((f, i) => Convert.ToInt32(Escalar("Facturacion",
+                "Select idCompraReserva From CompraPagos Where idCompra = @v0 And Cuota = @v1", f, i == 2 ? "2" : "1"))).ToArray();
+            return idCliente;
+        }
+
+        // Opens Cobros por Lotes from the menu, starts a new batch for the customer collected into a new account and lists what
+        // the customer owes.
+        static Form NuevoCobroPorLotes(MenuGarvefen menu, string numero, int idCliente, List<string> mensajes)
+        {
+            int[] pago = DatosDePago(numero);
+            var frm = AbreDesdeMenu(menu, "Cobros por Lotes", mensajes);
+            mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtNuevo")));
+            mensajes.AddRange(Responde(() =>
+            {
+                Escribe(frm, "cmbCliente", idCliente);
+                Escribe(frm, "cmbBanco", pago[0]);
+                Escribe(frm, "cmbFormaPago", pago[2]);
+                Escribe(frm, "cmbCobrador", pago[3]);
+                Escribe(frm, "cmbCuentaCorr", pago[1]);
+                Campo<Button>(frm, "btFiltro").PerformClick();
+            }));
+            return frm;
+        }
+
+        // The user adds the rows filas of the list to the batch, one after the other.
+        static void Agrega(Form frm, int[] filas, List<string> mensajes)
+        {
+            var grv = Campo<GridView>(frm, "grvPago");
+            foreach (int fila in filas)
+            {
+                grv.GridControl.Controls.OfType<DataGridView>().First().ClearSelection();
+                grv.FocusedRowHandle = fila;
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btAgregar").PerformClick()));
+            }
+        }
+
+        [Fact]
+        public void PagoLotesC_CobroDeCuotasDeDosFacturasSeGraba()
+        {
+            string numero = Unico("PC");
+            int[] facturas, cuotas;
+            int idCliente = DosFacturasEnCuotas(numero, out facturas, out cuotas);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = NuevoCobroPorLotes(menu, numero, idCliente, mensajes);
+                var grv = Campo<GridView>(frm, "grvPago");
+                Assert.Equal(new[] { cuotas[0], cuotas[1], cuotas[2] }, Enumerable.Range(0, grv.DataRowCount).Select(i => (int)grv.GetRowCellValue(i, "idAmortizacion")));
+                // The whole of the first invoice and the first instalment of the second.
+                Agrega(frm, new[] { 0, 1 }, mensajes);
+                Assert.Equal(2, Campo<GridView>(frm, "grvResultado").DataRowCount);
+                mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtGrabar")));
+
+                Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
+                int idPagoLote = Convert.ToInt32(Escalar("Facturacion", "Select Max(idPagoLote) From Pago Where idCompra = @v0", facturas[0]));
+                Assert.Equal(175.0, Convert.ToDouble(Escalar("Facturacion", "Select Total From PagoLote Where idPagoLote = @v0", idPagoLote)));
+                Assert.Equal(60.0, Convert.ToDouble(Escalar("Facturacion", "Select Pago From Pago Where idPagoLote = @v0 And idAmortizacion = @v1", idPagoLote, cuotas[1])));
+                Assert.Equal(55.0, Convert.ToDouble(Escalar("Facturacion", "Select Sum(Saldo) From Compra Where idCompra In (@v0, @v1)", facturas[0], facturas[1])));
+            }
+            finally { Cierra(menu); }
+        }
+
+        [Fact]
+        public void PagoLotesC_FacturaSinCuotasSeMarcaYNoSeAgrega()
+        {
+            string numero = Unico("PS");
+            int idCompra = Documento(numero, 1, false);
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Update Compra Set Saldo = Total Where idCompra = @v0; Select idCliente From Compra Where idCompra = @v0", idCompra));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = NuevoCobroPorLotes(menu, numero, idCliente, mensajes);
+                Assert.Equal(1, Campo<GridView>(frm, "grvPago").DataRowCount);
+                Agrega(frm, new[] { 0 }, mensajes);
+
+                Assert.Contains("Seleccione pago que desea cruzar", Errores(frm));
+                Assert.Equal(0, Campo<GridView>(frm, "grvResultado").DataRowCount);
+            }
+            finally { Cierra(menu); }
+        }
+
+        [Fact]
+        public void PagoLotesC_CruceDeUnaReservaPagaLaFactura()
+        {
+            string numero = Unico("PR");
+            int[] facturas, cuotas;
+            int idCliente = DosFacturasEnCuotas(numero, out facturas, out cuotas);
+            // A reservation of 50 that the customer paid in full (it owes nothing).
+            Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, Total, Saldo, Borrar) Select @v0, Fecha, idCliente, 11, 50, 0, 0 From Compra Where idCompra = @v1",
+                numero + "R", facturas[0]);
+            int idReserva = Convert.ToInt32(Escalar("Facturacion", "Select idCompra From Compra Where Numero = @v0", numero + "R"));
+            // The company crosses reserves in its batches (SeteoG FLPR shows their list and buttons).
+            Escalar("Facturacion", "Insert Into SeteoG (Codigo, Nombre, Activado) Values ('FLPR', 'Reservas en pagos por lotes', 1)");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = NuevoCobroPorLotes(menu, numero, idCliente, mensajes);
+                var grvReserva = Campo<GridView>(frm, "grvReserva");
+                Assert.Equal(new object[] { idReserva, 50.0 }, new[] { grvReserva.GetRowCellValue(0, "idCompra"), grvReserva.GetRowCellValue(0, "Saldo") });
+                // The reserve and the first invoice picked, then Cruce.
+                foreach (var grv in new[] { grvReserva, Campo<GridView>(frm, "grvPago") })
+                {
+                    grv.GridControl.Controls.OfType<DataGridView>().First().ClearSelection();
+                    grv.FocusedRowHandle = 0;
+                }
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btCruceF").PerformClick()));
+
+                Assert.True(mensajes.Count == 0, string.Join("\n", mensajes));
+                object idPagoLote = Escalar("Facturacion", "Select idPagoLote From Pago Where idCompra = @v0 And idCompraCruce = @v1", facturas[0], idReserva);
+                Assert.Equal(cuotas[0], Convert.ToInt32(Escalar("Facturacion", "Select idAmortizacion From Pago Where idPagoLote = @v0", idPagoLote)));
+                Assert.Equal(65.0, Convert.ToDouble(Escalar("Facturacion", "Select Saldo From Compra Where idCompra = @v0", facturas[0])));
+                Assert.Equal(0, grvReserva.DataRowCount);
+            }
+            finally
+            {
+                Escalar("Facturacion", "Delete From SeteoG Where Codigo = 'FLPR'");
+                Cierra(menu);
+            }
+        }
+
+        [Fact]
+        public void PagoLotesC_InteresDeLosPagosAtrasados()
+        {
+            string numero = Unico("PI");
+            int[] pago, facturas;
+            int idPagoLote = LoteDeDosCobros(numero, out pago, out facturas);
+            // Both fell due 90 days before the batch; the customer of the first pays 12% a year for it, the second's document 24%.
+            Escalar("Facturacion", "Update Compra Set FechaVencimiento = (Select Fecha - 90 From PagoLote Where idPagoLote = @v0) Where idCompra In (@v1, @v2)", idPagoLote, facturas[0], facturas[1]);
+            Escalar("Facturacion", "Update Cliente Set Interes = 12 Where idCliente = (Select idCliente From Compra Where idCompra = @v0)", facturas[0]);
+            Escalar("Facturacion", "Update Compra Set Interes = 24 Where idCompra = @v0", facturas[1]);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Cobros por Lotes", mensajes);
+                Assert.Equal(idPagoLote.ToString(), Campo<Control>(frm, "idPagoLote").Text);
+                // A right click on Pago, answered Yes.
+                mensajes.AddRange(Responde(() => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Campo<Control>(frm, "btPago"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) })));
+
+                Assert.Equal("Información: Pago Total: 73.30", mensajes.Last().Replace(",", "."));
+                Assert.Equal(0.9, Convert.ToDouble(Escalar("Facturacion", "Select Interes From Pago Where idCompra = @v0", facturas[0])));
+                Assert.Equal(2.4, Convert.ToDouble(Escalar("Facturacion", "Select Interes From Pago Where idCompra = @v0", facturas[1])));
+            }
+            finally { Cierra(menu); }
+        }
+
+        // The received withholding of an invoice (made within the batch idPagoGrupo, 0 none): 4.50 of its VAT and 10 of its income tax.
+        static void RetencionRecibida(int idCompra, int idPagoGrupo)
+        {
+            Escalar("Contabilidad", "Insert Into Retencion (idCompra, idCliente, Fecha, NumFactura, IngresoEgreso, idRetIva, IvaRetenido, RentaRetenida, idPagoGrupo, Borrar) Select idCompra, idCliente, Fecha, Numero, 1, 1, 4.5, 10, @v1, 0 From Facturacion.Compra Where idCompra = @v0",
+                idCompra, idPagoGrupo);
+            Escalar("Contabilidad", "Insert Into RetDetalle (idRetencion, idRetRenta, Base, Retenido) Select idRetencion, 1, 100, 10 From Retencion Where idCompra = @v0", idCompra);
+        }
+
+        [Fact]
+        public void PagoLotesC_AsientoDeLasRetencionesDelLote()
+        {
+            string numero = Unico("PT");
+            int[] pago, facturas;
+            int idPagoLote = LoteDeDosCobros(numero, out pago, out facturas);
+            int idIva = Cuenta(numero + "I"), idCxc = Cuenta(numero + "C");
+            Escalar("Facturacion", "Update RetencionIva Set idCuentaI = @v0 Where idRetIva = 1", idIva);
+            Escalar("Contabilidad", "Update AsignaCuenta Set idCuenta = @v0 Where Asignacion = 'Cuentas por Cobrar'", idCxc);
+            RetencionRecibida(facturas[0], idPagoLote);
+            RetencionRecibida(facturas[1], idPagoLote);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Cobros por Lotes", mensajes);
+                Assert.Equal(idPagoLote.ToString(), Campo<Control>(frm, "idPagoLote").Text);
+                // Asi Ret on an invoice of the batch, answered Yes.
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btAsiRet").PerformClick()));
+
+                Assert.True(mensajes.Last().EndsWith("Asiento de Retención Generado."), string.Join("\n", mensajes));
+                object idAsiento = Escalar("Facturacion", "Select idAsiRetL From PagoLote Where idPagoLote = @v0", idPagoLote);
+                Assert.Equal(idAsiento.ToString(), Campo<Control>(frm, "txtIdAsiRetL").Text);
+                Assert.Equal(9.0, Convert.ToDouble(Escalar("Contabilidad", "Select Sum(Debe) From AsientoDetalle Where idAsiento = @v0 And idCuenta = @v1", idAsiento, idIva)));
+                Assert.Equal(2, Convert.ToInt32(Escalar("Contabilidad", "Select Count(*) From AsientoDetalle Where idAsiento = @v0 And idCuenta = @v1 And Haber = 14.5", idAsiento, idCxc)));
+                Assert.Equal(idAsiento, Escalar("Facturacion", "Select idAsiRet From Compra Where idCompra = @v0", facturas[1]));
+            }
+            finally { Cierra(menu); }
+        }
+
+        [Fact]
+        public void IngresoAT_AsientoDeLaRetencionDeUnaFactura()
+        {
+            string numero = Unico("RA");
+            int idCompra = Documento(numero, 1, false);
+            // The accounts of the received withholdings (VAT 30%, income tax 303) and of what the customers owe.
+            int idIva = Cuenta(numero + "I"), idRenta = Cuenta(numero + "R"), idCxc = Cuenta(numero + "C");
+            Escalar("Facturacion", "Update RetencionIva Set idCuentaI = @v0 Where idRetIva = 1; Update ArticuloSRI Set idCuentaI = @v1 Where idArticuloSRI = 1", idIva, idRenta);
+            Escalar("Contabilidad", "Update AsignaCuenta Set idCuenta = @v0 Where Asignacion = 'Cuentas por Cobrar'", idCxc);
+            RetencionRecibida(idCompra, 0);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                // As the sales screen (or a batch's Retención) opens it for an invoice with a withholding; Crear asiento, answered Yes.
+                EnDialogo<IngresoAT>(() => { using (var ing = new IngresoAT()) { ing.IdFactura = idCompra; ing.ShowDialog(menu); } },
+                    f => mensajes.AddRange(Responde(() => Campo<Button>(f, "btAsiRetencion").PerformClick())), mensajes);
+
+                Assert.True(mensajes.Last().EndsWith("Asiento de Retención Generado."), string.Join("\n", mensajes));
+                object idAsiento = Escalar("Facturacion", "Select idAsiRet From Compra Where idCompra = @v0", idCompra);
+                Assert.Equal(idAsiento, Escalar("Contabilidad", "Select idAsiento From Retencion Where idCompra = @v0", idCompra));
+                Assert.Equal(4.5, Convert.ToDouble(Escalar("Contabilidad", "Select Debe From AsientoDetalle Where idAsiento = @v0 And idCuenta = @v1", idAsiento, idIva)));
+                Assert.Equal(10.0, Convert.ToDouble(Escalar("Contabilidad", "Select Debe From AsientoDetalle Where idAsiento = @v0 And idCuenta = @v1", idAsiento, idRenta)));
+                Assert.Equal(14.5, Convert.ToDouble(Escalar("Contabilidad", "Select Haber From AsientoDetalle Where idAsiento = @v0 And idCuenta = @v1", idAsiento, idCxc)));
             }
             finally { Cierra(menu); }
         }

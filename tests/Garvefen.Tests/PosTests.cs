@@ -201,6 +201,55 @@ namespace Garvefen.Tests
         }
 
         [Fact]
+        public void ProdPlanGeneral_ResumenDeLaLineaConDosOrdenesGeneradasYSusTurnosGrabados()
+        {
+            string codigo = Unico("PL");
+            int bodega = 700000 + (int)(DateTime.Now.Ticks % 100000);
+            int anio = Math.Max(2100, Convert.ToInt32(Escalar("Facturacion", "Select Coalesce(Max(Anio), 0) From ProdSemana")) + 1);
+            Escalar("Facturacion", "Insert Into ArticuloGrupo (Grupo) Values (@v0)", "Línea " + codigo);
+            Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo, idGrupoArticulo) Select @v0, @v0, Max(idGrupoArticulo) From ArticuloGrupo", codigo);
+            int idArticulo = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", codigo));
+            Escalar("Facturacion", "Insert Into ProdSemana (Anio, Mes, idArticulo, SemanaC1, SemanaC2) Values (@v0, 5, @v1, 120, 80)", anio, idArticulo);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Plan de producción");
+                var periodo = Campo<LibFecha.Periodo>(frm, "periodo1");
+                periodo.Desde = new DateTime(anio, 5, 1);
+                periodo.Hasta = new DateTime(anio, 5, 31);
+                Campo<NumericUpDown>(frm, "spnBodega").Value = bodega;
+                Campo<NumericUpDown>(frm, "spnDiasH").Value = 20;
+                frm.GetType().GetMethod("simpleButton8_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(frm, new object[] { Campo<Control>(frm, "simpleButton8"), new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+                // Both lots of the plan are marked (a click on their Generar cell) and their production orders generated: the
+                // period's two documents.
+                var grv = Campo<GridView>(frm, "grvProgramacion");
+                var marca = frm.GetType().GetMethod("grdProgramacion_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                for (int h = 0; h < grv.DataRowCount; h++)
+                {
+                    grv.FocusedRowHandle = h;
+                    grv.FocusedColumn = grv.Columns["Generar"];
+                    marca.Invoke(frm, new object[] { null, EventArgs.Empty });
+                }
+                Responde(DialogResult.OK, Campo<Button>(frm, "btGOP").PerformClick);
+                Assert.Equal(2, Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From OrdenProduccion o Inner Join OrdenProduccionDetalle d On d.idOrdenProd = o.idOrdenProd Where d.idArticulo = @v0 And o.Bodega = @v1", idArticulo, bodega)));
+
+                Campo<Button>(frm, "simpleButton16").PerformClick();
+                var resumen = Campo<GridView>(frm, "grvResumen");
+                Assert.Equal(1, resumen.DataRowCount);
+                Assert.Equal("Línea " + codigo, resumen.GetRowCellValue(0, "linea"));
+                Assert.Equal("2|200|2|20|10", string.Join("|", new[] { "Lotes", "Cantidad", "Ordenes", "TurnosDisponibles", "Ocupacion" }
+                    .Select(c => Convert.ToString(resumen.GetRowCellValue(0, c)))));
+                resumen.SetRowCellValue(0, "TurnosDisponibles", 4.0);
+                Assert.Equal(new[] { "Resumen grabado" }, Responde(DialogResult.OK, Campo<Button>(frm, "simpleButton20").PerformClick));
+
+                Assert.Equal(4.0, Convert.ToDouble(Escalar("Facturacion", "Select TurnosDisponibles From ProdResumen Where idResumen = @v0", resumen.GetRowCellValue(0, "idResumen"))));
+            }
+            finally { menu.Close(); }
+        }
+
+        [Fact]
         public void CompraTransf_DosArticulosDeUnaBodegaAOtraMuevenElSaldoDeAmbas()
         {
             string codigo = Unico("T");
@@ -325,6 +374,46 @@ namespace Garvefen.Tests
                 Assert.Equal(35.0, Convert.ToDouble(Escalar("Facturacion", "Select Total From Compra Where idCompra = @v0", idCompra)), 2);
                 Assert.Equal("2:10|3:4", Convert.ToString(Escalar("Facturacion",
                     "Select string_agg(Cast(Cantidad As varchar) + ':' + Cast(Precio As varchar), '|' Order By Precio Desc) From DetCompra Where idCompra = @v0", idCompra)));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        [Fact]
+        public void CompraPosN_ElCodigoEscritoEnLaLineaTraeSuArticuloAlTicket()
+        {
+            string codigo = Unico("LK");
+            Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo, Precio1, Iva, idArticulo_Iva, idUnidad, TipoPromocion, Habilitado, Borrar) "
+                + "Select @v0, 'Buscado por código', 7, 0, idArticulo_Iva, idUnidad, 0, 1, 0 From Articulo Where Codigo = 'ACOMPRA2'", codigo);
+            int idArticulo = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", codigo));
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
+            int antes = Convert.ToInt32(Escalar("Facturacion", "Select Coalesce(Max(idCompra), 0) From Compra"));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde(DialogResult.OK, () =>
+                {
+                    var frm = PosDetrasDeLaLicencia(menu);
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevoPVP").PerformClick();
+                    Application.DoEvents();
+                    Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = idCliente);
+                    Campo<Control>(frm, "grdCompra").Focus();
+                    Valida(frm, "cmbCliente");
+                    Escribe(frm, "cmbComprobante1", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = 15);
+                    Valida(frm, "cmbComprobante1");
+                    // The code is typed on the line (in other case): the lookup finds its one item.
+                    var grv = Campo<GridView>(frm, "grvCompra");
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevo").PerformClick();
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCodigo"), codigo.ToLower());
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCantidad"), 2.0);
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGrabarPos").PerformClick();
+                    Application.DoEvents();
+                });
+
+                int idCompra = Convert.ToInt32(Escalar("Facturacion", "Select Max(idCompra) From Compra Where idCliente = @v0 And idCompra > @v1", idCliente, antes));
+                // The line keeps the item's own code, not the text typed.
+                Assert.Equal(idArticulo + ":" + codigo + ":14", Convert.ToString(Escalar("Facturacion",
+                    "Select string_agg(Cast(idArticulo As varchar) + ':' + Codigo + ':' + Cast(Cantidad * Precio As varchar), '|') From DetCompra Where idCompra = @v0", idCompra)));
             }
             finally { menu.Dispose(); }
         }

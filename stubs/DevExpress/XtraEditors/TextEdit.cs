@@ -83,12 +83,24 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        // A binding through a relation of a data set binds to the relation's list (DevExpress.Data.RelationList).
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            DevExpress.Data.RelationList.Rebind(this);
+            base.OnBindingContextChanged(e);
+        }
+
         // A value typed or set by code reaches the bound row at once: .NET's EndCurrentEdit pulls every binding of
         // its manager (the screens save that way), Mono's pulls none.
         internal static void WriteBinding(Control editor)
         {
             foreach (Binding binding in editor.DataBindings)
             {
+                // A table's own id is its identity, kept by the database: an editor bound to it shows it and never changes it.
+                var lista = binding.BindingManagerBase as CurrencyManager;
+                var row = lista != null && lista.Position >= 0 && lista.Position < lista.List.Count ? (lista.List[lista.Position] as System.Data.DataRowView)?.Row : null;
+                if (row != null && string.Equals(binding.BindingMemberInfo.BindingField, "id" + row.Table.TableName, StringComparison.OrdinalIgnoreCase))
+                    continue;
                 if (binding.PropertyName == "EditValue" && binding.IsBinding)
                 {
                     try { binding.WriteValue(); }

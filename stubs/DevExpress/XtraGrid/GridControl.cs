@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -134,7 +135,8 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        // The list of the data source that the grid and its view share, from the form's binding context (none until the grid is on a form).
+        // The list of the data source that the grid and its view share, from the form's binding context (none until the grid is on a form);
+        // a relation's rows ("Parent.Relation") come from its RelationList.
         internal CurrencyManager Manager
         {
             get
@@ -143,43 +145,9 @@ namespace DevExpress.XtraGrid
                 {
                     return null;
                 }
-                try
-                {
-                    return (CurrencyManager)BindingContext[dataSource, dataMember];
-                }
-                catch (System.IndexOutOfRangeException) when (dataMember.Contains("."))
-                {
-                    WaitForParentRows();
-                    return null;
-                }
+                RelationList relation = RelationList.Of(BindingContext, dataSource, dataMember);
+                return (CurrencyManager)(relation != null ? BindingContext[relation, ""] : BindingContext[dataSource, dataMember]);
             }
-        }
-
-        // Mono's BindingContext cannot make the list of a relation ("Parent.Relation") while the parent list is empty:
-        // the grid shows no rows until the parent has one, then binds.
-        private CurrencyManager emptyParent;
-
-        private void WaitForParentRows()
-        {
-            if (emptyParent != null)
-            {
-                return;
-            }
-            emptyParent = (CurrencyManager)BindingContext[dataSource, dataMember.Substring(0, dataMember.LastIndexOf('.'))];
-            emptyParent.PositionChanged += EmptyParent_Changed;
-            emptyParent.ItemChanged += EmptyParent_Changed;
-        }
-
-        private void EmptyParent_Changed(object sender, System.EventArgs e)
-        {
-            if (emptyParent == null || emptyParent.Count == 0)
-            {
-                return;
-            }
-            emptyParent.PositionChanged -= EmptyParent_Changed;
-            emptyParent.ItemChanged -= EmptyParent_Changed;
-            emptyParent = null;
-            Bind();
         }
 
         public void BeginInit()
@@ -320,7 +288,7 @@ namespace DevExpress.XtraGrid
         protected override void OnBindingContextChanged(System.EventArgs e)
         {
             base.OnBindingContextChanged(e);
-            if (dataSource != null && (mainView as ColumnView)?.Columns.Count == 0)
+            if (dataSource != null && ((mainView as ColumnView)?.Columns.Count == 0 || dataMember.Contains(".")))
             {
                 Bind();
             }
@@ -349,12 +317,14 @@ namespace DevExpress.XtraGrid
             Grid.DataSource = null;
             (mainView as ColumnView)?.LayoutColumns();
             (mainView as ColumnView)?.ApplyOptions();
-            Grid.DataMember = dataMember;
-            if (dataSource == null || Manager != null || emptyParent == null)
+            // A relation's rows are bound once the grid has a binding context.
+            RelationList relation = RelationList.Of(BindingContext, dataSource, dataMember);
+            Grid.DataMember = relation != null ? "" : dataMember;
+            if (relation != null || !dataMember.Contains(".") || BindingContext != null)
             {
-                Grid.DataSource = dataSource;
-                // Mono's grid may drop a relation's DataMember as the source is set: it is set again on the source.
-                Grid.DataMember = dataMember;
+                Grid.DataSource = relation ?? dataSource;
+                // Mono's grid may drop its DataMember as the source is set: it is set again on the source.
+                Grid.DataMember = relation != null ? "" : dataMember;
             }
             (mainView as ColumnView)?.Attach();
         }

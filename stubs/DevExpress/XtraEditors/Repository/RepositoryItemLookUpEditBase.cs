@@ -68,7 +68,7 @@ namespace DevExpress.XtraEditors.Repository
 
         internal override DataGridViewColumn CreateGridColumn()
         {
-            DataGridViewComboBoxColumn column = new DataGridViewComboBoxColumn { ReadOnly = ReadOnly || !enabled, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+            DataGridViewComboBoxColumn column = new DataGridViewComboBoxColumn { CellTemplate = new LookUpCell(), ReadOnly = ReadOnly || !enabled, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
             if (dataSource != null)
             {
                 column.ValueMember = valueMember;
@@ -76,6 +76,31 @@ namespace DevExpress.XtraEditors.Repository
                 column.DataSource = ListBindingHelper.GetList(dataSource);
             }
             return column;
+        }
+
+        // A cell of such a column: the text picked in its list is stored as the value of that list row (mono's combo cell
+        // would convert the text itself to the value's type).
+        private class LookUpCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+                TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                IList list = ListBindingHelper.GetList(DataSource) as IList;
+                if (list != null)
+                {
+                    PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(list);
+                    PropertyDescriptor valueField = fields.Find(ValueMember, true);
+                    PropertyDescriptor displayField = fields.Find(DisplayMember, true) ?? valueField;
+                    foreach (object row in list)
+                    {
+                        if (displayField != null && Equals(Convert.ToString(displayField.GetValue(row)), Convert.ToString(formattedValue)))
+                        {
+                            return valueField != null ? valueField.GetValue(row) : row;
+                        }
+                    }
+                }
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
         }
     }
 }

@@ -1,4 +1,5 @@
 // Stands in for DevExpress.XtraGrid.Columns.GridColumn: a field of the view's rows, shown as a DataGridView column while Visible.
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
@@ -79,13 +80,43 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit
         {
             get { return columnEdit; }
-            set { columnEdit = value; Changed(); }
+            set
+            {
+                if (columnEdit != null) columnEdit.Changed -= ColumnEdit_Changed;
+                columnEdit = value;
+                if (columnEdit != null) columnEdit.Changed += ColumnEdit_Changed;
+                Changed();
+            }
+        }
+
+        // A lookup editor given its list after the grid was bound (a screen fills it on load): the column's cells pick from it.
+        private void ColumnEdit_Changed(object sender, System.EventArgs e)
+        {
+            DataGridView grid = View?.GridControl?.Grid;
+            DataGridViewComboBoxColumn shown = grid?.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == this) as DataGridViewComboBoxColumn;
+            if (shown == null || !(columnEdit.CreateGridColumn() is DataGridViewComboBoxColumn fresh))
+            {
+                return;
+            }
+            foreach (DataGridViewComboBoxCell cell in new[] { (DataGridViewComboBoxCell)shown.CellTemplate }
+                         .Concat(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[shown.Index]).OfType<DataGridViewComboBoxCell>()))
+            {
+                cell.ValueMember = fresh.ValueMember;
+                cell.DisplayMember = fresh.DisplayMember;
+                cell.DataSource = fresh.DataSource;
+            }
         }
 
         /// <summary>Sizes the column to its contents.</summary>
         public void BestFit()
         {
             View?.GridControl?.Grid.AutoResizeColumns();
+        }
+
+        // The column's text is its caption (the screens compare FocusedColumn.ToString() with it).
+        public override string ToString()
+        {
+            return Caption;
         }
 
         internal DataGridViewColumn CreateGridColumn()

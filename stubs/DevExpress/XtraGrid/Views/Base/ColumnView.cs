@@ -139,6 +139,12 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 return;
             }
+            // The cell being edited shows the value written into its row (else ending the edit would write its old text back).
+            DataGridViewCell cell = GridControl?.Grid.CurrentCell;
+            if (cell != null && cell.IsInEditMode && cell.RowIndex == rowHandle && cell.OwningColumn.DataPropertyName == fieldName)
+            {
+                GridControl.Grid.RefreshEdit();
+            }
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns[fieldName], value));
         }
 

@@ -1,6 +1,17 @@
-// Tests of CobrosTests (tests/Garvefen.Tests) that pass only with a C1DataSet stand-in that binds a list through a relation of an
-// empty parent and follows the parent's row on a refill (tried as ICurrencyManagerProvider + RelatedList; withdrawn: sharing one set
-// of binding managers across binding contexts broke Articulo's new record, ItemsTests). Not compiled.
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    /// <summary>Campañas (BI_Campania with its payments, BI_CampaniaPago) and a dispatch order picked in its search
+    /// (T_OrdenDespacho), whose text boxes and grids are bound through a relation of their data set.</summary>
+    public partial class CobrosTests
+    {
         [Fact]
         public void BICampania_DesdeElMenu_GrabaLaCampaniaYSusPagos()
         {
@@ -89,3 +100,5 @@
             }
             finally { timer.Dispose(); menu.Dispose(); }
         }
+    }
+}
