@@ -777,3 +777,48 @@ BEGIN
   UPDATE facturacion.pagolote SET idasiretl = v_idasiento WHERE idpagolote = p_idpagolote;
   UPDATE facturacion.compra SET idasiret = v_idasiento WHERE idcompra IN (SELECT r.idcompra FROM contabilidad.retencion r WHERE r.idretencion = ANY(v_ids));
 END $$;
+
+-- The numbering of the batch payments (PagoLotes and PagoLotesC number a new batch's Codigo as document type 21 when it
+-- collects, 22 when it pays), automatic from their counters.
+INSERT INTO facturacion.compranumero (idtipofactura, nombre, abrev, automatico, numero, visible)
+SELECT v.id, v.nombre, v.abrev, true, 0, false
+FROM (VALUES (21, 'Cobros por lotes', 'CPL'), (22, 'Pagos por lotes', 'PPL')) v(id, nombre, abrev)
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.compranumero n WHERE n.idtipofactura = v.id);
+SELECT setval(pg_get_serial_sequence('facturacion.compranumero', 'idtipofactura'), (SELECT max(idtipofactura) FROM facturacion.compranumero));
+
+-- Exec DistribuyeRet idPagoLote: the withholding made for the batch (Retencion.idPagoLote) spread over the documents stamped with
+-- the batch (Compra.idPagoLot) by their totals, the last taking the rounding: each document's Retenido is its share and its
+-- withholding payment (Pago marked PagoxRet) is that share, and the documents owe what their payments leave.
+CREATE OR REPLACE FUNCTION facturacion.distribuyeret(p_idpagolote integer)
+RETURNS void LANGUAGE plpgsql AS $$
+DECLARE v_ret double precision; v_ids integer[];
+BEGIN
+  SELECT sum(coalesce(r.ivaretenido, 0) + coalesce(r.ivaretenido1, 0) + coalesce(r.rentaretenida, 0) + coalesce(r.rentaretenida1, 0))
+    INTO v_ret FROM contabilidad.retencion r WHERE r.idpagolote = p_idpagolote AND coalesce(r.borrar, false) = false;
+  v_ids := ARRAY(SELECT idcompra FROM facturacion.compra WHERE idpagolot = p_idpagolote);
+  IF v_ret IS NULL OR cardinality(v_ids) = 0 THEN RETURN; END IF;
+  UPDATE facturacion.compra c SET retenido = s.parte
+  FROM (SELECT x.idcompra, CASE WHEN x.n = x.cuantos THEN round(v_ret::numeric, 2) - x.antes ELSE x.propia END::double precision AS parte
+        FROM (SELECT y.idcompra, y.propia, row_number() OVER w AS n, count(*) OVER () AS cuantos,
+                     coalesce(sum(y.propia) OVER (w ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS antes
+              FROM (SELECT c2.idcompra, round((v_ret * coalesce(c2.total, 0) / nullif(sum(coalesce(c2.total, 0)) OVER (), 0))::numeric, 2) AS propia
+                    FROM facturacion.compra c2 WHERE c2.idcompra = ANY(v_ids)) y
+              WINDOW w AS (ORDER BY y.idcompra)) x) s
+  WHERE c.idcompra = s.idcompra;
+  DELETE FROM facturacion.pago WHERE idcompra = ANY(v_ids) AND coalesce(pagoxret, false);
+  INSERT INTO facturacion.pago (idcompra, fecha, pago, retenido, concepto, retencion, pagoxret, borrar)
+  SELECT c.idcompra, (SELECT l.fecha FROM facturacion.pagolote l WHERE l.idpagolote = p_idpagolote), c.retenido, c.retenido,
+         'Retención del lote ' || coalesce((SELECT l.codigo FROM facturacion.pagolote l WHERE l.idpagolote = p_idpagolote), ''), true, true, false
+  FROM facturacion.compra c WHERE c.idcompra = ANY(v_ids) AND coalesce(c.retenido, 0) > 0;
+  UPDATE facturacion.compra c SET saldo = coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
+                                                WHERE p.idcompra = c.idcompra AND coalesce(p.borrar, false) = false), 0)
+  WHERE c.idcompra = ANY(v_ids);
+END $$;
+
+-- Exec PagoParametroReporte idCliente: which receipt the batch prints for its customer (PLDREP): 1 for a foreign customer
+-- (Cliente.Extranjero), whose receipt is AbonoCashExterior.Rpt, else 0 (also when no customer is picked).
+CREATE OR REPLACE FUNCTION facturacion.pagoparametroreporte(p_idcliente integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT CASE WHEN coalesce(cl.extranjero, false) THEN 1 ELSE 0 END FROM facturacion.cliente cl
+                   WHERE cl.idcliente = p_idcliente), 0)
+$$;

@@ -191,6 +191,9 @@ namespace Garvefen.Tests
                 Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
                 int idPagoLote = Convert.ToInt32(Escalar("Facturacion", "Select Max(idPagoLote) From Pago Where idCompra = @v0", facturas[0]));
                 Assert.Equal(175.0, Convert.ToDouble(Escalar("Facturacion", "Select Total From PagoLote Where idPagoLote = @v0", idPagoLote)));
+                // A new batch takes the next number of the collections' numbering (document type 21) as its code.
+                Assert.Equal(1, Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From PagoLote l Join CompraNumero n On n.idTipoFactura = 21 " +
+                    "And Cast(n.Numero As varchar(20)) = l.Codigo Where l.idPagoLote = @v0", idPagoLote)));
                 Assert.Equal(60.0, Convert.ToDouble(Escalar("Facturacion", "Select Pago From Pago Where idPagoLote = @v0 And idAmortizacion = @v1", idPagoLote, cuotas[1])));
                 Assert.Equal(55.0, Convert.ToDouble(Escalar("Facturacion", "Select Sum(Saldo) From Compra Where idCompra In (@v0, @v1)", facturas[0], facturas[1])));
             }

@@ -51,6 +51,7 @@ namespace DevExpress.XtraEditors
             }
             ChangingText = true;
             Text = Value.ToString("0.##########", System.Globalization.CultureInfo.CurrentCulture);
+            ChangingText = false; // a text left as it was raises no change to clear it, and the next one typed would not count as the user's
         }
 
         protected override void OnValueChanged(EventArgs e)
