@@ -277,11 +277,15 @@ WHERE codigo = 'PCOMPRA' AND idcredtribut IS NULL;
 
 -- A document is saved with the columns its screen leaves empty (the data set writes them all, also when it saves a row
 -- again): one whose Borrar or Impreso is left empty is in force and not yet printed, as Refresca, Editar, Borrar and
--- Imprimir read them (yes/no).
+-- Imprimir read them (yes/no); one whose discount percentages are left empty has none.
 CREATE OR REPLACE FUNCTION facturacion.compra_nuevo() RETURNS trigger LANGUAGE plpgsql AS $$
 BEGIN
   NEW.borrar := coalesce(NEW.borrar, false);
   NEW.impreso := coalesce(NEW.impreso, false);
+  -- The header's discount percentages, which Grabar and Verifica read as numbers: a copy made by Transforma (the credit
+  -- note of an invoice) leaves them empty, and is saved with no discount.
+  NEW.descporciva := coalesce(NEW.descporciva, 0);
+  NEW.descporciva0 := coalesce(NEW.descporciva0, 0);
   RETURN NEW;
 END $$;
 DROP TRIGGER IF EXISTS compra_nuevo ON facturacion.compra;
@@ -446,3 +450,13 @@ RETURNS boolean LANGUAGE sql STABLE AS $$
   SELECT EXISTS (SELECT 1 FROM facturacion.serie s WHERE s.idcompra = p_idcompra)
      AND EXISTS (SELECT 1 FROM contabilidad.seteog g WHERE g.codigo = p_codigo AND coalesce(g.activado, false))
 $$;
+
+-- Exec BorraGenFactElect idCompra (Editar, before the edit is saved): the links between the document and the electronic
+-- documents generated from it, removed so they are made again from the edited document. No table of this database holds
+-- such a link apart from the document's own columns (FE_Generado, Mensaje2 ...), which the screen's data set writes back
+-- itself on Grabar; so there is nothing to remove here, and it removes nothing.
+CREATE OR REPLACE FUNCTION facturacion.borragenfactelect(p_idcompra integer)
+RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  NULL;
+END $$;

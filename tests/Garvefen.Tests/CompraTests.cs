@@ -292,6 +292,69 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
         }
 
+        /// <summary>A saved document opened by its id, Editar, the first line's quantity changed, Grabar; returns its total as stored.</summary>
+        static double EditaCantidadYGraba(MenuGarvefen menu, int idCompra, double cantidad)
+        {
+            var frm = DetrasDeLaLicencia(menu, -idCompra);
+            var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
+            Boton(barra, "sbtEditar");
+            var grv = Campo<GridView>(frm, "grvCompra");
+            grv.FocusedRowHandle = 0;
+            grv.SetRowCellValue(0, Campo<GridColumn>(frm, "colCantidad"), cantidad);
+            Boton(barra, "sbtGrabar");
+            return Convert.ToDouble(Escalar("Select Total From Compra Where idCompra = @v0", idCompra));
+        }
+
+        [Fact]
+        public void Factura_EditadaConOtraCantidad_GrabaSuNuevoTotal()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde(DialogResult.Yes);
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
+
+                // 4 x 10.00 at VAT 15% (was 2) and 3 x 4.00 at 0%: total 46.00 + 12.00 = 58.00, on the same document.
+                Assert.Equal(58.0, EditaCantidadYGraba(menu, idCompra, 4.0), 2);
+                Assert.Equal("4:3", Convert.ToString(Escalar("Select string_agg(Cast(Cantidad As varchar), ':' Order By Precio Desc) From DetCompra Where idCompra = @v0", idCompra)));
+                Assert.DoesNotContain(vistos, v => v.StartsWith("EjecutaSQL"));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        /// <summary>The credit note Transforma made of an invoice is edited and saved again like any document (the copy leaves no column empty that Verifica reads).</summary>
+        [Fact]
+        public void NotaDeCredito_Editada_GrabaSuNuevoTotal()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde(DialogResult.Yes);
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
+                {
+                    if (e.Control is Compra nueva)
+                        typeof(Form).GetEvent("Load").RemoveEventHandler(nueva, Delegate.CreateDelegate(typeof(EventHandler), nueva, "Compra2_Load"));
+                };
+                Campo<Button>(frm, "btTransforma").PerformClick();
+                Application.DoEvents();
+                int idNota = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 5", idCliente));
+
+                // 1 x 10.00 at VAT 15% (was 2) and 3 x 4.00 at 0%: 11.50 + 12.00.
+                Assert.Equal(23.5, EditaCantidadYGraba(menu, idNota, 1.0), 2);
+            }
+            finally { menu.Dispose(); }
+        }
+
         /// <summary>A saved purchase voided (Borrar, confirmed) with its lines, then restored (a right click on Borrar).</summary>
         [Fact]
         public void Compra_AnuladaYRestaurada()
