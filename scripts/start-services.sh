@@ -1,11 +1,13 @@
 #!/usr/bin/env bash
 # Starts what the program and its tests talk to: PostgreSQL, the garvefen database built from database/,
 # the SRI stand-in, a local FTP server and the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1, port GARVEFEN_SQL_PORT (14330).
+# GARVEFEN_DB (garvefen) names the database, so that two checkouts can each run their own on another port.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 port=${GARVEFEN_SQL_PORT:-14330}
-pidfile=/tmp/garvefen-sqlserver.pid
-log=/tmp/garvefen-sqlserver.log
+db=${GARVEFEN_DB:-garvefen}
+pidfile=/tmp/garvefen-sqlserver-$port.pid
+log=/tmp/garvefen-sqlserver-$port.log
 aspg() { if [ "$(id -un)" = postgres ]; then "$@"; else runuser -u postgres -- "$@"; fi; }
 
 # PostgreSQL
@@ -22,17 +24,17 @@ fi
 rm -f "$pidfile"
 
 # The database, recreated from database/ on each run
-aspg psql -q -o /dev/null -v ON_ERROR_STOP=1 -d postgres <<'SQL'
-SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = 'garvefen' AND pid <> pg_backend_pid();
+aspg psql -q -o /dev/null -v ON_ERROR_STOP=1 -v db="$db" -d postgres <<'SQL'
+SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = :'db' AND pid <> pg_backend_pid();
 DO $$BEGIN
   IF NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = 'garvefen') THEN CREATE ROLE garvefen LOGIN PASSWORD 'garvefen'; END IF;
 END$$;
-DROP DATABASE IF EXISTS garvefen;
-CREATE DATABASE garvefen OWNER garvefen;
+DROP DATABASE IF EXISTS :"db";
+CREATE DATABASE :"db" OWNER garvefen;
 SQL
-aspg psql -q -v ON_ERROR_STOP=1 -d garvefen -f "$root/stubs/SqlServer/tsql.sql" >/dev/null
+aspg psql -q -v ON_ERROR_STOP=1 -d "$db" -f "$root/stubs/SqlServer/tsql.sql" >/dev/null
 for f in "$root"/database/*.sql; do
-  PGOPTIONS="-c client_min_messages=warning" PGPASSWORD=garvefen psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U garvefen -d garvefen -f "$f" >/dev/null
+  PGOPTIONS="-c client_min_messages=warning" PGPASSWORD=garvefen psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U garvefen -d "$db" -f "$f" >/dev/null
 done
 
 # The SRI web services stand-in (stubs/SriWs, built by the solution into bin/), when built
@@ -67,7 +69,7 @@ dll="$root/bin/SqlServer/SqlServer.dll"
 if [ ! -f "$dll" ] || [ -n "$(find "$root/stubs/SqlServer" -newer "$dll" -type f \( -name '*.cs' -o -name '*.csproj' \))" ]; then
   dotnet build "$root/stubs/SqlServer/SqlServer.csproj" -nologo -v q >/dev/null
 fi
-GARVEFEN_SQL_PORT=$port nohup dotnet "$dll" >"$log" 2>&1 &
+GARVEFEN_SQL_PORT=$port GARVEFEN_PG="Host=127.0.0.1;Port=5432;Database=$db;Username=garvefen;Password=garvefen;Include Error Detail=true" nohup dotnet "$dll" >"$log" 2>&1 &
 echo $! >"$pidfile"
 for _ in $(seq 60); do
   if (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then echo "SQL Server stand-in on 127.0.0.1,$port (pid $(cat "$pidfile"), log $log)"; exit 0; fi
