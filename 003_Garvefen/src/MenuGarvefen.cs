@@ -50,6 +50,7 @@ namespace Garvefen
             stDirConta = cfg["Contabilidad"];
             stDirExcel = cfg["DirExcel"];
             stDirRespaldo = cfg["DirRespaldo"];
+            stDirReportes = cfg["DirReportes"];
             stUsuario = cfg["Usuario"];
             int.TryParse(cfg["Region"], out idRegion);
 
@@ -101,12 +102,12 @@ namespace Garvefen
             clientes.DropDownItems.Add("Reporte comparativo de &transporte", null, (s, e) => Abre(new T_ReporteComparativo()));
             clientes.DropDownItems.Add("&Amortización", null, (s, e) => Abre(new LD_Amortizacion()));
             clientes.DropDownItems.Add("Amortización de &finiquito", null, (s, e) => Abre(new L_AmortizaEditaF()));
-            clientes.DropDownItems.Add("Busca órdenes de &despacho", null, (s, e) => new T_OrdenDespachoBusca().ShowDialog(this));
+            clientes.DropDownItems.Add("Busca órdenes de &despacho", null, (s, e) => { using (var f = new T_OrdenDespachoBusca()) f.ShowDialog(this); });
             clientes.DropDownItems.Add("Liquidación de &cliente", null, (s, e) => Abre(new LMLiquida()));
             clientes.DropDownItems.Add("&Importar datos con procedimiento", null, (s, e) => Abre(new ImprtarDatosProcedimiento()));
             clientes.DropDownItems.Add("Asignación de cuentas de pro&yectos", null, (s, e) => Abre(new L_Asignacion()));
-            clientes.DropDownItems.Add("Busca contratos de l&otes", null, (s, e) => new L_BuscaContrato().ShowDialog(this));
-            clientes.DropDownItems.Add("Busca a&gencias", null, (s, e) => new BI_AgenciaBusca().ShowDialog(this));
+            clientes.DropDownItems.Add("Busca contratos de l&otes", null, (s, e) => { using (var f = new L_BuscaContrato()) f.ShowDialog(this); });
+            clientes.DropDownItems.Add("Busca a&gencias", null, (s, e) => { using (var f = new BI_AgenciaBusca()) f.ShowDialog(this); });
             clientes.DropDownItems.Add("Formulario &Superintendencia", null, (s, e) => Abre(new FormularioSuper()));
             clientes.DropDownItems.Add("Reportes de &viajes", null, (s, e) => Abre(new RepViaje()));
             clientes.DropDownItems.Add("C&RM de clientes", null, (s, e) => Abre(new CRMCliente()));
@@ -123,10 +124,10 @@ namespace Garvefen
                 ventas.DropDownItems.Add(Convert.ToString(drTipo["Nombre"]), null, (s, e) => Abre(new Compra(idTipoFactura)));
             }
             ventas.DropDownItems.Add("P&unto de venta", null, (s, e) => Abre(new CompraPosN(1)));
-            ventas.DropDownItems.Add("&Plazos", null, (s, e) => new CompraPlazo().ShowDialog(this));
-            ventas.DropDownItems.Add("Busca &Importación", null, (s, e) => new BuscaImportacionN().ShowDialog(this));
-            ventas.DropDownItems.Add("&Empresas del inventario consolidado", null, (s, e) => new Mot_Empresas().ShowDialog(this));
-            ventas.DropDownItems.Add("Busca P&romoción", null, (s, e) => new BuscaCompraPromocion().ShowDialog(this));
+            ventas.DropDownItems.Add("&Plazos", null, (s, e) => { using (var f = new CompraPlazo()) f.ShowDialog(this); });
+            ventas.DropDownItems.Add("Busca &Importación", null, (s, e) => { using (var f = new BuscaImportacionN()) f.ShowDialog(this); });
+            ventas.DropDownItems.Add("&Empresas del inventario consolidado", null, (s, e) => { using (var f = new Mot_Empresas()) f.ShowDialog(this); });
+            ventas.DropDownItems.Add("Busca P&romoción", null, (s, e) => { using (var f = new BuscaCompraPromocion()) f.ShowDialog(this); });
             ventas.DropDownItems.Add("&Guías de remisión", null, (s, e) => Abre(new GuiaRemisionEFact()));
             ventas.DropDownItems.Add("Pedidos", null, (s, e) => Abre(new CompraPedido()));
             ventas.DropDownItems.Add("Notas de Entrega", null, (s, e) => Abre(new NotasEntrega()));
@@ -167,17 +168,17 @@ namespace Garvefen
             cobranzas.DropDownItems.Add("Cuentas por Pagar Negociación", null, (s, e) => Abre(new Prov_PagoLotesPagar(55)));
             var contabilidad = new ToolStripMenuItem("C&ontabilidad");
             this.menu.Items.Add(contabilidad);
-            contabilidad.DropDownItems.Add("Sub-Áreas", null, (s, e) => new AI_SubArea(1).ShowDialog(this));
-            contabilidad.DropDownItems.Add("Busca Presupuesto Rubro", null, (s, e) => new BuscaPresupuestoRubro("", 1, 1).ShowDialog(this));
-            contabilidad.DropDownItems.Add("Dig. Tipo Comprobante", null, (s, e) => new DigTipoComprobante().ShowDialog(this));
-            contabilidad.DropDownItems.Add("Usuario Fact. Electrónica", null, (s, e) => new UsuarioFactElect().ShowDialog(this));
+            contabilidad.DropDownItems.Add("Sub-Áreas", null, (s, e) => { using (var f = new AI_SubArea(1)) f.ShowDialog(this); });
+            contabilidad.DropDownItems.Add("Busca Presupuesto Rubro", null, (s, e) => { using (var f = new BuscaPresupuestoRubro("", 1, 1)) f.ShowDialog(this); });
+            contabilidad.DropDownItems.Add("Dig. Tipo Comprobante", null, (s, e) => { using (var f = new DigTipoComprobante()) f.ShowDialog(this); });
+            contabilidad.DropDownItems.Add("Usuario Fact. Electrónica", null, (s, e) => { using (var f = new UsuarioFactElect()) f.ShowDialog(this); });
             contabilidad.DropDownItems.Add("Seteo Fact. Electrónica", null, (s, e) => Abre(new SeteoFactElect()));
-            contabilidad.DropDownItems.Add("Responsables de Activo Fijo", null, (s, e) => new AFResponsable(0).ShowDialog(this));
+            contabilidad.DropDownItems.Add("Responsables de Activo Fijo", null, (s, e) => { using (var f = new AFResponsable(0)) f.ShowDialog(this); });
             contabilidad.DropDownItems.Add("Estado Fact. Electrónica", null, (s, e) => Abre(new FactElectReporteEstado()));
-            contabilidad.DropDownItems.Add("Busca Estado de Cuenta", null, (s, e) => new BuscaEstadoCuentaAntes(1).ShowDialog(this));
-            contabilidad.DropDownItems.Add("NIIF 18 Parcial", null, (s, e) => new Niif18Parcial(1).ShowDialog(this));
-            contabilidad.DropDownItems.Add("Certificado Fact. Electrónica", null, (s, e) => new FactElectCer().ShowDialog(this));
-            contabilidad.DropDownItems.Add("Busca Asientos de Distribución", null, (s, e) => new BuscaAsientoDist().ShowDialog(this));
+            contabilidad.DropDownItems.Add("Busca Estado de Cuenta", null, (s, e) => { using (var f = new BuscaEstadoCuentaAntes(1)) f.ShowDialog(this); });
+            contabilidad.DropDownItems.Add("NIIF 18 Parcial", null, (s, e) => { using (var f = new Niif18Parcial(1)) f.ShowDialog(this); });
+            contabilidad.DropDownItems.Add("Certificado Fact. Electrónica", null, (s, e) => { using (var f = new FactElectCer()) f.ShowDialog(this); });
+            contabilidad.DropDownItems.Add("Busca Asientos de Distribución", null, (s, e) => { using (var f = new BuscaAsientoDist()) f.ShowDialog(this); });
             contabilidad.DropDownItems.Add("Busca Depósitos", null, (s, e) => Abre(new DepositoBusca()));
             contabilidad.DropDownItems.Add("Balance Colombia", null, (s, e) => Abre(new BalanceColombia()));
             contabilidad.DropDownItems.Add("Comprobantes Electrónicos", null, (s, e) => Abre(new FactElectComprobanteLote()));
