@@ -15,9 +15,9 @@ namespace LibFecha
             "Últimos 7 días", "Últimos 15 días", "Últimos 30 días", "Últimos 60 días", "Últimos 90 días",
             "Últimos 180 días", "Últimos 365 días", "Mañana", "Próximos 7 días", "Próximos 30 días", "Rango" };
 
-        public ComboBox cmbTipoFecha = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 110 };
-        public DateEdit cmbDesde = new DateEdit { Width = 110 };
-        public DateEdit cmbHasta = new DateEdit { Width = 110 };
+        public ComboBox cmbTipoFecha = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 108 };
+        public DateEdit cmbDesde = new DateEdit { Width = 108 };
+        public DateEdit cmbHasta = new DateEdit { Width = 108 };
         private int orientacion;
 
         public Periodo()
@@ -36,7 +36,7 @@ namespace LibFecha
             public const int Horizontal = 0, Vertical = 1;
         }
 
-        /// <summary>0 horizontal (kind, from, to in a row), otherwise vertical.</summary>
+        /// <summary>1 vertical (in a box about 115×85), otherwise horizontal (kind, from, to in a row, in a box about 335×33).</summary>
         public int Orientacion
         {
             get { return orientacion; }
@@ -67,7 +67,7 @@ namespace LibFecha
             foreach (Control c in Controls)
             {
                 c.Location = new Point(x, y);
-                if (orientacion == 0) x += c.Width + 4; else y += c.Height + 4;
+                if (orientacion != Opcion.Vertical) x += c.Width + 4; else y += c.Height + 4;
             }
         }
 
