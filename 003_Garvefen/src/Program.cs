@@ -10,13 +10,21 @@ namespace Garvefen
         static void Main()
         {
             Application.EnableVisualStyles();
-            // An exception a screen lets out is shown in Windows Forms' own dialog and the program goes on (Quit ends it), as on .NET.
-            Application.ThreadException += (s, e) =>
+            var menu = new MenuGarvefen();
+            // An exception a screen lets out is shown in Windows Forms' own dialog and the program goes on (Quit closes the windows and ends it), as on .NET.
+            // The dialog opens once the handler has returned: mono ends the program on an exception raised while the handler runs.
+            Application.ThreadException += (s, e) => menu.BeginInvoke((MethodInvoker)delegate
             {
+                DialogResult respuesta;
                 using (var dlg = new ThreadExceptionDialog(e.Exception))
-                    if (dlg.ShowDialog() == DialogResult.Abort) Application.Exit();
-            };
-            Application.Run(new MenuGarvefen());
+                    respuesta = dlg.ShowDialog();
+                if (respuesta == DialogResult.Abort)
+                {
+                    Application.Exit();
+                    Environment.Exit(0);
+                }
+            });
+            Application.Run(menu);
         }
     }
 }
