@@ -352,6 +352,16 @@ RETURNS TABLE ("Posfechado" integer) LANGUAGE sql STABLE AS $$
   SELECT count(*)::integer FROM contabilidad.cuentacorriente WHERE idcuentacorriente = p_idcuentacorriente AND coalesce(posfechado, false)
 $$;
 
+-- Exec ChequeNumerar idCuentaCorriente, @numero OUTPUT: the account's next cheque number, kept as its last (as
+-- Contabilidad.NumeroCheque takes it); '' when the account numbers no cheques.
+CREATE OR REPLACE FUNCTION facturacion.chequenumerar(p_idcuentacorriente integer, INOUT p_numero varchar)
+LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE contabilidad.cuentacorriente SET numcheque = numcheque + 1
+  WHERE idcuentacorriente = p_idcuentacorriente AND numcheque IS NOT NULL RETURNING numcheque::varchar INTO p_numero;
+  p_numero := coalesce(p_numero, '');
+END $$;
+
 -- The documents a tax return of the period takes (sales 1, 27 and purchases 4, 28 not deleted), with their bases, VAT and the
 -- withholdings on them; the ids let the verification screens open each document. p_idsucursal 0 is every branch.
 CREATE OR REPLACE FUNCTION facturacion.s4b_documentosperiodo(p_desde varchar, p_hasta varchar, p_idsucursal integer, p_sinventas boolean)

@@ -289,15 +289,20 @@ namespace SqlServerStandIn
         {
             Program.Log("batch: " + text);
             var toks = Rewriter.Tokenize(text);
+            // the batch's variables (DECLARE) join the values it was given, each with its type
+            pars = new Dictionary<string, object>(pars ?? new Dictionary<string, object>(), StringComparer.OrdinalIgnoreCase);
             if (RunIf(toks, pars, w, doneToken, out bool ifOk)) return ifOk;
             bool ok = true;
+            var declared = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (var part in Rewriter.Split(toks))
             {
                 Statement st;
-                try { st = Rewriter.Rewrite(part, null); }
+                try { st = Rewriter.Rewrite(part, declared); }
                 catch (Exception e) { w.Error(102, 15, "Incorrect syntax: " + e.Message); w.Done(doneToken, 0x03, 0, 0); ok = false; continue; }
                 if (st.Kind == "USE") { SetDb(st.Arg); w.EnvChange(1, st.Arg, db); w.Done(doneToken, 1, 0, 0); continue; }
                 if (st.Kind == "FMTONLY") { fmtOnly = st.Arg == "ON"; continue; }
+                if (st.Declared != null)
+                    foreach (var d in st.Declared) { declared[d.Key] = d.Value; pars[d.Key] = DBNull.Value; }
                 if (st.Sql == null) continue;
                 // SET FMTONLY ON (CommandBehavior.SchemaOnly): a query's columns only, and nothing else runs
                 if (fmtOnly) { if (st.Kind != "SELECT") continue; st.Sql = "SELECT * FROM (" + st.Sql + ") fmtonly LIMIT 0"; }
@@ -449,6 +454,13 @@ namespace SqlServerStandIn
                         if (rd.FieldCount == 0) continue;
                         if (rd.FieldCount == 1 && rd.GetDataTypeName(0) == "refcursor") { while (rd.Read()) if (!rd.IsDBNull(0)) cursors.Add(rd.GetString(0)); continue; }
                         if (Enumerable.Range(0, rd.FieldCount).Any(i => rd.GetDataTypeName(i) == "void")) { while (rd.Read()) { } continue; }
+                        if (st.Assign != null)
+                        {
+                            // the batch's variables take the columns of the last row (none: they keep their values)
+                            while (rd.Read())
+                                for (int i = 0; i < st.Assign.Count && i < rd.FieldCount; i++) pars[st.Assign[i]] = Value(rd, i);
+                            continue;
+                        }
                         anyResult = true;
                         var rows = new List<object[]>();
                         while (rd.Read())

@@ -26,6 +26,8 @@ namespace SqlServerStandIn
         public string Kind;             // first keyword (SELECT, INSERT, ..., USE, BEGIN, COMMIT, ROLLBACK)
         public string Arg;              // USE: the database
         public List<string> Params = new List<string>(); // @names in the order of $1, $2, ...
+        public List<string> Assign;     // batch variables that take the columns of the last row (SET/SELECT @v =, EXEC ... @v OUTPUT)
+        public Dictionary<string, string> Declared; // DECLARE: each variable and its PostgreSQL type
     }
 
     static class Rewriter
@@ -115,7 +117,8 @@ namespace SqlServerStandIn
                     else if (u == "SET") split = f != "UPDATE";
                     else if (u == "SELECT")
                         split = !(lastSig != null && (lastSig.Is("UNION") || lastSig.Is("ALL") || lastSig.Is("EXCEPT") || lastSig.Is("INTERSECT") || lastSig.Is("AS")))
-                                && (f == "SELECT" || f == "UPDATE" || f == "DELETE" || f == "SET" || f == "EXEC" || f == "EXECUTE" || (f == "INSERT" && values));
+                                && (f == "SELECT" || f == "UPDATE" || f == "DELETE" || f == "SET" || f == "EXEC" || f == "EXECUTE" || (f == "INSERT" && values)
+                                    || (f == "DECLARE" && !lastSig.Is("FOR")));
                     if (split) Flush();
                 }
                 if (t.Is("VALUES") && depth == 0) values = true;
@@ -138,7 +141,7 @@ namespace SqlServerStandIn
           "RETURN", "GRANT", "REVOKE", "OPEN", "CLOSE", "FETCH", "DEALLOCATE", "RAISERROR", "THROW", "TABLE", "SAVE", "END", "ELSE",
           "BREAK", "CONTINUE", "USE", "SET", "DECLARE", "BEGIN", "COMMIT", "ROLLBACK", "PRINT", "EXEC", "EXECUTE", "SHOW", "EXPLAIN" };
 
-        public static Statement Rewrite(List<Token> t, IList<string> knownParams)
+        public static Statement Rewrite(List<Token> t, IDictionary<string, string> declared)
         {
             var st = new Statement();
             int fi = t.FindIndex(x => x.Kind != Tk.Ws);
@@ -149,10 +152,18 @@ namespace SqlServerStandIn
             {
                 case "USE": st.Arg = rest.Count > 0 ? rest[0].Text : "master"; return st;
                 case "SET":
+                    if (rest.Count > 2 && rest[0].Kind == Tk.Var && rest[1].IsP("="))
+                    {
+                        // SET @v = value: the variable takes the value
+                        st.Assign = new List<string> { rest[0].Text };
+                        st.Sql = "SELECT " + Render(Transform(t.Skip(t.FindIndex(x => x.IsP("=")) + 1).ToList()), st, declared);
+                        return st;
+                    }
                     st.Kind = rest.Count > 1 && rest[0].Is("FMTONLY") ? "FMTONLY" : "NOOP";
                     st.Arg = rest.Count > 1 ? rest[1].Up : null;
                     return st;
-                case "PRINT": case "DECLARE": st.Kind = "NOOP"; return st;
+                case "PRINT": st.Kind = "NOOP"; return st;
+                case "DECLARE": return Declare(rest, st, declared);
                 case "BEGIN":
                     if (rest.Count == 0 || rest[0].Is("TRAN") || rest[0].Is("TRANSACTION")) { st.Sql = "BEGIN"; return st; }
                     break;
@@ -160,11 +171,12 @@ namespace SqlServerStandIn
                 case "ROLLBACK": st.Sql = "ROLLBACK"; return st;
                 case "EXEC":
                 case "EXECUTE":
-                    return Exec(rest, knownParams, st);
+                    return Exec(rest, declared, st);
             }
+            if (st.Kind == "SELECT") t = SelectAssign(t, st);
             if (t[fi].Kind == Tk.Word && !SqlStarts.Contains(st.Kind))
-                return Exec(t.Skip(fi).Where(x => x.Kind != Tk.Ws).ToList(), knownParams, st);
-            st.Sql = Render(Transform(st.Kind == "UPDATE" ? UpdateFrom(t) : t), st, knownParams);
+                return Exec(t.Skip(fi).Where(x => x.Kind != Tk.Ws).ToList(), declared, st);
+            st.Sql = Render(Transform(st.Kind == "UPDATE" ? UpdateFrom(t) : t), st, declared);
             return st;
         }
 
@@ -251,7 +263,7 @@ namespace SqlServerStandIn
             return r;
         }
 
-        static Statement Exec(List<Token> rest, IList<string> knownParams, Statement st)
+        static Statement Exec(List<Token> rest, IDictionary<string, string> declared, Statement st)
         {
             st.Kind = "EXEC";
             int i = 0;
@@ -266,7 +278,12 @@ namespace SqlServerStandIn
             for (; i < rest.Count; i++)
             {
                 if (rest[i].IsP(",")) { args.Add(cur); cur = new List<Token>(); continue; }
-                if (rest[i].Is("OUTPUT") || rest[i].Is("OUT")) continue;
+                if (rest[i].Is("OUTPUT") || rest[i].Is("OUT"))
+                {
+                    // @v OUTPUT: the variable takes the procedure's output (its OUT parameters, in order)
+                    if (cur.Count > 0 && cur[cur.Count - 1].Kind == Tk.Var) (st.Assign ??= new List<string>()).Add(cur[cur.Count - 1].Text);
+                    continue;
+                }
                 cur.Add(rest[i]);
             }
             if (cur.Count > 0) args.Add(cur);
@@ -280,10 +297,67 @@ namespace SqlServerStandIn
                 if (a > 0) sb.Append(", ");
                 if (porNombre) sb.Append('"').Append(arg[0].Text.TrimStart('@').ToLowerInvariant()).Append("\" => ");
                 if (arg.Count > 2 && arg[0].Kind == Tk.Var && arg[1].IsP("=")) arg = arg.Skip(2).ToList();
-                sb.Append(Render(Transform(arg), st, knownParams));
+                sb.Append(Render(Transform(arg), st, declared));
             }
             st.Sql = sb.Append(")").ToString();
             return st;
+        }
+
+        /// <summary>
+        /// DECLARE @v type [= value], ...: the batch's variables and their types; those given a value take it (as SELECT value, ...).
+        /// Cursors and table variables do nothing here.
+        /// </summary>
+        static Statement Declare(List<Token> rest, Statement st, IDictionary<string, string> declared)
+        {
+            st.Kind = "NOOP";
+            var vars = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            var values = new List<Token>();
+            foreach (var item in SplitArgs(rest))
+            {
+                if (item.Count < 2 || item[0].Kind != Tk.Var || item[1].Is("CURSOR") || item[1].Is("TABLE")) return st;
+                int eq = item.FindIndex(x => x.IsP("="));
+                var type = eq < 0 ? item.Skip(1).ToList() : item.GetRange(1, eq - 1);
+                vars[item[0].Text] = string.Concat(Transform(type).Select(x => x.Is("bit") ? "boolean" : x.Text));
+                if (eq < 0) continue;
+                (st.Assign ??= new List<string>()).Add(item[0].Text);
+                if (values.Count > 0) values.Add(new Token(Tk.Punct, ","));
+                foreach (var x in item.Skip(eq + 1)) { values.Add(new Token(Tk.Ws, " ")); values.Add(x); }
+            }
+            st.Kind = "DECLARE";
+            st.Declared = vars;
+            var all = new Dictionary<string, string>(vars, StringComparer.OrdinalIgnoreCase);
+            if (declared != null) foreach (var d in declared) all.TryAdd(d.Key, d.Value);
+            if (values.Count > 0) st.Sql = "SELECT " + Render(Transform(values), st, all);
+            return st;
+        }
+
+        /// <summary>SELECT @v = expr, @w = expr2 FROM ...: the variables leave the list and take the columns of its last row.</summary>
+        static List<Token> SelectAssign(List<Token> t, Statement st)
+        {
+            int depth = 0;
+            var r = new List<Token>(t);
+            bool itemStart = false;
+            for (int i = 0; i < r.Count; i++)
+            {
+                var k = r[i];
+                if (k.Kind == Tk.Ws) continue;
+                if (k.IsP("(")) depth++;
+                else if (k.IsP(")")) depth--;
+                if (depth > 0) { itemStart = false; continue; }
+                if (k.Is("SELECT") && st.Assign == null) { itemStart = true; continue; }
+                if (k.Is("FROM") || k.Is("WHERE") || k.Is("INTO") || k.Is("UNION") || k.Is("ORDER") || k.Is("GROUP")) break;
+                if (itemStart && k.Kind == Tk.Var && Next(r, i) < r.Count && r[Next(r, i)].IsP("="))
+                {
+                    (st.Assign ??= new List<string>()).Add(k.Text);
+                    r.RemoveRange(i, Next(r, i) - i + 1);
+                    i--;
+                    itemStart = false;
+                    continue;
+                }
+                if (itemStart && st.Assign == null) return t;
+                itemStart = k.IsP(",");
+            }
+            return r;
         }
 
         /// <summary>The PostgreSQL function name of a procedure: db.dbo.Name → db.name, dbo.Name → name.</summary>
@@ -444,7 +518,7 @@ namespace SqlServerStandIn
             return r;
         }
 
-        static string Render(List<Token> t, Statement st, IList<string> knownParams)
+        static string Render(List<Token> t, Statement st, IDictionary<string, string> declared)
         {
             var sb = new StringBuilder();
             foreach (var k in t)
@@ -467,6 +541,8 @@ namespace SqlServerStandIn
                             int idx = st.Params.FindIndex(p => string.Equals(p, k.Text, StringComparison.OrdinalIgnoreCase));
                             if (idx < 0) { st.Params.Add(k.Text); idx = st.Params.Count - 1; }
                             sb.Append('$').Append(idx + 1);
+                            // a variable the batch declared has its type
+                            if (declared != null && declared.TryGetValue(k.Text, out var type)) sb.Append("::").Append(type);
                             break;
                         }
                     case Tk.Str:

@@ -109,3 +109,26 @@ CREATE OR REPLACE FUNCTION public.object_id(text) RETURNS integer LANGUAGE sql S
      WHERE p.proname = s.x AND n.nspname IN ('empresa', 'facturacion', 'contabilidad', 'personal') LIMIT 1))
   FROM (SELECT lower(regexp_replace(replace(replace($1, '[', ''), ']', ''), '^.*\.', '')) AS x) s
 $$;
+-- SQL Server's default collation compares text case aside: = , <>, LIKE and NOT LIKE on varchar columns, also inside
+-- the procedures (a LIKE in the condition a screen hands a procedure too).
+CREATE OR REPLACE FUNCTION public.varchar_eq_ci(varchar, varchar) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT lower($1) = lower($2)';
+CREATE OR REPLACE FUNCTION public.varchar_ne_ci(varchar, varchar) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT lower($1) <> lower($2)';
+CREATE OR REPLACE FUNCTION public.varchar_like_ci(varchar, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 ILIKE $2';
+CREATE OR REPLACE FUNCTION public.varchar_notlike_ci(varchar, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 NOT ILIKE $2';
+-- a number compared with a text converts the text to the number, as SQL Server does (int outranks varchar)
+CREATE OR REPLACE FUNCTION public.int_eq_text(integer, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = $2::integer';
+CREATE OR REPLACE FUNCTION public.text_eq_int(text, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer = $2';
+CREATE OR REPLACE FUNCTION public.int_ne_text(integer, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> $2::integer';
+CREATE OR REPLACE FUNCTION public.text_ne_int(text, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer <> $2';
+DO $$BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'varchar'::regtype AND oprright = 'varchar'::regtype) THEN
+    CREATE OPERATOR public.= (LEFTARG = varchar, RIGHTARG = varchar, FUNCTION = varchar_eq_ci, COMMUTATOR = =, NEGATOR = <>, RESTRICT = eqsel, JOIN = eqjoinsel);
+    CREATE OPERATOR public.<> (LEFTARG = varchar, RIGHTARG = varchar, FUNCTION = varchar_ne_ci, COMMUTATOR = <>, NEGATOR = =, RESTRICT = neqsel, JOIN = neqjoinsel);
+    CREATE OPERATOR public.~~ (LEFTARG = varchar, RIGHTARG = text, FUNCTION = varchar_like_ci, NEGATOR = !~~);
+    CREATE OPERATOR public.!~~ (LEFTARG = varchar, RIGHTARG = text, FUNCTION = varchar_notlike_ci, NEGATOR = ~~);
+    CREATE OPERATOR public.= (LEFTARG = integer, RIGHTARG = text, FUNCTION = int_eq_text, COMMUTATOR = =, NEGATOR = <>);
+    CREATE OPERATOR public.= (LEFTARG = text, RIGHTARG = integer, FUNCTION = text_eq_int, COMMUTATOR = =, NEGATOR = <>);
+    CREATE OPERATOR public.<> (LEFTARG = integer, RIGHTARG = text, FUNCTION = int_ne_text, COMMUTATOR = <>, NEGATOR = =);
+    CREATE OPERATOR public.<> (LEFTARG = text, RIGHTARG = integer, FUNCTION = text_ne_int, COMMUTATOR = <>, NEGATOR = =);
+  END IF;
+END$$;
