@@ -143,7 +143,11 @@ BEGIN
   RETURN format('%s guías liquidadas por %s', n, to_char(v, 'FM999999990.00'));
 END $$;
 
--- The guides' reports (Reportes idTipo 1, idGrupo 7) that GuiaRemisionEFact lists.
+-- The guides' reports (Reportes idTipo 1, idGrupo 7) that GuiaRemisionEFact lists, and its setting REPGUIAR, on: the screen shows
+-- their picker (it requires a report).
+INSERT INTO contabilidad.seteog (codigo, nombre, activado, valor, idempresa)
+SELECT 'REPGUIAR', 'Guías de remisión: escoger el reporte', true, 0, 1
+WHERE NOT EXISTS (SELECT 1 FROM contabilidad.seteog WHERE codigo = 'REPGUIAR');
 INSERT INTO contabilidad.reportes (reporte, detalle, idtipo, idgrupo)
 SELECT 'LIQUIDACION GUIAS', 'Liquidación de guías de remisión', 1, 7
 WHERE NOT EXISTS (SELECT 1 FROM contabilidad.reportes WHERE idtipo = 1 AND idgrupo = 7);

@@ -263,6 +263,42 @@ BEGIN
   RETURN 'Utilidades ' || p_anio || ' pagadas: ' || n || ' empleados, total ' || to_char(t, 'FM999999990.00');
 END $$;
 
+-- Exec RolUtilidadContabiliza anio: writes (or rewrites) the entry of that year's profit shares (Asiento.Origen 'RolUtilidad',
+-- Referencia the year), dated the year's last day: the account assigned as 'Utilidades' (AsignaCuenta) is debited their total
+-- and 'Utilidades por Pagar' credited each employee's share; returns the message to show.
+CREATE OR REPLACE FUNCTION personal.rolutilidadcontabiliza(p_anio integer) RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE v_total double precision; v_gasto integer; v_pagar integer; v_idasiento integer;
+BEGIN
+  SELECT sum(coalesce(utilidadtotal, coalesce(utilidad, 0) + coalesce(utilidad5, 0))) INTO v_total
+  FROM personal.rolpago WHERE anio = p_anio AND coalesce(utilidad, 0) > 0;
+  IF v_total IS NULL THEN
+    RETURN 'No existe utilidad generada en ' || p_anio;
+  END IF;
+  v_gasto := (SELECT idcuenta FROM contabilidad.asignacuenta WHERE asignacion = 'Utilidades' ORDER BY idasignacion LIMIT 1);
+  v_pagar := (SELECT idcuenta FROM contabilidad.asignacuenta WHERE asignacion = 'Utilidades por Pagar' ORDER BY idasignacion LIMIT 1);
+  IF v_gasto IS NULL OR v_pagar IS NULL THEN
+    RETURN 'Asigne las cuentas Utilidades y Utilidades por Pagar';
+  END IF;
+  v_idasiento := (SELECT idasiento FROM contabilidad.asiento WHERE origen = 'RolUtilidad' AND referencia = p_anio::varchar
+                  AND NOT coalesce(borrar, false) ORDER BY idasiento LIMIT 1);
+  IF v_idasiento IS NULL THEN
+    INSERT INTO contabilidad.asiento (fecha, fechaingreso, descripcion, total, totalh, idtipoasiento, codasiento, origen, referencia, borrar)
+    VALUES (make_date(p_anio, 12, 31), getdate(), 'Utilidades ' || p_anio, v_total, v_total, 1,
+            (SELECT n."CodAsiento" FROM contabilidad.asientonumerar(1) n), 'RolUtilidad', p_anio::varchar, false)
+    RETURNING idasiento INTO v_idasiento;
+  ELSE
+    UPDATE contabilidad.asiento SET total = v_total, totalh = v_total WHERE idasiento = v_idasiento;
+    DELETE FROM contabilidad.asientodetalle WHERE idasiento = v_idasiento;
+  END IF;
+  INSERT INTO contabilidad.asientodetalle (idasiento, idcuenta, detalle, debe, haber, idpersonal)
+  SELECT v_idasiento, v_gasto, 'Utilidades ' || p_anio, v_total, 0, NULL
+  UNION ALL
+  SELECT v_idasiento, v_pagar, r.nombre, 0, coalesce(r.utilidadtotal, coalesce(r.utilidad, 0) + coalesce(r.utilidad5, 0)), r.idpersonal
+  FROM personal.rolpago r WHERE r.anio = p_anio AND coalesce(r.utilidad, 0) > 0;
+  RETURN 'Utilidades ' || p_anio || ' contabilizadas en el asiento '
+         || (SELECT codasiento FROM contabilidad.asiento WHERE idasiento = v_idasiento) || ' por ' || to_char(v_total, 'FM999999990.00');
+END $$;
+
 -- Lot contract settlements (L_Finiquito). Exec L_FiniquitoGraba idContrato: the contract is settled on the settlement's date.
 CREATE OR REPLACE FUNCTION facturacion.l_finiquitograba(p_idcontrato integer) RETURNS void LANGUAGE sql AS $$
   UPDATE facturacion.l_contrato c SET finiquitado = true,

@@ -130,9 +130,19 @@ BEGIN
      WHERE coalesce(c.anterior, false) AND coalesce(c.borrar, false) = false AND ' || p_condicion || ' ORDER BY c.fechageneracion';
 END $$;
 
+-- The SRI code of the company's own e-document a document is (NULL: none): its transaction type's CompraNumero.Codigo (a
+-- document without type is an invoice); a purchase (type 4) is the supplier's document, the company's only as a purchase
+-- settlement (voucher 3), as Compra gives a key to types 1, 5 and 4 with voucher 3.
+CREATE OR REPLACE FUNCTION facturacion.factelectcodpropio(p_idtipofactura integer, p_idcomprobante integer) RETURNS varchar
+LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN p_idtipofactura IS NULL THEN '01'
+              WHEN p_idtipofactura = 4 THEN CASE WHEN p_idcomprobante = 3 THEN '03' END
+              ELSE (SELECT nullif(n.codigo, '') FROM facturacion.compranumero n WHERE n.idtipofactura = p_idtipofactura) END::varchar
+$$;
+
 -- Exec FactElectLoteFacturaLee 7, onlyErrors, 'from', 'to', idSucursal, 0, idTipoFactura: the e-invoicing state of the
--- invoices issued in the period (of one branch unless 0, of one transaction type unless 0); onlyErrors keeps those
--- not yet authorized.
+-- company's e-documents issued in the period (of one branch unless 0, of one transaction type unless 0); onlyErrors keeps
+-- those not yet authorized.
 CREATE OR REPLACE FUNCTION facturacion.factelectlotefacturalee(p_opcion integer, p_errores boolean, p_desde varchar, p_hasta varchar,
                                                                 p_idsucursal integer, p_lote integer, p_idtipofactura integer)
 RETURNS TABLE ("idCompra" integer, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar, "Total" double precision,
@@ -141,7 +151,7 @@ RETURNS TABLE ("idCompra" integer, "Fecha" timestamp, "Numero" varchar, "Cliente
   SELECT c.idcompra, c.fecha, c.numero, cl.nombre, c.total, c.claveacceso, coalesce(c.fe_generado, false),
          coalesce(c.fe_firmado, false), coalesce(c.fe_enviado, false), coalesce(c.fe_recibido, false), c.mensaje1
   FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
-  WHERE coalesce(c.borrar, false) = false
+  WHERE coalesce(c.borrar, false) = false AND facturacion.factelectcodpropio(c.idtipofactura, c.idcomprobante) IS NOT NULL
     AND c.fecha >= to_date(p_desde, 'YYYYMMDD') AND c.fecha < to_date(p_hasta, 'YYYYMMDD') + 1
     AND (p_idsucursal = 0 OR c.idsucursal = p_idsucursal)
     AND (coalesce(p_idtipofactura, 0) = 0 OR c.idtipofactura = p_idtipofactura)
@@ -171,7 +181,8 @@ CREATE TABLE IF NOT EXISTS contabilidad.tmpbalancecolombia (
 );
 
 -- Exec BalanceMelretix 'from', 'to', 0: the movements of the period's entries summed by Colombian account, the balance
--- also in pesos at the rate (BalancePeso) of the period's last month; with 1 the computed balance is cleared.
+-- also in pesos at the rate (BalancePeso) of the period's last month; with 1 the computed balance is cleared. The rates are
+-- one table, in the Facturacion database where the screen's data set of rates (cdsPesos) writes them.
 CREATE OR REPLACE FUNCTION facturacion.balancemelretix(p_desde varchar, p_hasta varchar, p_modo integer) RETURNS void LANGUAGE plpgsql AS $$
 DECLARE
   v_hasta date := to_date(p_hasta, 'YYYYMMDD');
@@ -179,7 +190,7 @@ DECLARE
 BEGIN
   DELETE FROM contabilidad.tmpbalancecolombia;
   IF p_modo <> 0 THEN RETURN; END IF;
-  SELECT valor INTO v_tasa FROM contabilidad.balancepeso
+  SELECT valor INTO v_tasa FROM facturacion.balancepeso
   WHERE anio = extract(year FROM v_hasta) AND mes = extract(month FROM v_hasta) ORDER BY idbalancepeso DESC LIMIT 1;
   INSERT INTO contabilidad.tmpbalancecolombia (codigocolombia, descripcioncolombia, debe, haber, saldo, saldopesos)
   SELECT c.codigocolombia, max(c.descripcioncolombia), sum(coalesce(d.debe, 0)), sum(coalesce(d.haber, 0)),
@@ -323,10 +334,9 @@ CREATE OR REPLACE FUNCTION facturacion.certificadolee(p_clave varchar) RETURNS v
   SELECT coalesce(convert_from(decode(clavecer, 'base64'), 'UTF8'), '') FROM contabilidad.seteo ORDER BY idseteo LIMIT 1
 $$;
 
--- Exec FactElectLoteFacturaLee step, onlyErrors, 'from', 'to', idSucursal, top, tipo, idSubProyecto, mail: the documents of the
--- batch screen for a step (of the document type: the transaction types whose CompraNumero.Codigo is its SRI code; no code is
--- an invoice): 2 to sign, 3 to send, 4 to authorize, 5 authorized, 6 to mail, else all (onlyErrors: those not yet
--- authorized); newest first.
+-- Exec FactElectLoteFacturaLee step, onlyErrors, 'from', 'to', idSucursal, top, tipo, idSubProyecto, mail: the company's
+-- e-documents of the batch screen for a step (of the document type: FactElectCodPropio is its SRI code): 2 to sign, 3 to send,
+-- 4 to authorize, 5 authorized, 6 to mail, else all (onlyErrors: those not yet authorized); newest first.
 CREATE OR REPLACE FUNCTION facturacion.factelectlotefacturalee(p_paso integer, p_errores boolean, p_desde varchar, p_hasta varchar,
     p_idsucursal integer, p_top integer, p_tipo integer, p_idproyecto integer, p_correo boolean)
 RETURNS TABLE ("Seleccionar" boolean, "Imprimir" boolean, "idCompra" integer, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar,
@@ -335,9 +345,8 @@ RETURNS TABLE ("Seleccionar" boolean, "Imprimir" boolean, "idCompra" integer, "F
   SELECT true, true, c.idcompra, c.fecha, c.numero, cl.nombre, c.idcliente, cl.email, c.total, c.claveacceso, c.mensaje2,
          coalesce(c.fe_generado, false), coalesce(c.fe_firmado, false), coalesce(c.fe_enviado, false), coalesce(c.fe_recibido, false), c.mensaje1
   FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
-  LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
   WHERE coalesce(c.borrar, false) = false
-    AND coalesce(nullif(n.codigo, ''), '01') = facturacion.factelectcoddoc(CASE WHEN coalesce(p_tipo, 0) = 0 THEN 1 ELSE p_tipo END)
+    AND facturacion.factelectcodpropio(c.idtipofactura, c.idcomprobante) = facturacion.factelectcoddoc(CASE WHEN coalesce(p_tipo, 0) = 0 THEN 1 ELSE p_tipo END)
     AND c.fecha >= to_date(p_desde, 'YYYYMMDD') AND c.fecha < to_date(p_hasta, 'YYYYMMDD') + 1
     AND (p_idsucursal = 0 OR c.idsucursal = p_idsucursal) AND (p_idproyecto = 0 OR c.idsubproyecto = p_idproyecto)
     AND (NOT p_errores OR NOT coalesce(c.fe_recibido, false))

@@ -217,7 +217,7 @@ RETURNS TABLE ("idTipoPrecio" integer, "Precio" varchar) LANGUAGE sql IMMUTABLE 
 $$;
 
 -- ArticuloCargaCombos 'Pertenece': the items an item may belong to; 'ActivoFijo': the items of fixed-asset groups (group
--- type 2, Propiedad, Planta y Equipo); 'ProcedimientoAF': the report procedures of RepActivoFijo (ProcedimientoPantalla).
+-- type 5, as Articulo reads a fixed asset); 'ProcedimientoAF': the report procedures of RepActivoFijo (ProcedimientoPantalla).
 CREATE OR REPLACE FUNCTION facturacion.articulocargacombos_pertenece()
 RETURNS TABLE ("idArticulo" integer, "Articulo" varchar, "Codigo" varchar) LANGUAGE sql STABLE AS $$
   SELECT idarticulo, articulo, codigo FROM facturacion.articulo WHERE NOT coalesce(borrar, false) ORDER BY articulo
@@ -225,7 +225,7 @@ $$;
 CREATE OR REPLACE FUNCTION facturacion.articulocargacombos_activofijo()
 RETURNS TABLE ("idArticulo" integer, "Articulo" varchar, "Codigo" varchar) LANGUAGE sql STABLE AS $$
   SELECT a.idarticulo, a.articulo, a.codigo FROM facturacion.articulo a JOIN facturacion.articulogrupo g ON g.idgrupoarticulo = a.idgrupoarticulo
-  WHERE g.idtipogrupo = 2 ORDER BY a.articulo
+  WHERE g.idtipogrupo = 5 ORDER BY a.articulo
 $$;
 CREATE OR REPLACE FUNCTION facturacion.articulocargacombos_procedimientoaf()
 RETURNS TABLE ("idProcPantalla" integer, "Procedimiento" varchar, "Descripcion" varchar) LANGUAGE sql STABLE AS $$
@@ -241,7 +241,7 @@ RETURNS TABLE ("idArticulo" integer, "Codigo" varchar, "Articulo" varchar, "Resp
 LANGUAGE sql STABLE AS $$
   SELECT a.idarticulo, a.codigo, a.articulo, a.responsable, u.ubicacion, m.detalle, m.fecha, a.costopromedio
   FROM facturacion.articulo a
-  JOIN facturacion.articulogrupo g ON g.idgrupoarticulo = a.idgrupoarticulo AND g.idtipogrupo = 2
+  JOIN facturacion.articulogrupo g ON g.idgrupoarticulo = a.idgrupoarticulo AND g.idtipogrupo = 5
   LEFT JOIN LATERAL (SELECT x.ubicacion FROM facturacion.niifactivoubicacion x WHERE x.idarticulo = a.idarticulo
                      ORDER BY x.inicio DESC NULLS LAST LIMIT 1) u ON true
   LEFT JOIN LATERAL (SELECT x.detalle, x.fecha FROM facturacion.afmantenimiento x WHERE x.idarticulo = a.idarticulo
@@ -297,6 +297,12 @@ BEGIN
   WHERE table_schema = current_schema() AND table_name = lower(p_tabla) AND NOT column_name = ANY (excluir);
   EXECUTE format('INSERT INTO %I (%s) SELECT %s FROM %I WHERE %s', lower(p_tabla), cols, sel, lower(p_tabla), p_condicion);
 END $$;
+
+-- The rights of level 1 on the recipes (Acceso "MP01" of ProdRecetaDesp: rows whose padre is the screen's code).
+INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
+SELECT 'MP01-' || r.nombre, 'MP01', r.nombre, r.nombre, 2, true
+FROM (VALUES ('Nuevo'), ('Editar'), ('Eliminar'), ('Buscar'), ('Imprimir')) r(nombre)
+WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad g WHERE g.codigo = 'MP01-' || r.nombre);
 
 -- Recipes (Producto with its materials in ProductoDetalle). Exec RecetaCostoMP idProducto: each material's cost from its
 -- average cost, and the recipe's cost, their total; returns it.

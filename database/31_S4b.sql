@@ -427,6 +427,36 @@ RETURNS void LANGUAGE sql AS $$
          tipo_emision
 $$;
 
+-- Exec FactElectComparaSRI 'INICIO' | 'key' | 'FIN', 'from', 'to' (Anexo SRI, Comparar): INICIO starts comparing the listing
+-- of TmpFactElect with the documents kept here; each key of the listing is then marked 'Registrado' (a document not voided
+-- has it) or 'No registrado'; FIN gives the compared listing with the document of each key, and the purchases of the period
+-- with an access key that the listing lacks ('No consta en el SRI').
+CREATE OR REPLACE FUNCTION facturacion.factelectcomparasri(p_clave varchar, p_desde varchar, p_hasta varchar)
+RETURNS TABLE ("idCompra" integer, "Clave" varchar, "Fecha" timestamp, "Ruc" varchar, "Nombre" varchar, "Comprobante" varchar,
+               "Documento" varchar, "Estado" varchar) LANGUAGE plpgsql AS $$
+BEGIN
+  IF upper(p_clave) = 'INICIO' THEN
+    UPDATE facturacion.tmpfactelect SET mensaje = NULL;
+  ELSIF upper(p_clave) = 'FIN' THEN
+    RETURN QUERY
+    SELECT (SELECT max(c.idcompra) FROM facturacion.compra c WHERE c.claveacceso = t.clave AND NOT coalesce(c.borrar, false)),
+           t.clave, t.fecha, t.ruc, t.nombre, t.tipodocumento, t.numerodocumento, t.mensaje
+    FROM facturacion.tmpfactelect t WHERE t.mensaje IS NOT NULL
+    UNION ALL
+    SELECT c.idcompra, c.claveacceso, c.fecha, cl.ruc, cl.nombre, 'Factura'::varchar, c.numero, 'No consta en el SRI'::varchar
+    FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+    WHERE c.idtipofactura = 4 AND length(coalesce(c.claveacceso, '')) = 49 AND NOT coalesce(c.borrar, false)
+      AND c.fecha >= to_date(p_desde, 'YYYYMMDD') AND c.fecha < to_date(p_hasta, 'YYYYMMDD') + 1
+      AND NOT EXISTS (SELECT 1 FROM facturacion.tmpfactelect t WHERE t.clave = c.claveacceso AND t.mensaje IS NOT NULL)
+    ORDER BY 3, 2;
+  ELSE
+    UPDATE facturacion.tmpfactelect t
+    SET mensaje = CASE WHEN EXISTS (SELECT 1 FROM facturacion.compra c WHERE c.claveacceso = t.clave AND NOT coalesce(c.borrar, false))
+                       THEN 'Registrado' ELSE 'No registrado' END
+    WHERE t.clave = p_clave;
+  END IF;
+END $$;
+
 -- Exec FactElectImportaSRI @ambiente = ..., @razonSocial = ..., ... (FactElectClave, "Subir factura"): the header of a received
 -- e-invoice that the SRI authorized, each element of its infoTributaria and infoFactura by its name (fechaEmision as yyyyMMdd),
 -- with the authorization, the tax support and the branch and warehouse picked. Keeps it as a purchase of its supplier (by RUC,

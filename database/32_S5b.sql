@@ -210,14 +210,16 @@ RETURNS void LANGUAGE sql AS $$
   FROM facturacion.compra c WHERE c.idcompra = g.idcompra AND g.idcampaniapago = p_id
 $$;
 
--- Exec TSP_Contratollena 'list', 'condition': the pick lists of the dispatch order (T_OrdenDespacho). The condition the screen
--- builds from the user's agencies names tables these lists don't read, so only the contract list ('Contrato', "Where
--- TSP_Contrato.idContrato = n") takes it.
-CREATE OR REPLACE FUNCTION facturacion.tsp_contratollena(p_lista varchar, p_condicion varchar)
+-- Exec TSP_Contratollena 'list'[, 'condition']: the pick lists of the dispatch order (T_OrdenDespacho) and the kinds of extra
+-- cost of a contract ('Extras', T_ContratoAdicional). The condition the screen builds from the user's agencies names tables
+-- these lists don't read, so only the contract list ('Contrato', "Where TSP_Contrato.idContrato = n") takes it.
+CREATE OR REPLACE FUNCTION facturacion.tsp_contratollena(p_lista varchar, p_condicion varchar DEFAULT NULL)
 RETURNS refcursor LANGUAGE plpgsql AS $$
 DECLARE c refcursor;
 BEGIN
   CASE lower(trim(p_lista))
+    WHEN 'extras' THEN
+      OPEN c FOR SELECT * FROM facturacion.tsp_contratollena_extras();
     WHEN 'clientecontrato' THEN
       OPEN c FOR SELECT idcliente AS "idCliente", nombre AS "Nombre", codigo AS "Codigo" FROM facturacion.cliente
                  WHERE coalesce(borrar, false) = false ORDER BY nombre;
@@ -390,26 +392,34 @@ FROM (VALUES (1, 'Seguimiento de clientes', 'SGC'), (2, 'Seguimiento de proveedo
              (4, 'Seguimiento de pagos', 'SGG')) v(id, nombre, codigo)
 WHERE NOT EXISTS (SELECT 1 FROM facturacion.g_numeracion n WHERE n.idnumeracion = v.id);
 
--- exec RequisicionOCListado 'user': the purchase orders (idTipoFactura 2) still to approve, with the approval mark to tick.
-CREATE OR REPLACE FUNCTION facturacion.requisicionoclistado(p_usuario varchar)
+-- exec RequisicionOCListado 'user': the purchase orders (idTipoFactura 2) still to approve, with the approval mark to tick and
+-- whether each was reviewed (Compra.Revisado, its mark to tick).
+DROP FUNCTION IF EXISTS facturacion.requisicionoclistado(varchar);
+CREATE FUNCTION facturacion.requisicionoclistado(p_usuario varchar)
 RETURNS TABLE ("idCompra" integer, "Numero" varchar, "Fecha" timestamp, "Proveedor" varchar, "SubTotal" double precision,
-               "Iva" double precision, "Total" double precision, "Notas" varchar, "Usuario" varchar, "Autoriza" boolean)
+               "Iva" double precision, "Total" double precision, "Notas" varchar, "Usuario" varchar, "Autoriza" boolean,
+               "Revisado" boolean)
 LANGUAGE sql STABLE AS $$
   SELECT c.idcompra, c.numero, c.fecha, cl.nombre, coalesce(c.subtotal, 0)::double precision, coalesce(c.iva, 0)::double precision,
-         coalesce(c.total, 0)::double precision, c.notas, c.usuario, false
+         coalesce(c.total, 0)::double precision, c.notas, c.usuario, false, coalesce(c.revisado, false)
   FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
   WHERE c.idtipofactura = 2 AND coalesce(c.borrar, false) = false AND coalesce(c.autprincipal, false) = false
   ORDER BY c.fecha, c.numero
 $$;
 
--- Exec RequisicionListadoGrabar idCompra, 3: approves the purchase order (Compra.AutPrincipal); "Aviso ..." when it is voided.
+-- Exec RequisicionListadoGrabar idCompra, 3: approves the purchase order (Compra.AutPrincipal); 2: marks it reviewed
+-- (Compra.Revisado, FechaRevision). "Aviso ..." when it is voided.
 CREATE OR REPLACE FUNCTION facturacion.requisicionlistadograbar(p_idcompra integer, p_opcion integer)
 RETURNS varchar LANGUAGE plpgsql AS $$
 BEGIN
   IF EXISTS (SELECT 1 FROM facturacion.compra WHERE idcompra = p_idcompra AND coalesce(borrar, false)) THEN
     RETURN 'Aviso: la orden de compra está anulada';
   END IF;
-  UPDATE facturacion.compra SET autprincipal = true, fechaeditado = localtimestamp WHERE idcompra = p_idcompra;
+  IF p_opcion = 2 THEN
+    UPDATE facturacion.compra SET revisado = true, fecharevision = localtimestamp WHERE idcompra = p_idcompra;
+  ELSE
+    UPDATE facturacion.compra SET autprincipal = true, fechaeditado = localtimestamp WHERE idcompra = p_idcompra;
+  END IF;
   RETURN '';
 END $$;
 

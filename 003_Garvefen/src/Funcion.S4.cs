@@ -228,8 +228,9 @@ namespace Garvefen
         }
 
         /// <summary>
-        /// Asks the SRI for the document's authorization; authorized, it is kept in DirAutorizado\key.xml and its number and
-        /// date are returned; else the answer goes to DirNoAutorizado and the text holds ERROR.
+        /// Asks the SRI for the document's authorization; authorized, it is kept in DirAutorizado\key.xml and on the document
+        /// (xml_Doc, the document inside CDATA, as FimaElectronica keeps it), and its number and date are returned; else the
+        /// answer goes to DirNoAutorizado and the text holds ERROR.
         /// </summary>
         public static string Recibir(C1DataSet ds)
         {
@@ -245,6 +246,22 @@ namespace Garvefen
                 string dir = autorizado ? Variables.DirAutorizado : Variables.DirNoAutorizado;
                 Directory.CreateDirectory(dir);
                 File.WriteAllText(dir + Variables.ClaveXml + ".xml", autorizacion.OuterXml, new UTF8Encoding(false));
+                if (autorizado)
+                {
+                    XmlNode comprobante = autorizacion.SelectSingleNode("*[local-name()='comprobante']");
+                    if (comprobante != null)
+                    {
+                        string documento = comprobante.InnerText;
+                        comprobante.InnerXml = "";
+                        comprobante.AppendChild(respuesta.CreateCDataSection(documento));
+                    }
+                    var cmd = new SqlCommand(Variables.idTipo == 5 ? "Update Retencion Set xml_Doc = @xml Where idRetencion = @id"
+                        : Variables.idTipo == 4 ? "Update GuiaRemision Set xml_Doc = @xml Where idGuiaRemision = @id"
+                        : "Update Compra Set xml_Doc = @xml Where idCompra = @id");
+                    cmd.Parameters.AddWithValue("@xml", "<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>" + autorizacion.OuterXml);
+                    cmd.Parameters.AddWithValue("@id", IdDocumento());
+                    Consulta(ds, cmd);
+                }
                 return autorizado
                     ? string.Format("AUTORIZADO {0} {1}", Texto(autorizacion, "numeroAutorizacion"), Texto(autorizacion, "fechaAutorizacion"))
                     : "ERROR: " + Texto(autorizacion, "estado") + " " + Texto(autorizacion, "mensajes");

@@ -33,13 +33,14 @@ namespace C1.Data
 
         internal DataTable Table { get; }
 
-        // The key column by the database's rule: "id" + table name, else the first int column named id*.
+        // The key column by the database's rule: "id" + table name (or the table's own name), else the first int column named id*.
         internal string Key
         {
             get
             {
                 var columns = Table.Columns.Cast<DataColumn>().ToList();
                 return (columns.FirstOrDefault(c => string.Equals(c.ColumnName, "id" + Name, StringComparison.OrdinalIgnoreCase))
+                    ?? columns.FirstOrDefault(c => c.DataType == typeof(int) && string.Equals(c.ColumnName, Name, StringComparison.OrdinalIgnoreCase))
                     ?? columns.FirstOrDefault(c => c.DataType == typeof(int) && c.ColumnName.StartsWith("id", StringComparison.OrdinalIgnoreCase)))?.ColumnName;
             }
         }
