@@ -263,6 +263,11 @@ BEGIN
   RETURN 'Utilidades ' || p_anio || ' pagadas: ' || n || ' empleados, total ' || to_char(t, 'FM999999990.00');
 END $$;
 
+-- The accounts the profit shares' entry posts to, which the user assigns (AsignaCuenta).
+INSERT INTO contabilidad.asignacuenta (asignacion)
+SELECT v.a FROM (VALUES ('Utilidades'), ('Utilidades por Pagar')) v(a)
+WHERE NOT EXISTS (SELECT 1 FROM contabilidad.asignacuenta c WHERE c.asignacion = v.a);
+
 -- Exec RolUtilidadContabiliza anio: writes (or rewrites) the entry of that year's profit shares (Asiento.Origen 'RolUtilidad',
 -- Referencia the year), dated the year's last day: the account assigned as 'Utilidades' (AsignaCuenta) is debited their total
 -- and 'Utilidades por Pagar' credited each employee's share; returns the message to show.
