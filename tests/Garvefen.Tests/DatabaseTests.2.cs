@@ -160,6 +160,30 @@ namespace Garvefen.Tests
         }
 
         [Fact]
+        public void ReporteDeActivosFijos_ListaLosArticulosDeLosGruposDeActivoFijo()
+        {
+            string codigo = Unico("AF");
+            // A fixed-asset group, as Artículos reads it (type 5), and one of goods.
+            Escalar("Facturacion", "Insert Into ArticuloGrupo (Codigo, Grupo, idTipoGrupo) Values (@v0 + 'F', @v0 + 'F', 5), (@v0 + 'M', @v0 + 'M', 1)", codigo);
+            foreach (string n in new[] { "F1", "F2", "M1" })
+                Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo, Responsable, idGrupoArticulo, Borrar) Select @v0 + @v1, @v0 + @v1, 'Ana', idGrupoArticulo, 0 From ArticuloGrupo Where Codigo = @v0 + @v2",
+                    codigo, n, n.Substring(0, 1));
+            var menu = Menu();
+            var mensajes = new List<string>();
+            var frm = AbreDesdeMenu(menu, "Reporte de activos fijos", mensajes);
+            var articulos = ((DataView)Campo<SearchLookUpEdit>(frm, "cmbArticulo").Properties.DataSource).Cast<DataRowView>().Select(r => (string)r["Codigo"]);
+            foreach (string chk in new[] { "chkArticulo", "chkResponsable", "chkUbicacion", "chkMantenimiento", "chkCentro" })
+                Campo<CheckEdit>(frm, chk).Checked = true;
+            var cmbProcedimiento = Campo<LookUpEdit>(frm, "cmbProcedimiento");
+            cmbProcedimiento.EditValue = ((DataView)cmbProcedimiento.Properties.DataSource).Cast<DataRowView>().First(r => (string)r["Procedimiento"] == "ActivoFijoReporte")["idProcPantalla"];
+            mensajes.AddRange(Responde(() => Campo<SimpleButton>(frm, "btGenerar").PerformClick()));
+
+            Assert.True(mensajes.Count == 0, string.Join("\n", mensajes));
+            Assert.Equal(new[] { codigo + "F1", codigo + "F2" }, articulos.Where(c => c.StartsWith(codigo)).OrderBy(c => c));
+            Assert.Equal(new object[] { codigo + "F1", codigo + "F2" }, Columna(Campo<GridView>(frm, "grvReporte"), "Codigo").Where(c => ((string)c).StartsWith(codigo)));
+        }
+
+        [Fact]
         public void BalanceColombia_LaTasaGrabadaEnLaPantallaConvierteElBalance()
         {
             var dia = new DateTime(2030, 1, 1).AddMonths((int)(DateTime.Now.Ticks % 240));
