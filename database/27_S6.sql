@@ -520,8 +520,9 @@ SELECT e.empresa, e.facturacion FROM empresa.empresa e
 WHERE coalesce(e.facturacion, '') <> '' AND NOT EXISTS (SELECT 1 FROM facturacion.empresas x WHERE x.nombre_base = e.facturacion);
 
 -- The rows of a kind of data of the company database p_base (a schema here, as each SQL Server database is) added in the period:
--- 1 items (Articulo), 2 customers, 5 suppliers (Cliente); its key, code and name. The other kinds are not taken here.
-CREATE OR REPLACE FUNCTION facturacion.int_origen(p_base varchar, p_desde varchar, p_hasta varchar, p_tipo integer)
+-- 1 items (Articulo, of the cost centre unless 0), 2 customers, 5 suppliers (Cliente); its key, code and name. The other kinds
+-- are not taken here.
+CREATE OR REPLACE FUNCTION facturacion.int_origen(p_base varchar, p_idproyecto integer, p_desde varchar, p_hasta varchar, p_tipo integer)
 RETURNS TABLE (tabla varchar, id integer, codigo varchar, nombre varchar) LANGUAGE plpgsql STABLE AS $$
 BEGIN
   IF p_tipo NOT IN (1, 2, 5) THEN
@@ -529,10 +530,11 @@ BEGIN
   END IF;
   RETURN QUERY EXECUTE format(
     CASE WHEN p_tipo = 1 THEN 'SELECT ''articulo''::varchar, idarticulo, codigo::varchar, articulo::varchar FROM %I.articulo WHERE NOT coalesce(borrar, false)'
+              || ' AND ($4 = 0 OR idproyecto = $4)'
          ELSE 'SELECT ''cliente''::varchar, idcliente, codigo::varchar, nombre::varchar FROM %I.cliente WHERE NOT coalesce(borrar, false)'
               || ' AND (coalesce(ambos, false) OR coalesce(proveedor, false) = $3)' END
     || ' AND fechaingreso >= to_date($1, ''YYYYMMDD'') AND fechaingreso < to_date($2, ''YYYYMMDD'') + 1', lower(p_base))
-  USING p_desde, p_hasta, p_tipo = 5;
+  USING p_desde, p_hasta, p_tipo = 5, coalesce(p_idproyecto, 0);
 END $$;
 
 -- Exec INTLEEVISTA 'base', idProyecto, 'desde', 'hasta', tipo: what INTIMPORTA would take of that kind from the company database
@@ -544,7 +546,7 @@ BEGIN
   SELECT o.id, o.codigo, o.nombre,
          CASE WHEN o.tabla = 'articulo' THEN EXISTS (SELECT 1 FROM facturacion.articulo a WHERE a.codigo = o.codigo)
               ELSE EXISTS (SELECT 1 FROM facturacion.cliente c WHERE c.codigo = o.codigo) END
-  FROM facturacion.int_origen(p_base, p_desde, p_hasta, p_tipo) o ORDER BY o.nombre;
+  FROM facturacion.int_origen(p_base, p_idproyecto, p_desde, p_hasta, p_tipo) o ORDER BY o.nombre;
 END $$;
 
 -- Exec INTIMPORTA 'base', idProyecto, 'desde', 'hasta', tipo: copies into this company the rows of that kind that INTLEEVISTA
@@ -554,7 +556,7 @@ RETURNS void LANGUAGE plpgsql AS $$
 DECLARE v_tabla varchar; cols text; ids integer[];
 BEGIN
   SELECT max(l.tabla), array_agg(l.id) INTO v_tabla, ids
-  FROM facturacion.int_origen(p_base, p_desde, p_hasta, p_tipo) l
+  FROM facturacion.int_origen(p_base, p_idproyecto, p_desde, p_hasta, p_tipo) l
   JOIN facturacion.intleevista(p_base, p_idproyecto, p_desde, p_hasta, p_tipo) v ON v."idOrigen" = l.id AND NOT v."Existe";
   IF v_tabla IS NULL THEN RETURN; END IF;
   SELECT string_agg(format('%I', t.column_name), ', ' ORDER BY t.ordinal_position) INTO cols
