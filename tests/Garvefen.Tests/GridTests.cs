@@ -13,7 +13,7 @@ namespace Garvefen.Tests
     /// Grids and date boxes as a user fills them: new rows from the grid's new-item row and its navigator's "+",
     /// typed cell by cell (Tab, Return), saved with the screen's own button. On the SQL Server stand-in, under xvfb-run.
     /// </summary>
-    public class GridTests
+    public partial class GridTests
     {
         static T Campo<T>(object o, string nombre)
         {

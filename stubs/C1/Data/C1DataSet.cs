@@ -283,8 +283,7 @@ namespace C1.Data
             foreach (string name in _tableViews.Keys)
             {
                 BindingManagerBase a = BindingContextCtrl.BindingContext[this, name], b = BindingContextCtrl.BindingContext[this, "_" + name];
-                EventHandler ab = (s, e) => { if (a.Position < b.Count && b.Position != a.Position) b.Position = a.Position; };
-                EventHandler ba = (s, e) => { if (b.Position < a.Count && a.Position != b.Position) a.Position = b.Position; };
+                EventHandler ab = (s, e) => Follow(a, b), ba = (s, e) => Follow(b, a);
                 a.PositionChanged += ab;
                 a.CurrentChanged += ab;
                 b.PositionChanged += ba;
@@ -296,6 +295,13 @@ namespace C1.Data
                 // (mono's manager re-reads nothing on ItemChanged and hears nothing of a row added through AddNew).
                 _tableViews[name].Table.ExtendedProperties[C1DataRow.WrittenKey] = (Action<DataRow>)(row => { Reread(a, row); Reread(b, row); });
             }
+        }
+
+        // Moves one manager of a table view to the other's row. A manager that a removed row left past the end (it hears of the
+        // removal after the other) is left alone: moving it would end the edit of a row it no longer has. It follows once it hears.
+        private static void Follow(BindingManagerBase from, BindingManagerBase to)
+        {
+            if (from.Position < to.Count && to.Position < to.Count && to.Position != from.Position) to.Position = from.Position;
         }
 
         // Reads the bindings of the manager again when its current row is the row; a binding already reading is left alone.
