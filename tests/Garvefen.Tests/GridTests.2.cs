@@ -44,5 +44,36 @@ namespace Garvefen.Tests
             }
             finally { menu.Dispose(); }
         }
+
+        // Ingreso de datos del rol: the grid is read-only until Editar; a value typed into a cell then is stored by Guardar.
+        [Fact]
+        public void RolGeneraHEDatos_EditarDejaTeclearEnLaGrillaYGuardarLoGraba()
+        {
+            string codigo = "HD" + DateTime.Now.Ticks % 10000000;
+            int idPersonal = Convert.ToInt32(Escalar("Personal", "Insert Into Personal (Nombre, Codigo, Sueldo, FechaIngreso) Values ('Datos del rol', @v0, 500, '2020-01-01'); Select Scope_Identity()", codigo));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Ingreso de datos del rol");
+                Campo<LibFecha.Periodo>(frm, "periodo1").Desde = new DateTime(2032, 5, 1);
+                Mensajes(Campo<Button>(frm, "btGenerar").PerformClick);
+                var grv = Campo<GridView>(frm, "grvRolPago");
+                var dgv = Campo<GridControl>(frm, "grdRolPago").Controls.OfType<DataGridView>().Single();
+                int fila = Enumerable.Range(0, grv.DataRowCount).Single(h => Convert.ToInt32(grv.GetRowCellValue(h, "idPersonal")) == idPersonal);
+                var celda = dgv.Rows[fila].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "ingreso1");
+                dgv.CurrentCell = celda;
+                Assert.False(dgv.BeginEdit(true));
+
+                Campo<Button>(frm, "btEditar").PerformClick();
+                dgv.CurrentCell = celda;
+                Assert.True(dgv.BeginEdit(true));
+                dgv.EditingControl.Text = "40";
+                Tecla(dgv, Keys.Enter);
+                Campo<Button>(frm, "btGuardar").PerformClick();
+                Assert.Equal(40.0, Convert.ToDouble(Escalar("Personal", "Select ingreso1 From RolPago2 Where idPersonal = @v0 And anio = 2032 And mes = 5", idPersonal)));
+            }
+            finally { menu.Dispose(); }
+        }
     }
 }

@@ -13,6 +13,22 @@ namespace DevExpress.XtraGrid.Columns
         private int visibleIndex = -1;
         private int width = 75;
         private RepositoryItem columnEdit;
+        // Whether the column's editor makes its cells read-only (its options may lock them too).
+        private bool editorReadOnly;
+
+        public GridColumn()
+        {
+            OptionsColumn.Changed = () =>
+            {
+                DataGridViewColumn shown = View?.GridControl?.Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == this);
+                if (shown != null) shown.ReadOnly = ReadOnlyCells;
+            };
+        }
+
+        private bool ReadOnlyCells
+        {
+            get { return editorReadOnly || !OptionsColumn.AllowEdit || OptionsColumn.ReadOnly; }
+        }
 
         public string Name { get; set; }
         public object Tag { get; set; }
@@ -121,7 +137,11 @@ namespace DevExpress.XtraGrid.Columns
 
         internal DataGridViewColumn CreateGridColumn()
         {
-            DataGridViewColumn column = columnEdit?.CreateGridColumn() ?? new DataGridViewTextBoxColumn();
+            // A field of yes/no values shows and toggles as a check box, as the grid's default editor for it does.
+            DataGridViewColumn column = columnEdit?.CreateGridColumn()
+                ?? (ColumnType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn());
+            editorReadOnly = column.ReadOnly;
+            column.ReadOnly = ReadOnlyCells;
             column.Name = Name ?? fieldName;
             column.DataPropertyName = fieldName;
             column.HeaderText = Caption;

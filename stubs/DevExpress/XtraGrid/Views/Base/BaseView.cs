@@ -20,6 +20,11 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return gridControl; }
             set
             {
+                // The designers set it twice (here and through the grid's MainView): the view hooks its grid once.
+                if (value == gridControl)
+                {
+                    return;
+                }
                 gridControl = value;
                 if (value != null) value.DoubleClick += (s, e) => { if (value.MainView == this) DoubleClick?.Invoke(this, e); };
                 if (value != null) value.Click += (s, e) => { if (value.MainView == this) Click?.Invoke(this, e); };

@@ -6,6 +6,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridView : ColumnView
     {
+        public GridView()
+        {
+            // Options a screen sets once its grid is bound (Editar, Nuevo) take effect at once, as in DevExpress.
+            OptionsBehavior.Changed = OptionsView.Changed = () =>
+            {
+                if (GridControl != null) ApplyOptions();
+            };
+        }
+
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
