@@ -75,5 +75,77 @@ namespace Garvefen.Tests
             }
             finally { menu.Dispose(); }
         }
+
+        // A double-click on a row's header, as the mouse gives it: a click (which focuses the row), then the double-click.
+        static void DobleClic(GridControl grd, int fila)
+        {
+            var dgv = grd.Controls.OfType<DataGridView>().Single();
+            var cabecera = dgv.GetCellDisplayRectangle(-1, fila, false);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, cabecera.X + 4, cabecera.Y + 4, 0);
+            Raise(dgv, "OnMouseDown", clic);
+            Raise(dgv, "OnClick", clic);
+            Raise(dgv, "OnMouseClick", clic);
+            Raise(dgv, "OnMouseUp", clic);
+            Raise(dgv, "OnDoubleClick", clic);
+            Application.DoEvents();
+        }
+
+        // Asignar ubicación: Plazo lists the stock receipts, a double-click on one's row header takes it and lists its line; a
+        // double-click on the line adds it once to the locations, and the location given, Grabar stores it.
+        [Fact]
+        public void AsignarUbicacion_DobleClicEnLaLineaLaAgregaUnaVezYSeGraba()
+        {
+            string u = "AU" + DateTime.Now.Ticks % 10000000;
+            if (Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From CompraNumero Where idTipoFactura = 9001")) == 0)
+                Escalar("Facturacion", "Insert Into CompraNumero (idTipoFactura, Nombre, Signo) Values (9001, 'Ingreso', 1)");
+            int bodega = (int)(DateTime.Now.Ticks % 100000) + 200000;
+            Escalar("Facturacion", "Insert Into Bodega (Codigo, Nombre, Bodega) Values (@v0, @v0, @v1)", u, bodega);
+            int idUbicacion = Convert.ToInt32(Escalar("Facturacion", "Insert Into Ub_BodegaUbicacion (Bodega, Ubicacion) Values (@v0, @v1) Select SCOPE_IDENTITY()", bodega, u));
+            int idArticulo = Convert.ToInt32(Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo) Values (@v0, @v0) Select SCOPE_IDENTITY()", u));
+            // Another receipt, listed before it.
+            Escalar("Facturacion", "Insert Into Compra (idTipoFactura, Numero, Fecha, Nombre, Bodega) Values (9001, @v0, @v1, 'Otro', @v2)", u + "X", DateTime.Today.AddDays(-1), bodega);
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select Min(idCliente) From Cliente"));
+            int idCompra = Convert.ToInt32(Escalar("Facturacion", "Insert Into Compra (idTipoFactura, Numero, Fecha, Nombre, Bodega, idCliente) Values (9001, @v0, @v1, 'Proveedor', @v2, @v3) Select SCOPE_IDENTITY()", u, DateTime.Today, bodega, idCliente));
+            Escalar("Facturacion", "Insert Into DetCompra (idCompra, idArticulo, Cantidad) Values (@v0, @v1, 5)", idCompra, idArticulo);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Asignar ubicación");
+                var bar = Campo<Control>(frm, "telriZo1");
+                Assert.Empty(Mensajes(() => ((Button)bar.Controls["sbtNuevo"]).PerformClick()));
+                // Plazo's dialog of receipts gets the double-click on ours; a message box would be kept and answered.
+                var vistos = new System.Collections.Generic.List<string>();
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    Form abierto = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                    var busca = abierto as Ub_BuscarIngresoCompra;
+                    if (busca != null)
+                    {
+                        var grv = Campo<GridView>(busca, "grvPago");
+                        DobleClic(Campo<GridControl>(busca, "grdPago"), Enumerable.Range(0, grv.DataRowCount).Single(h => Convert.ToInt32(grv.GetRowCellValue(h, "idCompra")) == idCompra));
+                    }
+                    else if (abierto != null)
+                    {
+                        vistos.Add(abierto.Text);
+                        abierto.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                try { ((Ub_AsignarUbicacion)frm).btPlazo.PerformClick(); }
+                finally { timer.Dispose(); }
+                Assert.Empty(vistos);
+
+                var resultado = Campo<GridView>(frm, "grvResultado");
+                Assert.Equal(1, Campo<GridView>(frm, "grvPago").DataRowCount);
+                DobleClic(Campo<GridControl>(frm, "grdPago"), 0);
+                Assert.Equal(1, resultado.DataRowCount);
+                resultado.SetRowCellValue(0, "idUbicacion", idUbicacion);
+                Assert.Empty(Mensajes(() => ((Button)bar.Controls["sbtGrabar"]).PerformClick()));
+                Assert.Equal("1 5", Escalar("Facturacion", "Select Count(*) || ' ' || Sum(d.Cantidad) From Ub_AsignacionD d Where d.idTransaccion = @v0 And d.idUbicacion = @v1", idCompra, idUbicacion));
+            }
+            finally { menu.Dispose(); }
+        }
     }
 }

@@ -62,11 +62,24 @@ namespace DevExpress.XtraGrid
             {
                 if (Grid.IsCurrentCellDirty) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
+            // A click on a row's header focuses that row (the DataGridView only selects it), so a double-click there is on it.
+            Grid.MouseDown += (s, e) =>
+            {
+                DataGridView.HitTestInfo hit = Grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && FirstColumn != null)
+                    Grid.CurrentCell = Grid.Rows[hit.RowIndex].Cells[FirstColumn.Index];
+            };
             Grid.DoubleClick += (s, e) => OnDoubleClick(e);
             Grid.Click += (s, e) => OnClick(e);
         }
 
         public ControlNavigator EmbeddedNavigator { get; }
+
+        // The column the DataGridView shows first.
+        internal DataGridViewColumn FirstColumn
+        {
+            get { return Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault(); }
+        }
 
         // A key pressed in the editor of a cell.
         public event KeyEventHandler EditorKeyDown;

@@ -184,7 +184,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.BeginInvoke((Action)(() =>
             {
                 int row = FocusedRowHandle;
-                column = column ?? grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                column = column ?? GridControl.FirstColumn;
                 if (column != null && row >= 0 && row < grid.RowCount)
                 {
                     grid.Focus();
