@@ -19,6 +19,9 @@ namespace Garvefen
         protected readonly SimpleButton btCancelar = new SimpleButton { Text = "Cancelar" };
         protected DataTable dt = new DataTable();
         private string stTabla, stClave, stBase;
+        // The new-item row: a blank row at the end of the table (mono's own new row of a DataGridView stores a blank row or
+        // loses what is typed). What the user types into it makes it a new row with the columns' defaults, and another follows.
+        private DataRow drNueva;
 
         public FormaLista(string stTitulo)
         {
@@ -64,12 +67,39 @@ namespace Garvefen
             grd.AllowUserToDeleteRows = true;
             grd.SelectionMode = DataGridViewSelectionMode.CellSelect;
             if (dt.Columns.Contains(stClave)) dt.Columns[stClave].ReadOnly = true;
+            // Once the dialog's constructor is over, a grid that still takes new rows gets its new-item row.
+            Load += (s, e) =>
+            {
+                if (!grd.AllowUserToAddRows) return;
+                grd.AllowUserToAddRows = false;
+                AgregaFilaNueva();
+                grd.CellValueChanged += (s2, e2) =>
+                {
+                    if (e2.RowIndex < 0 || (grd.Rows[e2.RowIndex].DataBoundItem as DataRowView)?.Row != drNueva) return;
+                    foreach (DataColumn c in dt.Columns)
+                        if (c.DefaultValue != DBNull.Value && drNueva.IsNull(c)) drNueva[c] = c.DefaultValue;
+                    AgregaFilaNueva();
+                };
+                grd.UserDeletedRow += (s2, e2) => { if (drNueva.RowState == DataRowState.Detached) AgregaFilaNueva(); };
+            };
+        }
+
+        private void AgregaFilaNueva()
+        {
+            drNueva = dt.NewRow();
+            foreach (DataColumn c in dt.Columns)
+                if (c.DefaultValue != DBNull.Value) drNueva[c] = DBNull.Value;
+            dt.Rows.Add(drNueva);
         }
 
         /// <summary>The row the user is on (null when none).</summary>
         protected DataRow Fila
         {
-            get { return (grd.CurrentRow?.DataBoundItem as DataRowView)?.Row; }
+            get
+            {
+                DataRow dr = (grd.CurrentRow?.DataBoundItem as DataRowView)?.Row;
+                return dr == drNueva ? null : dr;
+            }
         }
 
         protected virtual void Acepta()
@@ -92,6 +122,7 @@ namespace Garvefen
                 cn.Open();
                 foreach (DataRow dr in dt.Rows)
                 {
+                    if (dr == drNueva) continue;
                     var cmd = new SqlCommand { Connection = cn };
                     if (dr.RowState == DataRowState.Added)
                         cmd.CommandText = string.Format("Insert Into {0} ({1}) Values ({2})", stTabla,

@@ -147,5 +147,50 @@ namespace Garvefen.Tests
             }
             finally { menu.Dispose(); }
         }
+
+        // Personal's list of titles (RolTitulo, a FormaLista): two titles typed into its new-item row, one after the other,
+        // are stored by Aceptar, exactly those two.
+        [Fact]
+        public void RolTitulo_DosFilasTecleadasEnLaFilaNueva_SeGrabanEsasDos()
+        {
+            string p = "T" + DateTime.Now.Ticks % 10000000;
+            object ultimo = Escalar("Personal", "Select Coalesce(Max(idPersTitulo), 0) From PersTitulo");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Personal");
+                var vistos = new System.Collections.Generic.List<string>();
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    Form abierto = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (abierto is RolTitulo)
+                    {
+                        timer.Stop();
+                        var dgv = Campo<DataGridView>(abierto, "grd");
+                        foreach (string titulo in new[] { p + "A", p + "B" })
+                        {
+                            dgv.CurrentCell = dgv.Rows[dgv.RowCount - 1].Cells["Titulo"];
+                            dgv.BeginEdit(true);
+                            dgv.EditingControl.Text = titulo;
+                            Tecla(dgv, Keys.Enter);
+                        }
+                        Campo<DevExpress.XtraEditors.SimpleButton>(abierto, "btAceptar").PerformClick();
+                    }
+                    else if (abierto != null)
+                    {
+                        vistos.Add(abierto.Text);
+                        abierto.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                try { Campo<Button>(frm, "btTitulo").PerformClick(); }
+                finally { timer.Dispose(); }
+                Assert.Empty(vistos);
+                Assert.Equal(new[] { p + "A", p + "B" }, Escalar("Personal", "Select string_agg(Coalesce(Titulo, ''), '|' Order By idPersTitulo) From PersTitulo Where idPersTitulo > @v0", ultimo).ToString().Split('|'));
+            }
+            finally { menu.Dispose(); }
+        }
     }
 }
