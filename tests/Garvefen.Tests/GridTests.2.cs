@@ -45,7 +45,8 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
         }
 
-        // Ingreso de datos del rol: the grid is read-only until Editar; a value typed into a cell then is stored by Guardar.
+        // Ingreso de datos del rol: the grid is read-only until Editar; then a click in it takes the keyboard from the button, and
+        // a value typed into a cell is stored by Guardar.
         [Fact]
         public void RolGeneraHEDatos_EditarDejaTeclearEnLaGrillaYGuardarLoGraba()
         {
@@ -66,6 +67,9 @@ namespace Garvefen.Tests
                 Assert.False(dgv.BeginEdit(true));
 
                 Campo<Button>(frm, "btEditar").PerformClick();
+                Campo<Button>(frm, "btEditar").Focus();
+                Clic(dgv, 0, fila);
+                Assert.True(dgv.ContainsFocus);
                 dgv.CurrentCell = celda;
                 Assert.True(dgv.BeginEdit(true));
                 dgv.EditingControl.Text = "40";
@@ -76,17 +80,23 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
         }
 
-        // A double-click on a row's header, as the mouse gives it: a click (which focuses the row), then the double-click.
-        static void DobleClic(GridControl grd, int fila)
+        // A click on a cell of the grid (column -1: the row's header), as the mouse gives it.
+        static void Clic(DataGridView dgv, int columna, int fila)
         {
-            var dgv = grd.Controls.OfType<DataGridView>().Single();
-            var cabecera = dgv.GetCellDisplayRectangle(-1, fila, false);
-            var clic = new MouseEventArgs(MouseButtons.Left, 1, cabecera.X + 4, cabecera.Y + 4, 0);
+            var celda = dgv.GetCellDisplayRectangle(columna, fila, false);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, celda.X + 4, celda.Y + 4, 0);
             Raise(dgv, "OnMouseDown", clic);
             Raise(dgv, "OnClick", clic);
             Raise(dgv, "OnMouseClick", clic);
             Raise(dgv, "OnMouseUp", clic);
-            Raise(dgv, "OnDoubleClick", clic);
+        }
+
+        // A double-click on a row's header: a click (which focuses the row), then the double-click.
+        static void DobleClic(GridControl grd, int fila)
+        {
+            var dgv = grd.Controls.OfType<DataGridView>().Single();
+            Clic(dgv, -1, fila);
+            Raise(dgv, "OnDoubleClick", EventArgs.Empty);
             Application.DoEvents();
         }
 

@@ -62,9 +62,12 @@ namespace DevExpress.XtraGrid
             {
                 if (Grid.IsCurrentCellDirty) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
-            // A click on a row's header focuses that row (the DataGridView only selects it), so a double-click there is on it.
+            // A click in the grid gives it the keyboard, so what the user types then goes to its cell (mono's DataGridView may leave
+            // the keyboard where it was). A click on a row's header focuses that row (the DataGridView only selects it), so a
+            // double-click there is on it.
             Grid.MouseDown += (s, e) =>
             {
+                if (!Grid.ContainsFocus) Grid.Focus();
                 DataGridView.HitTestInfo hit = Grid.HitTest(e.X, e.Y);
                 if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && FirstColumn != null)
                     Grid.CurrentCell = Grid.Rows[hit.RowIndex].Cells[FirstColumn.Index];
