@@ -100,6 +100,33 @@ namespace Garvefen.Tests
             Application.DoEvents();
         }
 
+        // Runs abre, which shows the dialog T modally, and once T is up runs accion on it; the message boxes shown meanwhile are
+        // answered OK and their titles returned.
+        static System.Collections.Generic.List<string> EnDialogo<T>(Action abre, Action<T> accion) where T : Form
+        {
+            var vistos = new System.Collections.Generic.List<string>();
+            bool hecho = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form abierto = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (abierto is T && !hecho)
+                {
+                    hecho = true;
+                    accion((T)abierto);
+                }
+                else if (abierto != null && !(abierto is T))
+                {
+                    vistos.Add(abierto.Text);
+                    abierto.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { abre(); }
+            finally { timer.Dispose(); }
+            return vistos;
+        }
+
         // Asignar ubicación: Plazo lists the stock receipts, a double-click on one's row header takes it and lists its line; a
         // double-click on the line adds it once to the locations, and the location given, Grabar stores it.
         [Fact]
@@ -124,28 +151,12 @@ namespace Garvefen.Tests
                 var frm = AbreDesdeMenu(menu, "Asignar ubicación");
                 var bar = Campo<Control>(frm, "telriZo1");
                 Assert.Empty(Mensajes(() => ((Button)bar.Controls["sbtNuevo"]).PerformClick()));
-                // Plazo's dialog of receipts gets the double-click on ours; a message box would be kept and answered.
-                var vistos = new System.Collections.Generic.List<string>();
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
+                // Plazo's dialog of receipts gets the double-click on ours.
+                Assert.Empty(EnDialogo<Ub_BuscarIngresoCompra>(((Ub_AsignarUbicacion)frm).btPlazo.PerformClick, busca =>
                 {
-                    Form abierto = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
-                    var busca = abierto as Ub_BuscarIngresoCompra;
-                    if (busca != null)
-                    {
-                        var grv = Campo<GridView>(busca, "grvPago");
-                        DobleClic(Campo<GridControl>(busca, "grdPago"), Enumerable.Range(0, grv.DataRowCount).Single(h => Convert.ToInt32(grv.GetRowCellValue(h, "idCompra")) == idCompra));
-                    }
-                    else if (abierto != null)
-                    {
-                        vistos.Add(abierto.Text);
-                        abierto.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                try { ((Ub_AsignarUbicacion)frm).btPlazo.PerformClick(); }
-                finally { timer.Dispose(); }
-                Assert.Empty(vistos);
+                    var grv = Campo<GridView>(busca, "grvPago");
+                    DobleClic(Campo<GridControl>(busca, "grdPago"), Enumerable.Range(0, grv.DataRowCount).Single(h => Convert.ToInt32(grv.GetRowCellValue(h, "idCompra")) == idCompra));
+                }));
 
                 var resultado = Campo<GridView>(frm, "grvResultado");
                 Assert.Equal(1, Campo<GridView>(frm, "grvPago").DataRowCount);
@@ -170,34 +181,18 @@ namespace Garvefen.Tests
             try
             {
                 var frm = AbreDesdeMenu(menu, "Personal");
-                var vistos = new System.Collections.Generic.List<string>();
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
+                Assert.Empty(EnDialogo<RolTitulo>(Campo<Button>(frm, "btTitulo").PerformClick, titulos =>
                 {
-                    Form abierto = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
-                    if (abierto is RolTitulo)
+                    var dgv = Campo<DataGridView>(titulos, "grd");
+                    foreach (string titulo in new[] { p + "A", p + "B" })
                     {
-                        timer.Stop();
-                        var dgv = Campo<DataGridView>(abierto, "grd");
-                        foreach (string titulo in new[] { p + "A", p + "B" })
-                        {
-                            dgv.CurrentCell = dgv.Rows[dgv.RowCount - 1].Cells["Titulo"];
-                            dgv.BeginEdit(true);
-                            dgv.EditingControl.Text = titulo;
-                            Tecla(dgv, Keys.Enter);
-                        }
-                        Campo<DevExpress.XtraEditors.SimpleButton>(abierto, "btAceptar").PerformClick();
+                        dgv.CurrentCell = dgv.Rows[dgv.RowCount - 1].Cells["Titulo"];
+                        dgv.BeginEdit(true);
+                        dgv.EditingControl.Text = titulo;
+                        Tecla(dgv, Keys.Enter);
                     }
-                    else if (abierto != null)
-                    {
-                        vistos.Add(abierto.Text);
-                        abierto.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                try { Campo<Button>(frm, "btTitulo").PerformClick(); }
-                finally { timer.Dispose(); }
-                Assert.Empty(vistos);
+                    Campo<DevExpress.XtraEditors.SimpleButton>(titulos, "btAceptar").PerformClick();
+                }));
                 Assert.Equal(new[] { p + "A", p + "B" }, Escalar("Personal", "Select string_agg(Coalesce(Titulo, ''), '|' Order By idPersTitulo) From PersTitulo Where idPersTitulo > @v0", ultimo).ToString().Split('|'));
             }
             finally { menu.Dispose(); }
