@@ -96,6 +96,11 @@ namespace DevExpress.XtraEditors
             {
                 EditValue = pendingValue;
             }
+            else if (selectedIndex >= 0)
+            {
+                // The item already picked (the designer adds the items one by one after its value) shows checked again.
+                ((RadioButton)Controls[selectedIndex]).Checked = true;
+            }
         }
     }
 }

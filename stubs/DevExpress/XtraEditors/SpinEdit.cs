@@ -34,12 +34,36 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
 
+        // A DevExpress editor is no container: it binds in its parent's binding context. (A NumericUpDown is one, and would make a
+        // context of its own for the bindings a designer adds before the editor has a parent: lists that no screen moves.)
+        private BindingContext bindingContext;
+
+        public override BindingContext BindingContext
+        {
+            get { return bindingContext ?? Parent?.BindingContext; }
+            set
+            {
+                if (bindingContext != value)
+                {
+                    bindingContext = value;
+                    OnBindingContextChanged(EventArgs.Empty);
+                }
+            }
+        }
+
         public event EventHandler EditValueChanged;
+
+        private bool setting;
 
         public object EditValue
         {
             get { return Value; }
-            set { Value = value == null || value == DBNull.Value ? 0 : Math.Min(Maximum, Math.Max(Minimum, Convert.ToDecimal(value))); }
+            set
+            {
+                setting = true;
+                try { Value = value == null || value == DBNull.Value ? 0 : Math.Min(Maximum, Math.Max(Minimum, Convert.ToDecimal(value))); }
+                finally { setting = false; }
+            }
         }
 
         // The text shows the value as DevExpress does, without trailing zero decimals (0, 20, 1.5), so Convert.ToInt32(Text) works on whole values.
@@ -59,6 +83,11 @@ namespace DevExpress.XtraEditors
             base.OnValueChanged(e);
             EditValueChanged?.Invoke(this, e);
             Properties.RaiseEditValueChanged(this);
+            // A value typed, spun or set by code reaches the bound row at once, as TextEdit's does.
+            if (!setting)
+            {
+                TextEdit.WriteBinding(this);
+            }
         }
     }
 }
