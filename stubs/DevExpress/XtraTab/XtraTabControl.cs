@@ -48,6 +48,32 @@ namespace DevExpress.XtraTab
             BindHiddenPages();
         }
 
+        // While the form scales the control (AutoScale), each page is scaled with the controls in it. Mono's tab control would first
+        // stretch its pages to its new size, moving the controls anchored in them, which their own scaling then moves again, out of the page.
+        private bool scaling;
+
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified)
+        {
+            scaling = true;
+            try { base.ScaleControl(factor, specified); }
+            finally { scaling = false; }
+        }
+
+        protected override void ScaleCore(float dx, float dy)
+        {
+            scaling = true;
+            try { base.ScaleCore(dx, dy); }
+            finally { scaling = false; }
+        }
+
+        protected override void OnSizeChanged(System.EventArgs e)
+        {
+            if (!scaling)
+            {
+                base.OnSizeChanged(e);
+            }
+        }
+
         protected override void OnBindingContextChanged(System.EventArgs e)
         {
             base.OnBindingContextChanged(e);
