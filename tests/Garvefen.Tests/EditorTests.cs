@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using Garvefen;
 using Xunit;
 
@@ -64,6 +66,33 @@ namespace Garvefen.Tests
             Application.DoEvents();
         }
 
+        // As a user picks from a list: the box takes the focus and the value is picked.
+        static void Elige(Form frm, string campo, object valor)
+        {
+            var editor = Campo<Control>(frm, campo);
+            editor.Focus();
+            editor.GetType().GetProperty("EditValue").SetValue(editor, valor);
+        }
+
+        // The control that a click at the middle of boton reaches: the point lies inside the form's client area and no other
+        // shown control covers it, down from the form through each container.
+        static Control AlClic(Form frm, Control boton)
+        {
+            var punto = frm.PointToClient(boton.PointToScreen(new Point(boton.Width / 2, boton.Height / 2)));
+            Assert.True(frm.ClientRectangle.Contains(punto), boton.Name + " at " + punto + " lies outside " + frm.ClientRectangle);
+            Control alcanzado = frm;
+            for (Control hijo; (hijo = alcanzado.GetChildAtPoint(punto, GetChildAtPointSkip.Invisible)) != null; alcanzado = hijo)
+                punto = hijo.PointToClient(alcanzado.PointToScreen(punto));
+            return alcanzado;
+        }
+
+        // Runs the Insert Into of a row and returns its id (the column stId of the table it names).
+        static int Insertado(string stBase, string stId, string stSql, params object[] valores)
+        {
+            Escalar(stBase, stSql, valores);
+            return Convert.ToInt32(Escalar(stBase, "Select Max(" + stId + ") From " + stSql.Split(' ')[2]));
+        }
+
         // As a user types: the box takes the focus, its text is replaced by what is typed, and the next control is clicked.
         static void Teclea(Form frm, string campo, string texto)
         {
@@ -120,6 +149,98 @@ namespace Garvefen.Tests
 
                 Assert.Equal("Servicios", rdgTipo.EditValue);
                 Assert.Equal(new[] { "Servicios" }, rdgTipo.Controls.OfType<RadioButton>().Where(b => b.Checked).Select(b => b.Text));
+            }
+            finally { menu.Close(); }
+        }
+    
+        /// <summary>
+        /// Cuentas por Cobrar Negociación: of a negotiation's two invoices the user lists both, picks one and adds it with Agregar,
+        /// which a click reaches (the grid stays inside its panel, beside the buttons), and saves: the lot collects that invoice alone.
+        /// </summary>
+        [Fact]
+        public void ProvPagoLotesCobrar_AgregarAlcanzable_CobraUnaDeDosFacturas()
+        {
+            string nombre = "NE" + DateTime.Now.Ticks % 100000000;
+            int idCliente = Insertado("Facturacion", "idCliente", "Insert Into Cliente (Nombre, Codigo, Proveedor, Ambos, Borrar) Values (@v0, @v0, 0, 1, 0)", nombre);
+            var documentos = new Dictionary<string, int>();
+            foreach (var doc in new[] { new object[] { "D", 26, 20 }, new object[] { "A", 1, 115 }, new object[] { "B", 1, 115 } })
+                documentos[(string)doc[0]] = Insertado("Facturacion", "idCompra", "Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, SubtotalIva, Iva, Total, Saldo, Borrar) Values (@v0, @v1, @v2, @v3, @v4, 0, @v4, @v4, 0)",
+                    nombre + doc[0], DateTime.Today, idCliente, doc[1], doc[2]);
+            int idNegociacion = Insertado("Facturacion", "idNegociacion", "Insert Into Negociacion (Fecha, Numero, idCliente, idTipoFactura, idDebitoVenta, Borrar) Values (@v0, @v1, @v2, 54, @v3, 0)",
+                DateTime.Today, nombre, idCliente, documentos["D"]);
+            foreach (string letra in new[] { "A", "B" })
+                Escalar("Facturacion", "Insert Into DetNegociacion (idNegociacion, Numero, idCompra, Total, Desembolso, SaldoDesembolso, PorcNegociacion, Restante, SaldoCobrar, Borrar) Values (@v0, @v1, @v2, 115, 100, 100, 100, 10, 10, 0)",
+                    idNegociacion, nombre + letra, documentos[letra]);
+            int idBanco = Insertado("Contabilidad", "idBanco", "Insert Into Banco (Nombre, Borrar) Values (@v0, 0)", nombre);
+            int idCuenta = Insertado("Contabilidad", "idCuenta", "Insert Into Cuenta (Codigo, Descripcion, Grupo, Borrar) Values (@v0, @v0, 0, 0)", nombre);
+            int idCuentaCorriente = Insertado("Contabilidad", "idCuentaCorriente", "Insert Into CuentaCorriente (NumCuenta, idBanco, idCuenta) Values (@v0, @v1, @v2)", nombre, idBanco, idCuenta);
+            int idFormaPago = Insertado("Facturacion", "idFormaPago", "Insert Into CompraFormaPago (FormaPago, Borrar) Values (@v0, 0)", nombre);
+            int idPersonal = Insertado("Personal", "idPersonal", "Insert Into Personal (Nombre, Apellido) Values (@v0, 'Cobrador')", nombre);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                Form frm = null;
+                mensajes.AddRange(Responde(() => frm = AbreDesdeMenu(menu, "Cuentas por Cobrar Negociación")));
+                var bar = Campo<Control>(frm, "barraDato1");
+                mensajes.AddRange(Responde(() =>
+                {
+                    Pulsa(bar, "sbtNuevo");
+                    Elige(frm, "txtFecha", DateTime.Today);
+                    Elige(frm, "cmbCliente", idCliente);
+                    Elige(frm, "cmbBanco", idBanco);
+                    Elige(frm, "cmbFormaPago", idFormaPago);
+                    Elige(frm, "cmbCobrador", idPersonal);
+                    Elige(frm, "cmbCuentaCorr", idCuentaCorriente);
+                    Campo<Button>(frm, "btFiltro").PerformClick();
+                }));
+                var grv = Campo<GridView>(frm, "grvPago");
+                Assert.Equal(2, grv.DataRowCount);
+                grv.GridControl.Controls.OfType<DataGridView>().First().ClearSelection();
+                grv.FocusedRowHandle = 0;
+                int elegida = Convert.ToInt32(grv.GetRowCellValue(0, "idCompra"));
+                var agregar = Campo<Button>(frm, "btAgregar");
+                Assert.Same(agregar, AlClic(frm, agregar));
+                mensajes.AddRange(Responde(() =>
+                {
+                    agregar.PerformClick();
+                    Pulsa(bar, "sbtGrabar");
+                }));
+
+                Assert.Empty(mensajes);
+                int idPagoLote = Convert.ToInt32(Escalar("Facturacion", "Select Max(p.idPagoLote) From Pago p Join Compra c On c.idCompra = p.idCompra Where c.idCliente = @v0", idCliente));
+                // The invoice picked is paid with its share of the debit note (115 + 10); the other one still owes all of it.
+                Assert.Equal(125.0, Convert.ToDouble(Escalar("Facturacion", "Select Total From PagoLote Where idPagoLote = @v0", idPagoLote)));
+                Assert.Equal(0.0, Convert.ToDouble(Escalar("Facturacion", "Select Saldo From Compra Where idCompra = @v0", elegida)), 2);
+                Assert.Equal(115.0, Convert.ToDouble(Escalar("Facturacion", "Select Sum(Saldo) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente)), 2);
+            }
+            finally
+            {
+                // A lot still being edited is undone first: the screen refuses to close while editing.
+                Responde(() =>
+                {
+                    foreach (var bar in menu.MdiChildren.Select(f => Campo<TelriZo.TelriZo>(f, "barraDato1")).Where(b => b.bEditar))
+                        Pulsa(bar, "sbtDeshacer");
+                    menu.Close();
+                });
+            }
+        }
+    
+        /// <summary>Reporte texto: Ver, anchored to the right of a page not shown at load, stays on its page, where a click reaches it.</summary>
+        [Fact]
+        public void ReporteTexto_VerDeLaSegundaPagina_SeAlcanza()
+        {
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Reporte texto");
+                Campo<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "xtraTabPage2");
+                Application.DoEvents();
+                var ver = Campo<Control>(frm, "btVer");
+
+                Assert.Same(ver, AlClic(frm, ver));
             }
             finally { menu.Close(); }
         }
