@@ -46,12 +46,13 @@ namespace DevExpress.XtraEditors
                     editValue = value;
                     return;
                 }
-                if (Equals(editValue, value) || Cancelled())
+                if (SameValue(editValue, value) || Cancelled())
                 {
                     return;
                 }
                 editValue = value;
                 ShowValue();
+                WriteRow();
                 RaiseEditValueChanged();
             }
         }
@@ -79,6 +80,18 @@ namespace DevExpress.XtraEditors
             return e.Cancel;
         }
 
+        // The value picked or set by code reaches the bound row at once, before the handlers hear of it (as TextEdit's text does):
+        // a button clicked right after finds it, and the row shown again in the editor (the C1 stand-in shows the row again each
+        // time the code writes one of its fields) holds the editor's own value, which changes nothing. A value the binding brings
+        // from the row is not written back.
+        private void WriteRow()
+        {
+            if (!TextEdit.FromBinding())
+            {
+                TextEdit.WriteBinding(this);
+            }
+        }
+
         private void RaiseEditValueChanged()
         {
             EditValueChanged?.Invoke(this, EventArgs.Empty);
@@ -102,6 +115,7 @@ namespace DevExpress.XtraEditors
                     return;
                 }
                 editValue = values[SelectedIndex];
+                WriteRow();
                 RaiseEditValueChanged();
             }
         }

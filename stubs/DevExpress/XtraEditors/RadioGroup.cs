@@ -1,6 +1,5 @@
 // Stands in for DevExpress.XtraEditors.RadioGroup: a panel of Windows Forms radio buttons, one per item; EditValue is the value of the checked item.
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -55,8 +54,7 @@ namespace DevExpress.XtraEditors
 
         private bool PushedByBinding()
         {
-            return DataBindings["EditValue"] != null
-                && new System.Diagnostics.StackTrace().GetFrames().Any(f => f.GetMethod()?.DeclaringType == typeof(Binding));
+            return DataBindings["EditValue"] != null && TextEdit.FromBinding();
         }
 
         public object EditValue

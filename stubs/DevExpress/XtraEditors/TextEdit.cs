@@ -1,5 +1,6 @@
 // Stands in for DevExpress.XtraEditors.TextEdit: a Windows Forms text box whose EditValue follows its text; Properties.ReadOnly and MaxLength apply.
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -88,6 +89,12 @@ namespace DevExpress.XtraEditors
         {
             DevExpress.Data.RelationList.Rebind(this);
             base.OnBindingContextChanged(e);
+        }
+
+        // Whether the value being set is one a binding brings from its row into the control.
+        internal static bool FromBinding()
+        {
+            return new System.Diagnostics.StackTrace().GetFrames().Any(f => f.GetMethod()?.DeclaringType == typeof(Binding));
         }
 
         // A value typed or set by code reaches the bound row at once: .NET's EndCurrentEdit pulls every binding of
