@@ -244,5 +244,45 @@ namespace Garvefen.Tests
             }
             finally { menu.Close(); }
         }
+    
+        /// <summary>
+        /// Compra (behind its licence check, built as CompraTests builds it): Nuevo sets the customer's address once, which raises
+        /// its change once; a new invoice whose branch is picked last, just before Grabar, is saved with that branch.
+        /// </summary>
+        [Fact]
+        public void Compra_GrabarJustoDespuesDeElegirLaSucursal_LaGraba()
+        {
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = 'CCOMPRA'"));
+            int antes = Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From Compra Where idCliente = @v0", idCliente));
+            int cambiosDeDireccion = 0;
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde(() =>
+                {
+                    var frm = (Compra)typeof(CompraTests).GetMethod("DetrasDeLaLicencia", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { menu, 1 });
+                    var bar = Campo<Control>(frm, "barraDato1");
+                    Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbClienteDireccion").EditValueChanged += (s, e) => cambiosDeDireccion++;
+                    Pulsa(bar, "sbtNuevo");
+                    Assert.Equal(1, cambiosDeDireccion);
+                    Elige(frm, "cmbCliente", idCliente);
+                    Elige(frm, "cmbCredTribut", Convert.ToInt32(Escalar("Facturacion", "Select idCredTributario From CompraCredTribut Where Codigo = '01'")));
+                    var grv = Campo<GridView>(frm, "grvCompra");
+                    Campo<Control>(frm, "grdCompra").Focus();
+                    grv.AddNewRow();
+                    grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = 'ACOMPRA1'")));
+                    grv.SetRowCellValue(grv.FocusedRowHandle, "Cantidad", 2.0);
+                    var cmbSucursal = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbSucursal");
+                    cmbSucursal.Focus();
+                    cmbSucursal.SelectedIndex = 0;
+                    Pulsa(bar, "sbtGrabar");
+                });
+
+                Assert.Equal(antes + 1, Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From Compra Where idCliente = @v0", idCliente)));
+                Assert.Equal(1, Convert.ToInt32(Escalar("Facturacion", "Select idSucursal From Compra Where idCompra = (Select Max(idCompra) From Compra Where idCliente = @v0)", idCliente)));
+            }
+            finally { menu.Dispose(); }
+        }
     }
 }
