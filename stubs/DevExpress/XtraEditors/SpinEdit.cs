@@ -55,13 +55,15 @@ namespace DevExpress.XtraEditors
 
         private bool setting;
 
+        // As DevExpress's, the editor takes any value: one that is no number (none, or the row itself, which a binding hands
+        // over for a field the row lacks) shows 0.
         public object EditValue
         {
             get { return Value; }
             set
             {
                 setting = true;
-                try { Value = value == null || value == DBNull.Value ? 0 : Math.Min(Maximum, Math.Max(Minimum, Convert.ToDecimal(value))); }
+                try { Value = !(value is IConvertible) || value == DBNull.Value ? 0 : Math.Min(Maximum, Math.Max(Minimum, Convert.ToDecimal(value))); }
                 finally { setting = false; }
             }
         }
