@@ -709,12 +709,12 @@ namespace Garvefen
         private void cmbClienteDireccion_EditValueChanged(object sender, EventArgs e)
         {
 
-            // ItemIndex, the position in the list, is compared with idClienteDireccion.
+            // The picked address (the box's EditValue, its id; 0 while none is picked) is compared with idClienteDireccion.
             string cSQL = "Select cd.Autorizacion \t" +
                         "From Cliente cl \t" +
                         "inner Join ClienteDireccion cd On cd.idCliente = cl.idCliente " +
                         "Where cl.idCliente = " + IdCliente.ToString() +
-                        "and cd.idClienteDireccion = " + cmbClienteDireccion.ItemIndex.ToString();
+                        "and cd.idClienteDireccion = " + ((cmbClienteDireccion.EditValue as int?) ?? 0).ToString();
 
             int idAut = Funcion.IEscalarSQL(cdsRegion, cSQL, true);
             // The authorization found for the address overwrites AutFactura. This also affects the

@@ -44,12 +44,23 @@ namespace Garvefen
             }
         }
 
-        /// <summary>The first int of a query; a failure gives -1, with its message when bError.</summary>
+        /// <summary>
+        /// The first value of a query as an int (a number or numeric text); a query that finds nothing (no row, or a null)
+        /// gives 0, as its callers read "none" (an address without authorization, a code that matches no project).
+        /// A failure (an error of the query, a value that is no number) gives -1, with its message when bError.
+        /// </summary>
         public static int IEscalarSQL(C1DataSet ds, string stComando, bool bError)
         {
-            if (bError) return IEscalarSQL(ds, stComando);
-            try { return (int)Consulta(ds, new SqlCommand(stComando)).Rows[0][0]; }
-            catch (Exception) { return -1; }
+            try
+            {
+                DataTable dt = Consulta(ds, new SqlCommand(stComando));
+                return dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value ? 0 : Convert.ToInt32(dt.Rows[0][0]);
+            }
+            catch (Exception ex)
+            {
+                if (bError) DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message + stComando, "iEscalarSQL");
+                return -1;
+            }
         }
 
         // ===== Electronic documents: the steps of the batch screen (FactElectComprobanteLote) on the document that Variables names.
