@@ -135,6 +135,11 @@ $$;
 INSERT INTO facturacion.proyecto (centrocosto, nombre, visible, fechaingreso)
 SELECT 'MATRIZ', 'Matriz', true, now() WHERE NOT EXISTS (SELECT 1 FROM facturacion.proyecto WHERE centrocosto = 'MATRIZ');
 UPDATE facturacion.compranumero SET proyecto = 'MATRIZ' WHERE idtipofactura = 1 AND coalesce(proyecto, '') = '';
+-- Its sub-project, the one a fresh database offers to the lines that need both (each line of an accounting entry, Asientos).
+INSERT INTO facturacion.subproyecto (codsubproyecto, idproyecto, nombre, visible)
+SELECT 'MATRIZ', p.idproyecto, 'Matriz', true FROM facturacion.proyecto p
+WHERE p.centrocosto = 'MATRIZ' AND NOT EXISTS (SELECT 1 FROM facturacion.subproyecto WHERE codsubproyecto = 'MATRIZ')
+ORDER BY p.idproyecto LIMIT 1;
 -- and its warehouse (ProyectoPredefinido 3): warehouse 1, the first one.
 INSERT INTO facturacion.bodega (bodega, nombre, codigo)
 SELECT 1, 'Bodega principal', '001' WHERE NOT EXISTS (SELECT 1 FROM facturacion.bodega WHERE bodega = 1);

@@ -173,6 +173,8 @@ namespace Garvefen
             this.grdAsiento.Size = new System.Drawing.Size(760, 220);
             this.grdAsiento.DataSource = this.cdsAsiento;
             this.grdAsiento.DataMember = "_Asiento.Asiento - AsientoDetalle";
+            this.grdAsiento.UseEmbeddedNavigator = true;
+            this.grvAsiento.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.colCodigo.Name = "colCodigo";
             this.colCodigo.FieldName = "Codigo";
             this.colCodigo.Caption = "Codigo";
@@ -187,6 +189,7 @@ namespace Garvefen
             this.colidCuenta.FieldName = "idCuenta";
             this.colidCuenta.Caption = "idCuenta";
             this.colidCuenta.Visible = true;
+            this.colidCuenta.ColumnEdit = this.cmbCodCuenta;
             this.grvAsiento.Columns.Add(this.colidCuenta);
             this.colDebe.Name = "colDebe";
             this.colDebe.FieldName = "Debe";
@@ -217,11 +220,13 @@ namespace Garvefen
             this.colidProyecto.FieldName = "idProyecto";
             this.colidProyecto.Caption = "idProyecto";
             this.colidProyecto.Visible = true;
+            this.colidProyecto.ColumnEdit = this.cmbProy;
             this.grvAsiento.Columns.Add(this.colidProyecto);
             this.colidSubProyecto.Name = "colidSubProyecto";
             this.colidSubProyecto.FieldName = "idSubProyecto";
             this.colidSubProyecto.Caption = "idSubProyecto";
             this.colidSubProyecto.Visible = true;
+            this.colidSubProyecto.ColumnEdit = this.cmbSubProy;
             this.grvAsiento.Columns.Add(this.colidSubProyecto);
             this.colidAsiento.Name = "colidAsiento";
             this.colidAsiento.FieldName = "idAsiento";
@@ -242,6 +247,7 @@ namespace Garvefen
             this.colidCliente.FieldName = "idCliente";
             this.colidCliente.Caption = "idCliente";
             this.colidCliente.Visible = true;
+            this.colidCliente.ColumnEdit = this.cmbTercero;
             this.grvAsiento.Columns.Add(this.colidCliente);
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.FieldName = "gridColumn1";
