@@ -16,7 +16,7 @@ namespace Garvefen.Tests
     /// stand-in, under xvfb-run. Its load runs the user licence audit, which refuses (no licence ships); the tests begin
     /// behind it: the screen is built and the steps its load runs after the check are run, then the job.
     /// </summary>
-    public class CompraTests : IDisposable
+    public partial class CompraTests : IDisposable
     {
         readonly List<Timer> relojes = new List<Timer>();
 

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using DevExpress.XtraGrid;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    /// <summary>Contabilidad → Asientos as a user fills an entry: its lines typed into the grid's new-item row.</summary>
+    public partial class ContaTests
+    {
+        /// <summary>
+        /// A debit and a credit of 25.50, each typed into a new line (the account's code, the amount, the project and the
+        /// sub-project a fresh database offers), balanced and saved; the lines read back.
+        /// </summary>
+        [Fact]
+        public void Asientos_DosLineasTecleadasEnLaGrilla_SeGrabanCuadradas()
+        {
+            string nombre = Unico("AT");
+            int idDebe = Cuenta(nombre + "D"), idHaber = Cuenta(nombre + "H");
+            int idCliente = Cliente(nombre, false);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                // Opening on a database with no entry yet says so; what counts is from Nuevo on.
+                var frm = AbreDesdeMenu(menu, "Asientos", new List<string>());
+                var mensajes = new List<string>();
+                var bar = Campo<System.Windows.Forms.Control>(frm, "barraDato1");
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
+                Escribe(frm, "cmbPersona", idCliente);
+                Escribe(frm, "cmbTipo", 1);
+                var grd = Campo<GridControl>(frm, "grdAsiento");
+                // The screen adds Debe and Haber of every line (an empty one throws): the user types both.
+                foreach (var linea in new[] { new[] { nombre + "D", "25.50", "0" }, new[] { nombre + "H", "0", "25.50" } })
+                {
+                    Grilla.Teclea(grd, "idCuenta", linea[0], true);
+                    Grilla.Teclea(grd, "Debe", linea[1], false);
+                    Grilla.Teclea(grd, "Haber", linea[2], false);
+                    Grilla.Teclea(grd, "idProyecto", "Matriz", false);
+                    Grilla.Teclea(grd, "idSubProyecto", "Matriz", false);
+                }
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
+
+                Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
+                int idAsiento = Convert.ToInt32(Escalar("Contabilidad", "Select Max(idAsiento) From AsientoDetalle Where idCuenta = @v0", idDebe));
+                Assert.Equal("25.5:25.5", Convert.ToString(Escalar("Contabilidad", "Select Cast(Total As varchar) + ':' + Cast(TotalH As varchar) From Asiento Where idAsiento = @v0", idAsiento)));
+                object idProyecto = Escalar("Facturacion", "Select idProyecto From Proyecto Where CentroCosto = 'MATRIZ'");
+                object idSubProyecto = Escalar("Facturacion", "Select idSubProyecto From SubProyecto Where CodSubProyecto = 'MATRIZ'");
+                Assert.Equal(string.Format("{0}:25.5:0:{2}:{3}|{1}:0:25.5:{2}:{3}", idDebe, idHaber, idProyecto, idSubProyecto), Convert.ToString(Escalar("Contabilidad",
+                    "Select string_agg(Cast(idCuenta As varchar) + ':' + Cast(Debe As varchar) + ':' + Cast(Haber As varchar) + ':' + Cast(idProyecto As varchar) + ':' + Cast(idSubProyecto As varchar), '|' Order By Debe Desc) From AsientoDetalle Where idAsiento = @v0", idAsiento)));
+            }
+            finally { Cierra(menu); }
+        }
+    }
+}

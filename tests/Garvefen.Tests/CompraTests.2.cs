@@ -1,0 +1,137 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    /// <summary>A document's lines as a user types them into its grid.</summary>
+    static class Grilla
+    {
+        // A click on the field's cell (of the new-item row for a new line, else of the current line), the text typed
+        // into it (for a lookup, the text it shows) and Return.
+        internal static void Teclea(GridControl grd, string campo, string texto, bool bNueva)
+        {
+            var dgv = grd.Controls.OfType<DataGridView>().Single();
+            if (bNueva)
+            {
+                var celda = grd.Controls.OfType<Panel>().Where(p => p.Visible).SelectMany(p => p.Controls.OfType<Label>())
+                    .Single(l => ((DataGridViewColumn)l.Tag).DataPropertyName == campo);
+                celda.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(celda, new object[] { EventArgs.Empty });
+                Application.DoEvents();
+            }
+            else
+                dgv.CurrentCell = dgv.CurrentRow.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == campo);
+            Assert.Equal(campo, dgv.CurrentCell.OwningColumn.DataPropertyName);
+            dgv.BeginEdit(true);
+            dgv.EditingControl.Text = texto;
+            dgv.GetType().GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { Keys.Enter });
+            Application.DoEvents();
+        }
+    }
+
+    /// <summary>
+    /// The document screen as a user fills it: the lines typed into the grid's new-item row (the item's code, then its
+    /// quantity), and the authorization of the customer's address that the user picks.
+    /// </summary>
+    public partial class CompraTests
+    {
+        static void DosLineasTecleadasYGraba(Compra frm)
+        {
+            var grd = Campo<GridControl>(frm, "grdCompra");
+            foreach (var linea in new[] { new[] { "ACOMPRA1", "2" }, new[] { "ACOMPRA2", "3" } })
+            {
+                Grilla.Teclea(grd, "Codigo", linea[0], true);
+                Grilla.Teclea(grd, "Cantidad", linea[1], false);
+            }
+            Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+        }
+
+        /// <summary>
+        /// Two lines typed, saved with their total; no error box on the way. The customer has no address: the address box's
+        /// handler (run on Nuevo) finds no authorization, and the document keeps none (0).
+        /// </summary>
+        [Fact]
+        public void Factura_DosLineasTecleadasEnLaFilaNueva_SeGrabaConSuTotal()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasTecleadasYGraba(frm);
+
+                Assert.Empty(vistos);
+                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                // 2 x 10.00 at VAT 15% and 3 x 4.00 at 0%: total 35.00.
+                Assert.Equal("35:0", Convert.ToString(Escalar("Select Cast(Total As varchar) + ':' + AutFactura From Compra Where idCompra = @v0", idCompra)));
+                Assert.Equal("ACOMPRA1:2|ACOMPRA2:3", Convert.ToString(Escalar(
+                    "Select string_agg(a.Codigo + ':' + Cast(d.Cantidad As varchar), '|' Order By a.Codigo) From DetCompra d Join Articulo a On a.idArticulo = d.idArticulo Where d.idCompra = @v0", idCompra)));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        // The customer's address, picked in its box.
+        static void Direccion(Compra frm, int idClienteDireccion)
+        {
+            var cmbDireccion = Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbClienteDireccion");
+            cmbDireccion.Focus();
+            cmbDireccion.EditValue = idClienteDireccion;
+            Campo<Control>(frm, "grdCompra").Focus();
+        }
+
+        /// <summary>
+        /// The address the user picks gives the document its authorization. The handler looks the address up under the
+        /// customer the screen keeps (IdCliente: the document's own as loaded, when SeteoG AG_FVPG is on; 0 otherwise), so a
+        /// saved invoice of the customer is opened, edited, given the address and saved again.
+        /// </summary>
+        [Fact]
+        public void Factura_DireccionConAutorizacion_LlevaEsaAutorizacion()
+        {
+            string codigo = "CD" + DateTime.Now.Ticks % 100000000;
+            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, Borrar) " +
+                    "Select @v0, @v0, Ruc, 0, 0, 1, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo);
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            Escalar("Insert Into ClienteDireccion (idCliente, Direccion, Autorizacion) Values (@v0, 'Matriz', '1111111111')", idCliente);
+            Escalar("Insert Into ClienteDireccion (idCliente, Direccion, Autorizacion) Values (@v0, 'Norte', '1234567890')", idCliente);
+            int idMatriz = Convert.ToInt32(Escalar("Select idClienteDireccion From ClienteDireccion Where idCliente = @v0 And Direccion = 'Matriz'", idCliente));
+            int idNorte = Convert.ToInt32(Escalar("Select idClienteDireccion From ClienteDireccion Where idCliente = @v0 And Direccion = 'Norte'", idCliente));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var nueva = DetrasDeLaLicencia(menu, 1);
+                Cabecera(nueva, idCliente);
+                Direccion(nueva, idMatriz);
+                DosLineasYGraba(nueva, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                menu.Dispose();
+                Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('AG_FVPG', 'Facturas con saldo vencido', 1)");
+                menu = new MenuGarvefen();
+                menu.Show();
+
+                var frm = DetrasDeLaLicencia(menu, -idCompra);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtEditar");
+                Direccion(frm, idNorte);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+
+                Assert.Equal("1234567890", Escalar("Select AutFactura From Compra Where idCompra = @v0", idCompra));
+                Assert.Empty(vistos);
+            }
+            finally
+            {
+                Escalar("Delete From SeteoG Where Codigo = 'AG_FVPG'");
+                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
+                    if (Convert.ToString(r["Codigo"]) == "AG_FVPG") r.Row["Activado"] = false;
+                menu.Dispose();
+            }
+        }
+    }
+}
