@@ -352,6 +352,16 @@ RETURNS TABLE ("Posfechado" integer) LANGUAGE sql STABLE AS $$
   SELECT count(*)::integer FROM contabilidad.cuentacorriente WHERE idcuentacorriente = p_idcuentacorriente AND coalesce(posfechado, false)
 $$;
 
+-- Exec ChequeNumerar idCuentaCorriente, @numero OUTPUT: the account's next cheque number, kept as its last (as
+-- Contabilidad.NumeroCheque takes it); '' when the account numbers no cheques.
+CREATE OR REPLACE FUNCTION facturacion.chequenumerar(p_idcuentacorriente integer, INOUT p_numero varchar)
+LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE contabilidad.cuentacorriente SET numcheque = numcheque + 1
+  WHERE idcuentacorriente = p_idcuentacorriente AND numcheque IS NOT NULL RETURNING numcheque::varchar INTO p_numero;
+  p_numero := coalesce(p_numero, '');
+END $$;
+
 -- The documents a tax return of the period takes (sales 1, 27 and purchases 4, 28 not deleted), with their bases, VAT and the
 -- withholdings on them; the ids let the verification screens open each document. p_idsucursal 0 is every branch.
 CREATE OR REPLACE FUNCTION facturacion.s4b_documentosperiodo(p_desde varchar, p_hasta varchar, p_idsucursal integer, p_sinventas boolean)
@@ -416,6 +426,36 @@ RETURNS void LANGUAGE sql AS $$
          to_timestamp(nullif(trim(fecha_emision), ''), 'DD/MM/YYYY'), to_timestamp(nullif(trim(fecha_autorizacion), ''), 'DD/MM/YYYY HH24:MI:SS'),
          tipo_emision
 $$;
+
+-- Exec FactElectComparaSRI 'INICIO' | 'key' | 'FIN', 'from', 'to' (Anexo SRI, Comparar): INICIO starts comparing the listing
+-- of TmpFactElect with the documents kept here; each key of the listing is then marked 'Registrado' (a document not voided
+-- has it) or 'No registrado'; FIN gives the compared listing with the document of each key, and the purchases of the period
+-- with an access key that the listing lacks ('No consta en el SRI').
+CREATE OR REPLACE FUNCTION facturacion.factelectcomparasri(p_clave varchar, p_desde varchar, p_hasta varchar)
+RETURNS TABLE ("idCompra" integer, "Clave" varchar, "Fecha" timestamp, "Ruc" varchar, "Nombre" varchar, "Comprobante" varchar,
+               "Documento" varchar, "Estado" varchar) LANGUAGE plpgsql AS $$
+BEGIN
+  IF upper(p_clave) = 'INICIO' THEN
+    UPDATE facturacion.tmpfactelect SET mensaje = NULL;
+  ELSIF upper(p_clave) = 'FIN' THEN
+    RETURN QUERY
+    SELECT (SELECT max(c.idcompra) FROM facturacion.compra c WHERE c.claveacceso = t.clave AND NOT coalesce(c.borrar, false)),
+           t.clave, t.fecha, t.ruc, t.nombre, t.tipodocumento, t.numerodocumento, t.mensaje
+    FROM facturacion.tmpfactelect t WHERE t.mensaje IS NOT NULL
+    UNION ALL
+    SELECT c.idcompra, c.claveacceso, c.fecha, cl.ruc, cl.nombre, 'Factura'::varchar, c.numero, 'No consta en el SRI'::varchar
+    FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+    WHERE c.idtipofactura = 4 AND length(coalesce(c.claveacceso, '')) = 49 AND NOT coalesce(c.borrar, false)
+      AND c.fecha >= to_date(p_desde, 'YYYYMMDD') AND c.fecha < to_date(p_hasta, 'YYYYMMDD') + 1
+      AND NOT EXISTS (SELECT 1 FROM facturacion.tmpfactelect t WHERE t.clave = c.claveacceso AND t.mensaje IS NOT NULL)
+    ORDER BY 3, 2;
+  ELSE
+    UPDATE facturacion.tmpfactelect t
+    SET mensaje = CASE WHEN EXISTS (SELECT 1 FROM facturacion.compra c WHERE c.claveacceso = t.clave AND NOT coalesce(c.borrar, false))
+                       THEN 'Registrado' ELSE 'No registrado' END
+    WHERE t.clave = p_clave;
+  END IF;
+END $$;
 
 -- Exec FactElectImportaSRI @ambiente = ..., @razonSocial = ..., ... (FactElectClave, "Subir factura"): the header of a received
 -- e-invoice that the SRI authorized, each element of its infoTributaria and infoFactura by its name (fechaEmision as yyyyMMdd),

@@ -10,7 +10,21 @@ namespace Garvefen
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.Run(new MenuGarvefen());
+            var menu = new MenuGarvefen();
+            // An exception a screen lets out is shown in Windows Forms' own dialog and the program goes on (Quit closes the windows and ends it), as on .NET.
+            // The dialog opens once the handler has returned: mono ends the program on an exception raised while the handler runs.
+            Application.ThreadException += (s, e) => menu.BeginInvoke((MethodInvoker)delegate
+            {
+                DialogResult respuesta;
+                using (var dlg = new ThreadExceptionDialog(e.Exception))
+                    respuesta = dlg.ShowDialog();
+                if (respuesta == DialogResult.Abort)
+                {
+                    Application.Exit();
+                    Environment.Exit(0);
+                }
+            });
+            Application.Run(menu);
         }
     }
 }
