@@ -301,9 +301,9 @@ BEGIN
   WHERE r.idcompra = p_idcompra AND r.ingresoegreso = 2 AND t.valor > 0;
 END $$;
 
--- ClienteCargaCombos 'Banco' and 'CuentaCorriente': the banks and the company's bank accounts.
+-- ClienteCargaCombos 'Banco' and 'CuentaCorriente': the banks (their name as Nombre, the column Prov_PagoLotesCobrar shows) and the company's bank accounts.
 CREATE OR REPLACE FUNCTION facturacion.clientecargacombos_banco()
-RETURNS TABLE ("idBanco" integer, "Banco" varchar) LANGUAGE sql STABLE AS $$
+RETURNS TABLE ("idBanco" integer, "Nombre" varchar) LANGUAGE sql STABLE AS $$
   SELECT b.idbanco, b.nombre FROM contabilidad.banco b WHERE coalesce(b.borrar, false) = false ORDER BY b.nombre
 $$;
 CREATE OR REPLACE FUNCTION facturacion.clientecargacombos_cuentacorriente()

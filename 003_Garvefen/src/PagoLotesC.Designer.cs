@@ -329,7 +329,7 @@ namespace Garvefen
             this.cmbCliente.Properties.ValueMember = "idCliente";
             this.cmbCliente.Properties.DisplayMember = "Nombre";
             this.cmbBanco.Properties.ValueMember = "idBanco";
-            this.cmbBanco.Properties.DisplayMember = "Banco";
+            this.cmbBanco.Properties.DisplayMember = "Nombre";
             this.cmbFormaPago.Properties.ValueMember = "idFormaPago";
             this.cmbFormaPago.Properties.DisplayMember = "FormaPago";
             this.cmbCuentaCorr.Properties.ValueMember = "idCuentaCorriente";
@@ -341,7 +341,7 @@ namespace Garvefen
             this.cmbProyecto.Properties.ValueMember = "idProyecto";
             this.cmbProyecto.Properties.DisplayMember = "Nombre";
             this.cmbBancoR.ValueMember = "idBanco";
-            this.cmbBancoR.DisplayMember = "Banco";
+            this.cmbBancoR.DisplayMember = "Nombre";
             this.cmbNumCuentaR.ValueMember = "idCuentaCorriente";
             this.cmbNumCuentaR.DisplayMember = "NumCuenta";
             this.cmbCobradorR.ValueMember = "idPersonal";

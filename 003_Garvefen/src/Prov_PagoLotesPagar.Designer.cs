@@ -639,7 +639,7 @@ namespace Garvefen
             this.cmbFormaPago.Properties.ValueMember = "idFormaPago";
             this.cmbFormaPago.Properties.DisplayMember = "FormaPago";
             this.cmbBanco.Properties.ValueMember = "idBanco";
-            this.cmbBanco.Properties.DisplayMember = "Banco";
+            this.cmbBanco.Properties.DisplayMember = "Nombre";
             this.cmbCuentaCorr.Properties.ValueMember = "idCuentaCorriente";
             this.cmbCuentaCorr.Properties.DisplayMember = "NumCuenta";
             this.cmbProyecto.Properties.ValueMember = "idProyecto";
@@ -659,7 +659,7 @@ namespace Garvefen
             this.cmbFormaPagoR.ValueMember = "idFormaPago";
             this.cmbFormaPagoR.DisplayMember = "FormaPago";
             this.cmbBancoR.ValueMember = "idBanco";
-            this.cmbBancoR.DisplayMember = "Banco";
+            this.cmbBancoR.DisplayMember = "Nombre";
             this.cmbCobradorR.ValueMember = "idPersonal";
             this.cmbCobradorR.DisplayMember = "Nombre";
             this.cmbNumCuentaR.ValueMember = "idCuentaCorriente";
