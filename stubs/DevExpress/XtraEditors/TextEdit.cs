@@ -111,7 +111,12 @@ namespace DevExpress.XtraEditors
                 if (binding.PropertyName == "EditValue" && binding.IsBinding)
                 {
                     try { binding.WriteValue(); }
-                    catch (Exception) { } // a value still being typed that doesn't parse yet is written once it does
+                    catch (Exception) { continue; } // a value still being typed that doesn't parse yet is written once it does
+                    // The other editors bound to the same field show the value written, as on .NET the row's change notice makes
+                    // their bindings read it again (mono's re-read nothing, and wrote their stale value back when validated).
+                    foreach (Binding other in binding.BindingManagerBase.Bindings)
+                        if (other != binding && other.BindingMemberInfo.BindingField == binding.BindingMemberInfo.BindingField)
+                            other.ReadValue();
                 }
             }
         }
