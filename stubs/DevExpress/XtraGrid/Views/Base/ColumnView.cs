@@ -129,6 +129,11 @@ namespace DevExpress.XtraGrid.Views.Base
             DataRowView rowView = row as DataRowView;
             if (rowView != null)
             {
+                // A column whose field the source lacks holds no value, as in DevExpress: writing it changes nothing.
+                if (!rowView.DataView.Table.Columns.Contains(fieldName))
+                {
+                    return;
+                }
                 rowView[fieldName] = value ?? DBNull.Value;
             }
             else if (row != null)
