@@ -16,11 +16,9 @@ namespace Garvefen.Tests
         public void Recetas_ElArticuloEscogidoPorSuNombreSeGrabaYElCodigoLoMuestra()
         {
             string codigo = Unico("RN");
-            foreach (string n in new[] { "A", "B" })
-                Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo, Borrar) Values (@v0, @v1, 0)", codigo + n, "Producto " + codigo + n);
-            int[] articulos = new[] { "A", "B" }.Select(n => Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", codigo + n))).ToArray();
-            // The screen opens on the last recipe (its own code needs one).
-            Escalar("Facturacion", "Insert Into Producto (idArticulo, Codigo, Cantidad) Values (@v0, @v1, 1)", articulos[0], codigo + "A");
+            int idArticulo = Convert.ToInt32(Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo, Borrar) Values (@v0, 'Producto ' + @v0, 0) Select SCOPE_IDENTITY()", codigo));
+            // The screen opens on the last recipe (its own code needs one): one of a seeded item where there is none.
+            Escalar("Facturacion", "Insert Into Producto (idArticulo, Codigo, Cantidad) Select idArticulo, Codigo, 1 From Articulo Where Codigo = 'ACOMPRA1' And Not Exists (Select 1 From Producto)");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -30,13 +28,13 @@ namespace Garvefen.Tests
                 var bar = Campo<System.Windows.Forms.Control>(frm, "barraDato1");
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
                 // Only the name box is picked; the code box, bound to the same field, shows the same item.
-                Escribe(frm, "cmbProducto", articulos[1]);
-                Assert.Equal(articulos[1], Convert.ToInt32(Campo<LookUpEdit>(frm, "cmbProductoCod").EditValue));
-                Escribe(frm, "txtCodigo", codigo + "B");
+                Escribe(frm, "cmbProducto", idArticulo);
+                Assert.Equal(idArticulo, Convert.ToInt32(Campo<LookUpEdit>(frm, "cmbProductoCod").EditValue));
+                Escribe(frm, "txtCodigo", codigo);
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
 
                 Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
-                Assert.Equal(articulos[1], Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Producto Where Codigo = @v0", codigo + "B")));
+                Assert.Equal(idArticulo, Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Producto Where Codigo = @v0", codigo)));
             }
             finally { Cierra(menu); }
         }
