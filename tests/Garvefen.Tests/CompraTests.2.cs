@@ -3,6 +3,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using Garvefen;
 using Xunit;
 
@@ -71,8 +73,54 @@ namespace Garvefen.Tests
                 int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
                 // 2 x 10.00 at VAT 15% and 3 x 4.00 at 0%: total 35.00.
                 Assert.Equal("35:0", Convert.ToString(Escalar("Select Cast(Total As varchar) + ':' + AutFactura From Compra Where idCompra = @v0", idCompra)));
-                Assert.Equal("ACOMPRA1:2|ACOMPRA2:3", Convert.ToString(Escalar(
-                    "Select string_agg(a.Codigo + ':' + Cast(d.Cantidad As varchar), '|' Order By a.Codigo) From DetCompra d Join Articulo a On a.idArticulo = d.idArticulo Where d.idCompra = @v0", idCompra)));
+                // Each line takes its item's VAT: the IVA column shows the line's rate and the line keeps it.
+                var grv = Campo<GridView>(frm, "grvCompra");
+                Assert.Equal(new[] { "IVA 15%", "IVA 0%" }, new[] { 0, 1 }.Select(i => grv.GetRowCellDisplayText(i, Campo<GridColumn>(frm, "colIvaDetalle"))));
+                Assert.Equal("ACOMPRA1:2:IVA 15%|ACOMPRA2:3:IVA 0%", Convert.ToString(Escalar(
+                    "Select string_agg(a.Codigo + ':' + Cast(d.Cantidad As varchar) + ':' + i.Detalle, '|' Order By a.Codigo) From DetCompra d Join Articulo a On a.idArticulo = d.idArticulo " +
+                    "Join Articulo_Iva i On i.idArticulo_Iva = d.idArticulo_Iva Where d.idCompra = @v0", idCompra)));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        /// <summary>
+        /// Nuevo sets the customer's address once, which raises its change once; a new invoice whose branch is picked last, just
+        /// before Grabar, is saved with that branch.
+        /// </summary>
+        [Fact]
+        public void Factura_GrabarJustoDespuesDeElegirLaSucursal_LaGraba()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente));
+            int cambiosDeDireccion = 0;
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
+                Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbClienteDireccion").EditValueChanged += (s, e) => cambiosDeDireccion++;
+                Boton(barra, "sbtNuevo");
+                Assert.Equal(1, cambiosDeDireccion);
+                foreach (var campo in new[] { new object[] { "cmbCliente", idCliente }, new object[] { "cmbCredTribut", Id("Select idCredTributario From CompraCredTribut Where Codigo = @v0", "01") } })
+                {
+                    var editor = Campo<Control>(frm, (string)campo[0]);
+                    editor.Focus();
+                    editor.GetType().GetProperty("EditValue").SetValue(editor, campo[1]);
+                }
+                var grv = Campo<GridView>(frm, "grvCompra");
+                Campo<Control>(frm, "grdCompra").Focus();
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
+                grv.SetRowCellValue(grv.FocusedRowHandle, "Cantidad", 2.0);
+                var cmbSucursal = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbSucursal");
+                cmbSucursal.Focus();
+                cmbSucursal.SelectedIndex = 0;
+                Boton(barra, "sbtGrabar");
+
+                Assert.Equal(antes + 1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
+                Assert.Equal(1, Convert.ToInt32(Escalar("Select idSucursal From Compra Where idCompra = (Select Max(idCompra) From Compra Where idCliente = @v0)", idCliente)));
             }
             finally { menu.Dispose(); }
         }
@@ -110,7 +158,7 @@ namespace Garvefen.Tests
                 var nueva = DetrasDeLaLicencia(menu, 1);
                 Cabecera(nueva, idCliente);
                 Direccion(nueva, idMatriz);
-                DosLineasYGraba(nueva, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                DosLineasYGraba(nueva);
                 int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
                 menu.Dispose();
                 Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('AG_FVPG', 'Facturas con saldo vencido', 1)");

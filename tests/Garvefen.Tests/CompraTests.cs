@@ -129,6 +129,12 @@ namespace Garvefen.Tests
             Campo<Control>(frm, "grdCompra").Focus();
         }
 
+        /// <summary>The seeded items' two lines (2 x ACOMPRA1, 3 x ACOMPRA2) given to the grid, and Grabar.</summary>
+        static void DosLineasYGraba(Compra frm)
+        {
+            DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+        }
+
         static void DosLineasYGraba(Compra frm, int idArt1, int idArt2)
         {
             var grv = Campo<GridView>(frm, "grvCompra");
@@ -184,7 +190,7 @@ namespace Garvefen.Tests
                 for (int i = 0; i < 2; i++)
                 {
                     Cabecera(nueva, idCliente);
-                    DosLineasYGraba(nueva, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                    DosLineasYGraba(nueva);
                     if (i == 0) idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
                 }
                 menu.Dispose();
@@ -270,7 +276,7 @@ namespace Garvefen.Tests
                 var vistos = Responde(DialogResult.Yes);
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, idCliente);
-                DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                DosLineasYGraba(frm);
                 int idFactura = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
                 var abiertas = new List<Compra>();
                 menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
@@ -316,7 +322,7 @@ namespace Garvefen.Tests
                 var vistos = Responde(DialogResult.Yes);
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, idCliente);
-                DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                DosLineasYGraba(frm);
                 int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
 
                 // 4 x 10.00 at VAT 15% (was 2) and 3 x 4.00 at 0%: total 46.00 + 12.00 = 58.00, on the same document.
@@ -339,7 +345,7 @@ namespace Garvefen.Tests
                 Responde(DialogResult.Yes);
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, idCliente);
-                DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                DosLineasYGraba(frm);
                 menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
                 {
                     if (e.Control is Compra nueva)
@@ -416,7 +422,7 @@ namespace Garvefen.Tests
                 Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, idCliente);
-                DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                DosLineasYGraba(frm);
                 int idFactura = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
                 string visto = null;
                 var timer = new Timer { Interval = 50 };

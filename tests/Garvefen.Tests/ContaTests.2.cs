@@ -138,12 +138,11 @@ namespace Garvefen.Tests
             return idCliente;
         }
 
-        // Opens Cobros por Lotes from the menu, starts a new batch for the customer collected into a new account and lists what
-        // the customer owes.
-        static Form NuevoCobroPorLotes(MenuGarvefen menu, string numero, int idCliente, List<string> mensajes)
+        // Opens the batch screen of the menu item, starts a new batch for the customer (or supplier) with the payment data pago
+        // (DatosDePago) and lists what is owed.
+        static Form NuevoLote(MenuGarvefen menu, string stItem, int idCliente, int[] pago, List<string> mensajes)
         {
-            int[] pago = DatosDePago(numero);
-            var frm = AbreDesdeMenu(menu, "Cobros por Lotes", mensajes);
+            var frm = AbreDesdeMenu(menu, stItem, mensajes);
             mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtNuevo")));
             mensajes.AddRange(Responde(() =>
             {
@@ -180,7 +179,7 @@ namespace Garvefen.Tests
             try
             {
                 var mensajes = new List<string>();
-                var frm = NuevoCobroPorLotes(menu, numero, idCliente, mensajes);
+                var frm = NuevoLote(menu, "Cobros por Lotes", idCliente, DatosDePago(numero), mensajes);
                 var grv = Campo<GridView>(frm, "grvPago");
                 Assert.Equal(new[] { cuotas[0], cuotas[1], cuotas[2] }, Enumerable.Range(0, grv.DataRowCount).Select(i => (int)grv.GetRowCellValue(i, "idAmortizacion")));
                 // The whole of the first invoice and the first instalment of the second.
@@ -211,7 +210,7 @@ namespace Garvefen.Tests
             try
             {
                 var mensajes = new List<string>();
-                var frm = NuevoCobroPorLotes(menu, numero, idCliente, mensajes);
+                var frm = NuevoLote(menu, "Cobros por Lotes", idCliente, DatosDePago(numero), mensajes);
                 Assert.Equal(1, Campo<GridView>(frm, "grvPago").DataRowCount);
                 Agrega(frm, new[] { 0 }, mensajes);
 
@@ -238,7 +237,7 @@ namespace Garvefen.Tests
             try
             {
                 var mensajes = new List<string>();
-                var frm = NuevoCobroPorLotes(menu, numero, idCliente, mensajes);
+                var frm = NuevoLote(menu, "Cobros por Lotes", idCliente, DatosDePago(numero), mensajes);
                 var grvReserva = Campo<GridView>(frm, "grvReserva");
                 Assert.Equal(new object[] { idReserva, 50.0 }, new[] { grvReserva.GetRowCellValue(0, "idCompra"), grvReserva.GetRowCellValue(0, "Saldo") });
                 // The reserve and the first invoice picked, then Cruce.

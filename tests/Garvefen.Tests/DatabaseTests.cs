@@ -101,26 +101,10 @@ namespace Garvefen.Tests
             try
             {
                 var mensajes = new List<string>();
-                var frm = AbreDesdeMenu(menu, "Cuentas por Pagar por Lotes", mensajes);
+                var frm = NuevoLote(menu, "Cuentas por Pagar por Lotes", idProveedor, pago, mensajes);
                 var bar = Campo<Control>(frm, "barraDato1");
-                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
-                mensajes.AddRange(Responde(() =>
-                {
-                    Escribe(frm, "cmbCliente", idProveedor);
-                    Escribe(frm, "cmbBanco", pago[0]);
-                    Escribe(frm, "cmbFormaPago", pago[2]);
-                    Escribe(frm, "cmbCobrador", pago[3]);
-                    Escribe(frm, "cmbCuentaCorr", pago[1]);
-                    Campo<Button>(frm, "btFiltro").PerformClick();
-                }));
-                var grv = Campo<GridView>(frm, "grvPago");
-                Assert.Equal(2, grv.DataRowCount);
-                foreach (int fila in new[] { 0, 1 })
-                {
-                    grv.GridControl.Controls.OfType<DataGridView>().First().ClearSelection();
-                    grv.FocusedRowHandle = fila;
-                    mensajes.AddRange(Responde(() => Campo<Button>(frm, "btAgregar").PerformClick()));
-                }
+                Assert.Equal(2, Campo<GridView>(frm, "grvPago").DataRowCount);
+                Agrega(frm, new[] { 0, 1 }, mensajes);
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
 
                 Assert.True(mensajes.Count == 0, string.Join("\n", mensajes));

@@ -15,57 +15,8 @@ namespace Garvefen.Tests
     /// The editors and containers of the DevExpress stand-in as the screens use them, each through a screen the menu opens, on the
     /// SQL Server stand-in, under xvfb-run: what a user types or picks reaches the row, and what the screen places can be reached.
     /// </summary>
-    public class EditorTests
+    public partial class ContaTests
     {
-        static T Campo<T>(object o, string nombre)
-        {
-            return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
-        }
-
-        static object Escalar(string stBase, string stSql, params object[] valores)
-        {
-            using (var cn = new SqlConnection(new Funcion().AccesoBase(stBase)))
-            using (var cmd = new SqlCommand(stSql, cn))
-            {
-                for (int i = 0; i < valores.Length; i++)
-                    cmd.Parameters.AddWithValue("@v" + i, valores[i]);
-                cn.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        // Runs accion answering each message box with OK; returns their texts.
-        static List<string> Responde(Action accion)
-        {
-            var vistos = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var caja = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().Name.Contains("MessageBox"));
-                if (caja == null) return;
-                vistos.Add(caja.Text + ": " + caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(caja));
-                caja.DialogResult = DialogResult.OK;
-            };
-            timer.Start();
-            try { accion(); }
-            finally { timer.Dispose(); }
-            return vistos;
-        }
-
-        static Form AbreDesdeMenu(MenuGarvefen menu, string stItem)
-        {
-            menu.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
-                .First(i => i.Text.Replace("&", "") == stItem).PerformClick();
-            Application.DoEvents();
-            return menu.MdiChildren.Last();
-        }
-
-        static void Pulsa(Control bar, string nombre)
-        {
-            ((Button)bar.Controls.Find(nombre, true)[0]).PerformClick();
-            Application.DoEvents();
-        }
-
         // As a user picks from a list: the box takes the focus and the value is picked.
         static void Elige(Form frm, string campo, object valor)
         {
@@ -110,9 +61,9 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                var frm = AbreDesdeMenu(menu, "Conceptos de horas extra");
-                var bar = Campo<Control>(frm, "telriZo1");
                 var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Conceptos de horas extra", mensajes);
+                var bar = Campo<Control>(frm, "telriZo1");
                 foreach (int n in new[] { 1, 2 })
                 {
                     mensajes.AddRange(Responde(() =>
@@ -123,7 +74,7 @@ namespace Garvefen.Tests
                         Teclea(frm, "spnPosicion", (10 * n).ToString());
                         Teclea(frm, "spnOrden", (n + 2).ToString());
                         Pulsa(bar, "sbtGrabar");
-                    }));
+                    }, DialogResult.OK));
                 }
 
                 Assert.Empty(mensajes);
@@ -144,7 +95,7 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                var frm = AbreDesdeMenu(menu, "Liquidación de servicios");
+                var frm = AbreDesdeMenu(menu, "Liquidación de servicios", new List<string>());
                 var rdgTipo = Campo<DevExpress.XtraEditors.RadioGroup>(frm, "rdgTipo");
 
                 Assert.Equal("Servicios", rdgTipo.EditValue);
@@ -171,30 +122,25 @@ namespace Garvefen.Tests
             foreach (string letra in new[] { "A", "B" })
                 Escalar("Facturacion", "Insert Into DetNegociacion (idNegociacion, Numero, idCompra, Total, Desembolso, SaldoDesembolso, PorcNegociacion, Restante, SaldoCobrar, Borrar) Values (@v0, @v1, @v2, 115, 100, 100, 100, 10, 10, 0)",
                     idNegociacion, nombre + letra, documentos[letra]);
-            int idBanco = Insertado("Contabilidad", "idBanco", "Insert Into Banco (Nombre, Borrar) Values (@v0, 0)", nombre);
-            int idCuenta = Insertado("Contabilidad", "idCuenta", "Insert Into Cuenta (Codigo, Descripcion, Grupo, Borrar) Values (@v0, @v0, 0, 0)", nombre);
-            int idCuentaCorriente = Insertado("Contabilidad", "idCuentaCorriente", "Insert Into CuentaCorriente (NumCuenta, idBanco, idCuenta) Values (@v0, @v1, @v2)", nombre, idBanco, idCuenta);
-            int idFormaPago = Insertado("Facturacion", "idFormaPago", "Insert Into CompraFormaPago (FormaPago, Borrar) Values (@v0, 0)", nombre);
-            int idPersonal = Insertado("Personal", "idPersonal", "Insert Into Personal (Nombre, Apellido) Values (@v0, 'Cobrador')", nombre);
+            int[] pago = DatosDePago(nombre);
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
                 var mensajes = new List<string>();
-                Form frm = null;
-                mensajes.AddRange(Responde(() => frm = AbreDesdeMenu(menu, "Cuentas por Cobrar Negociación")));
+                var frm = AbreDesdeMenu(menu, "Cuentas por Cobrar Negociación", mensajes);
                 var bar = Campo<Control>(frm, "barraDato1");
                 mensajes.AddRange(Responde(() =>
                 {
                     Pulsa(bar, "sbtNuevo");
                     Elige(frm, "txtFecha", DateTime.Today);
                     Elige(frm, "cmbCliente", idCliente);
-                    Elige(frm, "cmbBanco", idBanco);
-                    Elige(frm, "cmbFormaPago", idFormaPago);
-                    Elige(frm, "cmbCobrador", idPersonal);
-                    Elige(frm, "cmbCuentaCorr", idCuentaCorriente);
+                    Elige(frm, "cmbBanco", pago[0]);
+                    Elige(frm, "cmbFormaPago", pago[2]);
+                    Elige(frm, "cmbCobrador", pago[3]);
+                    Elige(frm, "cmbCuentaCorr", pago[1]);
                     Campo<Button>(frm, "btFiltro").PerformClick();
-                }));
+                }, DialogResult.OK));
                 var grv = Campo<GridView>(frm, "grvPago");
                 Assert.Equal(2, grv.DataRowCount);
                 grv.GridControl.Controls.OfType<DataGridView>().First().ClearSelection();
@@ -206,7 +152,7 @@ namespace Garvefen.Tests
                 {
                     agregar.PerformClick();
                     Pulsa(bar, "sbtGrabar");
-                }));
+                }, DialogResult.OK));
 
                 Assert.Empty(mensajes);
                 int idPagoLote = Convert.ToInt32(Escalar("Facturacion", "Select Max(p.idPagoLote) From Pago p Join Compra c On c.idCompra = p.idCompra Where c.idCliente = @v0", idCliente));
@@ -215,16 +161,7 @@ namespace Garvefen.Tests
                 Assert.Equal(0.0, Convert.ToDouble(Escalar("Facturacion", "Select Saldo From Compra Where idCompra = @v0", elegida)), 2);
                 Assert.Equal(115.0, Convert.ToDouble(Escalar("Facturacion", "Select Sum(Saldo) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente)), 2);
             }
-            finally
-            {
-                // A lot still being edited is undone first: the screen refuses to close while editing.
-                Responde(() =>
-                {
-                    foreach (var bar in menu.MdiChildren.Select(f => Campo<TelriZo.TelriZo>(f, "barraDato1")).Where(b => b.bEditar))
-                        Pulsa(bar, "sbtDeshacer");
-                    menu.Close();
-                });
-            }
+            finally { Cierra(menu); }
         }
     
         /// <summary>Reporte texto: Ver, anchored to the right of a page not shown at load, stays on its page, where a click reaches it.</summary>
@@ -235,7 +172,7 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                var frm = AbreDesdeMenu(menu, "Reporte texto");
+                var frm = AbreDesdeMenu(menu, "Reporte texto", new List<string>());
                 Campo<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "xtraTabPage2");
                 Application.DoEvents();
                 var ver = Campo<Control>(frm, "btVer");
@@ -243,46 +180,6 @@ namespace Garvefen.Tests
                 Assert.Same(ver, AlClic(frm, ver));
             }
             finally { menu.Close(); }
-        }
-    
-        /// <summary>
-        /// Compra (behind its licence check, built as CompraTests builds it): Nuevo sets the customer's address once, which raises
-        /// its change once; a new invoice whose branch is picked last, just before Grabar, is saved with that branch.
-        /// </summary>
-        [Fact]
-        public void Compra_GrabarJustoDespuesDeElegirLaSucursal_LaGraba()
-        {
-            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = 'CCOMPRA'"));
-            int antes = Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From Compra Where idCliente = @v0", idCliente));
-            int cambiosDeDireccion = 0;
-            var menu = new MenuGarvefen();
-            menu.Show();
-            try
-            {
-                Responde(() =>
-                {
-                    var frm = (Compra)typeof(CompraTests).GetMethod("DetrasDeLaLicencia", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { menu, 1 });
-                    var bar = Campo<Control>(frm, "barraDato1");
-                    Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbClienteDireccion").EditValueChanged += (s, e) => cambiosDeDireccion++;
-                    Pulsa(bar, "sbtNuevo");
-                    Assert.Equal(1, cambiosDeDireccion);
-                    Elige(frm, "cmbCliente", idCliente);
-                    Elige(frm, "cmbCredTribut", Convert.ToInt32(Escalar("Facturacion", "Select idCredTributario From CompraCredTribut Where Codigo = '01'")));
-                    var grv = Campo<GridView>(frm, "grvCompra");
-                    Campo<Control>(frm, "grdCompra").Focus();
-                    grv.AddNewRow();
-                    grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = 'ACOMPRA1'")));
-                    grv.SetRowCellValue(grv.FocusedRowHandle, "Cantidad", 2.0);
-                    var cmbSucursal = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbSucursal");
-                    cmbSucursal.Focus();
-                    cmbSucursal.SelectedIndex = 0;
-                    Pulsa(bar, "sbtGrabar");
-                });
-
-                Assert.Equal(antes + 1, Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From Compra Where idCliente = @v0", idCliente)));
-                Assert.Equal(1, Convert.ToInt32(Escalar("Facturacion", "Select idSucursal From Compra Where idCompra = (Select Max(idCompra) From Compra Where idCliente = @v0)", idCliente)));
-            }
-            finally { menu.Dispose(); }
         }
     }
 }

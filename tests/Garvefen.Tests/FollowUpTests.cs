@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using Garvefen;
 using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Faults found while trying the jobs of issues 22 to 26: two editors bound to one field; a typed line's VAT.</summary>
+    /// <summary>A fault found while trying the jobs of issues 22 to 26: two editors bound to one field.</summary>
     public partial class ContaTests
     {
         [Fact]
@@ -37,32 +34,6 @@ namespace Garvefen.Tests
                 Assert.Equal(idArticulo, Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Producto Where Codigo = @v0", codigo)));
             }
             finally { Cierra(menu); }
-        }
-    }
-
-    public partial class CompraTests
-    {
-        /// <summary>Each line typed into the grid takes its item's VAT: the IVA column shows the line's rate and the line keeps it.</summary>
-        [Fact]
-        public void Factura_LineasTecleadas_LlevanElIvaDeSuArticulo()
-        {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
-            try
-            {
-                Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
-                DosLineasTecleadasYGraba(frm);
-
-                var grv = Campo<GridView>(frm, "grvCompra");
-                Assert.Equal(new[] { "IVA 15%", "IVA 0%" }, new[] { 0, 1 }.Select(i => grv.GetRowCellDisplayText(i, Campo<GridColumn>(frm, "colIvaDetalle"))));
-                Assert.Equal("ACOMPRA1:IVA 15%|ACOMPRA2:IVA 0%", Convert.ToString(Escalar(
-                    "Select string_agg(a.Codigo + ':' + i.Detalle, '|' Order By a.Codigo) From DetCompra d Join Articulo a On a.idArticulo = d.idArticulo " +
-                    "Join Articulo_Iva i On i.idArticulo_Iva = d.idArticulo_Iva Where d.idCompra = (Select Max(idCompra) From Compra Where idCliente = @v0)", idCliente)));
-            }
-            finally { menu.Dispose(); }
         }
     }
 }
