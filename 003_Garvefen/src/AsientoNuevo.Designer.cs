@@ -1,5 +1,5 @@
 // The designer part of AsientoNuevo that the first commit lacks, in its plainest working form: each control
-// the code declares is created, named and placed (a flowing panel; tab pages in their tab control),
+// the code declares is created, named and placed (in rows, each at its own location on the form; tab pages in their tab control),
 // its data sets set up as the other screens set them, grid columns with the fields the code reads,
 // and each handler wired to its control's event.
 namespace Garvefen
@@ -109,7 +109,7 @@ namespace Garvefen
             this.toolTip = new DevExpress.Utils.ToolTipController();
             this.txtError = new DevExpress.XtraEditors.TextEdit();
             this.errorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
-            var flpForma = new System.Windows.Forms.FlowLayoutPanel();
+            var enFilas = new System.Collections.Generic.List<System.Windows.Forms.Control>();
             ((System.ComponentModel.ISupportInitialize)(this.cdsAsiento)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsCuenta)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsSeteoC)).BeginInit();
@@ -367,66 +367,63 @@ namespace Garvefen
             this.cmbSucursal.Name = "cmbSucursal";
             this.txtError.Name = "txtError";
             this.errorProvider.ContainerControl = this;
-            flpForma.Controls.Add(this.label1);
-            flpForma.Controls.Add(this.label2);
-            flpForma.Controls.Add(this.label3);
-            flpForma.Controls.Add(this.label4);
-            flpForma.Controls.Add(this.label6);
-            flpForma.Controls.Add(this.label7);
+            this.label1.Text = "Fecha";
+            this.label1.AutoSize = true;
+            this.label2.Text = "Código";
+            this.label2.AutoSize = true;
+            this.label3.Text = "Tipo";
+            this.label3.AutoSize = true;
+            this.label4.Text = "Número";
+            this.label4.AutoSize = true;
+            this.label6.Text = "Tercero";
+            this.label6.AutoSize = true;
+            this.label7.Text = "Descripción";
+            this.label7.AutoSize = true;
+            this.label5.Text = "Moneda";
+            this.label5.AutoSize = true;
+            this.label10.Text = "Proyecto";
+            this.label10.AutoSize = true;
+            this.label11.Text = "SubProyecto";
+            this.label11.AutoSize = true;
+            var lblSucursal = new System.Windows.Forms.Label();
+            lblSucursal.Text = "Sucursal";
+            lblSucursal.AutoSize = true;
+            var lblCiudad = new System.Windows.Forms.Label();
+            lblCiudad.Text = "Ciudad";
+            lblCiudad.AutoSize = true;
+            var lblNotas = new System.Windows.Forms.Label();
+            lblNotas.Text = "Notas";
+            lblNotas.AutoSize = true;
+            var lblFechaReg = new System.Windows.Forms.Label();
+            lblFechaReg.Text = "Fecha registro";
+            lblFechaReg.AutoSize = true;
             this.txtIdAsiento.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.txtIdAsiento);
-            flpForma.Controls.Add(this.dtFechaIngreso);
-            flpForma.Controls.Add(this.label10);
-            flpForma.Controls.Add(this.label11);
-            flpForma.Controls.Add(this.btCheque);
-            flpForma.Controls.Add(this.btPlanCuenta);
-            flpForma.Controls.Add(this.btSaldo);
-            flpForma.Controls.Add(this.lblAnulado);
-            flpForma.Controls.Add(this.lblCheque);
-            flpForma.Controls.Add(this.lblUsuario);
-            flpForma.Controls.Add(this.btNumero);
-            flpForma.Controls.Add(this.btDigitalizacion);
-            flpForma.Controls.Add(this.label5);
-            flpForma.Controls.Add(this.grdAsiento);
             this.txtTotalD.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.txtTotalD);
             this.txtTotalH.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.txtTotalH);
-            flpForma.Controls.Add(this.dtFecha);
             this.txtCheque.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.txtCheque);
             this.txtNumero.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.txtNumero);
             this.txtCodigo.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.txtCodigo);
             this.cmbCiudad.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.cmbCiudad);
             this.txtDescripcion.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.txtDescripcion);
-            flpForma.Controls.Add(this.cmbFechaReg);
-            flpForma.Controls.Add(this.btDescrip);
             this.txtValDolar.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.txtValDolar);
-            flpForma.Controls.Add(this.btAuditoria);
             this.cmbPersona.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.cmbPersona);
             this.cmbMoneda.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.cmbMoneda);
             this.cmbTipo.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.cmbTipo);
             this.txtNotas.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.txtNotas);
             this.cmbSubProyecto.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.cmbSubProyecto);
             this.cmbProyecto.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.cmbProyecto);
             this.cmbSucursal.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.cmbSucursal);
             this.txtError.Size = new System.Drawing.Size(160, 20);
-            flpForma.Controls.Add(this.txtError);
-            flpForma.Dock = System.Windows.Forms.DockStyle.Fill;
-            flpForma.AutoScroll = true;
-            this.Controls.Add(flpForma);
+            Disposicion.EnFilas(this, 0, 800,
+                this.label1, this.dtFecha, this.label2, this.txtCodigo, this.label3, this.cmbTipo,
+                null, this.label4, this.txtNumero, this.label6, this.cmbPersona, this.lblCheque, this.txtCheque,
+                null, this.label7, this.txtDescripcion, this.label5, this.cmbMoneda, lblSucursal, this.cmbSucursal,
+                null, this.label10, this.cmbProyecto, this.label11, this.cmbSubProyecto, lblCiudad, this.cmbCiudad,
+                null, lblFechaReg, this.cmbFechaReg, lblNotas, this.txtNotas, this.lblAnulado, this.lblUsuario,
+                null, this.btCheque, this.btPlanCuenta, this.btSaldo, this.btNumero, this.btDigitalizacion, this.btDescrip, this.btAuditoria,
+                null, this.grdAsiento,
+                null, this.txtTotalD, this.txtTotalH, this.txtError, this.txtIdAsiento, this.dtFechaIngreso, this.txtValDolar);
+            this.AutoScroll = true;
             this.barraDato1.Name = "barraDato1";
             this.barraDato1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barraDato1.DataSource = this.cdsAsiento;

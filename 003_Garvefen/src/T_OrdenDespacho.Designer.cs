@@ -1,5 +1,6 @@
 // The designer part of T_OrdenDespacho (the dispatch order), which the first commit lacks: each control the code declares,
-// created, placed in a plain flow layout, bound to the order (dsT_OrdenTrabajo) and wired to the handlers its code holds.
+// created, placed (its groups and grids at their own locations on the form, the editors flowing inside the groups),
+// bound to the order (dsT_OrdenTrabajo) and wired to the handlers its code holds.
 namespace Garvefen
 {
     partial class T_OrdenDespacho
@@ -429,7 +430,6 @@ namespace Garvefen
             this.cmbFormaPago.ValueMember = "idFormaPago";
             this.cmbFormaPago.DisplayMember = "FormaPago";
             this.cmbTransportistaB.View = this.repositoryItemSearchLookUpEdit1View;
-            var panel = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill, AutoScroll = true };
             this.groupBox1.Text = "Orden";
             this.groupBox1.Size = new System.Drawing.Size(1000, 200);
             var flujo1 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill };
@@ -440,9 +440,9 @@ namespace Garvefen
             var flujo3 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill };
             flujo3.Controls.AddRange(new System.Windows.Forms.Control[] { this.btContratos, this.btOrdenCliente, this.btTransportista, this.btConductor, this.btVehiculo, this.btGuiaRemision, this.btDescuento, this.btExtraCosto, this.simpleButton1, this.simpleButton2, this.simpleButton3, this.btAuditoria, this.lblContabilizado });
             this.groupBox3.Controls.Add(flujo3);
-            panel.Controls.AddRange(new System.Windows.Forms.Control[] { this.groupBox1, this.grdContrato, this.groupBox3, this.grdDetalle });
             this.ClientSize = new System.Drawing.Size(1030, 620);
-            this.Controls.Add(panel);
+            Disposicion.EnFilas(this, 0, 1030, this.groupBox1, this.grdContrato, this.groupBox3, this.grdDetalle);
+            this.AutoScroll = true;
             this.Controls.Add(this.barraDato1);
             this.Name = "T_OrdenDespacho";
             this.Text = "Orden de Despacho";

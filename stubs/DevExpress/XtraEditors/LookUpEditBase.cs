@@ -20,6 +20,9 @@ namespace DevExpress.XtraEditors
         private IBindingList watched;
         private object editValue;
         private bool filling;
+        // Whether the settings (ReadOnly, Enabled) leave the editor usable, as last applied: only a change of them enables or
+        // disables it, not a new list (the screens set DataSource after the navigation bar has disabled the editor).
+        private bool usable = true;
 
         protected LookUpEditBase(RepositoryItemLookUpEditBase properties)
         {
@@ -134,7 +137,11 @@ namespace DevExpress.XtraEditors
 
         private void Fill()
         {
-            Enabled = !PropertiesBase.ReadOnly && PropertiesBase.Enabled;
+            if (usable != (!PropertiesBase.ReadOnly && PropertiesBase.Enabled))
+            {
+                usable = !usable;
+                Enabled = usable;
+            }
             IList list = ListBindingHelper.GetList(PropertiesBase.DataSource) as IList;
             if (watched != null)
             {

@@ -1,4 +1,4 @@
-// Stands in for DevExpress.XtraEditors.RadioGroup: a panel of Windows Forms radio buttons, one per item; EditValue is the value of the checked item.
+// Stands in for DevExpress.XtraEditors.RadioGroup: a panel of Windows Forms radio buttons, one per item; EditValue is the value of the checked item, else the value set that no item holds.
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -11,7 +11,8 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
 
         private int selectedIndex = -1;
-        // A value set before the items exist (the designer sets EditValue first) is checked once they are added.
+        // A value that no item holds: one set before the items exist (the designer sets EditValue first) is checked once they
+        // are added; one that stays so (the DBNull.Value of an empty bound field) is the EditValue, as a DevExpress editor keeps it.
         private object pendingValue;
 
         public RadioGroup()
@@ -35,6 +36,10 @@ namespace DevExpress.XtraEditors
                     return;
                 }
                 selectedIndex = value;
+                if (value >= 0)
+                {
+                    pendingValue = null;
+                }
                 for (int i = 0; i < Controls.Count; i++)
                 {
                     ((RadioButton)Controls[i]).Checked = i == value;
@@ -59,7 +64,7 @@ namespace DevExpress.XtraEditors
 
         public object EditValue
         {
-            get { return selectedIndex >= 0 ? Properties.Items[selectedIndex].Value : null; }
+            get { return selectedIndex >= 0 ? Properties.Items[selectedIndex].Value : pendingValue; }
             set
             {
                 int index = -1;
