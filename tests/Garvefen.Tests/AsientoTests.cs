@@ -52,5 +52,32 @@ namespace Garvefen.Tests
             }
             finally { Cierra(menu); }
         }
+
+        /// <summary>
+        /// Two entries made one after the other in one Asientos window: after the first is saved, Nuevo gives the user Tercero
+        /// again (the navigation bar enables it), and the second is saved with the Tercero picked; both read back.
+        /// </summary>
+        [Fact]
+        public void Asientos_DosAsientosSeguidos_ElSegundoConSuTercero()
+        {
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                // Both entries' customers, accounts and projects exist when the window opens, as the lists it fills show them.
+                var datos = new[] { DatosDeAsiento(Unico("A1")), DatosDeAsiento(Unico("A2")) };
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Asientos", mensajes);
+                foreach (int[] asiento in datos)
+                {
+                    TecleaAsiento(frm, asiento, true, mensajes);
+                    Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
+                    int idAsiento = Convert.ToInt32(Escalar("Contabilidad", "Select Max(idAsiento) From AsientoDetalle Where idCuenta = @v0", asiento[0]));
+                    Assert.Equal(asiento[2] + ":25.5:25.5", Convert.ToString(Escalar("Contabilidad",
+                        "Select Cast(idCliente As varchar) + ':' + Cast(Total As varchar) + ':' + Cast(TotalH As varchar) From Asiento Where idAsiento = @v0", idAsiento)));
+                }
+            }
+            finally { Cierra(menu); }
+        }
     }
 }

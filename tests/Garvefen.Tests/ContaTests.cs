@@ -264,32 +264,49 @@ namespace Garvefen.Tests
             });
         }
 
-        // A new entry of two lines (debit and credit of 25.50) typed on Asientos; bCuadra false credits 20 only.
-        static Form AsientoDeDosLineas(MenuGarvefen menu, string nombre, bool bCuadra, List<string> mensajes, out int idDebe, out int idHaber, out int idCliente)
+        // The accounts (debit, credit), customer, project and sub-project of a new entry named nombre.
+        static int[] DatosDeAsiento(string nombre)
         {
-            idDebe = Cuenta(nombre + "D");
-            idHaber = Cuenta(nombre + "H");
-            idCliente = Cliente(nombre, false);
+            int idCliente = Cliente(nombre, false);
             Escalar("Facturacion", "Insert Into Proyecto (Nombre, CentroCosto) Values (@v0, @v0)", nombre);
             int idProyecto = Convert.ToInt32(Escalar("Facturacion", "Select idProyecto From Proyecto Where Nombre = @v0", nombre));
             Escalar("Facturacion", "Insert Into SubProyecto (Nombre, idProyecto) Values (@v0, @v1)", nombre, idProyecto);
             int idSubProyecto = Convert.ToInt32(Escalar("Facturacion", "Select idSubProyecto From SubProyecto Where Nombre = @v0", nombre));
-            var frm = AbreDesdeMenu(menu, "Asientos", mensajes);
+            return new[] { Cuenta(nombre + "D"), Cuenta(nombre + "H"), idCliente, idProyecto, idSubProyecto };
+        }
+
+        // A new entry of two lines (debit and credit of 25.50) over datos (DatosDeAsiento) typed on the Asientos window frm and
+        // saved; bCuadra false credits 20 only.
+        static void TecleaAsiento(Form frm, int[] datos, bool bCuadra, List<string> mensajes)
+        {
             var bar = Campo<Control>(frm, "barraDato1");
             mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
-            Escribe(frm, "cmbPersona", idCliente);
+            // As a user picks: only from a box the screen lets him use.
+            Assert.True(Campo<Control>(frm, "cmbPersona").Enabled, "Tercero greyed out after Nuevo");
+            Escribe(frm, "cmbPersona", datos[2]);
             Escribe(frm, "cmbTipo", 1);
             var grv = Campo<GridView>(frm, "grvAsiento");
-            foreach (var linea in new[] { new object[] { idDebe, 25.5, 0.0 }, new object[] { idHaber, 0.0, bCuadra ? 25.5 : 20.0 } })
+            foreach (var linea in new[] { new object[] { datos[0], 25.5, 0.0 }, new object[] { datos[1], 0.0, bCuadra ? 25.5 : 20.0 } })
             {
                 grv.AddNewRow();
                 grv.SetRowCellValue(grv.FocusedRowHandle, "idCuenta", linea[0]);
                 grv.SetRowCellValue(grv.FocusedRowHandle, "Debe", linea[1]);
                 grv.SetRowCellValue(grv.FocusedRowHandle, "Haber", linea[2]);
-                grv.SetRowCellValue(grv.FocusedRowHandle, "idProyecto", idProyecto);
-                grv.SetRowCellValue(grv.FocusedRowHandle, "idSubProyecto", idSubProyecto);
+                grv.SetRowCellValue(grv.FocusedRowHandle, "idProyecto", datos[3]);
+                grv.SetRowCellValue(grv.FocusedRowHandle, "idSubProyecto", datos[4]);
             }
             mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
+        }
+
+        // A new entry of two lines typed on Asientos as the menu opens it (TecleaAsiento).
+        static Form AsientoDeDosLineas(MenuGarvefen menu, string nombre, bool bCuadra, List<string> mensajes, out int idDebe, out int idHaber, out int idCliente)
+        {
+            int[] datos = DatosDeAsiento(nombre);
+            idDebe = datos[0];
+            idHaber = datos[1];
+            idCliente = datos[2];
+            var frm = AbreDesdeMenu(menu, "Asientos", mensajes);
+            TecleaAsiento(frm, datos, bCuadra, mensajes);
             return frm;
         }
 

@@ -181,5 +181,32 @@ namespace Garvefen.Tests
             }
             finally { menu.Close(); }
         }
+
+        /// <summary>Conductores: a new driver saved with no state picked is refused with "Ingrese Estado" and nothing is stored.</summary>
+        [Fact]
+        public void TConductor_SinEstado_PideElEstadoYNoGraba()
+        {
+            string nombre = Unico("Conductor ");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Conductores", mensajes);
+                var bar = Campo<Control>(frm, "barraDato1");
+                mensajes.AddRange(Responde(() =>
+                {
+                    Pulsa(bar, "sbtNuevo");
+                    Escribe(frm, "txtNombre", nombre);
+                    Pulsa(bar, "sbtGrabar");
+                }));
+
+                // (Errores would ask the error provider of each control: mono's refuses those of a TabControl's pages.)
+                var ep = Campo<object>(frm, "errorProvider");
+                Assert.Equal("Ingrese Estado", ep.GetType().GetMethod("GetError").Invoke(ep, new object[] { Campo<Control>(frm, "rdgEstado") }));
+                Assert.Equal(0, Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From TSP_Conductor Where Nombres = @v0", nombre)));
+            }
+            finally { Cierra(menu); }
+        }
     }
 }
