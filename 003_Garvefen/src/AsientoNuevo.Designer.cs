@@ -414,16 +414,6 @@ namespace Garvefen
             this.cmbProyecto.Size = new System.Drawing.Size(160, 20);
             this.cmbSucursal.Size = new System.Drawing.Size(160, 20);
             this.txtError.Size = new System.Drawing.Size(160, 20);
-            Disposicion.EnFilas(this, 0, 800,
-                this.label1, this.dtFecha, this.label2, this.txtCodigo, this.label3, this.cmbTipo,
-                null, this.label4, this.txtNumero, this.label6, this.cmbPersona, this.lblCheque, this.txtCheque,
-                null, this.label7, this.txtDescripcion, this.label5, this.cmbMoneda, lblSucursal, this.cmbSucursal,
-                null, this.label10, this.cmbProyecto, this.label11, this.cmbSubProyecto, lblCiudad, this.cmbCiudad,
-                null, lblFechaReg, this.cmbFechaReg, lblNotas, this.txtNotas, this.lblAnulado, this.lblUsuario,
-                null, this.btCheque, this.btPlanCuenta, this.btSaldo, this.btNumero, this.btDigitalizacion, this.btDescrip, this.btAuditoria,
-                null, this.grdAsiento,
-                null, this.txtTotalD, this.txtTotalH, this.txtError, this.txtIdAsiento, this.dtFechaIngreso, this.txtValDolar);
-            this.AutoScroll = true;
             this.barraDato1.Name = "barraDato1";
             this.barraDato1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barraDato1.DataSource = this.cdsAsiento;
@@ -439,6 +429,16 @@ namespace Garvefen
             this.barraDato1.VisibleImprimir = true;
             this.barraDato1.VisibleNuevo = true;
             this.Controls.Add(this.barraDato1);
+            Disposicion.EnFilas(this, 0, 800,
+                this.label1, this.dtFecha, this.label2, this.txtCodigo, this.label3, this.cmbTipo,
+                null, this.label4, this.txtNumero, this.label6, this.cmbPersona, this.lblCheque, this.txtCheque,
+                null, this.label7, this.txtDescripcion, this.label5, this.cmbMoneda, lblSucursal, this.cmbSucursal,
+                null, this.label10, this.cmbProyecto, this.label11, this.cmbSubProyecto, lblCiudad, this.cmbCiudad,
+                null, lblFechaReg, this.cmbFechaReg, lblNotas, this.txtNotas, this.lblAnulado, this.lblUsuario,
+                null, this.btCheque, this.btPlanCuenta, this.btSaldo, this.btNumero, this.btDigitalizacion, this.btDescrip, this.btAuditoria,
+                null, this.grdAsiento,
+                null, this.txtTotalD, this.txtTotalH, this.txtError, this.txtIdAsiento, this.dtFechaIngreso, this.txtValDolar);
+            this.AutoScroll = true;
             this.barraDato1.Borrar += this.barraDato1_Borrar;
             this.barraDato1.Restaurar += this.barraDato1_Restaurar;
             this.barraDato1.Refresca += this.barraDato1_Refresca;

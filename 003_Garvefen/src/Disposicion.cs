@@ -13,7 +13,8 @@ namespace Garvefen
     {
         /// <summary>
         /// Adds controles to padre one after another from left to right, from y down, in rows that wrap at ancho (a null starts
-        /// a new row; a label stays on the row of the control after it), each with its margins; returns the y below the last row.
+        /// a new row; a label stays on the row of the control after it), each with its margins, behind the controls padre holds;
+        /// returns the y below the last row.
         /// </summary>
         internal static int EnFilas(Control padre, int y, int ancho, params Control[] controles)
         {
@@ -43,6 +44,8 @@ namespace Garvefen
                 // A label's text stands level with the text of the box beside it.
                 c.Location = new Point(x + c.Margin.Left, y + Math.Max(c.Margin.Top, c is Label ? 6 : 0));
                 padre.Controls.Add(c);
+                // Behind what padre already holds: a navigation bar docked at its edge stays over the rows that scroll under it.
+                c.SendToBack();
                 x += c.Margin.Horizontal + c.Width;
                 alto = Math.Max(alto, c.Bottom - y + c.Margin.Bottom);
             }

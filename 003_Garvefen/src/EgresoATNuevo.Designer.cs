@@ -362,8 +362,6 @@ namespace Garvefen
             enFilas.Add(this.btComprobante);
             enFilas.Add(this.btRetCree);
             enFilas.Add(this.btRetIca);
-            Disposicion.EnFilas(this, 0, 800, enFilas.ToArray());
-            this.AutoScroll = true;
             this.barraDato1.Name = "barraDato1";
             this.barraDato1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barraDato1.DataSource = this.cdsRetencion;
@@ -379,6 +377,8 @@ namespace Garvefen
             this.barraDato1.VisibleImprimir = true;
             this.barraDato1.VisibleNuevo = true;
             this.Controls.Add(this.barraDato1);
+            Disposicion.EnFilas(this, 0, 800, enFilas.ToArray());
+            this.AutoScroll = true;
             this.btFacturaElectronica.Click += this.btFacturaElectronica_Click;
             this.cdsRegion.BeforeFill += this.cdsRegion_BeforeFill;
             this.Load += this.Egreso_Load;

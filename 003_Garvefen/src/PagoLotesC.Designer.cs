@@ -527,8 +527,6 @@ namespace Garvefen
             enFilas.Add(this.btAuditoria);
             enFilas.Add(this.btDeposito);
             enFilas.Add(this.ultraButton1);
-            Disposicion.EnFilas(this, 0, 800, enFilas.ToArray());
-            this.AutoScroll = true;
             this.barraDato1.Name = "barraDato1";
             this.barraDato1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barraDato1.DataSource = this.cdsPagoLote;
@@ -544,6 +542,8 @@ namespace Garvefen
             this.barraDato1.VisibleImprimir = true;
             this.barraDato1.VisibleNuevo = true;
             this.Controls.Add(this.barraDato1);
+            Disposicion.EnFilas(this, 0, 800, enFilas.ToArray());
+            this.AutoScroll = true;
             this.btRetencion.Click += this.btRetencion_Click;
             this.btRetencion.MouseDown += this.btRetencion_MouseDown;
             this.btFactura.Click += this.btFactura_Click;

@@ -869,8 +869,6 @@ namespace Garvefen
             this.txtCodigo.Size = new System.Drawing.Size(160, 20);
             enFilas.Add(this.txtCodigo);
             enFilas.Add(this.ultraButton1);
-            Disposicion.EnFilas(this, 0, 800, enFilas.ToArray());
-            this.AutoScroll = true;
             this.barraDato1.Name = "barraDato1";
             this.barraDato1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barraDato1.DataSource = this.cdsPagoLoteNeg;
@@ -886,6 +884,8 @@ namespace Garvefen
             this.barraDato1.VisibleImprimir = true;
             this.barraDato1.VisibleNuevo = true;
             this.Controls.Add(this.barraDato1);
+            Disposicion.EnFilas(this, 0, 800, enFilas.ToArray());
+            this.AutoScroll = true;
             this.btAsiento.MouseDown += this.btAsiento_MouseDown;
             this.btRetencion.Click += this.btRetencion_Click;
             this.btRetencion.MouseDown += this.btRetencion_MouseDown;

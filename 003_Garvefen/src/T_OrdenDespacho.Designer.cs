@@ -441,9 +441,9 @@ namespace Garvefen
             flujo3.Controls.AddRange(new System.Windows.Forms.Control[] { this.btContratos, this.btOrdenCliente, this.btTransportista, this.btConductor, this.btVehiculo, this.btGuiaRemision, this.btDescuento, this.btExtraCosto, this.simpleButton1, this.simpleButton2, this.simpleButton3, this.btAuditoria, this.lblContabilizado });
             this.groupBox3.Controls.Add(flujo3);
             this.ClientSize = new System.Drawing.Size(1030, 620);
+            this.Controls.Add(this.barraDato1);
             Disposicion.EnFilas(this, 0, 1030, this.groupBox1, this.grdContrato, this.groupBox3, this.grdDetalle);
             this.AutoScroll = true;
-            this.Controls.Add(this.barraDato1);
             this.Name = "T_OrdenDespacho";
             this.Text = "Orden de Despacho";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.T_OrdenDespacho_FormClosing);
