@@ -10,7 +10,18 @@ namespace DevExpress.XtraEditors
         internal NavigatorButton(NavigatorButtonType buttonType, string text)
         {
             ButtonType = buttonType;
-            Control = new Button { Text = text, Width = 28, Height = 20, Font = new System.Drawing.Font("Tahoma", 7F), Margin = new Padding(0), Tag = this };
+            Control = new SmallButton { Text = text, Width = 14, Height = 20, Font = new System.Drawing.Font("Tahoma", 6F), Margin = new Padding(0), Tag = this };
+        }
+
+        // As small as DevExpress's, so the eleven fit a grid 158 pixels wide: its text is drawn with no padding, so it is not cut.
+        private class SmallButton : Button
+        {
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                ControlPaint.DrawButton(e.Graphics, ClientRectangle, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : System.Drawing.SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+            }
         }
 
         public NavigatorButtonType ButtonType { get; }

@@ -68,13 +68,39 @@ namespace DevExpress.XtraGrid
             Grid.MouseDown += (s, e) =>
             {
                 if (!Grid.ContainsFocus) Grid.Focus();
-                DataGridView.HitTestInfo hit = Grid.HitTest(e.X, e.Y);
-                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && FirstColumn != null)
-                    Grid.CurrentCell = Grid.Rows[hit.RowIndex].Cells[FirstColumn.Index];
+                pressed = Grid.HitTest(e.X, e.Y);
+                clicked = null;
+                if (pressed.Type == DataGridViewHitTestType.RowHeader && pressed.RowIndex >= 0 && FirstColumn != null)
+                    Grid.CurrentCell = Grid.Rows[pressed.RowIndex].Cells[FirstColumn.Index];
             };
             Grid.DoubleClick += (s, e) => OnDoubleClick(e);
-            Grid.Click += (s, e) => OnClick(e);
+            // A click that the cell's editor takes (a check box it toggles, a cell it opens) stays in the cell, as in DevExpress: the
+            // grid's Click comes once the DataGridView is done with the press, and only when the clicked cell shows no editor.
+            Grid.Click += (s, e) => clicked = e;
+            Grid.MouseUp += (s, e) =>
+            {
+                System.EventArgs click = clicked;
+                clicked = null;
+                DataGridViewCell cell = Grid.CurrentCell;
+                bool edited = Grid.IsCurrentCellInEditMode && pressed?.Type == DataGridViewHitTestType.Cell
+                    && cell.RowIndex == pressed.RowIndex && cell.ColumnIndex == pressed.ColumnIndex;
+                if (click != null && !edited) OnClick(click);
+            };
+            // A check box toggled by a click reaches its row at once (mono's check box cell keeps it until the edit ends); one
+            // whose editor was refused (ShowingEditor) shows its row's value again.
+            Grid.CellContentClick += (s, e) =>
+            {
+                IDataGridViewEditingCell check = Grid.CurrentCell as IDataGridViewEditingCell;
+                if (check == null || Grid.EditingControl != null) return;
+                if (Grid.IsCurrentCellInEditMode) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                else check.EditingCellValueChanged = false;
+                Grid.InvalidateCell(Grid.CurrentCell);
+            };
         }
+
+        // The cell a press of the mouse fell on, and the DataGridView's click of that press until it is over.
+        private DataGridView.HitTestInfo pressed;
+        private System.EventArgs clicked;
 
         public ControlNavigator EmbeddedNavigator { get; }
 
@@ -311,10 +337,15 @@ namespace DevExpress.XtraGrid
             (mainView as ColumnView)?.Attach();
         }
 
-        // A lookup column shows the display text of its value.
+        // A lookup column shows the display text of its value; a computed column shows the value its expression gives.
         private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            RepositoryItemLookUpEditBase lookUp = (Grid.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit as RepositoryItemLookUpEditBase;
+            GridColumn column = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (column != null && column.Unbound && e.RowIndex >= 0)
+            {
+                e.Value = (mainView as ColumnView)?.GetRowCellValue(e.RowIndex, column);
+            }
+            RepositoryItemLookUpEditBase lookUp = column?.ColumnEdit as RepositoryItemLookUpEditBase;
             string text = lookUp?.GetDisplayText(e.Value);
             if (text != null)
             {
@@ -326,10 +357,19 @@ namespace DevExpress.XtraGrid
         // Rebinds the DataGridView with the view's columns and options (they change only while it is unbound and has no new row).
         internal void Bind()
         {
-            if (initializing)
+            // Making a column may touch the form's binding context for the first time, which binds again: a grid's columns are made once.
+            if (initializing || binding)
             {
                 return;
             }
+            binding = true;
+            try { BindColumns(); } finally { binding = false; }
+        }
+
+        private bool binding;
+
+        private void BindColumns()
+        {
             Grid.DataSource = null;
             (mainView as ColumnView)?.LayoutColumns();
             (mainView as ColumnView)?.ApplyOptions();

@@ -1,4 +1,6 @@
 // Stands in for DevExpress.XtraGrid.Columns.GridColumn: a field of the view's rows, shown as a DataGridView column while Visible.
+using System.ComponentModel;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -135,6 +137,65 @@ namespace DevExpress.XtraGrid.Columns
             return Caption;
         }
 
+        // A computed column (UnboundType set) shows no field of the source: its value is its UnboundExpression over the row's fields.
+        internal bool Unbound
+        {
+            get { return UnboundType != DevExpress.Data.UnboundColumnType.Bound; }
+        }
+
+        // A table of one row with the source's fields and the expression, in System.Data's syntax, that computes the column from them.
+        private DataTable unboundRow;
+        private object unboundList;
+
+        internal object UnboundValue(object row)
+        {
+            CurrencyManager cm = View?.GridControl?.Manager;
+            if (cm == null || UnboundExpression == "")
+            {
+                return null;
+            }
+            PropertyDescriptorCollection fields = cm.GetItemProperties();
+            try
+            {
+                if (unboundRow == null || unboundList != cm.List)
+                {
+                    unboundRow = null;
+                    DataTable table = new DataTable();
+                    foreach (PropertyDescriptor field in fields)
+                    {
+                        table.Columns.Add(field.Name, System.Nullable.GetUnderlyingType(field.PropertyType) ?? field.PropertyType);
+                    }
+                    table.Columns.Add("UnboundExpression", UnboundDataType, UnboundExpression);
+                    unboundRow = table;
+                    unboundList = cm.List;
+                }
+                unboundRow.Rows.Clear();
+                DataRow values = unboundRow.Rows.Add(fields.Cast<PropertyDescriptor>().Select(f => f.GetValue(row) ?? System.DBNull.Value).ToArray());
+                object value = values["UnboundExpression"];
+                return value == System.DBNull.Value ? null : value;
+            }
+            catch (System.Exception e) when (e is DataException || e is System.ArgumentException || e is System.InvalidCastException)
+            {
+                return null;
+            }
+        }
+
+        private System.Type UnboundDataType
+        {
+            get
+            {
+                switch (UnboundType)
+                {
+                    case DevExpress.Data.UnboundColumnType.Integer: return typeof(int);
+                    case DevExpress.Data.UnboundColumnType.Decimal: return typeof(decimal);
+                    case DevExpress.Data.UnboundColumnType.DateTime: return typeof(System.DateTime);
+                    case DevExpress.Data.UnboundColumnType.String: return typeof(string);
+                    case DevExpress.Data.UnboundColumnType.Boolean: return typeof(bool);
+                    default: return typeof(object);
+                }
+            }
+        }
+
         internal DataGridViewColumn CreateGridColumn()
         {
             // A field of yes/no values shows and toggles as a check box, as the grid's default editor for it does.
@@ -143,7 +204,7 @@ namespace DevExpress.XtraGrid.Columns
             editorReadOnly = column.ReadOnly;
             column.ReadOnly = ReadOnlyCells;
             column.Name = Name ?? fieldName;
-            column.DataPropertyName = fieldName;
+            column.DataPropertyName = Unbound ? "" : fieldName;
             column.HeaderText = Caption;
             column.Width = width;
             column.DefaultCellStyle.Format = DisplayFormat.FormatString;

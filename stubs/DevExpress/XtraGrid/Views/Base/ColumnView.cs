@@ -97,6 +97,11 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 return null;
             }
+            GridColumn column = Columns[fieldName];
+            if (column != null && column.Unbound)
+            {
+                return column.UnboundValue(row);
+            }
             DataRowView rowView = row as DataRowView;
             if (rowView != null)
             {
@@ -127,6 +132,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object row = GetRow(rowHandle);
             DataRowView rowView = row as DataRowView;
+            // A computed column takes no value.
+            if (Columns[fieldName]?.Unbound == true)
+            {
+                return;
+            }
             if (rowView != null)
             {
                 // A column whose field the source lacks holds no value, as in DevExpress: writing it changes nothing.
@@ -144,11 +154,21 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 return;
             }
-            // The cell being edited shows the value written into its row (else ending the edit would write its old text back).
+            // The cell being edited shows the value written into its row (else ending the edit would write its old text back); a
+            // check box, which has no editing control, ends its edit and shows the row's value.
             DataGridViewCell cell = GridControl?.Grid.CurrentCell;
             if (cell != null && cell.IsInEditMode && cell.RowIndex == rowHandle && cell.OwningColumn.DataPropertyName == fieldName)
             {
-                GridControl.Grid.RefreshEdit();
+                if (GridControl.Grid.EditingControl != null)
+                {
+                    GridControl.Grid.RefreshEdit();
+                }
+                else
+                {
+                    GridControl.Grid.CancelEdit();
+                    ((IDataGridViewEditingCell)cell).EditingCellValueChanged = false;
+                    GridControl.Grid.InvalidateCell(cell);
+                }
             }
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns[fieldName], value));
         }
@@ -317,9 +337,10 @@ namespace DevExpress.XtraGrid.Views.Base
             Manager?.CancelCurrentEdit();
         }
 
+        // Shows the source's current values (the rows and the move under way stay as they are).
         public void RefreshData()
         {
-            Manager?.Refresh();
+            GridControl?.Grid.Invalidate();
         }
 
         public void RefreshRow(int rowHandle)
