@@ -80,11 +80,11 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
         }
 
-        // A click on a cell of the grid (column -1: the row's header), as the mouse gives it.
+        // A click on the middle of a cell of the grid (column -1: the row's header), as the mouse gives it.
         static void Clic(DataGridView dgv, int columna, int fila)
         {
             var celda = dgv.GetCellDisplayRectangle(columna, fila, false);
-            var clic = new MouseEventArgs(MouseButtons.Left, 1, celda.X + 4, celda.Y + 4, 0);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, celda.X + celda.Width / 2, celda.Y + celda.Height / 2, 0);
             Raise(dgv, "OnMouseDown", clic);
             Raise(dgv, "OnClick", clic);
             Raise(dgv, "OnMouseClick", clic);

@@ -14,7 +14,7 @@ namespace Garvefen.Tests
     /// The point of sale, transfers, production plan, payroll data entry and updater (issue 18) on the SQL Server
     /// stand-in (scripts/start-services.sh), under xvfb-run.
     /// </summary>
-    public class PosTests
+    public partial class PosTests
     {
         static T Campo<T>(object o, string nombre)
         {
