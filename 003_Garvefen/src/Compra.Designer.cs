@@ -3050,6 +3050,7 @@ base.Dispose(disposing);
             this.colSubTotal.FieldName = "SubTotal";
             this.colSubTotal.OptionsColumn.AllowEdit = false;
             this.colSubTotal.OptionsColumn.ReadOnly = true;
+            this.colSubTotal.UnboundExpression = "[Cantidad] * [Precio] * (1. - [DescuentoPorc]/100.0)";
             this.colSubTotal.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
 
             this.colCostoPromedio.Caption = "CostoPromedio";

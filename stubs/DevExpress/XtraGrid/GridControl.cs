@@ -277,12 +277,40 @@ namespace DevExpress.XtraGrid
         private void NewItemRow_Click(DataGridViewColumn column)
         {
             ColumnView view = mainView as ColumnView;
-            if (view == null || Grid.ReadOnly)
+            if (view == null || Grid.ReadOnly || !TakeKeyboard())
             {
                 return;
             }
             view.AddNewRow();
             view.EditFocusedRow(column);
+        }
+
+        // The grid takes the keyboard first, as a click on DevExpress's grid gives it. The box it leaves is validated: an exception
+        // its handlers let out ends the click there and is shown as the program shows one (mono would leave the keyboard in that
+        // box for good), and the grid has the keyboard all the same, also once that dialog is closed (mono disables the windows
+        // under it and activates none of them again).
+        private bool TakeKeyboard()
+        {
+            try
+            {
+                Grid.Select();
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                System.EventHandler back = null;
+                back = (s, a) =>
+                {
+                    if (!Grid.Enabled) return;
+                    Grid.EnabledChanged -= back;
+                    ((Form)TopLevelControl).Activate();
+                    Grid.Select();
+                };
+                Grid.EnabledChanged += back;
+                Grid.Select();
+                Application.OnThreadException(e);
+                return false;
+            }
         }
 
         // Empties the filter row's boxes: every row shows again.
