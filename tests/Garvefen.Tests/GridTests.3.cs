@@ -141,12 +141,7 @@ namespace Garvefen.Tests
             {
                 Responde(DialogResult.OK, () =>
                 {
-                    var frm = PosDetrasDeLaLicencia(menu);
-                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevoPVP").PerformClick();
-                    Application.DoEvents();
-                    Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = idCliente);
-                    Campo<Control>(frm, "grdCompra").Focus();
-                    Valida(frm, "cmbCliente");
+                    var frm = TicketNuevo(menu, idCliente);
                     var grv = Campo<GridView>(frm, "grvCompra");
                     foreach (var linea in new[] { new object[] { "ACOMPRA1", 2.0 }, new object[] { "ACOMPRA2", 3.0 } })
                     {

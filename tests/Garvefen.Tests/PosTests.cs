@@ -332,6 +332,18 @@ namespace Garvefen.Tests
             return frm;
         }
 
+        // A new ticket (Nuevo) of the customer, picked in its box, which is left: leaving validates it (the customer's defaults are taken).
+        static CompraPosN TicketNuevo(MenuGarvefen menu, int idCliente)
+        {
+            var frm = PosDetrasDeLaLicencia(menu);
+            Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevoPVP").PerformClick();
+            Application.DoEvents();
+            Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = idCliente);
+            Campo<Control>(frm, "grdCompra").Focus();
+            Valida(frm, "cmbCliente");
+            return frm;
+        }
+
         [Fact]
         public void CompraPosN_TicketDeDosArticulosSeGrabaYSeLee()
         {
@@ -345,13 +357,7 @@ namespace Garvefen.Tests
             {
                 var mensajes = Responde(DialogResult.OK, () =>
                 {
-                    var frm = PosDetrasDeLaLicencia(menu);
-                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevoPVP").PerformClick();
-                    Application.DoEvents();
-                    Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = idCliente);
-                    // Leaving the box validates it (the customer's defaults are taken).
-                    Campo<Control>(frm, "grdCompra").Focus();
-                    Valida(frm, "cmbCliente");
+                    var frm = TicketNuevo(menu, idCliente);
                     // The voucher kind (an invoice): leaving its box gives the ticket its tax support (SeteoG FCCCTL, FCCCTL12).
                     Escribe(frm, "cmbComprobante1", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = 15);
                     Valida(frm, "cmbComprobante1");
@@ -393,12 +399,7 @@ namespace Garvefen.Tests
             {
                 Responde(DialogResult.OK, () =>
                 {
-                    var frm = PosDetrasDeLaLicencia(menu);
-                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevoPVP").PerformClick();
-                    Application.DoEvents();
-                    Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = idCliente);
-                    Campo<Control>(frm, "grdCompra").Focus();
-                    Valida(frm, "cmbCliente");
+                    var frm = TicketNuevo(menu, idCliente);
                     Escribe(frm, "cmbComprobante1", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = 15);
                     Valida(frm, "cmbComprobante1");
                     // The code is typed on the line (in other case): the lookup finds its one item.
