@@ -100,7 +100,12 @@ namespace Garvefen.Tests
             Escribe(frm, "cmbCiudad", idCiudad);
             foreach (var c in new[] { "txtDireccion", "txtTelefono", "txtConvencional", "txtCelular", "txtOtro", "txtCorreo" })
                 Escribe(frm, c, "0991234567");
-            Escribe(frm, "rdgEstado", 2);
+            // "Revisado" picked where the user sees it: inside the state's box.
+            var revisado = Campo<Control>(frm, "rdgEstado").Controls.Cast<RadioButton>().Single(r => r.Text == "Revisado");
+            Assert.True(revisado.Parent.ClientRectangle.Contains(revisado.Bounds), revisado.Bounds.ToString());
+            revisado.Focus();
+            revisado.PerformClick();
+            frm.SelectNextControl(revisado.Parent, true, true, true, true);
         }
 
         [Fact]

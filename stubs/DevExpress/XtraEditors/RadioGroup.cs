@@ -80,12 +80,24 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        // As DevExpress's with no number of columns set: the items share the box, in as many rows as its height holds and in
+        // columns of equal width (a wrapping flow would push the items past a short box's edge, where no click reaches them).
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            int n = Controls.Count, filas = Math.Max(1, Math.Min(n, ClientSize.Height / 20)), columnas = Math.Max(1, (n + filas - 1) / filas);
+            for (int i = 0; i < n; i++)
+            {
+                Controls[i].SetBounds(i % columnas * ClientSize.Width / columnas, i / columnas * ClientSize.Height / filas,
+                    ClientSize.Width / columnas, ClientSize.Height / filas);
+            }
+        }
+
         private void Fill()
         {
             Controls.Clear();
             foreach (var item in Properties.Items)
             {
-                RadioButton button = new RadioButton { Text = item.Description, AutoSize = true };
+                RadioButton button = new RadioButton { Text = item.Description };
                 button.CheckedChanged += (s, e) =>
                 {
                     if (((RadioButton)s).Checked)
