@@ -21,3 +21,24 @@ CREATE TABLE IF NOT EXISTS facturacion.auditoriatiempo (
   pantalla varchar,
   fecha timestamp DEFAULT getdate()
 );
+-- The columns a screen saves empty (its data set writes them all, also when it saves a row again) and then reads as set, which
+-- SQL Server's schema gives a default: each yes/no column of an entry and its lines (Asientos: Bloquear, Borrar, ...) and of a
+-- campaign and its payments (Campañas) is no, and a campaign's Fecha (which no control writes) is the day it is made.
+CREATE OR REPLACE FUNCTION facturacion.valores_por_omision() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  NEW := jsonb_populate_record(NEW, (SELECT coalesce(jsonb_object_agg(a.attname, false), '{}') FROM pg_attribute a
+    WHERE a.attrelid = TG_RELID AND a.attnum > 0 AND NOT a.attisdropped AND a.atttypid = 'boolean'::regtype
+      AND to_jsonb(NEW) -> a.attname::text = 'null'::jsonb));
+  IF TG_TABLE_NAME = 'bi_campaniapadre' THEN
+    NEW.fecha := coalesce(NEW.fecha, CASE WHEN TG_OP = 'UPDATE' THEN OLD.fecha END, current_date);
+  END IF;
+  RETURN NEW;
+END $$;
+DO $$
+DECLARE t varchar;
+BEGIN
+  FOREACH t IN ARRAY ARRAY['contabilidad.asiento', 'contabilidad.asientodetalle', 'facturacion.bi_campaniapadre', 'facturacion.bi_campaniapago'] LOOP
+    EXECUTE format('DROP TRIGGER IF EXISTS valores_por_omision ON %s', t);
+    EXECUTE format('CREATE TRIGGER valores_por_omision BEFORE INSERT OR UPDATE ON %s FOR EACH ROW EXECUTE FUNCTION facturacion.valores_por_omision()', t);
+  END LOOP;
+END $$;

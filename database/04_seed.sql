@@ -5,14 +5,22 @@ VALUES ('Empresa Demo', true, 'Contabilidad', 'Facturacion', 'Personal', '127.0.
 -- The user the settings name (Garvefen.exe.config, Usuario), level 1.
 INSERT INTO empresa.usuario (nombre, iniciales, sexo, clave, idgrupo) VALUES ('ADMIN', 'ADM', 1, '', 1);
 
--- Rights of level 1 (n_1) on the screens' codes: every right, except voiding transfers (0409 Anular).
+-- Rights of level 1 (n_1): every right Acceso reads (but the two that narrow editing to the day: EditarSoloDia, EditarDiaIngreso),
+-- on every code the screens pass to it (Compra's and Punto de venta's by document type), except voiding transfers (0409 Anular).
 INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
 SELECT s.padre || '-' || r.nombre, s.padre, r.nombre, r.nombre, 2, NOT (s.padre = '0409' AND r.nombre = 'Anular')
-FROM (VALUES ('0409'), ('0410A'), ('0410PA'), ('0417'), ('0418'), ('042302'), ('0428C'), ('0428D'), ('051909'), ('051911')) s(padre),
-     (VALUES ('Nuevo'), ('Editar'), ('Eliminar'), ('Anular'), ('Recuperar'), ('CambiarPeriodo'), ('Buscar'), ('Imprimir')) r(nombre);
+FROM (VALUES ('01'), ('0302'), ('030401'), ('030402'), ('0401'), ('0402'), ('0403'), ('0404'), ('0405'), ('0406'), ('0407'), ('0408'),
+             ('0409'), ('04090L9'), ('0410A'), ('0410PA'), ('0417'), ('0418'), ('042302'), ('042R1'), ('042R2'), ('042R3'), ('042R4'),
+             ('042R9'), ('042RD1'), ('0425V'), ('0428C'), ('0428D'), ('0431'), ('0432'), ('051909'), ('051911'), ('MP01'), ('MP03'),
+             ('MP04'), ('MR01')) s(padre),
+     (VALUES ('ActualizaPrecio'), ('Anular'), ('Auditoria'), ('Autorizacion'), ('AutorizarModificaciones'), ('AutorizarTransformaciones'),
+             ('Buscar'), ('CambiarDescuento'), ('CambiarFecha'), ('CambiarGrupo'), ('CambiarNumeracion'), ('CambiarPeriodo'),
+             ('CambiarPrecio'), ('CrearAsiento'), ('EditaImpresa'), ('Editar'), ('EditarCuentaCodigo'), ('EditarCuentaNombre'),
+             ('Eliminar'), ('GrabaCero'), ('Imprimir'), ('ImprimirCheque'), ('ImprimirRetencion'), ('Imprimirsoloclicderecho'),
+             ('ListaPrecios'), ('MostrarDia'), ('Nuevo'), ('ReImprimir'), ('Recuperar'), ('Retencion'), ('Transformacion')) r(nombre);
 
 -- Company settings; no licence is shipped (ContadorLicencia, Usuarios empty), so the user licence audit refuses.
-INSERT INTO contabilidad.seteo (ruc) VALUES ('0000000000001');
+INSERT INTO contabilidad.seteo (empresa, ruc) VALUES ('Empresa Demo', '0000000000001');
 
 -- SeteoG settings the start and its first screens read.
 INSERT INTO contabilidad.seteog (codigo, nombre, activado, valor, idempresa) VALUES

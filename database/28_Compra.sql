@@ -465,3 +465,12 @@ RETURNS void LANGUAGE plpgsql AS $$
 BEGIN
   NULL;
 END $$;
+
+-- Exec CompraClienteVerifica idTipoFactura (Compra's and Punto de venta's Verifica, on a document saved with no customer):
+-- the message put on the customer box, '' to let the document through. A type with an SRI voucher code
+-- (CompraNumero.Codigo: invoice, credit note, purchase ...) goes to the SRI under its customer's or supplier's id and needs one.
+CREATE OR REPLACE FUNCTION facturacion.compraclienteverifica(p_idtipofactura integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN EXISTS (SELECT 1 FROM facturacion.compranumero n WHERE n.idtipofactura = p_idtipofactura AND coalesce(trim(n.codigo), '') <> '')
+              THEN 'Ingrese Cliente' ELSE '' END::varchar
+$$;
