@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using Garvefen;
 using Xunit;
@@ -10,37 +11,44 @@ namespace Garvefen.Tests
     public partial class ContaTests
     {
         /// <summary>
-        /// A debit and a credit of 25.50, each typed into a new line (the account's code, the amount, the project and the
-        /// sub-project a fresh database offers), balanced and saved; the lines read back.
+        /// Asientos opened from the menu, Nuevo, and a debit and a credit of 25.50, each typed into a new line (the account's code,
+        /// the amount, the project and the sub-project a fresh database offers), balanced and saved; the messages shown from Nuevo on.
         /// </summary>
+        static Form DosLineasGrabadas(MenuGarvefen menu, string nombre, List<string> mensajes)
+        {
+            int idCliente = Cliente(nombre, false);
+            // Opening on a database with no entry yet says so; what counts is from Nuevo on.
+            var frm = AbreDesdeMenu(menu, "Asientos", new List<string>());
+            var bar = Campo<Control>(frm, "barraDato1");
+            mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
+            Escribe(frm, "cmbPersona", idCliente);
+            Escribe(frm, "cmbTipo", 1);
+            var grd = Campo<GridControl>(frm, "grdAsiento");
+            // The screen adds Debe and Haber of every line (an empty one throws): the user types both.
+            foreach (var linea in new[] { new[] { nombre + "D", "25.50", "0" }, new[] { nombre + "H", "0", "25.50" } })
+            {
+                Grilla.Teclea(grd, "idCuenta", linea[0], true);
+                Grilla.Teclea(grd, "Debe", linea[1], false);
+                Grilla.Teclea(grd, "Haber", linea[2], false);
+                Grilla.Teclea(grd, "idProyecto", "Matriz", false);
+                Grilla.Teclea(grd, "idSubProyecto", "Matriz", false);
+            }
+            mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
+            return frm;
+        }
+
+        /// <summary>The entry's two lines typed into the grid, saved; the lines read back.</summary>
         [Fact]
         public void Asientos_DosLineasTecleadasEnLaGrilla_SeGrabanCuadradas()
         {
             string nombre = Unico("AT");
             int idDebe = Cuenta(nombre + "D"), idHaber = Cuenta(nombre + "H");
-            int idCliente = Cliente(nombre, false);
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
-                // Opening on a database with no entry yet says so; what counts is from Nuevo on.
-                var frm = AbreDesdeMenu(menu, "Asientos", new List<string>());
                 var mensajes = new List<string>();
-                var bar = Campo<System.Windows.Forms.Control>(frm, "barraDato1");
-                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
-                Escribe(frm, "cmbPersona", idCliente);
-                Escribe(frm, "cmbTipo", 1);
-                var grd = Campo<GridControl>(frm, "grdAsiento");
-                // The screen adds Debe and Haber of every line (an empty one throws): the user types both.
-                foreach (var linea in new[] { new[] { nombre + "D", "25.50", "0" }, new[] { nombre + "H", "0", "25.50" } })
-                {
-                    Grilla.Teclea(grd, "idCuenta", linea[0], true);
-                    Grilla.Teclea(grd, "Debe", linea[1], false);
-                    Grilla.Teclea(grd, "Haber", linea[2], false);
-                    Grilla.Teclea(grd, "idProyecto", "Matriz", false);
-                    Grilla.Teclea(grd, "idSubProyecto", "Matriz", false);
-                }
-                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
+                var frm = DosLineasGrabadas(menu, nombre, mensajes);
 
                 Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
                 int idAsiento = Convert.ToInt32(Escalar("Contabilidad", "Select Max(idAsiento) From AsientoDetalle Where idCuenta = @v0", idDebe));

@@ -18,8 +18,10 @@ namespace Garvefen.Tests
             string u = Unico("CA");
             int idCiudad = Convert.ToInt32(Escalar("Insert Into ClienteCiudad (Ciudad) Values (@v0) Select SCOPE_IDENTITY()", u));
             int idMarca = Convert.ToInt32(Escalar("Insert Into BI_Marca (Marca) Values (@v0) Select SCOPE_IDENTITY()", u));
-            int idAC = Convert.ToInt32(Escalar("Insert Into BI_AgenciaContacto (Contacto, idMarca) Values ('Agencia ' + @v0, @v1) Select SCOPE_IDENTITY()", u, idMarca));
-            int idEC = Convert.ToInt32(Escalar("Insert Into BI_EmpresaContacto (Contacto, idMarca) Values ('Empresa ' + @v0, @v1) Select SCOPE_IDENTITY()", u, idMarca));
+            int idAgencia = Convert.ToInt32(Escalar("Insert Into BI_Agencia (Agencia) Values ('Agencia ' + @v0) Select SCOPE_IDENTITY()", u));
+            int idEmpresa = Convert.ToInt32(Escalar("Insert Into BI_Empresa (Empresa) Values ('Empresa ' + @v0) Select SCOPE_IDENTITY()", u));
+            int idAC = Convert.ToInt32(Escalar("Insert Into BI_AgenciaContacto (Contacto, idMarca, idAgencia) Values ('Agencia ' + @v0, @v1, @v2) Select SCOPE_IDENTITY()", u, idMarca, idAgencia));
+            int idEC = Convert.ToInt32(Escalar("Insert Into BI_EmpresaContacto (Contacto, idMarca, idEmpresa) Values ('Empresa ' + @v0, @v1, @v2) Select SCOPE_IDENTITY()", u, idMarca, idEmpresa));
             int idAEC = Convert.ToInt32(Escalar("Insert Into BI_MarcaAEC (idMarca, idAgenciaContacto, idEmpresaContacto) Values (@v0, @v1, @v2) Select SCOPE_IDENTITY()", idMarca, idAC, idEC));
             Escalar("Insert Into BI_CampaniaPadre (Campania, idMarcaAEC, Fecha, FechaIngreso) Values (@v0 + ' anterior', @v1, GetDate(), GetDate())", u, idAEC);
             var menu = new MenuGarvefen();
@@ -46,20 +48,22 @@ namespace Garvefen.Tests
                 int idPadre = Convert.ToInt32(Escalar("Select idCampaniaPadre From BI_CampaniaPadre Where Campania = @v0 And idMarcaAEC = @v1 And idCiudad = @v2", u, idAEC, idCiudad));
 
                 // Its payments, in the screen that its "Forma de Pago" button opens on the campaign (its refresh reads the
-                // contract's first payment, as its comment says: one is there already).
+                // contract's first payment, as its comment says: one is there already), with its header (the campaign's day).
                 Escalar("Insert Into BI_CampaniaPago (idCampaniaPadre, Fecha, Valor) Values (@v0, GetDate(), 100)", idPadre);
-                Responde(() => Campo<SimpleButton>(frm, "btPago").PerformClick());
+                mensajes = Responde(() => Campo<SimpleButton>(frm, "btPago").PerformClick());
                 var pago = Application.OpenForms.OfType<BI_CampaniaPago>().Last();
+                Assert.Contains("Fecha :", Campo<Control>(pago, "txtNotas").Text);
                 var barP = Campo<Control>(pago, "barraDato1");
-                Responde(() => Pulsa(barP, "sbtEditar"));
-                var grv = Campo<GridView>(pago, "grvPrecios");
-                foreach (var valor in new[] { 300.0, 200.0 })
+                mensajes.AddRange(Responde(() => Pulsa(barP, "sbtEditar")));
+                // Typed by the user (ADMIN: Promesa Pago and Valor are editable with its rights), each into a new line.
+                var grd = Campo<DevExpress.XtraGrid.GridControl>(pago, "grdPrecios");
+                foreach (var valor in new[] { "300", "200" })
                 {
-                    grv.AddNewRow();
-                    grv.SetRowCellValue(grv.FocusedRowHandle, "Fecha", DateTime.Today);
-                    grv.SetRowCellValue(grv.FocusedRowHandle, "Valor", valor);
+                    Grilla.Teclea(grd, "Valor", valor, true);
+                    Grilla.Teclea(grd, "Fecha", DateTime.Today.ToShortDateString(), false);
                 }
-                Responde(() => Pulsa(barP, "sbtGrabar"));
+                mensajes.AddRange(Responde(() => Pulsa(barP, "sbtGrabar")));
+                Assert.Empty(mensajes);
                 Assert.Equal(3, Escalar("Select count(*) From BI_CampaniaPago Where idCampaniaPadre = @v0", idPadre));
                 Assert.Equal(600.0, Convert.ToDouble(Escalar("Select TotalPago From BI_CampaniaPadre Where idCampaniaPadre = @v0", idPadre)));
             }

@@ -21,12 +21,12 @@ namespace Garvefen.Tests
             if (bNueva)
             {
                 var celda = grd.Controls.OfType<Panel>().Where(p => p.Visible).SelectMany(p => p.Controls.OfType<Label>())
-                    .Single(l => ((DataGridViewColumn)l.Tag).DataPropertyName == campo);
+                    .First(l => ((DataGridViewColumn)l.Tag).DataPropertyName == campo);
                 celda.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(celda, new object[] { EventArgs.Empty });
                 Application.DoEvents();
             }
             else
-                dgv.CurrentCell = dgv.CurrentRow.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == campo);
+                dgv.CurrentCell = dgv.CurrentRow.Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == campo);
             Assert.Equal(campo, dgv.CurrentCell.OwningColumn.DataPropertyName);
             dgv.BeginEdit(true);
             dgv.EditingControl.Text = texto;

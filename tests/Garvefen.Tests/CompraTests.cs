@@ -111,15 +111,18 @@ namespace Garvefen.Tests
             return Convert.ToInt32(Escalar(stSql, codigo));
         }
 
-        /// <summary>A new document of the type with its customer, branch and tax support picked, as a user fills the header.</summary>
+        /// <summary>A new document of the type with its customer (none for 0), branch and tax support picked, as a user fills the header.</summary>
         static void Cabecera(Compra frm, int idCliente)
         {
             Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtNuevo");
             var cmbCliente = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbCliente");
-            cmbCliente.Focus();
-            cmbCliente.EditValue = idCliente;
-            Campo<Control>(frm, "grdCompra").Focus();
-            typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cmbCliente, new object[] { EventArgs.Empty });
+            if (idCliente > 0)
+            {
+                cmbCliente.Focus();
+                cmbCliente.EditValue = idCliente;
+                Campo<Control>(frm, "grdCompra").Focus();
+                typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cmbCliente, new object[] { EventArgs.Empty });
+            }
             var cmbSucursal = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbSucursal");
             cmbSucursal.Focus();
             cmbSucursal.EditValue = ((System.Data.DataView)cmbSucursal.Properties.DataSource)[0][0];

@@ -377,5 +377,106 @@ namespace Garvefen.Tests
             }
             finally { Cierra(menu); }
         }
+
+        /// <summary>An entry saved in Asientos, then Editar: its two lines changed to 40.00 and saved again.</summary>
+        [Fact]
+        public void Asientos_ElAsientoGrabadoSeEditaYSeGrabaOtraVez()
+        {
+            string nombre = Unico("AE");
+            int idDebe = Cuenta(nombre + "D");
+            Cuenta(nombre + "H");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = DosLineasGrabadas(menu, nombre, mensajes);
+                int idAsiento = Convert.ToInt32(Escalar("Contabilidad", "Select Max(idAsiento) From AsientoDetalle Where idCuenta = @v0", idDebe));
+                var bar = Campo<Control>(frm, "barraDato1");
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtEditar")));
+                var grd = Campo<DevExpress.XtraGrid.GridControl>(frm, "grdAsiento");
+                var dgv = grd.Controls.OfType<DataGridView>().Single();
+                foreach (var linea in new[] { new { fila = 0, campo = "Debe" }, new { fila = 1, campo = "Haber" } })
+                {
+                    dgv.CurrentCell = dgv.Rows[linea.fila].Cells[0];
+                    Grilla.Teclea(grd, linea.campo, "40", false);
+                }
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
+
+                Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
+                Assert.Equal("40:40:False:False", Convert.ToString(Escalar("Contabilidad",
+                    "Select Cast(Total As varchar) + ':' + Cast(TotalH As varchar) + ':' + Cast(Bloquear As varchar) + ':' + Cast(Borrar As varchar) From Asiento Where idAsiento = @v0", idAsiento)));
+                Assert.Equal("40:0|0:40", Convert.ToString(Escalar("Contabilidad",
+                    "Select string_agg(Cast(Debe As varchar) + ':' + Cast(Haber As varchar), '|' Order By Debe Desc) From AsientoDetalle Where idAsiento = @v0", idAsiento)));
+            }
+            finally { Cierra(menu); }
+        }
+
+        /// <summary>
+        /// Lista de reportes → Reportes on a report of the list whose file is in the folder the shipped setting DirReportes names (the
+        /// working folder's Reportes, as mono reads the setting's backslash under MONO_IOMAP=all): it reaches the file and hands it to the
+        /// system's report editor, which answers with the screen's own message where there is none.
+        /// </summary>
+        [Fact]
+        public void ListaDeReportes_Reportes_LlegaAlArchivoDeLaCarpetaDelAjuste()
+        {
+            string carpeta = Path.GetFullPath(System.Configuration.ConfigurationManager.AppSettings["DirReportes"].Replace('\\', '/'));
+            bool bNueva = !Directory.Exists(carpeta);
+            string reporte = Unico("RL") + ".rpt";
+            Directory.CreateDirectory(carpeta);
+            File.WriteAllText(Path.Combine(carpeta, reporte), "");
+            Escalar("Contabilidad", "Insert Into Reportes (Reporte, Detalle) Values (@v0, 'Reporte de prueba')", reporte);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Lista de reportes", mensajes);
+                var grv = Campo<GridView>(frm, "grvReporte");
+                grv.FocusedRowHandle = Enumerable.Range(0, grv.DataRowCount).Single(h => Convert.ToString(grv.GetRowCellValue(h, "Reporte")) == reporte);
+                mensajes.AddRange(Responde(() => Campo<SimpleButton>(frm, "btReportes").PerformClick()));
+
+                Assert.True(mensajes.Count == 1 && mensajes[0].EndsWith(": No Existe Editor de Reportes crystal Reports"), string.Join("\n", mensajes));
+            }
+            finally
+            {
+                Cierra(menu);
+                File.Delete(Path.Combine(carpeta, reporte));
+                if (bNueva) Directory.Delete(carpeta);
+            }
+        }
+    }
+
+    /// <summary>A document saved with no customer: CompraClienteVerifica answers for its type.</summary>
+    public partial class CompraTests
+    {
+        /// <summary>
+        /// Saved with no customer, an invoice (a type with an SRI voucher code) is refused with the procedure's message on the
+        /// customer box; a document of a type without one (a quotation) is saved with no customer.
+        /// </summary>
+        [Fact]
+        public void Documento_SinCliente_LoPideSoloElTipoQueLoRequiere()
+        {
+            string nombre = "Proforma " + DateTime.Now.Ticks % 100000000;
+            int idTipo = Convert.ToInt32(Escalar("Insert Into CompraNumero (Nombre, Automatico, Numero, Signo, Visible) Values (@v0, 1, 0, -1, 1) Select SCOPE_IDENTITY()", nombre));
+            int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idTipoFactura = 1"));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var factura = DetrasDeLaLicencia(menu, 1);
+                Cabecera(factura, 0);
+                DosLineasYGraba(factura);
+                var proforma = DetrasDeLaLicencia(menu, idTipo);
+                Cabecera(proforma, 0);
+                DosLineasYGraba(proforma);
+
+                Assert.Equal("Ingrese Cliente", Campo<ErrorProvider>(factura, "errorProvider").GetError(Campo<Control>(factura, "cmbCliente")));
+                Assert.Equal(antes, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idTipoFactura = 1")));
+                Assert.Equal("0:35", Convert.ToString(Escalar("Select Cast(idCliente As varchar) + ':' + Cast(Total As varchar) From Compra Where idTipoFactura = @v0 And Numero <> 'PREVIO'", idTipo)));
+            }
+            finally { menu.Dispose(); }
+        }
     }
 }

@@ -28,6 +28,15 @@ namespace DevExpress.XtraEditors
         protected TextEdit(RepositoryItemTextEdit properties)
         {
             PropertiesBase = properties;
+            // Left empty, the box gives the binding of its text the source's null, as .NET's formatting does (the screens bind the text
+            // with formatting on, which mono's Binding forgets: it failed to parse "" into a number column, cancelled the validation
+            // and kept the focus in the box).
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                var binding = e.Element as Binding;
+                if (e.Action == System.ComponentModel.CollectionChangeAction.Add && binding != null && binding.PropertyName == "Text")
+                    binding.Parse += (sb, eb) => { if (Equals(eb.Value, Convert.ToString(binding.NullValue))) eb.Value = binding.DataSourceNullValue; };
+            };
             properties.Changed += (s, e) =>
             {
                 ReadOnly = properties.ReadOnly;
