@@ -404,7 +404,7 @@ namespace Garvefen.Tests
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
 
                 Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
-                Assert.Equal("40:40:False:False", Convert.ToString(Escalar("Contabilidad",
+                Assert.Equal("40:40:false:false", Convert.ToString(Escalar("Contabilidad",
                     "Select Cast(Total As varchar) + ':' + Cast(TotalH As varchar) + ':' + Cast(Bloquear As varchar) + ':' + Cast(Borrar As varchar) From Asiento Where idAsiento = @v0", idAsiento)));
                 Assert.Equal("40:0|0:40", Convert.ToString(Escalar("Contabilidad",
                     "Select string_agg(Cast(Debe As varchar) + ':' + Cast(Haber As varchar), '|' Order By Debe Desc) From AsientoDetalle Where idAsiento = @v0", idAsiento)));
@@ -452,20 +452,24 @@ namespace Garvefen.Tests
     {
         /// <summary>
         /// Saved with no customer, an invoice (a type with an SRI voucher code) is refused with the procedure's message on the
-        /// customer box; a document of a type without one (a quotation) is saved with no customer.
+        /// customer box; a document of a type without one (a quotation, Consulta) is saved with no customer.
         /// </summary>
         [Fact]
         public void Documento_SinCliente_LoPideSoloElTipoQueLoRequiere()
         {
-            string nombre = "Proforma " + DateTime.Now.Ticks % 100000000;
-            int idTipo = Convert.ToInt32(Escalar("Insert Into CompraNumero (Nombre, Automatico, Numero, Signo, Visible) Values (@v0, 1, 0, -1, 1) Select SCOPE_IDENTITY()", nombre));
-            int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idTipoFactura = 1"));
+            // A quotation (Consulta, type 2: entry right 11), numbered automatically, of the head office and warehouse 1.
+            Escalar("Insert Into CompraNumero (idTipoFactura, Nombre, Abrev, Automatico, Numero, Signo, Visible, Proyecto, Bodega) " +
+                "Select 2, 'Proforma', 'PRO', 1, 0, -1, 1, 'MATRIZ', 1 Where Not Exists (Select 1 From CompraNumero Where idTipoFactura = 2)");
+            Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) " +
+                "Select '11', '0', 'Proforma', 'Proforma', 1, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Codigo = '11')");
+            int idTipo = 2;
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
                 var vistos = Responde();
                 var factura = DetrasDeLaLicencia(menu, 1);
+                int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idTipoFactura = 1"));
                 Cabecera(factura, 0);
                 DosLineasYGraba(factura);
                 var proforma = DetrasDeLaLicencia(menu, idTipo);
@@ -474,7 +478,7 @@ namespace Garvefen.Tests
 
                 Assert.Equal("Ingrese Cliente", Campo<ErrorProvider>(factura, "errorProvider").GetError(Campo<Control>(factura, "cmbCliente")));
                 Assert.Equal(antes, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idTipoFactura = 1")));
-                Assert.Equal("0:35", Convert.ToString(Escalar("Select Cast(idCliente As varchar) + ':' + Cast(Total As varchar) From Compra Where idTipoFactura = @v0 And Numero <> 'PREVIO'", idTipo)));
+                Assert.Equal("0:35", Convert.ToString(Escalar("Select Cast(idCliente As varchar) + ':' + Cast(Total As varchar) From Compra Where idCompra = (Select Max(idCompra) From Compra Where idTipoFactura = @v0)", idTipo)));
             }
             finally { menu.Dispose(); }
         }
