@@ -213,6 +213,9 @@ namespace Garvefen.Tests
         {
             int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
             int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente));
+            // A user without the right to save at zero (the seeded level has every right: it is taken away meanwhile).
+            const string stDerecho = "Update Empresa.dbo.Seguridad Set n_1 = @v0 Where Padre = '0403' And Nombre = 'GrabaCero'";
+            Escalar(stDerecho, false);
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -225,7 +228,7 @@ namespace Garvefen.Tests
                 Assert.Equal("No puede grabar la transacción en Cero.", Campo<ErrorProvider>(frm, "errorProvider").GetError(Campo<Control>(frm, "txtTotal")));
                 Assert.Equal(antes, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
             }
-            finally { menu.Dispose(); }
+            finally { menu.Dispose(); Escalar(stDerecho, true); }
         }
 
         /// <summary>A purchase (type 4) from the supplier: two lines at the prices the user types, saved.</summary>

@@ -388,18 +388,25 @@ namespace Garvefen.Tests
             int idArticulo = NuevoArticulo(codigo, "Cable " + codigo);
             Escalar("Update Articulo Set CostoPromedio = 5 Where idArticulo = @p0", idArticulo);
             Escalar("Insert Into ArticuloPrecioProyecto (idArticulo, idProyecto, Precio) Select @p0, idProyecto, 6 From Proyecto Where IsNull(Visible, 1) = 1", idArticulo);
-            using (var menu = new MenuGarvefen())
+            // A user without the right to authorize it (the seeded level has every right: it is taken away meanwhile).
+            const string stDerecho = "Update Empresa.dbo.Seguridad Set n_1 = @p0 Where Padre = '0410PA' And Nombre = 'AutorizarModificaciones'";
+            Escalar(stDerecho, false);
+            try
             {
-                menu.Show();
-                var frm = AbreDesdeMenu(menu, "Inventario", "Precios por centro de costo");
-                Campo<DevExpress.XtraEditors.TextEdit>(frm, "txtFiltroCodigo").EditValue = codigo;
-                Pulsa(frm, "BtFiltro_Click");
-                Campo<GridView>(frm, "grvFiltro").FocusedRowHandle = 0;
-                Pulsa(frm, "GrvFiltro_Click");
-                var grv = Campo<GridView>(frm, "grvArticuloProyecto");
-                grv.SetRowCellValue(0, "Precio", 2.0);
-                PulsaYResponde(frm, "BtGrabar_Click", DialogResult.Cancel);
+                using (var menu = new MenuGarvefen())
+                {
+                    menu.Show();
+                    var frm = AbreDesdeMenu(menu, "Inventario", "Precios por centro de costo");
+                    Campo<DevExpress.XtraEditors.TextEdit>(frm, "txtFiltroCodigo").EditValue = codigo;
+                    Pulsa(frm, "BtFiltro_Click");
+                    Campo<GridView>(frm, "grvFiltro").FocusedRowHandle = 0;
+                    Pulsa(frm, "GrvFiltro_Click");
+                    var grv = Campo<GridView>(frm, "grvArticuloProyecto");
+                    grv.SetRowCellValue(0, "Precio", 2.0);
+                    PulsaYResponde(frm, "BtGrabar_Click", DialogResult.Cancel);
+                }
             }
+            finally { Escalar(stDerecho, true); }
             Assert.Equal(0, Convert.ToInt32(Escalar("Select Count(*) From ArticuloPrecioProyecto Where idArticulo = @p0 And Precio <> 6", idArticulo)));
         }
             [Fact]
