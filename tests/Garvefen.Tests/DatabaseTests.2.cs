@@ -462,23 +462,22 @@ namespace Garvefen.Tests
                 "Select 2, 'Proforma', 'PRO', 1, 0, -1, 1, 'MATRIZ', 1 Where Not Exists (Select 1 From CompraNumero Where idTipoFactura = 2)");
             Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) " +
                 "Select '11', '0', 'Proforma', 'Proforma', 1, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Codigo = '11')");
-            int idTipo = 2;
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
-                var vistos = Responde();
+                Responde();
                 var factura = DetrasDeLaLicencia(menu, 1);
                 int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idTipoFactura = 1"));
                 Cabecera(factura, 0);
                 DosLineasYGraba(factura);
-                var proforma = DetrasDeLaLicencia(menu, idTipo);
+                var proforma = DetrasDeLaLicencia(menu, 2);
                 Cabecera(proforma, 0);
                 DosLineasYGraba(proforma);
 
                 Assert.Equal("Ingrese Cliente", Campo<ErrorProvider>(factura, "errorProvider").GetError(Campo<Control>(factura, "cmbCliente")));
                 Assert.Equal(antes, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idTipoFactura = 1")));
-                Assert.Equal("0:35", Convert.ToString(Escalar("Select Cast(idCliente As varchar) + ':' + Cast(Total As varchar) From Compra Where idCompra = (Select Max(idCompra) From Compra Where idTipoFactura = @v0)", idTipo)));
+                Assert.Equal("0:35", Convert.ToString(Escalar("Select Cast(idCliente As varchar) + ':' + Cast(Total As varchar) From Compra Where idCompra = (Select Max(idCompra) From Compra Where idTipoFactura = 2)")));
             }
             finally { menu.Dispose(); }
         }
