@@ -151,6 +151,14 @@ namespace Garvefen.Tests
             }
         }
 
+        // A SeteoG setting a test turned on goes, from the database and from the program's copy of the settings.
+        static void QuitaSeteoG(string codigo)
+        {
+            Escalar("Facturacion", "Delete From SeteoG Where Codigo = @v0", codigo);
+            foreach (DataRowView r in MenuGarvefen.dvSeteog)
+                if (Convert.ToString(r["Codigo"]) == codigo) r.Row["Activado"] = false;
+        }
+
         [Fact]
         public void FactElectClave_ElTemporizadorImportaLoDelParqueadero()
         {
@@ -175,10 +183,8 @@ namespace Garvefen.Tests
             }
             finally
             {
-                Escalar("Facturacion", "Delete From SeteoG Where Codigo = 'DPABIF'");
                 // The setting keeps the screen from closing: the program's copy of it goes too.
-                foreach (DataRowView r in MenuGarvefen.dvSeteog)
-                    if (Convert.ToString(r["Codigo"]) == "DPABIF") r.Row["Activado"] = false;
+                QuitaSeteoG("DPABIF");
                 Cierra(menu);
             }
         }

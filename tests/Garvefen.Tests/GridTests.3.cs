@@ -33,8 +33,9 @@ namespace Garvefen.Tests
         [Fact]
         public void RequisicionListadoOC_UnClicEnAutorizaYAutorizar_ApruebaLaOrden()
         {
+            // Dated years back, so the list (by date) shows it first, in view, whatever orders the other tests left.
             string numero = "RQ" + DateTime.Now.Ticks % 10000000;
-            Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idTipoFactura, Total, Borrar) Values (@v0, GetDate(), 2, 10, 0)", numero);
+            Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idTipoFactura, Total, Borrar) Values (@v0, GetDate() - 3650, 2, 10, 0)", numero);
             var menu = new MenuGarvefen();
             menu.Show();
             try

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -125,9 +124,7 @@ namespace Garvefen.Tests
             }
             finally
             {
-                Escalar("Facturacion", "Delete From SeteoG Where Codigo = 'AIIPCORP'");
-                foreach (DataRowView r in MenuGarvefen.dvSeteog)
-                    if (Convert.ToString(r["Codigo"]) == "AIIPCORP") r.Row["Activado"] = false;
+                QuitaSeteoG("AIIPCORP");
                 Cierra(menu);
             }
         }
