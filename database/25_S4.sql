@@ -300,6 +300,38 @@ CREATE OR REPLACE FUNCTION facturacion.factelectconsistencia(p_tipo integer, p_i
   LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
 $$;
 
+-- A document's total without taxes, from the fields Compra and the point of sale write: its taxed base (SubTotalIva) and
+-- its 0 % base (SubTotalExcento), each less its discount (Descuento, Descuento0).
+CREATE OR REPLACE FUNCTION facturacion.comprasinimpuestos(p_id integer) RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce(subtotaliva, 0) - coalesce(descuento, 0) + coalesce(subtotalexcento, 0) - coalesce(descuento0, 0)
+  FROM facturacion.compra WHERE idcompra = p_id
+$$;
+
+-- The SRI code of a VAT rate (codigoPorcentaje): 0 for 0 %, else the code of the rate in use (Articulo_Iva), 4 (15 %) when none.
+CREATE OR REPLACE FUNCTION facturacion.factelectcodigoiva(p_porcentaje double precision) RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN p_porcentaje = 0 THEN '0' ELSE coalesce((SELECT a.codigo FROM facturacion.articulo_iva a
+    WHERE a.porcentaje = p_porcentaje ORDER BY a.idarticulo_iva LIMIT 1), '4') END::varchar
+$$;
+
+-- The totalConImpuestos of a document's XML (rows as FactElectFactura): one totalImpuesto for each VAT rate it holds, from
+-- the fields Compra and the point of sale write: the taxed base (SubTotalIva less Descuento) with its VAT (Iva) and the code
+-- of the document's rate (PorcIva), and the 0 % base (SubTotalExcento less Descuento0).
+CREATE OR REPLACE FUNCTION facturacion.factelecttotalconimpuestos(p_id integer)
+RETURNS TABLE ("Nombre" varchar, "Valor" varchar, "Tipo" integer) LANGUAGE plpgsql STABLE AS $$
+DECLARE t record;
+BEGIN
+  RETURN QUERY VALUES ('totalConImpuestos'::varchar, ''::varchar, 1);
+  FOR t IN SELECT b.* FROM facturacion.compra c
+           CROSS JOIN LATERAL (VALUES (facturacion.factelectcodigoiva(c.porciva), coalesce(c.subtotaliva, 0) - coalesce(c.descuento, 0),
+                                       coalesce(c.iva, 0)),
+                                      ('0', coalesce(c.subtotalexcento, 0) - coalesce(c.descuento0, 0), 0)) b(codigo, base, valor)
+           WHERE c.idcompra = p_id AND (b.base <> 0 OR b.valor <> 0) LOOP
+    RETURN QUERY VALUES ('totalImpuesto'::varchar, ''::varchar, 1), ('codigo', '2', 2), ('codigoPorcentaje', t.codigo, 2),
+      ('baseImponible', to_char(t.base, 'FM999999990.00'), 2), ('valor', to_char(t.valor, 'FM999999990.00'), 2), ('totalImpuesto', '', 0);
+  END LOOP;
+  RETURN QUERY VALUES ('totalConImpuestos'::varchar, ''::varchar, 0);
+END $$;
+
 -- Exec FactElectFactura id, section (0..6): the invoice's XML after infoTributaria, as rows (name, value, kind): kind 1 opens
 -- the element, 0 closes it, 2 is an element with its value, 3 a campoAdicional (name given quoted). 0 infoFactura, 1 detalles,
 -- 2 infoAdicional; the other sections are empty.
@@ -315,12 +347,11 @@ BEGIN
       ('dirEstablecimiento', coalesce(c.direccione, ''), 2),
       ('tipoIdentificacionComprador', CASE length(coalesce(c.rucc, '')) WHEN 13 THEN '04' WHEN 10 THEN '05' ELSE '06' END, 2),
       ('razonSocialComprador', coalesce(c.cliente, ''), 2), ('identificacionComprador', coalesce(c.rucc, ''), 2),
-      ('totalSinImpuestos', to_char(coalesce(c.subtotal, 0), 'FM999999990.00'), 2),
-      ('totalDescuento', to_char(coalesce(c.descuento, 0), 'FM999999990.00'), 2),
-      ('totalConImpuestos', '', 1), ('totalImpuesto', '', 1), ('codigo', '2', 2), ('codigoPorcentaje', '4', 2),
-      ('baseImponible', to_char(coalesce(c.subtotaliva, c.subtotal, 0), 'FM999999990.00'), 2),
-      ('valor', to_char(coalesce(c.iva, 0), 'FM999999990.00'), 2), ('totalImpuesto', '', 0), ('totalConImpuestos', '', 0),
-      ('propina', to_char(coalesce(c.propina, 0), 'FM999999990.00'), 2), ('importeTotal', to_char(coalesce(c.total, 0), 'FM999999990.00'), 2),
+      ('totalSinImpuestos', to_char(facturacion.comprasinimpuestos(p_id), 'FM999999990.00'), 2),
+      ('totalDescuento', to_char(coalesce(c.descuento, 0) + coalesce(c.descuento0, 0), 'FM999999990.00'), 2);
+    RETURN QUERY SELECT * FROM facturacion.factelecttotalconimpuestos(p_id);
+    RETURN QUERY VALUES ('propina'::varchar, to_char(coalesce(c.propina, 0), 'FM999999990.00')::varchar, 2),
+      ('importeTotal', to_char(coalesce(c.total, 0), 'FM999999990.00'), 2),
       ('moneda', 'DOLAR', 2), ('infoFactura', '', 0);
   ELSIF p_seccion = 1 THEN
     RETURN QUERY SELECT * FROM facturacion.factelectdetalles(p_id, 'codigoPrincipal');
@@ -386,17 +417,16 @@ CREATE OR REPLACE FUNCTION facturacion.factelectdetalles(p_id integer, p_codigo 
 RETURNS TABLE ("Nombre" varchar, "Valor" varchar, "Tipo" integer) LANGUAGE plpgsql STABLE AS $$
 DECLARE d record; v_iva double precision; v_base double precision;
 BEGIN
-  SELECT coalesce(nullif(c.porcentajeiva, 0), (SELECT iva FROM contabilidad.seteoc ORDER BY idseteoc LIMIT 1), 15) INTO v_iva
-  FROM facturacion.compra c WHERE c.idcompra = p_id;
   RETURN QUERY VALUES ('detalles'::varchar, ''::varchar, 1);
   FOR d IN SELECT * FROM facturacion.detcompra WHERE idcompra = p_id AND coalesce(borrar, false) = false ORDER BY iddetcompra LOOP
     v_base := coalesce(d.cantidad, 0) * coalesce(d.precio, 0) - coalesce(d.descuentoart, 0);
+    v_iva := coalesce(d.impuesto, 0);
     RETURN QUERY VALUES ('detalle'::varchar, ''::varchar, 1), (p_codigo, coalesce(nullif(d.codigo, ''), d.idarticulo::varchar, ''), 2),
       ('descripcion', coalesce(nullif(d.articulo, ''), d.notas, ''), 2), ('cantidad', to_char(coalesce(d.cantidad, 0), 'FM999999990.00'), 2),
       ('precioUnitario', to_char(coalesce(d.precio, 0), 'FM999999990.00'), 2), ('descuento', to_char(coalesce(d.descuentoart, 0), 'FM999999990.00'), 2),
       ('precioTotalSinImpuesto', to_char(v_base, 'FM999999990.00'), 2), ('impuestos', '', 1), ('impuesto', '', 1), ('codigo', '2', 2),
-      ('codigoPorcentaje', '4', 2), ('tarifa', to_char(v_iva, 'FM990'), 2), ('baseImponible', to_char(v_base, 'FM999999990.00'), 2),
-      ('valor', to_char(v_base * v_iva / 100, 'FM999999990.00'), 2), ('impuesto', '', 0), ('impuestos', '', 0), ('detalle', '', 0);
+      ('codigoPorcentaje', facturacion.factelectcodigoiva(v_iva), 2), ('tarifa', to_char(v_iva, 'FM990'), 2),
+      ('baseImponible', to_char(v_base, 'FM999999990.00'), 2), ('valor', to_char(v_base * v_iva / 100, 'FM999999990.00'), 2), ('impuesto', '', 0), ('impuestos', '', 0), ('detalle', '', 0);
   END LOOP;
   RETURN QUERY VALUES ('detalles'::varchar, ''::varchar, 0);
 END $$;
@@ -422,12 +452,10 @@ BEGIN
       ('codDocModificado', '01', 2),
       ('numDocModificado', CASE WHEN length(v_num) = 15 THEN left(v_num, 3) || '-' || substr(v_num, 4, 3) || '-' || right(v_num, 9) ELSE coalesce(c.comprobante, '') END, 2),
       ('fechaEmisionDocSustento', to_char(coalesce(v_sustento, c.fecha), 'DD/MM/YYYY'), 2),
-      ('totalSinImpuestos', to_char(coalesce(c.subtotal, 0), 'FM999999990.00'), 2),
-      ('valorModificacion', to_char(coalesce(c.total, 0), 'FM999999990.00'), 2), ('moneda', 'DOLAR', 2),
-      ('totalConImpuestos', '', 1), ('totalImpuesto', '', 1), ('codigo', '2', 2), ('codigoPorcentaje', '4', 2),
-      ('baseImponible', to_char(coalesce(c.subtotaliva, c.subtotal, 0), 'FM999999990.00'), 2),
-      ('valor', to_char(coalesce(c.iva, 0), 'FM999999990.00'), 2), ('totalImpuesto', '', 0), ('totalConImpuestos', '', 0),
-      ('motivo', coalesce(nullif(c.notas, ''), 'Devolución'), 2), ('infoNotaCredito', '', 0);
+      ('totalSinImpuestos', to_char(facturacion.comprasinimpuestos(p_id), 'FM999999990.00'), 2),
+      ('valorModificacion', to_char(coalesce(c.total, 0), 'FM999999990.00'), 2), ('moneda', 'DOLAR', 2);
+    RETURN QUERY SELECT * FROM facturacion.factelecttotalconimpuestos(p_id);
+    RETURN QUERY VALUES ('motivo'::varchar, coalesce(nullif(c.notas, ''), 'Devolución'), 2), ('infoNotaCredito', '', 0);
   ELSIF p_seccion = 1 THEN
     RETURN QUERY SELECT * FROM facturacion.factelectdetalles(p_id, 'codigoInterno');
   ELSIF p_seccion = 2 AND coalesce(c.emailc, '') <> '' THEN

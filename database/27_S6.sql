@@ -455,7 +455,8 @@ BEGIN
       'SELECT date_trunc(''month'', Compra.fecha) AS "Fecha", sum(Compra.total)::double precision AS "Total" FROM facturacion.compra Compra WHERE '
       || w || ' GROUP BY 1 ORDER BY 1'
     WHEN p_tipo = 1 THEN
-      'SELECT Compra.idcompra AS "idCompra", Compra.numero AS "Numero", Compra.fecha AS "Fecha", Compra.subtotal AS "SubTotal", '
+      'SELECT Compra.idcompra AS "idCompra", Compra.numero AS "Numero", Compra.fecha AS "Fecha", '
+      || 'facturacion.comprasinimpuestos(Compra.idcompra) AS "SubTotal", '
       || 'Compra.total AS "Total" FROM facturacion.compra Compra WHERE ' || w || ' ORDER BY Compra.fecha'
     WHEN p_tipo = 2 AND p_detalle = 0 THEN
       'SELECT cl.nombre AS "Nombre", sum(Compra.total)::double precision AS "Total" FROM facturacion.compra Compra '

@@ -191,7 +191,7 @@ RETURNS void LANGUAGE plpgsql AS $$
 DECLARE v_idcompra integer;
 BEGIN
   IF EXISTS (SELECT 1 FROM facturacion.bi_campaniapago WHERE idcampaniapago = p_id AND idcompra IS NOT NULL) THEN RETURN; END IF;
-  INSERT INTO facturacion.compra (idtipofactura, idcliente, fecha, fechaingreso, subtotal, total, saldo, notas, usuario, borrar)
+  INSERT INTO facturacion.compra (idtipofactura, idcliente, fecha, fechaingreso, subtotalexcento, total, saldo, notas, usuario, borrar)
   SELECT 1, (SELECT c.idcliente FROM facturacion.cliente c WHERE c.nombre IN (p.agencia, p.campania) ORDER BY c.idcliente LIMIT 1),
          coalesce(g.fechaf, localtimestamp), localtimestamp, g.valor, g.valor, g.valor,
          'Campaña ' || coalesce(p.campania, '') || ' ' || coalesce(p.contrato, ''), 'BI', false
@@ -400,7 +400,7 @@ RETURNS TABLE ("idCompra" integer, "Numero" varchar, "Fecha" timestamp, "Proveed
                "Iva" double precision, "Total" double precision, "Notas" varchar, "Usuario" varchar, "Autoriza" boolean,
                "Revisado" boolean)
 LANGUAGE sql STABLE AS $$
-  SELECT c.idcompra, c.numero, c.fecha, cl.nombre, coalesce(c.subtotal, 0)::double precision, coalesce(c.iva, 0)::double precision,
+  SELECT c.idcompra, c.numero, c.fecha, cl.nombre, facturacion.comprasinimpuestos(c.idcompra), coalesce(c.iva, 0)::double precision,
          coalesce(c.total, 0)::double precision, c.notas, c.usuario, false, coalesce(c.revisado, false)
   FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
   WHERE c.idtipofactura = 2 AND coalesce(c.borrar, false) = false AND coalesce(c.autprincipal, false) = false
@@ -465,14 +465,16 @@ CREATE OR REPLACE FUNCTION facturacion.compratransformacopia(p_idcompra integer,
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE v_id integer;
 BEGIN
-  INSERT INTO facturacion.compra (idtipofactura, numero, idcliente, fecha, fechaingreso, fechavencimiento, subtotal, iva, total, saldo,
-                                  idproyecto, idsucursal, idvendedor, notas, pedido, usuario, borrar)
-  SELECT 1, facturacion.facturanumeroestacion(1), c.idcliente, localtimestamp, localtimestamp, c.fechavencimiento, c.subtotal, c.iva,
-         c.total, c.total, c.idproyecto, c.idsucursal, c.idvendedor, c.notas, c.idcompra::varchar, c.usuario, false
+  INSERT INTO facturacion.compra (idtipofactura, numero, idcliente, fecha, fechaingreso, fechavencimiento, subtotaliva, subtotalexcento,
+                                  descuento, descuento0, porciva, iva, total, saldo, idproyecto, idsucursal, idvendedor, notas, pedido, usuario, borrar)
+  SELECT 1, facturacion.facturanumeroestacion(1), c.idcliente, localtimestamp, localtimestamp, c.fechavencimiento, c.subtotaliva,
+         c.subtotalexcento, c.descuento, c.descuento0, c.porciva, c.iva, c.total, c.total, c.idproyecto, c.idsucursal, c.idvendedor, c.notas,
+         c.idcompra::varchar, c.usuario, false
   FROM facturacion.compra c WHERE c.idcompra = p_idcompra
   RETURNING idcompra INTO v_id;
-  INSERT INTO facturacion.detcompra (idcompra, idarticulo, codigo, articulo, cantidad, precio, subtotal, impuesto, bodega, idunidad, signo)
-  SELECT v_id, d.idarticulo, d.codigo, d.articulo, d.cantidad, d.precio, d.subtotal, d.impuesto, d.bodega, d.idunidad, -1
+  INSERT INTO facturacion.detcompra (idcompra, idarticulo, codigo, articulo, cantidad, precio, descuentoart, subtotal, impuesto, bodega,
+                                     idunidad, signo)
+  SELECT v_id, d.idarticulo, d.codigo, d.articulo, d.cantidad, d.precio, d.descuentoart, d.subtotal, d.impuesto, d.bodega, d.idunidad, -1
   FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra ORDER BY d.iddetcompra;
   RETURN v_id;
 END $$;
