@@ -435,7 +435,7 @@ namespace Garvefen.Tests
         }
 
         // The company's certificate and one document of the transaction type idTipoFactura, with one line, dated today.
-        static int DocumentoElectronico(int idTipoFactura, string numero, string comprobante)
+        internal static int DocumentoElectronico(int idTipoFactura, string numero, string comprobante)
         {
             string dir = Path.Combine(Path.GetTempPath(), Unico("s4fe"));
             Directory.CreateDirectory(dir);
@@ -450,7 +450,7 @@ namespace Garvefen.Tests
         }
 
         // Todo on the batch screen for the document type tipo (its SeteoDirectorios row); the authorized document it kept.
-        static XmlDocument Autoriza(int tipo, int idCompra)
+        internal static XmlDocument Autoriza(int tipo, int idCompra)
         {
             var sri = SriStandIn();
             var menu = new MenuGarvefen();

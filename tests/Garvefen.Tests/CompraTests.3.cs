@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Xml;
 using Garvefen;
 using Xunit;
@@ -10,11 +9,6 @@ namespace Garvefen.Tests
     /// <summary>The totals of a document typed on Compra as its e-invoice carries them.</summary>
     public partial class CompraTests
     {
-        static object AyudaDeS4Tests(string metodo, params object[] args)
-        {
-            return typeof(S4Tests).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
-        }
-
         /// <summary>
         /// An invoice of 2 x 10.00 at VAT 15% and 3 x 4.00 at 0% (VAT 3.00, total 35.00), authorized in Comprobantes
         /// Electrónicos: its XML's totals are the document's, one totalImpuesto for each rate, and each line's tax is its own rate's.
@@ -24,7 +18,7 @@ namespace Garvefen.Tests
         {
             int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
             // The company's certificate (and a document of its own), as S4Tests gives them.
-            AyudaDeS4Tests("DocumentoElectronico", 1, "001002" + (DateTime.Now.Ticks % 1000000000).ToString("000000000"), "");
+            S4Tests.DocumentoElectronico(1, "001002" + (DateTime.Now.Ticks % 1000000000).ToString("000000000"), "");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -37,7 +31,7 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
             int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
 
-            var factura = (XmlDocument)AyudaDeS4Tests("Autoriza", 1, idCompra);
+            var factura = S4Tests.Autoriza(1, idCompra);
             Assert.Equal("32.00", factura.SelectSingleNode("//infoFactura/totalSinImpuestos").InnerText);
             Assert.Equal("35.00", factura.SelectSingleNode("//infoFactura/importeTotal").InnerText);
             foreach (string impuestos in new[] { "//totalConImpuestos/totalImpuesto", "//detalle/impuestos/impuesto" })
