@@ -440,6 +440,9 @@ namespace Garvefen
             var flujo3 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill };
             flujo3.Controls.AddRange(new System.Windows.Forms.Control[] { this.btContratos, this.btOrdenCliente, this.btTransportista, this.btConductor, this.btVehiculo, this.btGuiaRemision, this.btDescuento, this.btExtraCosto, this.simpleButton1, this.simpleButton2, this.simpleButton3, this.btAuditoria, this.lblContabilizado });
             this.groupBox3.Controls.Add(flujo3);
+            // The screen opens in view mode: the navigation bar enables its groups on Nuevo/Editar and greys them again.
+            this.groupBox1.Enabled = false;
+            this.groupBox3.Enabled = false;
             this.ClientSize = new System.Drawing.Size(1030, 620);
             this.Controls.Add(this.barraDato1);
             Disposicion.EnFilas(this, 0, 1030, this.groupBox1, this.grdContrato, this.groupBox3, this.grdDetalle);

@@ -9,7 +9,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>Campañas (BI_Campania with its payments, BI_CampaniaPago) and a dispatch order picked in its search
-    /// (T_OrdenDespacho), whose text boxes and grids are bound through a relation of their data set.</summary>
+    /// (T_OrdenDespacho), whose text boxes and grids are bound through a relation of their data set; its groups greyed until Nuevo.</summary>
     public partial class CobrosTests
     {
         [Fact]
@@ -93,6 +93,9 @@ namespace Garvefen.Tests
             try
             {
                 var frm = AbreDesdeMenu(menu, "Órdenes de despacho");
+                // It opens in view mode: its Orden and Transporte groups take no typing until Nuevo.
+                var grupos = new[] { "groupBox1", "groupBox3" }.Select(n => Campo<Control>(frm, n)).ToArray();
+                Assert.DoesNotContain(grupos, g => g.Enabled);
                 var txt = Campo<Control>(frm, "txtOrdCliente");
                 foreach (int h in new[] { 0, 1, 0 })
                 {
@@ -101,6 +104,8 @@ namespace Garvefen.Tests
                     Assert.Equal(u + "AB"[h], txt.GetType().GetProperty("EditValue").GetValue(txt));
                     Assert.Equal(h == 0 ? 2 : 0, Campo<GridView>(frm, "grvDetalle").DataRowCount);
                 }
+                Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtNuevo"));
+                Assert.All(grupos, g => Assert.True(g.Enabled));
             }
             finally { timer.Dispose(); menu.Dispose(); }
         }

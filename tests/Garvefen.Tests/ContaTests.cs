@@ -217,12 +217,15 @@ namespace Garvefen.Tests
                 Responde(() => Escribe(frm, "cmbCuentaCorr", pago[1]));
                 mensajes.AddRange(Responde(() => Campo<Button>(frm, "btFiltro").PerformClick()));
                 var grv = Campo<GridView>(frm, "grvPago");
-                // The user adds both invoices of the list to the batch, one after the other.
+                var dgv = grv.GridControl.Controls.OfType<DataGridView>().First();
+                // The grid shows the columns the invoices are picked and paid by, the number first; the user adds both
+                // invoices of the list to the batch, one after the other, each picked by its number.
                 Assert.Equal(2, grv.DataRowCount);
-                foreach (int fila in new[] { 0, 1 })
+                Assert.Equal("Numero Fecha Nombre Total Saldo Forma de Pago PagoAutorizado", string.Join(" ", dgv.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)));
+                foreach (string stNumero in new[] { numero + "A", numero + "B" })
                 {
-                    grv.GridControl.Controls.OfType<DataGridView>().First().ClearSelection();
-                    grv.FocusedRowHandle = fila;
+                    dgv.ClearSelection();
+                    grv.FocusedRowHandle = dgv.Rows.Cast<DataGridViewRow>().Single(r => stNumero.Equals(r.Cells[0].Value)).Index;
                     mensajes.AddRange(Responde(() => Campo<Button>(frm, "btAgregar").PerformClick()));
                 }
                 Assert.Equal(2, Campo<GridView>(frm, "grvResultado").DataRowCount);
