@@ -230,7 +230,9 @@ RETURNS void LANGUAGE sql AS $$
 $$;
 
 -- Exec RetencionBusca idAsiento, idCompra, 'idPagoGrupo': the issued withholding (IngresoEgreso 2) of a purchase or entry.
--- An existing one gives its id; for a purchase without one it is created from the purchase and given as -id; else 0.
+-- An existing one gives its id; for a purchase without one it is created from the purchase and given as -id; else 0. The one
+-- created takes the rates, kind, SRI code and series (the company's, else empty) that a withholding the screen makes itself
+-- gets (EgresoATNuevo.ValoresInciales), and the number "0" the screen gives one with nothing withheld (numbered when saved).
 CREATE OR REPLACE FUNCTION facturacion.retencionbusca(p_idasiento integer, p_idcompra integer, p_idpagogrupo varchar)
 RETURNS TABLE ("idRetencion" integer) LANGUAGE plpgsql AS $$
 DECLARE v_id integer;
@@ -244,13 +246,15 @@ BEGIN
          facturaiva12, facturaiva0, ivatotal, totalfactura, total, porciva, ingresoegreso, contadocredito, idtipo,
          rentaretenida, ivaretenido, rentaretenida1, ivaretenido1, borrar, nuevo, fechaingreso, usuario, serieret, autorizaret,
          desciva, desciva0, desciva1, facturaiva01, facturaiva121, ivatotal1, renta0, porcedif, totalretenido,
-         incluiriva, confirmado, electronica, tarjeta, noaplica, editar, calculaporc, chequeefectivo, idretiva1, idretrenta1)
+         incluiriva, confirmado, electronica, tarjeta, noaplica, editar, calculaporc, chequeefectivo, idretiva1, idretrenta1,
+         idretiva, idretrenta, idtiporetencion, codigosri, codigo)
   SELECT c.idcompra, c.idcliente, c.idsucursal, nullif(trim(coalesce(p_idpagogrupo, '')), '')::integer, c.fecha, c.fecha, c.numero,
          cl.nombre, cl.nombre, coalesce(c.subtotaliva, 0), coalesce(c.subtotalexcento, 0), coalesce(c.iva, 0), coalesce(c.total, 0),
          coalesce(c.total, 0), coalesce(c.porcentajeiva, (SELECT iva FROM contabilidad.seteoc LIMIT 1), 0), 2, 1, coalesce(c.idtipofactura, 0),
          0, 0, 0, 0, false, true, now(), current_setting('garvefen.login', true),
-         (SELECT sriserieret FROM contabilidad.seteo ORDER BY idseteo LIMIT 1), (SELECT sriautret FROM contabilidad.seteo ORDER BY idseteo LIMIT 1),
-         0, 0, 0, 0, 0, 0, 0, 0, 0, false, false, false, false, false, false, false, 0, 0, 0
+         coalesce((SELECT sriserieret FROM contabilidad.seteo ORDER BY idseteo LIMIT 1), ''),
+         coalesce((SELECT sriautret FROM contabilidad.seteo ORDER BY idseteo LIMIT 1), ''),
+         0, 0, 0, 0, 0, 0, 0, 0, 0, false, false, false, false, false, false, false, 0, 1, 1, 1, 1, 1, '325', '0'
   FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
   WHERE c.idcompra = p_idcompra
   RETURNING contabilidad.retencion.idretencion INTO v_id;

@@ -132,7 +132,6 @@ namespace Garvefen
             this.btComprobante = new DevExpress.XtraEditors.SimpleButton();
             this.btRetCree = new DevExpress.XtraEditors.SimpleButton();
             this.btRetIca = new DevExpress.XtraEditors.SimpleButton();
-            var enFilas = new System.Collections.Generic.List<System.Windows.Forms.Control>();
             ((System.ComponentModel.ISupportInitialize)(this.cdsSeteo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsRegion)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cdsRetencion)).BeginInit();
@@ -189,23 +188,26 @@ namespace Garvefen
             this.grdRetRenta.DataMember = "RetDetalle";
             this.colidRetCREE.Name = "colidRetCREE";
             this.colidRetCREE.FieldName = "idRetCREE";
-            this.colidRetCREE.Caption = "idRetCREE";
-            this.colidRetCREE.Visible = true;
+            this.colidRetCREE.Caption = "Ret. CREE";
+            this.colidRetCREE.ColumnEdit = this.cmbRetCREE;
             this.grvRenta.Columns.Add(this.colidRetCREE);
             this.colidRetICA.Name = "colidRetICA";
             this.colidRetICA.FieldName = "idRetICA";
-            this.colidRetICA.Caption = "idRetICA";
-            this.colidRetICA.Visible = true;
+            this.colidRetICA.Caption = "Ret. ICA";
+            this.colidRetICA.ColumnEdit = this.cmbRetICA;
             this.grvRenta.Columns.Add(this.colidRetICA);
             this.colidRetRenta.Name = "colidRetRenta";
             this.colidRetRenta.FieldName = "idRetRenta";
-            this.colidRetRenta.Caption = "idRetRenta";
-            this.colidRetRenta.Visible = true;
+            this.colidRetRenta.Caption = "% Ret.";
+            this.colidRetRenta.ColumnEdit = this.cmbRetRenta;
+            this.colidRetRenta.VisibleIndex = 1;
             this.grvRenta.Columns.Add(this.colidRetRenta);
             this.colDetalle.Name = "colDetalle";
-            this.colDetalle.FieldName = "Detalle";
-            this.colDetalle.Caption = "Detalle";
-            this.colDetalle.Visible = true;
+            // The income-tax code picks the same field as "% Ret." (the code reads its value as that id).
+            this.colDetalle.FieldName = "idRetRenta";
+            this.colDetalle.Caption = "Código";
+            this.colDetalle.ColumnEdit = this.cmbCodDetalle;
+            this.colDetalle.VisibleIndex = 0;
             this.grvRenta.Columns.Add(this.colDetalle);
             this.colBase.Name = "colBase";
             this.colBase.FieldName = "Base";
@@ -217,6 +219,14 @@ namespace Garvefen
             this.colRetenido.Caption = "Retenido";
             this.colRetenido.Visible = true;
             this.grvRenta.Columns.Add(this.colRetenido);
+            this.cmbCodDetalle.ValueMember = "idArticuloSRI";
+            this.cmbCodDetalle.DisplayMember = "Codigo";
+            this.cmbRetRenta.ValueMember = "idArticuloSRI";
+            this.cmbRetRenta.DisplayMember = "Porcentaje";
+            this.cmbRetCREE.ValueMember = "idAutoRetencionCree";
+            this.cmbRetCREE.DisplayMember = "Porcentaje";
+            this.cmbRetICA.ValueMember = "idAutoRetencionICA";
+            this.cmbRetICA.DisplayMember = "Porcentaje";
             this.grdRetRenta.RepositoryItems.Add(this.cmbCodDetalle);
             this.grdRetRenta.RepositoryItems.Add(this.cmbRetRenta);
             this.grdRetRenta.RepositoryItems.Add(this.cmbRetCREE);
@@ -227,7 +237,7 @@ namespace Garvefen
             this.txtIdAsiento.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsRetencion, "Retencion.idAsiento", true));
             this.txtIdPagoLote.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsRetencion, "Retencion.idPagoLote", true));
             this.chkElectronica.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsRetencion, "Retencion.Electronica", true));
-            this.spnTotal.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsRetencion, "Retencion.Total", true));
+            this.spnTotal.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsRetencion, "Retencion.TotalRetenido", true));
             this.dtFecha.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsRetencion, "Retencion.Fecha", true));
             this.cmbProveedor.Properties.ValueMember = "idCliente";
             this.cmbProveedor.Properties.DisplayMember = "Nombre";
@@ -235,6 +245,10 @@ namespace Garvefen
             this.cmbSucursal.Properties.DisplayMember = "Sucursal";
             this.cmbComprobante.Properties.ValueMember = "idComprobante";
             this.cmbComprobante.Properties.DisplayMember = "Comprobante";
+            this.cmbPorcIvaRet.Properties.ValueMember = "IDRETIVA";
+            this.cmbPorcIvaRet.Properties.DisplayMember = "PORCENTAJE";
+            this.cmbPorcIvaRet1.Properties.ValueMember = "IDRETIVA";
+            this.cmbPorcIvaRet1.Properties.DisplayMember = "PORCENTAJE";
             this.cmbProveedor.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsRetencion, "Retencion.idCliente", true));
             this.txtIdRet.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsRetencion, "Retencion.idRetencion", true));
             this.txtCodRet.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsRetencion, "Retencion.Codigo", true));
@@ -260,9 +274,12 @@ namespace Garvefen
             this.btAceptar.Text = "Aceptar";
             this.btAceptar.AutoSize = true;
             this.btAceptar.Name = "btAceptar";
+            // Shown by the load only for the withholding it makes for a purchase (RetencionBusca), as IngresoAT's are.
+            this.btAceptar.Visible = false;
             this.btCancelar.Text = "Cancelar";
             this.btCancelar.AutoSize = true;
             this.btCancelar.Name = "btCancelar";
+            this.btCancelar.Visible = false;
             this.cmbProveedor.Name = "cmbProveedor";
             this.txtIdCompra.Name = "txtIdCompra";
             this.txtIdRet.Name = "txtIdRet";
@@ -313,55 +330,19 @@ namespace Garvefen
             this.btRetIca.Name = "btRetIca";
             this.errorProvider.ContainerControl = this;
             this.txtIdPagoGrupo.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.txtIdPagoGrupo);
-            enFilas.Add(this.btAvanzado);
-            enFilas.Add(this.btAuditoria);
-            enFilas.Add(this.btFacturaElectronica);
-            enFilas.Add(this.btAceptar);
-            enFilas.Add(this.btCancelar);
             this.cmbProveedor.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.cmbProveedor);
             this.txtIdCompra.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.txtIdCompra);
             this.txtIdRet.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.txtIdRet);
-            enFilas.Add(this.grdRetRenta);
             this.txtCodRet.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.txtCodRet);
             this.cmbSucursal.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.cmbSucursal);
             this.txtSerieRet.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.txtSerieRet);
             this.txtIdAsiento.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.txtIdAsiento);
             this.txtIdPagoLote.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.txtIdPagoLote);
-            enFilas.Add(this.dtFechaAut);
             this.txtAutRet.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.txtAutRet);
-            enFilas.Add(this.lblAnulado);
-            enFilas.Add(this.txtFactIva);
-            enFilas.Add(this.txtRentaRet11);
-            enFilas.Add(this.txtIvaRet);
-            enFilas.Add(this.chkElectronica);
-            enFilas.Add(this.spnTotal);
             this.cmbComprobante.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.cmbComprobante);
             this.cmbPorcIvaRet.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.cmbPorcIvaRet);
             this.cmbPorcIvaRet1.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.cmbPorcIvaRet1);
-            enFilas.Add(this.txtTotalPagar);
-            enFilas.Add(this.dtFecha);
             this.txtFactura.Size = new System.Drawing.Size(160, 20);
-            enFilas.Add(this.txtFactura);
-            enFilas.Add(this.btTotal);
-            enFilas.Add(this.btPorcRet);
-            enFilas.Add(this.btPorcIva);
-            enFilas.Add(this.btProveedor);
-            enFilas.Add(this.btComprobante);
-            enFilas.Add(this.btRetCree);
-            enFilas.Add(this.btRetIca);
             this.barraDato1.Name = "barraDato1";
             this.barraDato1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barraDato1.DataSource = this.cdsRetencion;
@@ -377,7 +358,18 @@ namespace Garvefen
             this.barraDato1.VisibleImprimir = true;
             this.barraDato1.VisibleNuevo = true;
             this.Controls.Add(this.barraDato1);
-            Disposicion.EnFilas(this, 0, 800, enFilas.ToArray());
+            // Each box a user fills has its caption before it, as Asientos' header has; the ids the screen hides (width 0) come last.
+            System.Windows.Forms.Label Rotulo(string texto) => new System.Windows.Forms.Label { Text = texto, AutoSize = true };
+            Disposicion.EnFilas(this, 0, 800,
+                Rotulo("Proveedor:"), this.cmbProveedor, this.btProveedor, Rotulo("Factura Nº:"), this.txtFactura, Rotulo("Fecha:"), this.dtFecha,
+                null, Rotulo("Comprobante:"), this.cmbComprobante, this.btComprobante, Rotulo("Serie:"), this.txtSerieRet, Rotulo("Nº Ret.:"), this.txtCodRet,
+                null, Rotulo("Autorización:"), this.txtAutRet, this.dtFechaAut, Rotulo("Sucursal:"), this.cmbSucursal, this.chkElectronica, this.lblAnulado,
+                null, Rotulo("Subtotal IVA:"), this.txtFactIva, Rotulo("% IVA Ret. 1:"), this.cmbPorcIvaRet, Rotulo("% IVA Ret. 2:"), this.cmbPorcIvaRet1, this.btPorcIva,
+                null, this.grdRetRenta,
+                null, this.btPorcRet, this.btRetCree, this.btRetIca,
+                null, Rotulo("IVA Retenido:"), this.txtIvaRet, Rotulo("Renta Retenida:"), this.txtRentaRet11, Rotulo("Total Retenido:"), this.spnTotal,
+                null, Rotulo("Total a Pagar:"), this.txtTotalPagar, this.btTotal, this.btAceptar, this.btCancelar, this.btAvanzado, this.btAuditoria, this.btFacturaElectronica,
+                null, this.txtIdPagoGrupo, this.txtIdCompra, this.txtIdRet, this.txtIdAsiento, this.txtIdPagoLote);
             this.AutoScroll = true;
             this.btFacturaElectronica.Click += this.btFacturaElectronica_Click;
             this.cdsRegion.BeforeFill += this.cdsRegion_BeforeFill;

@@ -24,14 +24,13 @@ namespace C1.Data
             get { return new C1DataRow(index == Table.Rows.Count && _view.Pending != null ? _view.Pending : Table.Rows[index]); }
         }
 
-        // The row whose key (the database's key rule) equals the value, else null.
+        // The row of the view (a row that binding added included) whose key (the database's key rule) equals the value, else null.
         public C1DataRow Find(object key)
         {
             string name = _view.Key;
-            foreach (DataRow row in Table.Rows)
-                if (row.RowState != DataRowState.Deleted && !row.IsNull(name)
-                    && Equals(row[name], Convert.ChangeType(key, Table.Columns[name].DataType)))
-                    return new C1DataRow(row);
+            foreach (C1DataRow row in this)
+                if (!row.Row.IsNull(name) && Equals(row.Row[name], Convert.ChangeType(key, Table.Columns[name].DataType)))
+                    return row;
             return null;
         }
 
