@@ -86,9 +86,9 @@ namespace C1.Data
         public void CancelEdit()
         {
             Row.CancelEdit();
-            // A row just added (AddNew) and given no values yet is discarded, as the new row of an edit that is cancelled.
+            // A row just added (AddNew) and given no values yet (its defaults aside) is discarded, as the new row of an edit that is cancelled.
             if (Row.RowState == System.Data.DataRowState.Added
-                && Row.Table.Columns.Cast<System.Data.DataColumn>().All(c => c.AutoIncrement || Row.Table.PrimaryKey.Contains(c) || Row.IsNull(c)))
+                && Row.Table.Columns.Cast<System.Data.DataColumn>().All(c => c.AutoIncrement || Row.Table.PrimaryKey.Contains(c) || Equals(Row[c], c.DefaultValue)))
                 Row.Table.Rows.Remove(Row);
         }
 

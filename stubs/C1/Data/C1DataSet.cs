@@ -72,6 +72,8 @@ namespace C1.Data
             {
                 DataTable table = data.Tables.Add(view.Name);
                 foreach (var column in view.Columns) table.Columns.Add(column.Key, column.Value);
+                foreach (var value in view.Defaults)
+                    table.Columns[value.Key].DefaultValue = Convert.ChangeType(value.Value, table.Columns[value.Key].DataType, CultureInfo.InvariantCulture);
                 views[view.Name] = new C1TableView(table);
                 views[view.Name].SetKeyIncrement();
             }

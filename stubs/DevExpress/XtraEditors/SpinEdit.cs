@@ -85,8 +85,8 @@ namespace DevExpress.XtraEditors
             base.OnValueChanged(e);
             EditValueChanged?.Invoke(this, e);
             Properties.RaiseEditValueChanged(this);
-            // A value typed, spun or set by code reaches the bound row at once, as TextEdit's does.
-            if (!setting)
+            // A value typed, spun or set by code reaches the bound row at once, as a lookup's does; one the binding brings from the row is not written back.
+            if (!setting || !TextEdit.FromBinding())
             {
                 TextEdit.WriteBinding(this);
             }

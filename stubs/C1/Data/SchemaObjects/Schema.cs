@@ -29,7 +29,7 @@ namespace C1.Data.SchemaObjects
         }
 
 
-        // DataClass holds string[] TableViews ("ds/View:col type,...") and string[] Relations ("ds/Name:Parent.col=Child.col").
+        // DataClass holds string[] TableViews ("ds/View:col type,..." or "col type=default") and string[] Relations ("ds/Name:Parent.col=Child.col").
         private static Dictionary<string, DataSetDef> Load(string dataLibrary, string schemaClassName)
         {
             lock (Loaded)
@@ -44,8 +44,9 @@ namespace C1.Data.SchemaObjects
                     var view = new TableView(head[1]);
                     foreach (string column in body == "*" ? new string[0] : body.Split(','))
                     {
-                        string[] nameType = column.Split(' ');
+                        string[] nameType = column.Split(' ', '=');
                         view.Columns.Add(new KeyValuePair<string, Type>(nameType[0], TypeOf(nameType[1])));
+                        if (nameType.Length > 2) view.Defaults[nameType[0]] = nameType[2];
                     }
                     Def(defs, head[0]).TableViews[view.Name] = view;
                 }

@@ -15,5 +15,8 @@ namespace C1.Data.SchemaObjects
 
         // None: all the columns of the table.
         internal List<KeyValuePair<string, Type>> Columns { get; } = new List<KeyValuePair<string, Type>>();
+
+        // The fields' default values ("col type=value"): what a field of a row added holds until it is given one.
+        internal Dictionary<string, string> Defaults { get; } = new Dictionary<string, string>();
     }
 }

@@ -70,32 +70,47 @@ namespace Garvefen.Tests
                 mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtGrabar")));
 
                 Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
-                Assert.Equal(numero.Substring(2) + ":2:3:10.5:0:104.5", Convert.ToString(Escalar("Contabilidad",
-                    "Select Codigo + ':' + Cast(idRetIva As varchar) + ':' + Cast(idRetIva1 As varchar) + ':' + Cast(IvaRetenido As varchar) + ':' + Cast(IvaRetenido1 As varchar) + ':' + Cast(Total As varchar) From Retencion Where idRetencion = @v0", idRetencion)));
+                Assert.Equal(numero.Substring(2) + ":2:3:10.5:0:10.5:104.5", Convert.ToString(Escalar("Contabilidad",
+                    "Select Codigo + ':' + Cast(idRetIva As varchar) + ':' + Cast(idRetIva1 As varchar) + ':' + Cast(IvaRetenido As varchar) + ':' + Cast(IvaRetenido1 As varchar) + ':' + Cast(TotalRetenido As varchar) + ':' + Cast(Total As varchar) From Retencion Where idRetencion = @v0", idRetencion)));
             }
             finally { Cierra(menu); }
         }
 
         /// <summary>
         /// In the window of a purchase's withholding, Nuevo starts a second one with the values the screen gives a withholding it
-        /// makes itself (today's date, the first VAT rate), shown in its boxes.
+        /// makes itself (today's date, the first VAT rate), shown in its boxes; the supplier, date, base, rate and number given,
+        /// Grabar stores it beside the first.
         /// </summary>
         [Fact]
-        public void BuscaRetencion_Nuevo_EmpiezaUnaSegundaRetencion()
+        public void BuscaRetencion_Nuevo_GrabaUnaSegundaRetencion()
         {
+            string numero = Unico("RN");
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
                 var mensajes = new List<string>();
                 int idRetencion;
-                var frm = RetencionDeUnaCompra(menu, Unico("RN"), mensajes, out idRetencion);
+                var frm = RetencionDeUnaCompra(menu, numero, mensajes, out idRetencion);
+                object idCliente = Escalar("Contabilidad", "Select idCliente From Retencion Where idRetencion = @v0", idRetencion);
+                object fecha = Escalar("Contabilidad", "Select Fecha From Retencion Where idRetencion = @v0", idRetencion);
                 mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtNuevo")));
 
                 Assert.True(mensajes.Count == 0, string.Join("\n", mensajes));
                 Assert.NotEqual(idRetencion, Convert.ToInt32(Valor(frm, "txtIdRet")));
                 Assert.Equal(DateTime.Today, Convert.ToDateTime(Valor(frm, "dtFecha")));
                 Assert.Equal("30", Campo<Control>(frm, "cmbPorcIvaRet").Text);
+                Escribe(frm, "cmbProveedor", idCliente);
+                Escribe(frm, "dtFecha", fecha);
+                Escribe(frm, "txtFactIva", 200);
+                Elige(frm, "cmbPorcIvaRet", "100");
+                Escribe(frm, "txtCodRet", numero.Substring(2) + "9");
+                mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtGrabar")));
+
+                Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
+                Assert.Equal("200:30:30:200", Convert.ToString(Escalar("Contabilidad",
+                    "Select Cast(FacturaIva12 As varchar) + ':' + Cast(IvaRetenido As varchar) + ':' + Cast(TotalRetenido As varchar) + ':' + Cast(Total As varchar) From Retencion Where idCliente = @v0 And idRetencion <> @v1",
+                    idCliente, idRetencion)));
             }
             finally { Cierra(menu); }
         }
