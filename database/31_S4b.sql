@@ -183,7 +183,7 @@ RETURNS void LANGUAGE sql AS $$
          incluiriva, confirmado, electronica, tarjeta, noaplica, editar, calculaporc, chequeefectivo, idretiva1, idretrenta1)
   SELECT c.idcompra, c.idcliente, c.idsucursal, c.fecha, c.fecha, c.numero, cl.nombre, cl.nombre,
          coalesce(c.subtotaliva, 0), coalesce(c.subtotalexcento, 0), coalesce(c.iva, 0), coalesce(c.total, 0), coalesce(c.total, 0),
-         coalesce(c.porcentajeiva, (SELECT iva FROM contabilidad.seteoc LIMIT 1), 0), 1, 1, coalesce(c.idtipofactura, 0),
+         coalesce(c.porciva, (SELECT iva FROM contabilidad.seteoc LIMIT 1), 0), 1, 1, coalesce(c.idtipofactura, 0),
          0, 0, 0, 0, false, true, now(), current_setting('garvefen.login', true),
          0, 0, 0, 0, 0, 0, 0, 0, 0, false, false, false, false, false, false, false, 0, 0, 0
   FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
@@ -250,7 +250,7 @@ BEGIN
          idretiva, idretrenta, idtiporetencion, codigosri, codigo)
   SELECT c.idcompra, c.idcliente, c.idsucursal, nullif(trim(coalesce(p_idpagogrupo, '')), '')::integer, c.fecha, c.fecha, c.numero,
          cl.nombre, cl.nombre, coalesce(c.subtotaliva, 0), coalesce(c.subtotalexcento, 0), coalesce(c.iva, 0), coalesce(c.total, 0),
-         coalesce(c.total, 0), coalesce(c.porcentajeiva, (SELECT iva FROM contabilidad.seteoc LIMIT 1), 0), 2, 1, coalesce(c.idtipofactura, 0),
+         coalesce(c.total, 0), coalesce(c.porciva, (SELECT iva FROM contabilidad.seteoc LIMIT 1), 0), 2, 1, coalesce(c.idtipofactura, 0),
          0, 0, 0, 0, false, true, now(), current_setting('garvefen.login', true),
          coalesce((SELECT sriserieret FROM contabilidad.seteo ORDER BY idseteo LIMIT 1), ''),
          coalesce((SELECT sriautret FROM contabilidad.seteo ORDER BY idseteo LIMIT 1), ''),
