@@ -82,6 +82,17 @@ namespace DevExpress.XtraEditors.Repository
         // would convert the text itself to the value's type).
         private class LookUpCell : DataGridViewComboBoxCell
         {
+            // The list opens on the cell's value, on no row when the value is in none (mono's combo cell leaves it on the list's
+            // current row, which the edit would then write; no row, set once, only takes the list back to its first row).
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox editor = (ComboBox)DataGridView.EditingControl;
+                int index = editor.FindStringExact(Convert.ToString(initialFormattedValue));
+                editor.SelectedIndex = index;
+                editor.SelectedIndex = index;
+            }
+
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
                 TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
@@ -98,6 +109,8 @@ namespace DevExpress.XtraEditors.Repository
                             return valueField != null ? valueField.GetValue(row) : row;
                         }
                     }
+                    // No row picked (the cell's value is in no row of the list): the cell keeps its value.
+                    if (Convert.ToString(formattedValue).Length == 0) return Value;
                 }
                 return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
