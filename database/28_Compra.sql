@@ -349,6 +349,18 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
               ELSE '' END::varchar
 $$;
 
+-- Exec CompraCopiaV idCompra (Compra's Copiar, before it asks): '' when the document may be copied, else why not (a document
+-- that does not exist, is voided or has no lines).
+CREATE OR REPLACE FUNCTION facturacion.compracopiav(p_idcompra integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN c.idcompra IS NULL THEN 'No existe el documento.'
+              WHEN coalesce(c.borrar, false) THEN 'No puede copiar un documento anulado.'
+              WHEN NOT EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = c.idcompra AND NOT coalesce(d.borrar, false))
+                   THEN 'El documento no tiene líneas para copiar.'
+              ELSE '' END::varchar
+  FROM (SELECT 1) x LEFT JOIN facturacion.compra c ON c.idcompra = p_idcompra
+$$;
+
 -- Voiding (Anular), restoring and deleting a document (Compra's Borrar and Restaurar).
 -- Exec CompraVerificaPeriodo 'yyyymmdd' (a user without CambiarPeriodo): why a document of that date may not be voided: a
 -- date up to the company's closing date (Seteo.FechaCierre), else ''.

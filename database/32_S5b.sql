@@ -459,22 +459,44 @@ RETURNS TABLE ("idDetCompra" integer, "Codigo" varchar, "Articulo" varchar, "Can
   WHERE d.idcompra = p_idcompra ORDER BY d.iddetcompra
 $$;
 
--- Exec CompraTransformaCopia idCompra, 1: makes the sales invoice of an order: a copy of the order and its lines as document
--- type 1, numbered by its counter, that names the order (Pedido); returns the invoice's id.
-CREATE OR REPLACE FUNCTION facturacion.compratransformacopia(p_idcompra integer, p_opcion integer)
+-- Exec CompraTransformaCopia idCompra, idTipoFactura (Compra's Copiar its own type, Transforma and the point of sale the target
+-- type, Pedidos 1 the sales invoice of an order): a copy of the document and its lines as a new document of that type, made as
+-- the screen's own copy (Compra.CopiarFactura) makes it: dated today, due after its days of credit, numbered by the type's
+-- counter, naming the source's number (Comprobante, and Comprob1 with voucher 4 on a return, types 5 and 6; an invoice names
+-- its order by id, Pedido), the authorization kept unless the type is issued electronically, each line with the type's sign
+-- (CompraNumero.Signo). Returns the copy's id.
+DROP FUNCTION IF EXISTS facturacion.compratransformacopia(integer, integer);
+CREATE FUNCTION facturacion.compratransformacopia(p_idcompra integer, p_idtipofactura integer)
 RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE v_id integer;
+DECLARE v_id integer; n record;
 BEGIN
-  INSERT INTO facturacion.compra (idtipofactura, numero, idcliente, fecha, fechaingreso, fechavencimiento, subtotaliva, subtotalexcento,
-                                  descuento, descuento0, porciva, iva, total, saldo, idproyecto, idsucursal, idvendedor, notas, pedido, usuario, borrar)
-  SELECT 1, facturacion.facturanumeroestacion(1), c.idcliente, localtimestamp, localtimestamp, c.fechavencimiento, c.subtotaliva,
-         c.subtotalexcento, c.descuento, c.descuento0, c.porciva, c.iva, c.total, c.total, c.idproyecto, c.idsucursal, c.idvendedor, c.notas,
-         c.idcompra::varchar, c.usuario, false
+  SELECT coalesce(x.nrofactelect, 0) > 0 AS fe, x.signo INTO n FROM facturacion.compranumero x WHERE x.idtipofactura = p_idtipofactura;
+  INSERT INTO facturacion.compra (idtipofactura, numero, idcliente, nombre, fecha, fechaingreso, fechavencimiento, diascredito, dias2,
+    comprobante, comprob1, idcomprobante, idcredtributario, contadocredito, idformapago, idtipomoneda, idclientedireccion, bulto, peso,
+    pedido, depart, otro, mensaje1, mensaje2, mensaje3, cif, idsucursal, idrecibe, idproyecto, idsubproyecto, idvendedor, bodega,
+    subtotaliva, subtotalexcento, iva0, descuento, descuento0, desc1, desc2, desc3, desc4, descporciva, descporciva0, porciva, iva,
+    ice, irbp, funda, icefunda, flete, interes, compensado, bcompensado, retencion, valordolar, total, saldo, autfactura,
+    fechacaducidad, autimprenta, seriefactura, notas, usuario, borrar)
+  SELECT p_idtipofactura, facturacion.facturanumeroestacion(p_idtipofactura), c.idcliente, c.nombre, current_date, localtimestamp,
+         current_date + coalesce(c.diascredito, 0), c.diascredito, c.dias2,
+         CASE WHEN c.idtipofactura NOT IN (5, 6) THEN c.numero ELSE c.comprobante END,
+         CASE WHEN p_idtipofactura IN (5, 6) THEN c.numero ELSE c.comprob1 END,
+         CASE WHEN p_idtipofactura IN (5, 6) THEN 4 ELSE c.idcomprobante END, c.idcredtributario, c.contadocredito, c.idformapago,
+         c.idtipomoneda, c.idclientedireccion, c.bulto, c.peso, CASE WHEN c.idtipofactura = 13 THEN c.idcompra::varchar ELSE c.pedido END,
+         c.depart, c.otro, c.mensaje1, c.mensaje2, c.mensaje3, c.cif, c.idsucursal, c.idrecibe, c.idproyecto, c.idsubproyecto,
+         c.idvendedor, c.bodega, c.subtotaliva, c.subtotalexcento, c.iva0, c.descuento, c.descuento0, c.desc1, c.desc2, c.desc3, c.desc4,
+         c.descporciva, c.descporciva0, c.porciva, c.iva, c.ice, c.irbp, c.funda, c.icefunda, c.flete, c.interes, c.compensado,
+         c.bcompensado, c.retencion, c.valordolar, c.total, c.total, CASE WHEN NOT coalesce(n.fe, false) THEN c.autfactura END,
+         c.fechacaducidad, c.autimprenta, c.seriefactura, c.notas, c.usuario, false
   FROM facturacion.compra c WHERE c.idcompra = p_idcompra
   RETURNING idcompra INTO v_id;
-  INSERT INTO facturacion.detcompra (idcompra, idarticulo, codigo, articulo, cantidad, precio, descuentoart, subtotal, impuesto, bodega,
-                                     idunidad, signo)
-  SELECT v_id, d.idarticulo, d.codigo, d.articulo, d.cantidad, d.precio, d.descuentoart, d.subtotal, d.impuesto, d.bodega, d.idunidad, -1
+  INSERT INTO facturacion.detcompra (idcompra, idarticulo, codigo, articulo, idunidad, cantidad, unidades, cantidadpeso, precio, preciou,
+    descuentoart, descuentoporc, subtotal, impuesto, idarticulo_iva, notas, refcodigo, refnumero, flete, bodega, pedido, idproyecto,
+    idsubproyecto, vencimiento, elaboracion, estampado, bordado, otros, p_ice, p_irbp, largo, ancho, cantidadp, preciok, signo, borrar)
+  SELECT v_id, d.idarticulo, d.codigo, d.articulo, d.idunidad, d.cantidad, d.unidades, d.cantidadpeso, d.precio, d.preciou,
+         d.descuentoart, d.descuentoporc, d.subtotal, d.impuesto, d.idarticulo_iva, d.notas, d.refcodigo, d.refnumero, d.flete, d.bodega,
+         d.pedido, d.idproyecto, d.idsubproyecto, d.vencimiento, d.elaboracion, d.estampado, d.bordado, d.otros, d.p_ice, d.p_irbp,
+         d.largo, d.ancho, d.cantidadp, d.preciok, n.signo, false
   FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra ORDER BY d.iddetcompra;
   RETURN v_id;
 END $$;
