@@ -12,10 +12,10 @@ namespace Garvefen.Tests
     /// (T_OrdenDespacho), whose text boxes and grids are bound through a relation of their data set; its groups greyed until Nuevo.</summary>
     public partial class CobrosTests
     {
-        [Fact]
-        public void BICampania_DesdeElMenu_GrabaLaCampaniaYSusPagos()
+        // A city and a brand bought by an agency's and a company's contacts: the ids a campaign's header picks (city, brand, agency
+        // contact, company contact).
+        static int[] DatosDeCampania(string u)
         {
-            string u = Unico("CA");
             int idCiudad = Convert.ToInt32(Escalar("Insert Into ClienteCiudad (Ciudad) Values (@v0) Select SCOPE_IDENTITY()", u));
             int idMarca = Convert.ToInt32(Escalar("Insert Into BI_Marca (Marca) Values (@v0) Select SCOPE_IDENTITY()", u));
             int idAgencia = Convert.ToInt32(Escalar("Insert Into BI_Agencia (Agencia) Values ('Agencia ' + @v0) Select SCOPE_IDENTITY()", u));
@@ -23,7 +23,33 @@ namespace Garvefen.Tests
             int idAC = Convert.ToInt32(Escalar("Insert Into BI_AgenciaContacto (Contacto, idMarca, idAgencia) Values ('Agencia ' + @v0, @v1, @v2) Select SCOPE_IDENTITY()", u, idMarca, idAgencia));
             int idEC = Convert.ToInt32(Escalar("Insert Into BI_EmpresaContacto (Contacto, idMarca, idEmpresa) Values ('Empresa ' + @v0, @v1, @v2) Select SCOPE_IDENTITY()", u, idMarca, idEmpresa));
             int idAEC = Convert.ToInt32(Escalar("Insert Into BI_MarcaAEC (idMarca, idAgenciaContacto, idEmpresaContacto) Values (@v0, @v1, @v2) Select SCOPE_IDENTITY()", idMarca, idAC, idEC));
+            // A campaign saved before: the screen opens on it.
             Escalar("Insert Into BI_CampaniaPadre (Campania, idMarcaAEC, Fecha, FechaIngreso) Values (@v0 + ' anterior', @v1, GetDate(), GetDate())", u, idAEC);
+            return new[] { idCiudad, idAEC, idAC, idEC };
+        }
+
+        // Nuevo, and the campaign's header typed.
+        static void NuevaCampania(Form frm, string u, int[] ids)
+        {
+            Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtNuevo"));
+            Escribe(frm, "dtFecha", DateTime.Today);
+            Escribe(frm, "txtTiempoC", "3 meses");
+            Escribe(frm, "txtCampania", u);
+            Escribe(frm, "cmbMarca", ids[1]);
+            Escribe(frm, "txtMarca", "Marca " + u);
+            Escribe(frm, "cmbContactoAgencia", ids[2]);
+            Escribe(frm, "cmbEmpresaContacto", ids[3]);
+            Escribe(frm, "txtObservaciones", "Agencia " + u);
+            Escribe(frm, "cmbCiudadC", ids[0]);
+            Escribe(frm, "txtDiasEntrega", "15");
+        }
+
+        [Fact]
+        public void BICampania_DesdeElMenu_GrabaLaCampaniaYSusPagos()
+        {
+            string u = Unico("CA");
+            int[] ids = DatosDeCampania(u);
+            int idCiudad = ids[0], idAEC = ids[1];
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -32,17 +58,7 @@ namespace Garvefen.Tests
                 var mensajes = Responde(() => frm = AbreDesdeMenu(menu, "Campañas"));
                 Assert.Empty(mensajes);
                 var bar = Campo<Control>(frm, "barraDato1");
-                Responde(() => Pulsa(bar, "sbtNuevo"));
-                Escribe(frm, "dtFecha", DateTime.Today);
-                Escribe(frm, "txtTiempoC", "3 meses");
-                Escribe(frm, "txtCampania", u);
-                Escribe(frm, "cmbMarca", idAEC);
-                Escribe(frm, "txtMarca", "Marca " + u);
-                Escribe(frm, "cmbContactoAgencia", idAC);
-                Escribe(frm, "cmbEmpresaContacto", idEC);
-                Escribe(frm, "txtObservaciones", "Agencia " + u);
-                Escribe(frm, "cmbCiudadC", idCiudad);
-                Escribe(frm, "txtDiasEntrega", "15");
+                NuevaCampania(frm, u, ids);
                 mensajes = Responde(() => Pulsa(bar, "sbtGrabar"));
                 Assert.Empty(mensajes);
                 int idPadre = Convert.ToInt32(Escalar("Select idCampaniaPadre From BI_CampaniaPadre Where Campania = @v0 And idMarcaAEC = @v1 And idCiudad = @v2", u, idAEC, idCiudad));

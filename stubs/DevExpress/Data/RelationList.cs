@@ -76,13 +76,14 @@ namespace DevExpress.Data
             ((CurrencyManager)parent).ListChanged += (s, e) => Follow(s, e);
         }
 
-        // Shows the child rows of the parent's current row (again when that row or its key changes): first none, so that
-        // the managers of the list leave the rows of the previous parent row, then the new ones from the first.
+        // Shows the child rows of the parent's current row, also of a new one not yet ended (again when that row or its key
+        // changes): first none, so that the managers of the list leave the rows of the previous parent row, then the new ones
+        // from the first.
         private void Follow(object sender, EventArgs e)
         {
             DataRowView current = parent.Position >= 0 && parent.Position < parent.Count ? parent.Current as DataRowView : null;
             DataRow newRow = current?.Row;
-            object[] newKey = newRow == null || newRow.RowState == DataRowState.Deleted || newRow.RowState == DataRowState.Detached
+            object[] newKey = newRow == null || newRow.RowState == DataRowState.Deleted
                 ? null : relation.ParentColumns.Select(c => newRow[c]).ToArray();
             if (view != null && newRow == row && (newKey == null ? key == null : key != null && newKey.SequenceEqual(key)))
             {

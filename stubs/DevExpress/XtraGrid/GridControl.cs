@@ -39,6 +39,8 @@ namespace DevExpress.XtraGrid
             Grid.AllowUserToDeleteRows = false;
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.CellFormatting += Grid_CellFormatting;
+            // The grid posts the row being edited when its rows lose focus, e.g. to the button that saves or by Tab out of the last cell.
+            Grid.Leave += (s, e) => (mainView as ColumnView)?.UpdateCurrentRow();
             EmbeddedNavigator = new ControlNavigator(this) { Visible = false };
             Controls.Add(Grid);
             Controls.Add(newItemRow);
@@ -211,13 +213,6 @@ namespace DevExpress.XtraGrid
             {
                 view.MoveFirst();
             }
-        }
-
-        // The grid posts the row being edited when it loses focus, e.g. to the button that saves.
-        protected override void OnLeave(System.EventArgs e)
-        {
-            (mainView as ColumnView)?.UpdateCurrentRow();
-            base.OnLeave(e);
         }
 
         // Shows a text box above each column of the DataGridView (keeping what was typed for the same field), or none.

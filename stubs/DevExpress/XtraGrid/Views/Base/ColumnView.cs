@@ -68,6 +68,12 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return GridControl?.Manager; }
         }
 
+        // Whether a filter typed in the grid's filter row leaves out the rows it does not take in.
+        private bool Filtered
+        {
+            get { return !string.IsNullOrEmpty((Manager?.List as IBindingListView)?.Filter); }
+        }
+
         internal object GetRow(int rowHandle)
         {
             CurrencyManager cm = Manager;
@@ -188,13 +194,25 @@ namespace DevExpress.XtraGrid.Views.Base
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
             newRow = GetRow(rowHandle);
             newRowValues = Values(newRow);
+            // Under a filter the row stays the list's new row, shown and focused while the user edits it; the filter takes it in
+            // once its edit is over.
+            if (Filtered)
+            {
+                return;
+            }
+            EndCurrentEdit(cm);
+            cm.Position = cm.List.IndexOf(newRow);
+        }
+
+        // Ends the edit of the list's current row. Mono's DataView reports an ended new row as added a second time, and the
+        // DataGridView then shows one row too many.
+        private void EndCurrentEdit(CurrencyManager cm)
+        {
             cm.EndCurrentEdit();
-            // Mono's DataView reports the ended new row as added a second time, and the DataGridView then shows one row too many.
             if (GridControl.Grid.RowCount != cm.Count)
             {
                 cm.Refresh();
             }
-            cm.Position = cm.List.IndexOf(newRow);
         }
 
         // Puts the keyboard in the focused row's cell of the column (or the first column), once the click that asked
@@ -270,9 +288,12 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             CurrencyManager cm = Manager;
             int index = cm == null ? -1 : cm.List.IndexOf(newRow);
+            DataRowView rowView = newRow as DataRowView;
             newRow = null;
             if (index < 0)
             {
+                // One that a filter hid as its edit ended leaves its table.
+                if (rowView?.Row.RowState == DataRowState.Added) rowView.Row.Delete();
                 return false;
             }
             cm.RemoveAt(index);
@@ -282,7 +303,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool Untouched(object row)
         {
             DataRowView rowView = row as DataRowView;
-            if (rowView != null && (rowView.Row.RowState == DataRowState.Detached || rowView.Row.RowState == DataRowState.Deleted))
+            if (rowView != null && (rowView.Row.RowState == DataRowState.Detached && !rowView.IsNew || rowView.Row.RowState == DataRowState.Deleted))
             {
                 return false;
             }
@@ -324,9 +345,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal bool UpdateCurrentRow()
         {
             GridControl?.Grid.EndEdit();
-            if (!CancelUntouchedNewRow())
+            if (!CancelUntouchedNewRow() && Manager != null)
             {
-                Manager?.EndCurrentEdit();
+                EndCurrentEdit(Manager);
             }
             return true;
         }
@@ -396,16 +417,42 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             };
             grid.MouseUp += (s, e) => MouseUp?.Invoke(this, e);
+            // Under a filter, the row whose cell the user edits is in edit until it is posted or left, as in DevExpress: the filter
+            // takes it in only then.
+            grid.CellBeginEdit += (s, e) =>
+            {
+                if (Filtered) (GetRow(e.RowIndex) as IEditableObject)?.BeginEdit();
+            };
+            // The row the user leaves, once the move is over: a new row that nobody filled is dropped, and one whose edit the move
+            // ended shows once (see EndCurrentEdit). Under a filter, what was typed into an edited row is kept out of it until then:
+            // mono's DataGridView fails when a row goes while it moves its current cell.
             grid.RowLeave += (s, e) =>
             {
                 object row = GetRow(e.RowIndex);
-                if (row != null && row == newRow && !grid.IsCurrentRowDirty && grid.IsHandleCreated)
+                bool dirty = grid.IsCurrentRowDirty;
+                DataRow edited = Filtered && (row as DataRowView)?.IsNew == false ? ((DataRowView)row).Row : null;
+                if (edited != null && edited.HasVersion(DataRowVersion.Proposed) && grid.IsHandleCreated)
+                {
+                    Dictionary<DataColumn, object> typed = edited.Table.Columns.Cast<DataColumn>()
+                        .Where(c => !Equals(edited[c, DataRowVersion.Proposed], edited[c, DataRowVersion.Current]))
+                        .ToDictionary(c => c, c => edited[c, DataRowVersion.Proposed]);
+                    edited.CancelEdit();
+                    grid.BeginInvoke((Action)(() =>
+                    {
+                        edited.BeginEdit();
+                        foreach (KeyValuePair<DataColumn, object> value in typed) edited[value.Key] = value.Value;
+                        edited.EndEdit();
+                    }));
+                }
+                if (row != null && row == newRow && grid.IsHandleCreated)
                 {
                     grid.BeginInvoke((Action)(() =>
                     {
-                        if (row == newRow && FocusedRowHandle != Manager?.List.IndexOf(row))
+                        CurrencyManager cm = Manager;
+                        if (row == newRow && cm != null && FocusedRowHandle != cm.List.IndexOf(row))
                         {
-                            CancelUntouchedNewRow();
+                            if (!dirty) CancelUntouchedNewRow();
+                            if (grid.RowCount != cm.Count) cm.Refresh();
                         }
                     }));
                 }
