@@ -446,6 +446,9 @@ namespace Garvefen
             this.ClientSize = new System.Drawing.Size(1030, 620);
             this.Controls.Add(this.barraDato1);
             Disposicion.EnFilas(this, 0, 1030, this.groupBox1, this.grdContrato, this.groupBox3, this.grdDetalle);
+            // The form binds in a context of its own once its controls are on it, as the first commit's screens do (a grid of theirs
+            // reads it there): taken later from the MDI parent, a second opening's editors were never bound.
+            this.BindingContext = new System.Windows.Forms.BindingContext();
             this.AutoScroll = true;
             this.Name = "T_OrdenDespacho";
             this.Text = "Orden de Despacho";

@@ -128,7 +128,7 @@ namespace Garvefen.Tests
         }
 
         // Asignar ubicación: Plazo lists the stock receipts, a double-click on one's row header takes it and lists its line; a
-        // double-click on the line adds it once to the locations, and the location given, Grabar stores it.
+        // double-click on the line adds it once to the locations, and the location given, Grabar stores it with the receipt's number.
         [Fact]
         public void AsignarUbicacion_DobleClicEnLaLineaLaAgregaUnaVezYSeGraba()
         {
@@ -165,6 +165,7 @@ namespace Garvefen.Tests
                 resultado.SetRowCellValue(0, "idUbicacion", idUbicacion);
                 Assert.Empty(Mensajes(() => ((Button)bar.Controls["sbtGrabar"]).PerformClick()));
                 Assert.Equal("1 5", Escalar("Facturacion", "Select Count(*) || ' ' || Sum(d.Cantidad) From Ub_AsignacionD d Where d.idTransaccion = @v0 And d.idUbicacion = @v1", idCompra, idUbicacion));
+                Assert.Equal(u, Escalar("Facturacion", "Select Numero From Ub_AsignacionC Where idTransaccion = @v0", idCompra));
             }
             finally { menu.Dispose(); }
         }

@@ -20,6 +20,8 @@ namespace DevExpress.XtraEditors
         // While the typed text is written to the bound row, the value the binding hands back is kept without retyping the
         // text, so the caret stays where the user is typing ("12." is not turned into "12" before the decimals).
         private bool writing;
+        // While the box's window is made, mono's binding brings the row's value again (.NET's brings none then).
+        private bool creating;
 
         public TextEdit() : this(new RepositoryItemTextEdit())
         {
@@ -60,7 +62,7 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
-                if (Equals(editValue, value))
+                if (Equals(editValue, value) || creating)
                 {
                     return;
                 }
@@ -72,6 +74,9 @@ namespace DevExpress.XtraEditors
                     setting = false;
                 }
                 OnEditValueChanged(EventArgs.Empty);
+                // A value set by code reaches the bound row, as a typed one does; one the binding brings from the row is not written back.
+                if (!writing && !FromBinding())
+                    WriteBinding(this);
             }
         }
 
@@ -91,6 +96,15 @@ namespace DevExpress.XtraEditors
                 try { WriteBinding(this); }
                 finally { writing = false; }
             }
+        }
+
+        // A box already bound keeps its value when its window is made: one code gave it before the screen showed (a batch's id
+        // handed to its withholding) stays.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            creating = DataBindings.Cast<Binding>().Any(b => b.BindingManagerBase != null);
+            try { base.OnHandleCreated(e); }
+            finally { creating = false; }
         }
 
         // A binding through a relation of a data set binds to the relation's list (DevExpress.Data.RelationList).
