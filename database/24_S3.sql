@@ -239,6 +239,13 @@ CREATE OR REPLACE FUNCTION personal.rolcopianombre(p_apellidos varchar, p_nombre
   SELECT trim(coalesce(trim(p_apellidos), '') || ' ' || coalesce(trim(p_nombres), ''))
 $$;
 
+-- Exec RolCargas (Personal, C): each employee's number of dependants (CargasFamiliares) again from the family members
+-- (PersFamiliar) whose kinship counts as a dependant (PersParentesco.Carga).
+CREATE OR REPLACE FUNCTION personal.rolcargas() RETURNS void LANGUAGE sql AS $$
+  UPDATE personal.personal p SET cargasfamiliares = (SELECT count(*) FROM personal.persfamiliar f
+    JOIN personal.persparentesco r ON r.idparentesco = f.idparentesco WHERE f.idpersonal = p.idpersonal AND coalesce(r.carga, false))
+$$;
+
 -- Profit sharing (RolUtilidadAvanzado screen). Exec RolUtilidadAvanzado anio: the payroll rows of that year that carry a
 -- share of the profits (none: the profits of that year were not generated).
 CREATE OR REPLACE FUNCTION personal.rolutilidadavanzado(p_anio integer)

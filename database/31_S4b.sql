@@ -465,6 +465,9 @@ END $$;
 -- e-invoice that the SRI authorized, each element of its infoTributaria and infoFactura by its name (fechaEmision as yyyyMMdd),
 -- with the authorization, the tax support and the branch and warehouse picked. Keeps it as a purchase of its supplier (by RUC,
 -- added where missing) and answers its idCompra; 'Aviso: ...' when it is no invoice or its key was already imported.
+-- totalConImpuestos comes as the text of its totalImpuesto elements run together (codigo, codigoPorcentaje, baseImponible,
+-- valor: '2420.003.00' + '2012.000.00'); the VAT bases of rate 0 (and of codes 6, 7: no VAT) go to SubTotalExcento, the others
+-- to SubTotalIva. Where it holds none, the whole base goes to one of them.
 DROP FUNCTION IF EXISTS facturacion.factelectimportasri;
 CREATE FUNCTION facturacion.factelectimportasri(
     ambiente varchar DEFAULT NULL, tipoemision varchar DEFAULT NULL, razonsocial varchar DEFAULT NULL, nombrecomercial varchar DEFAULT NULL,
@@ -484,6 +487,7 @@ CREATE FUNCTION facturacion.factelectimportasri(
     idsucursal integer DEFAULT 0, idbodega integer DEFAULT 1)
 RETURNS varchar LANGUAGE plpgsql AS $$
 DECLARE v_idcliente integer; v_idcompra integer; v_total double precision; v_sub double precision; v_iva double precision;
+  v_base double precision; v_base0 double precision;
 BEGIN
   IF coalesce(coddoc, '') <> '01' THEN
     RETURN 'Aviso: No es una factura: ' || coalesce(claveacceso, '');
@@ -500,10 +504,14 @@ BEGIN
   v_total := coalesce(nullif(importetotal, '')::double precision, 0);
   v_sub := coalesce(nullif(totalsinimpuestos, '')::double precision, 0);
   v_iva := round((v_total - v_sub - coalesce(nullif(propina, '')::double precision, 0))::numeric, 2);
+  SELECT sum(m[2]::double precision) FILTER (WHERE m[1] NOT IN ('0', '6', '7')), sum(m[2]::double precision) FILTER (WHERE m[1] IN ('0', '6', '7'))
+  INTO v_base, v_base0
+  FROM regexp_matches(coalesce(totalconimpuestos, ''), '(?:2(10|[02-8])|[35][0-9]{4})([0-9]+\.[0-9]{2})([0-9]+\.[0-9]{2})', 'g') m
+  WHERE m[1] IS NOT NULL;
   INSERT INTO facturacion.compra (numero, comprobante, fecha, idcliente, idtipofactura, subtotal, subtotaliva, subtotalexcento, descuento,
       descuento0, flete, iva, propina, total, saldo, claveacceso, autfactura, idcredtributario, idsucursal, bodega, xml_importado, borrar)
   VALUES (estab || '-' || ptoemi || '-' || secuencial, estab || ptoemi || secuencial, to_date(fechaemision, 'YYYYMMDD'), v_idcliente, 4,
-      v_sub, CASE WHEN v_iva > 0 THEN v_sub ELSE 0 END, CASE WHEN v_iva > 0 THEN 0 ELSE v_sub END,
+      v_sub, coalesce(v_base, CASE WHEN v_iva > 0 THEN v_sub ELSE 0 END), coalesce(v_base0, CASE WHEN v_iva > 0 THEN 0 ELSE v_sub END),
       coalesce(nullif(totaldescuento, '')::double precision, 0), 0, 0, v_iva, coalesce(nullif(propina, '')::double precision, 0), v_total, v_total,
       claveacceso, autorizacion, nullif(creditotributario, 0), nullif(idsucursal, 0), idbodega, true, false)
   RETURNING idcompra INTO v_idcompra;

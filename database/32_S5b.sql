@@ -268,12 +268,30 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
 $$;
 
 -- Exec TSP_OrdenTrabajoCreaCoti idOrdenTrabajo: after the order is saved, the lines take the order's id as their order
--- number (idOrden) and the order is marked to pay on the lines that have a carrier.
+-- number (idOrden) and the order is marked to pay on the lines that have a carrier. An order with no quotation yet
+-- (idCotizacion) gets one: a document of type 3 of its customer, numbered by its counter (else the order's number), with one
+-- line, its contract's goods and route at the customer's quantity and cost (VAT 0 %). A later save keeps that quotation.
 CREATE OR REPLACE FUNCTION facturacion.tsp_ordentrabajocreacoti(p_id integer)
-RETURNS void LANGUAGE sql AS $$
+RETURNS void LANGUAGE plpgsql AS $$
+DECLARE o record; v_id integer;
+BEGIN
   UPDATE facturacion.tsp_ordentrabajodetalle SET idorden = p_id, pagar = coalesce(pagar, idtransportista IS NOT NULL)
-  WHERE idordentrabajo = p_id
-$$;
+  WHERE idordentrabajo = p_id;
+  SELECT t.*, k.articulo, k.referencia, cl.nombre INTO o FROM facturacion.tsp_ordentrabajo t
+  LEFT JOIN facturacion.tsp_contrato k ON k.idcontrato = t.idcontrato LEFT JOIN facturacion.cliente cl ON cl.idcliente = t.idcliente
+  WHERE t.idordentrabajo = p_id;
+  IF NOT FOUND OR EXISTS (SELECT 1 FROM facturacion.compra WHERE idcompra = o.idcotizacion AND NOT coalesce(borrar, false)) THEN RETURN; END IF;
+  INSERT INTO facturacion.compra (idtipofactura, numero, idcliente, nombre, fecha, fechaingreso, subtotal, subtotalexcento, total, saldo,
+                                  notas, borrar)
+  VALUES (3, coalesce(facturacion.facturanumeroestacion(3), o.nroorden), o.idcliente, o.nombre, coalesce(o.fecha, localtimestamp),
+          localtimestamp, coalesce(o.totalcliente, 0), coalesce(o.totalcliente, 0), coalesce(o.totalcliente, 0), coalesce(o.totalcliente, 0),
+          'Orden de despacho ' || coalesce(o.nroorden, ''), false)
+  RETURNING idcompra INTO v_id;
+  INSERT INTO facturacion.detcompra (idcompra, articulo, cantidad, precio, subtotal, impuesto, idunidad, borrar)
+  VALUES (v_id, coalesce(nullif(concat_ws(' ', o.articulo, o.referencia), ''), 'Orden de despacho ' || coalesce(o.nroorden, '')),
+          o.cantidadcliente, o.costocliente, coalesce(o.totalcliente, 0), 0, o.idunidad, false);
+  UPDATE facturacion.tsp_ordentrabajo SET idcotizacion = v_id WHERE idordentrabajo = p_id;
+END $$;
 
 -- Exec TSP_Asiento idOrdenTrabajo: how many accounting entries the order's extra costs and discounts have (its mark "Contabilizado").
 CREATE OR REPLACE FUNCTION facturacion.tsp_asiento(p_id integer)

@@ -133,12 +133,19 @@ BEGIN
   RETURN '';
 END $$;
 
--- Exec ArticuloSaldo idArticulo: the item's stock, over all warehouses (the quantities of its lines times their sign).
-CREATE OR REPLACE FUNCTION facturacion.articulosaldo(p_idarticulo integer) RETURNS double precision LANGUAGE sql STABLE AS $$
-  SELECT coalesce(sum(d.cantidad * coalesce(d.signo, n.signo, 0)), 0)
-  FROM facturacion.detcompra d JOIN facturacion.compra c ON c.idcompra = d.idcompra
-  LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
-  WHERE d.idarticulo = p_idarticulo AND NOT coalesce(c.borrar, false) AND NOT coalesce(d.borrar, false)
+-- Exec ArticuloSaldo idArticulo: the item's stock as the text the screens show (Saldo on Compra, CompraTransf and the point of
+-- sale): its name, then each warehouse holding some (the quantities of its lines times their sign) and the total.
+DROP FUNCTION IF EXISTS facturacion.articulosaldo(integer);
+CREATE FUNCTION facturacion.articulosaldo(p_idarticulo integer) RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT articulo FROM facturacion.articulo WHERE idarticulo = p_idarticulo), '') || chr(10)
+      || coalesce(string_agg(s.bodega || ': ' || round(s.saldo::numeric, 2), chr(10) ORDER BY s.bodega) || chr(10), '')
+      || 'Total: ' || round(coalesce(sum(s.saldo), 0)::numeric, 2)
+  FROM (SELECT coalesce(b.nombre, 'Bodega ' || coalesce(d.bodega, c.bodega, 0)) AS bodega, sum(d.cantidad * coalesce(d.signo, n.signo, 0)) AS saldo
+        FROM facturacion.detcompra d JOIN facturacion.compra c ON c.idcompra = d.idcompra
+        LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
+        LEFT JOIN facturacion.bodega b ON b.bodega = coalesce(d.bodega, c.bodega)
+        WHERE d.idarticulo = p_idarticulo AND NOT coalesce(c.borrar, false) AND NOT coalesce(d.borrar, false)
+        GROUP BY 1 HAVING sum(d.cantidad * coalesce(d.signo, n.signo, 0)) <> 0) s
 $$;
 
 -- Pick lists that the document screens share; made here only where no other script made them.

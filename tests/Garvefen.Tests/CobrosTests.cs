@@ -263,6 +263,14 @@ namespace Garvefen.Tests
                 Assert.Equal(600.0, Convert.ToDouble(Escalar("Select TotalCliente From TSP_OrdenTrabajo Where OrdenCliente = @v0", u)));
                 Assert.Equal(2, Escalar("Select count(*) From TSP_OrdenTrabajoDetalle d Join TSP_OrdenTrabajo o On o.idOrdenTrabajo = d.idOrdenTrabajo " +
                                         "Where o.OrdenCliente = @v0 And d.idConducto = @v1 And d.idTransportista = @v2", u, idCo, idTr));
+
+                // Its quotation (a document of type 3 at the customer's value), one on saving it again.
+                Pulsa(bar, "sbtEditar");
+                Pulsa(bar, "sbtGrabar");
+                object idCotizacion = Escalar("Select idCotizacion From TSP_OrdenTrabajo Where OrdenCliente = @v0", u);
+                Assert.Equal(1, Escalar("Select count(*) From Compra Where idCliente = @v0", idCli));
+                Assert.Equal("3 600 Quito - Guayaquil 1 600", Escalar("Select Concat(c.idTipoFactura, ' ', c.Total, ' ', d.Articulo, ' ', d.Cantidad, ' ', d.Precio) " +
+                                                                   "From Compra c Join DetCompra d On d.idCompra = c.idCompra Where c.idCompra = @v0", idCotizacion));
             }
             finally { timer.Dispose(); menu.Dispose(); }
         }

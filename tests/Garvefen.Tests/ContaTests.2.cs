@@ -18,6 +18,10 @@ namespace Garvefen.Tests
         {
             string numero = "001005" + (DateTime.Now.Ticks % 1000000000).ToString("000000000");
             int idCompra = FacturaElectronica(numero);
+            // Two rates: 2 x 10.00 at 15 % and 3 x 4.00 at 0 %.
+            Escalar("Facturacion", "Update Compra Set Subtotal = 32, SubtotalIva = 20, SubtotalExcento = 12, PorcIva = 15, Iva = 3, Total = 35 Where idCompra = @v0; " +
+                "Update DetCompra Set Precio = 10, Subtotal = 20, Impuesto = 15 Where idCompra = @v0; " +
+                "Insert Into DetCompra (idCompra, Codigo, Articulo, Cantidad, Precio, Subtotal, Impuesto) Values (@v0, 'S0', 'Exento', 3, 4, 12, 0)", idCompra);
             // FactElectClave asks the SRI only for keys of the production environment.
             object ambiente = Escalar("Contabilidad", "Select Ambiente From SeteoDirectorios Where idSeteoDirectorios = 1");
             Escalar("Contabilidad", "Update SeteoDirectorios Set Ambiente = 2 Where idSeteoDirectorios = 1");
@@ -37,9 +41,10 @@ namespace Garvefen.Tests
 
                 Assert.True(1 == Convert.ToInt32(Escalar("Facturacion", "Select count(*) From Compra Where ClaveAcceso = @v0 And idTipoFactura = 4", clave)),
                     string.Join("\n", mensajes));
-                Assert.Equal(115.0, Convert.ToDouble(Escalar("Facturacion", "Select Total From Compra Where ClaveAcceso = @v0 And idTipoFactura = 4", clave)));
+                // Its taxed base, its 0 % base, its VAT and total.
+                Assert.Equal("20 12 3 35", Escalar("Facturacion", "Select Concat(SubtotalIva, ' ', SubtotalExcento, ' ', Iva, ' ', Total) From Compra Where ClaveAcceso = @v0 And idTipoFactura = 4", clave));
                 Assert.Equal("Servicio", Escalar("Facturacion",
-                    "Select d.Articulo From DetCompra d Join Compra c On c.idCompra = d.idCompra Where c.ClaveAcceso = @v0 And c.idTipoFactura = 4", clave));
+                    "Select d.Articulo From DetCompra d Join Compra c On c.idCompra = d.idCompra Where c.ClaveAcceso = @v0 And c.idTipoFactura = 4 Order By d.idDetCompra", clave));
             }
             finally
             {

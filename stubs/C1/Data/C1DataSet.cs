@@ -181,7 +181,10 @@ namespace C1.Data
                     foreach (DataRow row in view.Table.Rows.Cast<DataRow>().ToList())
                     {
                         var columns = view.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != key).ToList();
-                        if (row.RowState == DataRowState.Modified)
+                        // A modified row sets only the fields whose value differs from the one fetched (what the database
+                        // changed meanwhile, as a procedure run after the last save, stays).
+                        columns.RemoveAll(c => row.RowState == DataRowState.Modified && Equals(row[c, DataRowVersion.Original], row[c]));
+                        if (row.RowState == DataRowState.Modified && columns.Count > 0)
                             Execute(connection, row, "UPDATE " + view.Name + " SET " + string.Join(", ", columns.Select((c, i) => c.ColumnName + " = @p" + i)) + " WHERE " + KeyOf(view) + " = @key", columns, key);
                         else if (row.RowState == DataRowState.Added)
                         {

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    /// <summary>Saldo on a transfer's line: the item's stock by warehouse (ArticuloSaldo answers the text the screen shows).</summary>
+    public partial class PosTests
+    {
+        [Fact]
+        public void CompraTransf_SaldoMuestraElSaldoDelArticuloPorBodega()
+        {
+            string codigo = Unico("S");
+            int bodega = 600000 + (int)(DateTime.Now.Ticks % 300000);
+            Escalar("Facturacion", "Insert Into Bodega (Codigo, Nombre, Bodega) Values (@v0, @v0, @v1), (@v0 + 'B', @v0 + 'B', @v1 + 1)", codigo, bodega);
+            int idArticulo = Convert.ToInt32(Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo) Values (@v0, @v0) Select SCOPE_IDENTITY()", codigo));
+            int idIngreso = Convert.ToInt32(Escalar("Facturacion", "Insert Into Compra (idTipoFactura, Fecha, Bodega, Numero, Borrar) Values (9, getdate(), @v0, @v1, 0) Select SCOPE_IDENTITY()", bodega, codigo));
+            Escalar("Facturacion", "Insert Into DetCompra (idCompra, idArticulo, Cantidad, Bodega, Signo) Values (@v0, @v1, 10, @v2, 1), (@v0, @v1, 4, @v2 + 1, 1)", idIngreso, idArticulo, bodega);
+            int idTransf = Convert.ToInt32(Escalar("Facturacion", "Insert Into CompraTransf (Codigo, Fecha, Bodega, Bodega1, Borrar) Values (@v0, getdate(), @v1, @v1 + 1, 0) Select SCOPE_IDENTITY()", codigo, bodega));
+            Escalar("Facturacion", "Insert Into DetCompraTransf (idCompraTransf, idArticulo, Codigo, Articulo, Cantidad) Values (@v0, @v1, @v2, @v2, 1)", idTransf, idArticulo, codigo);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                // As Compra opens the transfer of a document.
+                var frm = new CompraTransf(0, idTransf) { MdiParent = menu };
+                frm.Show();
+                Application.DoEvents();
+                var mensajes = Responde(DialogResult.OK, Campo<SimpleButton>(frm, "btSaldo1").PerformClick);
+                Assert.Equal(new[] { codigo + "\n" + codigo + ": 10.00\n" + codigo + "B: 4.00\nTotal: 14.00" }, mensajes);
+            }
+            finally { menu.Close(); }
+        }
+    }
+
+    /// <summary>Personal's C: the family dependants of each employee recalculated (RolCargas).</summary>
+    public partial class ContaTests
+    {
+        [Fact]
+        public void RolPersonal_CRecalculaLasCargasDesdeLosFamiliares()
+        {
+            string codigo = Unico("CF");
+            int idPersonal = Convert.ToInt32(Escalar("Personal", "Insert Into Personal (Nombre, Codigo, CargasFamiliares) Values (@v0, @v0, 0) Select SCOPE_IDENTITY()", codigo));
+            int hijo = Convert.ToInt32(Escalar("Personal", "Insert Into PersParentesco (Parentesco, Carga) Values ('Hijo', 1) Select SCOPE_IDENTITY()"));
+            int hermano = Convert.ToInt32(Escalar("Personal", "Insert Into PersParentesco (Parentesco, Carga) Values ('Hermano', 0) Select SCOPE_IDENTITY()"));
+            Escalar("Personal", "Insert Into PersFamiliar (idPersonal, idParentesco, Nombre) Values (@v0, @v1, 'Ana'), (@v0, @v1, 'Luis'), (@v0, @v2, 'Juan')", idPersonal, hijo, hermano);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Personal", mensajes);
+                mensajes.AddRange(Responde(Campo<SimpleButton>(frm, "btCargasF").PerformClick));
+
+                Assert.True(2 == Convert.ToInt32(Escalar("Personal", "Select CargasFamiliares From Personal Where idPersonal = @v0", idPersonal)), string.Join("\n", mensajes));
+            }
+            finally { Cierra(menu); }
+        }
+    }
+}
