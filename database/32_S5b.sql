@@ -302,11 +302,21 @@ RETURNS integer LANGUAGE sql STABLE AS $$
 $$;
 
 -- Exec TSP_OrdenTrabajoBorra idOrdenTrabajo: why the order can't be voided (a line is already paid by a purchase), or ''.
-CREATE OR REPLACE FUNCTION facturacion.tsp_ordentrabajoborra(p_id integer)
-RETURNS varchar LANGUAGE sql STABLE AS $$
-  SELECT coalesce((SELECT 'La orden tiene líneas pagadas' FROM facturacion.tsp_ordentrabajodetalle d
-                   JOIN facturacion.compra c ON c.idcompra = d.idcompra WHERE d.idordentrabajo = p_id LIMIT 1), '')::varchar
-$$;
+-- Exec TSP_OrdenTrabajoBorra idOrdenTrabajo, idOrdenTrabajoDetalle (a line removed from the order's grid): deletes that line, or
+-- answers why not (it is paid by a purchase).
+DROP FUNCTION IF EXISTS facturacion.tsp_ordentrabajoborra(integer);
+CREATE FUNCTION facturacion.tsp_ordentrabajoborra(p_id integer, p_iddetalle integer DEFAULT NULL)
+RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE v_res varchar;
+BEGIN
+  v_res := coalesce((SELECT 'La orden tiene líneas pagadas' FROM facturacion.tsp_ordentrabajodetalle d
+                     JOIN facturacion.compra c ON c.idcompra = d.idcompra
+                     WHERE d.idordentrabajo = p_id AND (p_iddetalle IS NULL OR d.idordentrabajodetalle = p_iddetalle) LIMIT 1), '');
+  IF p_iddetalle IS NOT NULL AND v_res = '' THEN
+    DELETE FROM facturacion.tsp_ordentrabajodetalle WHERE idordentrabajo = p_id AND idordentrabajodetalle = p_iddetalle;
+  END IF;
+  RETURN v_res;
+END $$;
 
 -- Exec TSP_OrdenTrabajoGuiaR idOrdenTrabajo, idGuiaRemision, 1: the remission guide takes the order's customer.
 CREATE OR REPLACE FUNCTION facturacion.tsp_ordentrabajoguiar(p_id integer, p_idguia integer, p_opcion integer)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Garvefen;
@@ -58,6 +59,50 @@ namespace Garvefen.Tests
                 Assert.True(2 == Convert.ToInt32(Escalar("Personal", "Select CargasFamiliares From Personal Where idPersonal = @v0", idPersonal)), string.Join("\n", mensajes));
             }
             finally { Cierra(menu); }
+        }
+    }
+}
+
+namespace Garvefen.Tests
+{
+    /// <summary>A line removed from a dispatch order (TSP_OrdenTrabajoBorra with the line's id).</summary>
+    public partial class CobrosTests
+    {
+        [Fact]
+        public void TOrdenDespacho_LineaBorradaConElNavegador_SeQuitaDeLaOrden()
+        {
+            string u = Unico("OL");
+            int idCli = Convert.ToInt32(Escalar("Insert Into Cliente (Nombre, Codigo, Borrar) Values (@v0, @v0, 0) Select SCOPE_IDENTITY()", u));
+            int idContrato = Convert.ToInt32(Escalar("Insert Into TSP_Contrato (idCliente, Referencia, CostoTotal, ValorFactura, Multiplicador, MultiplicadorCliente) " +
+                                                     "Values (@v0, 'Quito - Guayaquil', 500, 600, 0, 0) Select SCOPE_IDENTITY()", idCli));
+            int idAg = Convert.ToInt32(Escalar("Insert Into Proyecto (Nombre) Values (@v0) Select SCOPE_IDENTITY()", u));
+            int idOrden = Convert.ToInt32(Escalar("Insert Into TSP_OrdenTrabajo (NroOrden, OrdenCliente, idCliente, idAgencia, Fecha, Estado, idContrato, Cantidad, Precio) " +
+                                                  "Values ('1', @v0, @v1, @v2, GetDate(), 1, @v3, 1, 400) Select SCOPE_IDENTITY()", u, idCli, idAg, idContrato));
+            Escalar("Insert Into TSP_OrdenTrabajoDetalle (idOrdenTrabajo, Cantidad, Costo, CostoTotal) Values (@v0, 1, 200, 200), (@v0, 1, 150, 150)", idOrden);
+            // The screen's questions answered Yes; the discounts shown after Grabar closed.
+            var mensajes = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                {
+                    if (f is T_DescuentoDetalle) { f.Close(); return; }
+                    if (f.GetType().Name.Contains("MessageBox")) { mensajes.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f)); f.DialogResult = DialogResult.Yes; f.Close(); return; }
+                }
+            };
+            timer.Start();
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Órdenes de despacho");
+                Pulsa(Campo<Control>(frm, "barraDato1"), "sbtEditar");
+                Campo<DevExpress.XtraGrid.GridControl>(frm, "grdDetalle").EmbeddedNavigator.Controls.OfType<Button>().Single(b => b.Text == "-").PerformClick();
+                Pulsa(Campo<Control>(frm, "barraDato1"), "sbtGrabar");
+                Assert.All(mensajes, m => Assert.StartsWith("Confirmación: ", m));
+                Assert.Equal(1, Convert.ToInt32(Escalar("Select count(*) From TSP_OrdenTrabajoDetalle Where idOrdenTrabajo = @v0", idOrden)));
+            }
+            finally { timer.Dispose(); menu.Dispose(); }
         }
     }
 }
