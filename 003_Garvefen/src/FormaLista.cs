@@ -70,6 +70,9 @@ namespace Garvefen
             // Once the dialog's constructor is over, a grid that still takes new rows gets its new-item row.
             Load += (s, e) =>
             {
+                // A click on a header would sort the rows: a typed value then moves its row (and the new-item row leaves the end)
+                // while its cell is being edited, and mono's grid loses that cell. The rows stay in the order they are read.
+                foreach (DataGridViewColumn c in grd.Columns) c.SortMode = DataGridViewColumnSortMode.NotSortable;
                 if (!grd.AllowUserToAddRows) return;
                 grd.AllowUserToAddRows = false;
                 AgregaFilaNueva();
