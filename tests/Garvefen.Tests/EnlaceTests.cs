@@ -11,18 +11,24 @@ namespace Garvefen.Tests
     /// <summary>Values handed to a screen that must reach its row (issue 40): a dispatch order opened a second time, a withholding made from a batch.</summary>
     public partial class CobrosTests
     {
+        // A dispatch order of a new customer u (its order number u), with its agency and contract; returns its id.
+        static int OrdenDeDespacho(string u, out int idCli)
+        {
+            idCli = Convert.ToInt32(Escalar("Insert Into Cliente (Nombre, Codigo, Borrar) Values (@v0, @v0, 0) Select SCOPE_IDENTITY()", u));
+            int idAg = Convert.ToInt32(Escalar("Insert Into Proyecto (Nombre) Values (@v0) Select SCOPE_IDENTITY()", u));
+            int idContrato = Convert.ToInt32(Escalar("Insert Into TSP_Contrato (idCliente, Referencia, CostoTotal, ValorFactura, Multiplicador, MultiplicadorCliente) " +
+                                                     "Values (@v0, 'Quito - Guayaquil', 500, 600, 0, 0) Select SCOPE_IDENTITY()", idCli));
+            return Convert.ToInt32(Escalar("Insert Into TSP_OrdenTrabajo (NroOrden, OrdenCliente, idCliente, idAgencia, Fecha, Estado, idContrato) " +
+                                           "Values ('1', @v0, @v1, @v2, GetDate(), 1, @v3) Select SCOPE_IDENTITY()", u, idCli, idAg, idContrato));
+        }
+
         // Órdenes de despacho opened, closed and opened again shows its last order; Editar, the customer's order number typed,
         // Grabar stores it.
         [Fact]
         public void TOrdenDespacho_AbiertaPorSegundaVez_EditaYGrabaLaOrden()
         {
             string u = Unico("OS");
-            int idCli = Convert.ToInt32(Escalar("Insert Into Cliente (Nombre, Codigo, Borrar) Values (@v0, @v0, 0) Select SCOPE_IDENTITY()", u));
-            int idAg = Convert.ToInt32(Escalar("Insert Into Proyecto (Nombre) Values (@v0) Select SCOPE_IDENTITY()", u));
-            int idContrato = Convert.ToInt32(Escalar("Insert Into TSP_Contrato (idCliente, Referencia, CostoTotal, ValorFactura, Multiplicador, MultiplicadorCliente) " +
-                                                     "Values (@v0, 'Quito - Guayaquil', 500, 600, 0, 0) Select SCOPE_IDENTITY()", idCli));
-            int idOrden = Convert.ToInt32(Escalar("Insert Into TSP_OrdenTrabajo (NroOrden, OrdenCliente, idCliente, idAgencia, Fecha, Estado, idContrato) " +
-                                                  "Values ('1', @v0, @v1, @v2, GetDate(), 1, @v3) Select SCOPE_IDENTITY()", u, idCli, idAg, idContrato));
+            int idOrden = OrdenDeDespacho(u, out int idCli);
             var menu = new MenuGarvefen();
             menu.Show();
             try

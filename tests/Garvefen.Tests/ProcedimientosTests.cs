@@ -71,13 +71,8 @@ namespace Garvefen.Tests
         [Fact]
         public void TOrdenDespacho_LineaBorradaConElNavegador_SeQuitaDeLaOrden()
         {
-            string u = Unico("OL");
-            int idCli = Convert.ToInt32(Escalar("Insert Into Cliente (Nombre, Codigo, Borrar) Values (@v0, @v0, 0) Select SCOPE_IDENTITY()", u));
-            int idContrato = Convert.ToInt32(Escalar("Insert Into TSP_Contrato (idCliente, Referencia, CostoTotal, ValorFactura, Multiplicador, MultiplicadorCliente) " +
-                                                     "Values (@v0, 'Quito - Guayaquil', 500, 600, 0, 0) Select SCOPE_IDENTITY()", idCli));
-            int idAg = Convert.ToInt32(Escalar("Insert Into Proyecto (Nombre) Values (@v0) Select SCOPE_IDENTITY()", u));
-            int idOrden = Convert.ToInt32(Escalar("Insert Into TSP_OrdenTrabajo (NroOrden, OrdenCliente, idCliente, idAgencia, Fecha, Estado, idContrato, Cantidad, Precio) " +
-                                                  "Values ('1', @v0, @v1, @v2, GetDate(), 1, @v3, 1, 400) Select SCOPE_IDENTITY()", u, idCli, idAg, idContrato));
+            int idOrden = OrdenDeDespacho(Unico("OL"), out _);
+            Escalar("Update TSP_OrdenTrabajo Set Cantidad = 1, Precio = 400 Where idOrdenTrabajo = @v0", idOrden);
             Escalar("Insert Into TSP_OrdenTrabajoDetalle (idOrdenTrabajo, Cantidad, Costo, CostoTotal) Values (@v0, 1, 200, 200), (@v0, 1, 150, 150)", idOrden);
             // The screen's questions answered Yes; the discounts shown after Grabar closed.
             var mensajes = new List<string>();
