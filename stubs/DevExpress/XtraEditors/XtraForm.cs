@@ -3,5 +3,10 @@ namespace DevExpress.XtraEditors
 {
     public class XtraForm : System.Windows.Forms.Form
     {
+        // A form that closes itself while it loads is gone before mono's MDI window manager hears of its place.
+        protected override void OnLocationChanged(System.EventArgs e)
+        {
+            if (!IsDisposed) base.OnLocationChanged(e);
+        }
     }
 }
