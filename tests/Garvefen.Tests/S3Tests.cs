@@ -14,7 +14,7 @@ namespace Garvefen.Tests
     /// <summary>
     /// The payroll screens (menu Nómina) on the SQL Server stand-in (scripts/start-services.sh), under xvfb-run.
     /// </summary>
-    public class S3Tests
+    public partial class S3Tests
     {
         static T Campo<T>(object o, string nombre)
         {

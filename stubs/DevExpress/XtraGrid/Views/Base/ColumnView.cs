@@ -151,6 +151,12 @@ namespace DevExpress.XtraGrid.Views.Base
                     return;
                 }
                 rowView[fieldName] = value ?? DBNull.Value;
+                // The editors bound to the field show the value, as on .NET the row's change notice makes them read it (mono's
+                // manager re-reads nothing, least of all for a row added through AddNew).
+                foreach (Binding binding in Manager?.Bindings.Cast<Binding>().Where(b => b.BindingMemberInfo.BindingField == fieldName) ?? Enumerable.Empty<Binding>())
+                {
+                    binding.ReadValue();
+                }
             }
             else if (row != null)
             {
