@@ -159,28 +159,8 @@ namespace Garvefen.Tests
             try
             {
                 string apellido = "G" + DateTime.Now.Ticks % 10000000;
-                int grupo = Convert.ToInt32(Escalar("Personal", "Insert Into RolGrupo (Grupo) Values ('Grupo Nuevo'); Select Scope_Identity()"));
-                int cargo = Convert.ToInt32(Escalar("Personal", "Insert Into RolCargo (Descripcion) Values ('Cargo Nuevo'); Select Scope_Identity()"));
-                int departamento = Convert.ToInt32(Escalar("Personal", "Insert Into RolDepartamento (Descripcion) Values ('Departamento Nuevo'); Select Scope_Identity()"));
-                int sucursal = Convert.ToInt32(Escalar("Personal", "Select Min(idRolSucursal) From RolSucursal"));
-                var frm = AbreDesdeMenu(menu, "Personal");
-                // As on a new database, where the screen counts no employee yet and checks the boxes themselves.
-                frm.GetType().GetField("iCuenta", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, 0);
+                var frm = EmpleadoNuevo(menu, apellido);
                 var bar = Campo<Control>(frm, "barraDato1");
-                frm.Activate();
-                ((Button)bar.Controls["sbtNuevo"]).PerformClick();
-                Application.DoEvents();
-                Ve<Control>(frm, "txtApellidos").Text = apellido;
-                Ve<Control>(frm, "txtnombres").Text = "Ana";
-                Ve<Control>(frm, "txtCedula").Text = "1710034065";
-                Ve<Control>(frm, "txtRegIngreso").Text = "R1";
-                var ingreso = Ve<DevExpress.XtraEditors.DateEdit>(frm, "dtIngreso");
-                foreach (Keys k in new[] { Keys.D1, Keys.Divide, Keys.D6, Keys.Divide, Keys.D2, Keys.D0, Keys.D2, Keys.D0 })
-                    Raise(ingreso, "OnKeyDown", new KeyEventArgs(k));
-                Ve<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbGrupo").EditValue = grupo;
-                Ve<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbCargo").EditValue = cargo;
-                Ve<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbDepartamento").EditValue = departamento;
-                Ve<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbSucursal").EditValue = sucursal;
                 Assert.Empty(Mensajes(() => { ((Button)bar.Controls["sbtGrabar"]).PerformClick(); Application.DoEvents(); }));
                 Assert.Equal(new DateTime(2020, 1, 6), Escalar("Personal", "Select FechaIngreso From Personal Where Apellido = @v0", apellido));
                 Assert.Equal(DBNull.Value, Escalar("Personal", "Select FechaSalida From Personal Where Apellido = @v0", apellido));

@@ -80,6 +80,7 @@ namespace C1.Data
             foreach (string[] r in def.Relations)
                 data.Relations.Add(r[0], data.Tables[r[1]].Columns[r[2]], data.Tables[r[3]].Columns[r[4]], false);
             _tableViews = views;
+            lock (Built) { Built.RemoveAll(w => !w.TryGetTarget(out _)); Built.Add(new WeakReference<C1DataSet>(this)); }
             return _data = data;
         }
 
@@ -238,13 +239,24 @@ namespace C1.Data
             }
         }
 
-        // Gives a new row its stored key and moves its child rows onto it.
-        private static void SetKey(DataRow row, string key, object id)
+        // The data sets built: the form's other data sets hold child rows of a new row too (a screen's child grids over another data set).
+        private static readonly List<WeakReference<C1DataSet>> Built = new List<WeakReference<C1DataSet>>();
+
+        // Gives a new row its stored key and moves its child rows onto it, those of the form's other data sets that hold its
+        // temporary key in a field of the key's name included.
+        private void SetKey(DataRow row, string key, object id)
         {
             var children = row.Table.ChildRelations.Cast<DataRelation>().Where(r => r.ParentColumns[0].ColumnName == key)
                 .SelectMany(r => row.GetChildRows(r).Select(c => new { Row = c, Column = r.ChildColumns[0] })).ToList();
+            object temporary = row[key];
             row[key] = Convert.ChangeType(id, row.Table.Columns[key].DataType);
             foreach (var child in children) child.Row[child.Column] = row[key];
+            lock (Built)
+                foreach (WeakReference<C1DataSet> w in Built)
+                    if (w.TryGetTarget(out C1DataSet other) && other != this && BindingContextCtrl != null && other.BindingContextCtrl == BindingContextCtrl)
+                        foreach (C1TableView view in other._tableViews.Values.Where(v => v.Key != key && v.Table.Columns.Contains(key)))
+                            foreach (DataRow r in view.Table.Rows)
+                                if (r.RowState == DataRowState.Added && Equals(r[key], temporary)) r[key] = row[key];
         }
 
         public void RejectChanges()
