@@ -9,7 +9,7 @@ namespace Garvefen.Tests
 {
     /// <summary>
     /// Grids as a user works them (issue 39): a row added with the navigator's "+" while a filter is typed stays shown and
-    /// takes what is typed until its edit is over.
+    /// takes what is typed until its edit is over; an edited row stays shown until it is left.
     /// </summary>
     public partial class GridTests
     {
@@ -42,6 +42,41 @@ namespace Garvefen.Tests
                 Campo<Button>(zona, "btAceptar").PerformClick();
                 Assert.Equal("Sur" + p, Escalar("Facturacion", "Select nombre From Zona Where codigo = @v0", p + "N"));
                 Assert.Equal("Norte" + p, Escalar("Facturacion", "Select nombre From Zona Where codigo = @v0", p + "E"));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        [Fact]
+        public void Zona_FilaEditadaQueSaleDelFiltro_SeVeHastaQueSeDejaYSeGraba()
+        {
+            string p = "G" + DateTime.Now.Ticks % 10000000;
+            foreach (var l in new[] { "A", "B" })
+                Escalar("Facturacion", "Insert Into Zona (codigo, nombre) Values (@v0, @v1)", p + l, "N" + l + p);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var zona = AbreDesdeMenu(menu, "Zona");
+                var grd = Campo<GridControl>(zona, "grdNomenclador");
+                var dgv = grd.Controls.OfType<DataGridView>().Single();
+                grd.Controls.OfType<Panel>().SelectMany(c => c.Controls.OfType<TextBox>()).Single(b => (string)b.Tag == "codigo").Text = p;
+                var fila = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colcodigo"].Value == p + "A");
+                dgv.CurrentCell = fila.Cells["colcodigo"];
+                dgv.BeginEdit(true);
+                dgv.EditingControl.Text = "X" + p;
+                Tecla(dgv, Keys.Tab);
+                Application.DoEvents();
+                // Still shown and focused, in its next cell, while the user is in it.
+                Assert.Equal(2, dgv.RowCount);
+                Assert.Equal("colnombre", dgv.CurrentCell.OwningColumn.Name);
+                Assert.Equal("X" + p, dgv.CurrentRow.Cells["colcodigo"].Value);
+                // Left by Tab from its last cell; the row that stays is then tabbed through.
+                Tecla(dgv, Keys.Tab);
+                Application.DoEvents();
+                Assert.Equal(1, dgv.RowCount);
+                Tecla(dgv, Keys.Tab);
+                Campo<Button>(zona, "btAceptar").PerformClick();
+                Assert.Equal("X" + p, Escalar("Facturacion", "Select codigo From Zona Where nombre = @v0", "NA" + p));
             }
             finally { menu.Dispose(); }
         }

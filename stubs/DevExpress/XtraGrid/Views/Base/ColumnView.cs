@@ -431,7 +431,9 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             // The row the user leaves, once the move is over: a new row that nobody filled is dropped, and one whose edit the move
             // ended shows once (see EndCurrentEdit). Under a filter, what was typed into an edited row is kept out of it until then:
-            // mono's DataGridView fails when a row goes while it moves its current cell.
+            // mono's DataGridView fails when a row goes while it moves its current cell (and raises RowLeave on a move within the
+            // row too, where the row stays in edit). A row that goes leaves the grid's current cell address behind until the list is
+            // refreshed.
             grid.RowLeave += (s, e) =>
             {
                 object row = GetRow(e.RowIndex);
@@ -447,7 +449,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     {
                         edited.BeginEdit();
                         foreach (KeyValuePair<DataColumn, object> value in typed) edited[value.Key] = value.Value;
+                        if ((GetRow(FocusedRowHandle) as DataRowView)?.Row == edited) return;
                         edited.EndEdit();
+                        Manager.Refresh();
                     }));
                 }
                 if (row != null && row == newRow && grid.IsHandleCreated)
