@@ -13,6 +13,15 @@ namespace Garvefen.Tests
     /// </summary>
     public partial class GridTests
     {
+        // Zona's grid with filtro typed in the filter box of campo.
+        static GridControl ZonaFiltrada(Form zona, string campo, string filtro, out DataGridView dgv)
+        {
+            var grd = Campo<GridControl>(zona, "grdNomenclador");
+            dgv = grd.Controls.OfType<DataGridView>().Single();
+            grd.Controls.OfType<Panel>().SelectMany(c => c.Controls.OfType<TextBox>()).Single(b => (string)b.Tag == campo).Text = filtro;
+            return grd;
+        }
+
         [Fact]
         public void Zona_FilaDelMasConUnFiltroTecleado_SeGrabaComoSeTecleoYLaOtraQuedaIgual()
         {
@@ -23,9 +32,7 @@ namespace Garvefen.Tests
             try
             {
                 var zona = AbreDesdeMenu(menu, "Zona");
-                var grd = Campo<GridControl>(zona, "grdNomenclador");
-                var dgv = grd.Controls.OfType<DataGridView>().Single();
-                grd.Controls.OfType<Panel>().SelectMany(c => c.Controls.OfType<TextBox>()).Single(b => (string)b.Tag == "nombre").Text = "Norte" + p;
+                var grd = ZonaFiltrada(zona, "nombre", "Norte" + p, out DataGridView dgv);
                 Assert.Equal(1, dgv.RowCount);
                 grd.EmbeddedNavigator.Controls.OfType<Button>().Single(b => b.Text == "+").PerformClick();
                 Application.DoEvents();
@@ -57,9 +64,7 @@ namespace Garvefen.Tests
             try
             {
                 var zona = AbreDesdeMenu(menu, "Zona");
-                var grd = Campo<GridControl>(zona, "grdNomenclador");
-                var dgv = grd.Controls.OfType<DataGridView>().Single();
-                grd.Controls.OfType<Panel>().SelectMany(c => c.Controls.OfType<TextBox>()).Single(b => (string)b.Tag == "codigo").Text = p;
+                var grd = ZonaFiltrada(zona, "codigo", p, out DataGridView dgv);
                 var fila = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colcodigo"].Value == p + "A");
                 dgv.CurrentCell = fila.Cells["colcodigo"];
                 dgv.BeginEdit(true);
