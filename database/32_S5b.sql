@@ -192,7 +192,10 @@ DECLARE v_idcompra integer;
 BEGIN
   IF EXISTS (SELECT 1 FROM facturacion.bi_campaniapago WHERE idcampaniapago = p_id AND idcompra IS NOT NULL) THEN RETURN; END IF;
   INSERT INTO facturacion.compra (idtipofactura, idcliente, fecha, fechaingreso, subtotalexcento, total, saldo, notas, usuario, borrar)
-  SELECT 1, (SELECT c.idcliente FROM facturacion.cliente c WHERE c.nombre IN (p.agencia, p.campania) ORDER BY c.idcliente LIMIT 1),
+  SELECT 1, coalesce((SELECT c.idcliente FROM facturacion.cliente c WHERE c.nombre IN (p.agencia, p.campania) ORDER BY c.idcliente LIMIT 1),
+                     (SELECT c.idcliente FROM facturacion.cliente c JOIN facturacion.bi_empresa e ON e.empresa = c.nombre
+                      JOIN facturacion.bi_empresacontacto ec ON ec.idempresa = e.idempresa
+                      WHERE ec.idempresacontacto = p.idempresacontacto ORDER BY c.idcliente LIMIT 1)),
          coalesce(g.fechaf, localtimestamp), localtimestamp, g.valor, g.valor, g.valor,
          'Campaña ' || coalesce(p.campania, '') || ' ' || coalesce(p.contrato, ''), 'BI', false
   FROM facturacion.bi_campaniapago g JOIN facturacion.bi_campaniapadre p ON p.idcampaniapadre = g.idcampaniapadre

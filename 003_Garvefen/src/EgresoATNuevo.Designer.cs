@@ -157,6 +157,7 @@ namespace Garvefen
             this.cdsRetencion.DataLibrary = "LibContabilidad";
             this.cdsRetencion.SchemaClassName = "LibContabilidad.DataClass";
             this.cdsRetencion.DataSetDef = "dsRetencion";
+            this.cdsRetencion.FillOnRequest = false;
             this.cdsRetencion.Name = "cdsRetencion";
             this.cdsRetencion.BindingContextCtrl = this;
             // cdsSeguridad

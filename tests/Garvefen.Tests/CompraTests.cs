@@ -71,7 +71,7 @@ namespace Garvefen.Tests
         /// The screen as the menu builds it (new Compra(idTipoFactura)), shown inside the menu without its load, whose
         /// licence audit refuses; then the steps that load (Compra2_Load) runs after the check.
         /// </summary>
-        static Compra DetrasDeLaLicencia(MenuGarvefen menu, int idTipoFactura)
+        internal static Compra DetrasDeLaLicencia(MenuGarvefen menu, int idTipoFactura)
         {
             // The screen opens on the last document of its kind: as on a company's database, there is one (a fresh one holds none).
             Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, Borrar) Select @v0, getdate(), 'PREVIO', 0 Where Not Exists (Select 1 From Compra Where idTipoFactura = @v0)", idTipoFactura);
@@ -112,7 +112,7 @@ namespace Garvefen.Tests
         }
 
         /// <summary>A new document of the type with its customer (none for 0), branch and tax support picked, as a user fills the header.</summary>
-        static void Cabecera(Compra frm, int idCliente)
+        internal static void Cabecera(Compra frm, int idCliente)
         {
             Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtNuevo");
             var cmbCliente = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbCliente");
@@ -133,7 +133,7 @@ namespace Garvefen.Tests
         }
 
         /// <summary>The seeded items' two lines (2 x ACOMPRA1, 3 x ACOMPRA2) given to the grid, and Grabar.</summary>
-        static void DosLineasYGraba(Compra frm)
+        internal static void DosLineasYGraba(Compra frm)
         {
             DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
         }

@@ -12,11 +12,21 @@ namespace Garvefen.Tests
     public partial class ContaTests
     {
         // A purchase (100 taxed at 15%) with the withholding that RetencionBusca makes for it (as Cuentas por Pagar por Lotes and the
-        // purchase screen leave it), opened from the Anexo's grid with Busca Retención.
-        static EgresoATNuevo RetencionDeUnaCompra(MenuGarvefen menu, string numero, List<string> mensajes, out int idRetencion)
+        // purchase screen leave it; bDesdeLaCompra: accepted on the withholding screen as the purchase screen opens it), opened from the
+        // Anexo's grid with Busca Retención.
+        static EgresoATNuevo RetencionDeUnaCompra(MenuGarvefen menu, string numero, List<string> mensajes, out int idRetencion, bool bDesdeLaCompra = false)
         {
             int idCompra = Documento(numero, 4, true);
-            idRetencion = -Convert.ToInt32(Escalar("Facturacion", "Exec RetencionBusca 0, @v0, ''", idCompra));
+            if (bDesdeLaCompra)
+            {
+                EnDialogo<EgresoATNuevo>(() => { using (var egreso = new EgresoATNuevo()) { egreso.IdFactura = idCompra; egreso.ShowDialog(menu); } }, f =>
+                {
+                    Escribe(f, "txtCodRet", numero.Substring(2));
+                    Campo<Button>(f, "btAceptar").PerformClick();
+                }, mensajes);
+                idRetencion = Convert.ToInt32(Escalar("Contabilidad", "Select idRetencion From Retencion Where idCompra = @v0", idCompra));
+            }
+            else idRetencion = -Convert.ToInt32(Escalar("Facturacion", "Exec RetencionBusca 0, @v0, ''", idCompra));
             DateTime fecha = Convert.ToDateTime(Escalar("Facturacion", "Select Fecha From Compra Where idCompra = @v0", idCompra));
             var anexo = AbreDesdeMenu(menu, "Verifica Anexo Transaccional", mensajes);
             var periodo = Campo<LibFecha.Periodo>(anexo, "periodo1");

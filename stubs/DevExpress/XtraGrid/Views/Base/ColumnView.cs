@@ -182,7 +182,29 @@ namespace DevExpress.XtraGrid.Views.Base
                     GridControl.Grid.InvalidateCell(cell);
                 }
             }
+            KeepComputedFields(rowHandle);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns[fieldName], value));
+        }
+
+        // A computed column named as a field of its source (the document lines' SubTotal) keeps that field at what it computes
+        // once a value of its row changes, so the row is stored with it.
+        private void KeepComputedFields(int rowHandle)
+        {
+            DataRowView rowView = GetRow(rowHandle) as DataRowView;
+            if (rowView == null)
+            {
+                return;
+            }
+            foreach (GridColumn column in Columns.Where(c => c.Unbound && rowView.DataView.Table.Columns.Contains(c.FieldName)))
+            {
+                DataColumn field = rowView.DataView.Table.Columns[column.FieldName];
+                object value = column.UnboundValue(rowView);
+                value = value == null ? DBNull.Value : Convert.ChangeType(value, field.DataType, System.Globalization.CultureInfo.InvariantCulture);
+                if (!Equals(rowView[field.ColumnName], value))
+                {
+                    rowView[field.ColumnName] = value;
+                }
+            }
         }
 
         // Adds one row to the data source, raises InitNewRow for it and focuses it. The row is in the list (and the
@@ -419,6 +441,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 GridColumn column = e.ColumnIndex >= 0 ? grid.Columns[e.ColumnIndex].Tag as GridColumn : null;
                 if (e.RowIndex >= 0 && column != null)
                 {
+                    KeepComputedFields(e.RowIndex);
                     CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
                 }
             };

@@ -1,0 +1,43 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    /// <summary>Issue 50: a campaign's payment invoiced to the customer of the contract's company.</summary>
+    public partial class CobrosTests
+    {
+        /// <summary>
+        /// A campaign saved on Campañas whose agency (Observaciones) no customer is named as; its payment of the whole campaign
+        /// invoiced with Facturar on Forma Pago: the invoice is the customer's named as the contract's company.
+        /// </summary>
+        [Fact]
+        public void BICampaniaPago_Facturar_FacturaAlClienteDeLaEmpresa()
+        {
+            string u = Unico("CF");
+            int[] ids = DatosDeCampania(u);
+            int idCliente = Convert.ToInt32(Escalar("Insert Into Cliente (Nombre, Codigo, Borrar) Values ('Empresa ' + @v0, @v0, 0) Select SCOPE_IDENTITY()", u));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Form frm = null;
+                var mensajes = Responde(() => frm = AbreDesdeMenu(menu, "Campañas"));
+                NuevaCampania(frm, u, ids);
+                mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtGrabar")));
+                int idPadre = Convert.ToInt32(Escalar("Select idCampaniaPadre From BI_CampaniaPadre Where Campania = @v0", u));
+                Escalar("Insert Into BI_CampaniaPago (idCampaniaPadre, Fecha, Valor) Values (@v0, GetDate(), 100)", idPadre);
+                mensajes.AddRange(Responde(() => Campo<SimpleButton>(frm, "btPago").PerformClick()));
+                var pago = Application.OpenForms.OfType<BI_CampaniaPago>().Last();
+                mensajes.AddRange(Responde(() => Campo<SimpleButton>(pago, "btFacturar").PerformClick()));
+
+                Assert.True(mensajes.SequenceEqual(new[] { "Información: Factura Generada" }), string.Join("\n", mensajes));
+                Assert.Equal(idCliente, Convert.ToInt32(Escalar("Select c.idCliente From Compra c Join BI_CampaniaPago g On g.idCompra = c.idCompra Where g.idCampaniaPadre = @v0", idPadre)));
+            }
+            finally { menu.Dispose(); }
+        }
+    }
+}
