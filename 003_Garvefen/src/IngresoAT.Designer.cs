@@ -149,7 +149,6 @@ namespace Garvefen
         private Label label18;
         private Label label19;
         private Size AutoScaleBaseSize;
-        private Size ClientSize;
         private LibContabilidad.DataObjects.RetencionRow_tableView drRet;
         private LibContabilidad.DataObjects.SeteoCRow_tableView drSeteoC;
         private Acceso miAcceso;

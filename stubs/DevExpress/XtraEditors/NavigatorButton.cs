@@ -10,7 +10,8 @@ namespace DevExpress.XtraEditors
         internal NavigatorButton(NavigatorButtonType buttonType, string text)
         {
             ButtonType = buttonType;
-            Control = new SmallButton { Text = text, Width = 14, Height = 20, Font = new System.Drawing.Font("Tahoma", 6F), Margin = new Padding(0), Tag = this };
+            // Part of the grid, as DevExpress's: Tab passes it by.
+            Control = new SmallButton { Text = text, Width = 14, Height = 20, Font = new System.Drawing.Font("Tahoma", 6F), Margin = new Padding(0), Tag = this, TabStop = false };
         }
 
         // As small as DevExpress's, so the eleven fit a grid 158 pixels wide: its text is drawn with no padding, so it is not cut.

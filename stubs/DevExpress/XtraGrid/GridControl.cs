@@ -1,8 +1,10 @@
 // Stands in for DevExpress.XtraGrid.GridControl: hosts a DataGridView that shows and edits the rows of DataSource/DataMember through its MainView.
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
+using System.Globalization;
 using System.Linq;
-using System.Text;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
@@ -39,8 +41,9 @@ namespace DevExpress.XtraGrid
             Grid.AllowUserToDeleteRows = false;
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.CellFormatting += Grid_CellFormatting;
-            // The grid posts the row being edited when its rows lose focus, e.g. to the button that saves or by Tab out of the last cell.
-            Grid.Leave += (s, e) => (mainView as ColumnView)?.UpdateCurrentRow();
+            // The grid posts the row being edited when it loses focus, e.g. to the button that saves or by Tab out of the last cell
+            // (not to its own navigator, whose CancelEdit drops what is not posted).
+            Leave += (s, e) => (mainView as ColumnView)?.UpdateCurrentRow();
             EmbeddedNavigator = new ControlNavigator(this) { Visible = false };
             Controls.Add(Grid);
             Controls.Add(newItemRow);
@@ -233,7 +236,8 @@ namespace DevExpress.XtraGrid
             {
                 string text;
                 typed.TryGetValue(column.DataPropertyName, out text);
-                TextBox box = new TextBox { Tag = column.DataPropertyName, Text = text ?? "" };
+                // Part of the grid: Tab from its last cell passes it by and leaves the grid.
+                TextBox box = new TextBox { Tag = column.DataPropertyName, Text = text ?? "", TabStop = false };
                 box.TextChanged += (s, e) => Filter();
                 filterRow.Controls.Add(box);
             }
@@ -326,28 +330,51 @@ namespace DevExpress.XtraGrid
             link.PrintingSystem.ExportToXlsx(filePath);
         }
 
-        // Shows the rows whose text in each filtered column starts with what was typed above it (case as the data set compares).
+        // System.Data's own test of a DataView's rows by a predicate (internal; LINQ's views use it): the filter row's test.
+        private static readonly PropertyInfo RowPredicate = typeof(DataView).GetProperty("RowPredicate", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        // Whether a filter (the filter row's, or one set on the list) leaves out the rows it does not take in.
+        internal bool Filtered
+        {
+            get
+            {
+                DataView view = Manager?.List as DataView;
+                return view != null && (view.RowFilter != "" || RowPredicate.GetValue(view) != null);
+            }
+        }
+
         private void Filter()
         {
-            IBindingListView list = Manager?.List as IBindingListView;
-            if (list == null || !list.SupportsFiltering)
+            (mainView as ColumnView)?.UpdateCurrentRow();
+            ApplyFilter();
+        }
+
+        // Shows the rows whose text in each filtered column, as the column shows it (its display format in the program's culture),
+        // starts with what was typed above it (case as the data set compares); also on a list the screen binds anew.
+        private void ApplyFilter()
+        {
+            DataView view = Manager?.List as DataView;
+            if (view == null)
             {
                 return;
             }
-            (mainView as ColumnView)?.UpdateCurrentRow();
-            list.Filter = string.Join(" AND ", filterRow.Controls.OfType<TextBox>().Where(b => b.Text != "")
-                .Select(b => "Convert([" + b.Tag + "], 'System.String') LIKE '" + LikeText(b.Text) + "%'"));
+            var typed = filterRow.Controls.OfType<TextBox>().Where(b => b.Text != "").Select(b => new
+            {
+                Field = (string)b.Tag,
+                Text = b.Text,
+                Style = Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.DataPropertyName == (string)b.Tag)?.InheritedStyle ?? Grid.DefaultCellStyle
+            }).ToList();
+            CompareOptions compare = view.Table.CaseSensitive ? CompareOptions.None : CompareOptions.IgnoreCase;
+            RowPredicate.SetValue(view, typed.Count == 0 ? null : (System.Predicate<DataRow>)(row =>
+                typed.All(t => CultureInfo.CurrentCulture.CompareInfo.IsPrefix(Shown(row, t.Field, t.Style), t.Text, compare))));
         }
 
-        // The typed text as a literal of a LIKE pattern.
-        private static string LikeText(string text)
+        // A field of a row as its column shows it.
+        private static string Shown(DataRow row, string field, DataGridViewCellStyle style)
         {
-            StringBuilder pattern = new StringBuilder();
-            foreach (char c in text)
-            {
-                pattern.Append(c == '\'' ? "''" : "[]*%".IndexOf(c) >= 0 ? "[" + c + "]" : c.ToString());
-            }
-            return pattern.ToString();
+            object value = row.HasVersion(DataRowVersion.Current) && row.Table.Columns.Contains(field) ? row[field, DataRowVersion.Current] : System.DBNull.Value;
+            System.IFormattable formattable = value as System.IFormattable;
+            return formattable != null ? formattable.ToString(style.Format == "" ? null : style.Format, style.FormatProvider) : System.Convert.ToString(value, style.FormatProvider);
         }
 
         protected override void OnBindingContextChanged(System.EventArgs e)
@@ -406,6 +433,7 @@ namespace DevExpress.XtraGrid
                 Grid.DataMember = relation != null ? "" : dataMember;
             }
             (mainView as ColumnView)?.Attach();
+            ApplyFilter();
         }
     }
 }

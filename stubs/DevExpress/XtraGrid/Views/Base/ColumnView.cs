@@ -17,6 +17,10 @@ namespace DevExpress.XtraGrid.Views.Base
         // The last row AddNewRow added, and its values as InitNewRow left them: the user has not filled it while they stay.
         private object newRow;
         private object[] newRowValues;
+        // The focused row and its values as it was focused or last posted (none for a row AddNewRow added): CancelEdit puts them
+        // back, or takes that new row out again.
+        private object postedRow;
+        private object[] postedValues;
 
         public ColumnView()
         {
@@ -71,7 +75,7 @@ namespace DevExpress.XtraGrid.Views.Base
         // Whether a filter typed in the grid's filter row leaves out the rows it does not take in.
         private bool Filtered
         {
-            get { return !string.IsNullOrEmpty((Manager?.List as IBindingListView)?.Filter); }
+            get { return GridControl?.Filtered == true; }
         }
 
         internal object GetRow(int rowHandle)
@@ -202,12 +206,13 @@ namespace DevExpress.XtraGrid.Views.Base
             newRowValues = Values(newRow);
             // Under a filter the row stays the list's new row, shown and focused while the user edits it; the filter takes it in
             // once its edit is over.
-            if (Filtered)
+            if (!Filtered)
             {
-                return;
+                EndCurrentEdit(cm);
+                cm.Position = cm.List.IndexOf(newRow);
             }
-            EndCurrentEdit(cm);
-            cm.Position = cm.List.IndexOf(newRow);
+            postedRow = newRow;
+            postedValues = null;
         }
 
         // Ends the edit of the list's current row. Mono's DataView reports an ended new row as added a second time, and the
@@ -355,13 +360,35 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 EndCurrentEdit(Manager);
             }
+            postedRow = GetRow(FocusedRowHandle);
+            postedValues = Values(postedRow);
             return true;
         }
 
+        // Drops what the focused row was given since it was last posted; a row AddNewRow added (whose edit it ended at once) goes.
         internal void CancelUpdateCurrentRow()
         {
             GridControl?.Grid.CancelEdit();
-            Manager?.CancelCurrentEdit();
+            CurrencyManager cm = Manager;
+            cm?.CancelCurrentEdit();
+            object row = GetRow(FocusedRowHandle);
+            if (row == null || row != postedRow)
+            {
+                return;
+            }
+            if (postedValues == null)
+            {
+                cm.RemoveAt(FocusedRowHandle);
+                return;
+            }
+            PropertyDescriptorCollection fields = TypeDescriptor.GetProperties(row);
+            for (int i = 0; i < postedValues.Length; i++)
+            {
+                if (!fields[i].IsReadOnly && !Equals(fields[i].GetValue(row), postedValues[i]))
+                {
+                    fields[i].SetValue(row, postedValues[i]);
+                }
+            }
         }
 
         // Shows the source's current values (the rows and the move under way stay as they are).
@@ -494,6 +521,11 @@ namespace DevExpress.XtraGrid.Views.Base
         private void Manager_PositionChanged(object sender, EventArgs e)
         {
             int handle = FocusedRowHandle;
+            if (GetRow(handle) != postedRow)
+            {
+                postedRow = GetRow(handle);
+                postedValues = Values(postedRow);
+            }
             if (handle != focused)
             {
                 int previous = focused;
