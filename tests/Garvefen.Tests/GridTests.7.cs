@@ -11,8 +11,8 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// Grids as a user works them (issue 49): the filter row takes a number as the grid shows it and stays applied to a list
-    /// that its screen reloads; the navigator's x drops a new row and an edited row's changes.
+    /// Grids as a user works them (issue 49): the filter row takes a number or a date as the grid shows it and stays applied to a
+    /// list that its screen reloads; the navigator's x drops a new row and an edited row's changes.
     /// </summary>
     public partial class GridTests
     {
@@ -65,25 +65,30 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
         }
 
+        // Horas por cliente: an invoice's date typed in the filter row as its cell shows it, then RESUME, which loads the list anew.
         [Fact]
-        public void RequisicionListadoOC_ListaFiltradaQueSeRecarga_SigueFiltrada()
+        public void ClienteHoras_FechaTecleadaComoSeMuestraYResume_SigueFiltrada()
         {
-            string p = "RF" + DateTime.Now.Ticks % 10000000;
+            string p = "HF" + DateTime.Now.Ticks % 10000000;
+            DateTime dia = new DateTime(1990, 1, 1).AddDays(DateTime.Now.Ticks % 3650);
             foreach (var l in new[] { "A", "B" })
-                Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idTipoFactura, Total, Borrar) Values (@v0, GetDate() - 3650, 2, 10, 0)", p + l);
+            {
+                int idCompra = Convert.ToInt32(Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idTipoFactura, Total, Borrar) Values (@v0, @v1, 1, 10, 0) Select SCOPE_IDENTITY()",
+                    p + l, l == "A" ? dia : dia.AddDays(1)));
+                Escalar("Facturacion", "Insert Into DetCompra (idCompra, Cantidad, Precio) Values (@v0, 2, 5)", idCompra);
+            }
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
-                var frm = AbreDesdeMenu(menu, "Órdenes de Compra de Requisiciones");
-                var grv = Campo<GridView>(frm, "grvRequisiones");
-                Mensajes(Campo<Button>(frm, "btBuscar").PerformClick);
-                Filtra(grv.GridControl, "Numero", p + "A");
-                Assert.Equal(1, grv.DataRowCount);
-                // Buscar again loads the list anew: the filter row's text still filters it.
-                Mensajes(Campo<Button>(frm, "btBuscar").PerformClick);
-                Assert.Equal(1, grv.DataRowCount);
-                Assert.Equal(p + "A", grv.GetRowCellValue(0, "Numero"));
+                var frm = AbreDesdeMenu(menu, "Horas por cliente");
+                var grv = Campo<GridView>(frm, "grvHoras");
+                Func<string[]> numeros = () => Enumerable.Range(0, grv.DataRowCount).Select(h => (string)grv.GetRowCellValue(h, "Numero")).ToArray();
+                int fila = Array.IndexOf(numeros(), p + "A");
+                Filtra(grv.GridControl, "Fecha", (string)Celda(grv.GridControl, fila, "Fecha").FormattedValue);
+                Assert.Equal(new[] { p + "A" }, numeros());
+                Campo<Button>(frm, "btResumen").PerformClick();
+                Assert.Equal(new[] { p + "A" }, numeros());
             }
             finally { menu.Dispose(); }
         }

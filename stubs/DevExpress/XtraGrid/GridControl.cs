@@ -369,12 +369,14 @@ namespace DevExpress.XtraGrid
                 typed.All(t => CultureInfo.CurrentCulture.CompareInfo.IsPrefix(Shown(row, t.Field, t.Style), t.Text, compare))));
         }
 
-        // A field of a row as its column shows it.
+        // A field of a row as its column shows it: under the column's format, else as the value's type converter writes it (as the
+        // DataGridView does).
         private static string Shown(DataRow row, string field, DataGridViewCellStyle style)
         {
             object value = row.HasVersion(DataRowVersion.Current) && row.Table.Columns.Contains(field) ? row[field, DataRowVersion.Current] : System.DBNull.Value;
             System.IFormattable formattable = value as System.IFormattable;
-            return formattable != null ? formattable.ToString(style.Format == "" ? null : style.Format, style.FormatProvider) : System.Convert.ToString(value, style.FormatProvider);
+            return formattable != null && style.Format != "" ? formattable.ToString(style.Format, style.FormatProvider)
+                : TypeDescriptor.GetConverter(value).ConvertToString(null, style.FormatProvider as CultureInfo ?? CultureInfo.CurrentCulture, value);
         }
 
         protected override void OnBindingContextChanged(System.EventArgs e)
