@@ -1,0 +1,126 @@
+-- The document screens (Compra, CompraPosN, ...): procedures they EXEC that no other script makes (issue 44, documents-1 of
+-- missing-database.md: AbonoCruzeVerifica to CompraPrecioCosto), as PostgreSQL functions.
+-- A customer's balances follow the collections screens (26_S5.sql): what is to collect are its invoices (types 1, 12, 99),
+-- what is to pay its suppliers' invoices (types 4, 11), each for its total less its payments (Pago) in force.
+
+-- The balance still open of each document in force.
+CREATE OR REPLACE FUNCTION facturacion.docs1_saldos(p_idcliente integer, p_pagar boolean)
+RETURNS TABLE (idcompra integer, saldo double precision, fechavencimiento timestamp) LANGUAGE sql STABLE AS $$
+  SELECT c.idcompra, coalesce(c.total, 0) - coalesce((SELECT sum(p.pago) FROM facturacion.pago p
+                                                      WHERE p.idcompra = c.idcompra AND NOT coalesce(p.borrar, false)), 0),
+         coalesce(c.fechavencimiento, c.fecha)
+  FROM facturacion.compra c
+  WHERE c.idcliente = p_idcliente AND NOT coalesce(c.borrar, false)
+    AND c.idtipofactura = ANY (CASE WHEN p_pagar THEN ARRAY[4, 11] ELSE ARRAY[1, 12, 99] END)
+$$;
+
+-- Exec ClienteSaldo idCliente, idTipoFactura[, idCompra, total, contadoCredito]: the customer's balance on the side of the
+-- document type (4 and 11, purchases: what is to pay; any other: what is to collect). Given a document being saved, its
+-- own stored balance is left out and its total (on credit, ContadoCredito 2) added: what the customer would owe with it.
+CREATE OR REPLACE FUNCTION facturacion.clientesaldo(p_idcliente integer, p_idtipofactura integer, p_idcompra integer DEFAULT 0,
+                                                    p_total double precision DEFAULT 0, p_contadocredito integer DEFAULT 0)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT round((coalesce((SELECT sum(s.saldo) FROM facturacion.docs1_saldos(p_idcliente, p_idtipofactura IN (4, 11)) s
+                          WHERE s.idcompra <> coalesce(p_idcompra, 0)), 0)
+                + CASE WHEN p_contadocredito = 2 THEN coalesce(p_total, 0) ELSE 0 END)::numeric, 2)::double precision
+$$;
+
+-- Exec ClienteSaldoVencido idCliente, idTipoFactura: the part of that balance already due (due date before today).
+CREATE OR REPLACE FUNCTION facturacion.clientesaldovencido(p_idcliente integer, p_idtipofactura integer)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT round(coalesce(sum(s.saldo), 0)::numeric, 2)::double precision
+  FROM facturacion.docs1_saldos(p_idcliente, p_idtipofactura IN (4, 11)) s
+  WHERE s.fechavencimiento < current_date AND s.saldo > 0.005
+$$;
+
+-- Exec ClienteSaldoTarjeta idCliente, idTipoFactura, idCompra, total, contadoCredito: for a customer who buys on a card
+-- (Cliente.Tarjeta), why the document passes the card's limit (Cliente.MaximoCredito), or ''.
+CREATE OR REPLACE FUNCTION facturacion.clientesaldotarjeta(p_idcliente integer, p_idtipofactura integer, p_idcompra integer,
+                                                           p_total double precision, p_contadocredito integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'Saldo de tarjeta insuficiente. Saldo: ' || to_char(s.saldo, 'FM999999990.00') ||
+                          ' Cupo: ' || to_char(coalesce(cl.maximocredito, 0), 'FM999999990.00')
+                   FROM facturacion.cliente cl,
+                        LATERAL (SELECT facturacion.clientesaldo(p_idcliente, 1, p_idcompra, p_total, 2) AS saldo) s
+                   WHERE cl.idcliente = p_idcliente AND coalesce(cl.tarjeta, false)
+                     AND s.saldo > coalesce(cl.maximocredito, 0) + 0.005), '')::varchar
+$$;
+
+-- Exec ClienteVerificaRango idCliente, 'numero', idComprobante: why the supplier's document number lies outside the range
+-- its printing authorization covers (Cliente.RangoDesde..RangoHasta, where set), or ''.
+CREATE OR REPLACE FUNCTION facturacion.clienteverificarango(p_idcliente integer, p_numero varchar, p_idcomprobante integer DEFAULT NULL)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'Número ' || p_numero || ' fuera del rango autorizado del proveedor: ' || cl.rangodesde || ' a ' || cl.rangohasta
+                   FROM facturacion.cliente cl
+                   WHERE cl.idcliente = p_idcliente AND coalesce(cl.rangohasta, 0) > 0
+                     AND (nullif(regexp_replace(coalesce(p_numero, ''), '\D', '', 'g'), '') IS NULL
+                          OR regexp_replace(p_numero, '\D', '', 'g')::bigint NOT BETWEEN coalesce(cl.rangodesde, 0) AND cl.rangohasta)), '')::varchar
+$$;
+
+-- Cost centres. Exec CentroCarga: the centres to pick (Centro) on a document, a transfer or an employee.
+CREATE OR REPLACE FUNCTION facturacion.centrocarga()
+RETURNS TABLE ("idCentro" integer, "Centro" varchar, "Codigo" varchar, "Nombre" varchar) LANGUAGE sql STABLE AS $$
+  SELECT c.idcentro, c.nombre, c.codigo, c.nombre FROM facturacion.centro c WHERE coalesce(c.visible, true) ORDER BY c.nombre
+$$;
+
+-- Exec CentroConcatenado idSubProyecto: the sub-centres of the subproject (SubCentro.CodProyecto its code; all for 0), each
+-- shown as its code and name joined.
+CREATE OR REPLACE FUNCTION facturacion.centroconcatenado(p_idsubproyecto integer)
+RETURNS TABLE ("idSubCentro" integer, "SubCentro" varchar, "Codigo" varchar, "Nombre" varchar) LANGUAGE sql STABLE AS $$
+  SELECT s.idsubcentro, (coalesce(s.codigo, '') || ' - ' || coalesce(s.nombre, ''))::varchar, s.codigo, s.nombre
+  FROM facturacion.subcentro s
+  WHERE coalesce(s.visible, true)
+    AND (coalesce(p_idsubproyecto, 0) = 0
+         OR s.codproyecto = (SELECT sp.codsubproyecto FROM facturacion.subproyecto sp WHERE sp.idsubproyecto = p_idsubproyecto))
+  ORDER BY s.codigo, s.nombre
+$$;
+
+-- Exec BuscaRCentroC 'texto', 1: the cost centre (Proyecto) a line's typed text names, by its code or a part of its name:
+-- its id where one matches (or its code matches exactly), 0 where none, minus the count where several (the picker opens).
+CREATE OR REPLACE FUNCTION facturacion.buscarcentroc(p_texto varchar, p_modo integer)
+RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT p.idproyecto FROM facturacion.proyecto p WHERE trim(p.centrocosto) = trim(p_texto) ORDER BY 1 LIMIT 1),
+                  (SELECT CASE WHEN count(*) = 1 THEN min(p.idproyecto) ELSE -count(*)::integer END FROM facturacion.proyecto p
+                   WHERE coalesce(p.visible, true)
+                     AND (p.centrocosto ILIKE trim(p_texto) || '%' OR p.nombre ILIKE '%' || trim(p_texto) || '%')))
+$$;
+
+-- Exec BuscaRProyecto 'texto', 1, centro: the same for a subproject, among those of the cost centres whose code begins
+-- with centro (the first characters of the line's cost centre code).
+CREATE OR REPLACE FUNCTION facturacion.buscarproyecto(p_texto varchar, p_modo integer, p_centro varchar)
+RETURNS integer LANGUAGE sql STABLE AS $$
+  WITH s AS (SELECT sp.idsubproyecto, sp.codsubproyecto FROM facturacion.subproyecto sp
+             JOIN facturacion.proyecto p ON p.idproyecto = sp.idproyecto
+             WHERE coalesce(sp.visible, true)
+               AND (p.centrocosto LIKE trim(p_centro) || '%' OR ltrim(p.centrocosto, '0') LIKE ltrim(trim(p_centro), '0') || '%'))
+  SELECT coalesce((SELECT s.idsubproyecto FROM s WHERE trim(s.codsubproyecto) = trim(p_texto) ORDER BY 1 LIMIT 1),
+                  (SELECT CASE WHEN count(*) = 1 THEN min(s.idsubproyecto) ELSE -count(*)::integer END
+                   FROM s JOIN facturacion.subproyecto sp USING (idsubproyecto)
+                   WHERE sp.codsubproyecto ILIKE trim(p_texto) || '%' OR sp.nombre ILIKE '%' || trim(p_texto) || '%'))
+$$;
+-- The code arrives unquoted when it is a number (Exec BuscaRProyecto 'x',1,01001).
+CREATE OR REPLACE FUNCTION facturacion.buscarproyecto(p_texto varchar, p_modo integer, p_centro bigint)
+RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT facturacion.buscarproyecto(p_texto, p_modo, p_centro::varchar)
+$$;
+
+-- Exec CentroCostoCompra idCompra: the document's cost centre and subproject passed to each of its lines.
+CREATE OR REPLACE FUNCTION facturacion.centrocostocompra(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.detcompra d SET idproyecto = c.idproyecto, idsubproyecto = c.idsubproyecto,
+         centrocosto = (SELECT p.centrocosto FROM facturacion.proyecto p WHERE p.idproyecto = c.idproyecto)
+  FROM facturacion.compra c WHERE c.idcompra = p_idcompra AND d.idcompra = c.idcompra
+$$;
+
+-- Exec CompraBodegaNegativo1 idArticulo, cantidad, bodega, idCompra: the item's stock in the warehouse (its lines in force,
+-- quantity times sign) without the document's own lines, which the screen weighs against the line's quantity.
+CREATE OR REPLACE FUNCTION facturacion.comprabodeganegativo1(p_idarticulo integer, p_cantidad double precision, p_bodega integer,
+                                                             p_idcompra integer)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce(sum(d.cantidad * coalesce(d.signo, n.signo, 0)), 0)::double precision
+  FROM facturacion.detcompra d
+  JOIN facturacion.compra c ON c.idcompra = d.idcompra
+  LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
+  WHERE d.idarticulo = p_idarticulo AND coalesce(d.bodega, c.bodega) = p_bodega AND d.idcompra <> coalesce(p_idcompra, 0)
+    AND NOT coalesce(c.borrar, false) AND NOT coalesce(d.borrar, false)
+$$;
