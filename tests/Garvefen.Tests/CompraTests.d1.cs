@@ -86,5 +86,90 @@ namespace Garvefen.Tests
             }
             finally { menu.Dispose(); Escalar("Delete From Empresa.dbo.Seguridad Where Codigo = '511'"); }
         }
+            /// <summary>An item of its own, a copy of ACOMPRA1 (10.00, VAT 15%), with so many units in warehouse 1 (a purchase's line).</summary>
+        static int ArticuloConSaldo(double unidades)
+        {
+            string codigo = "D1" + DateTime.Now.Ticks % 100000000;
+            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, Habilitado, Borrar, FechaIngreso) " +
+                    "Select @v0, 'Artículo ' + @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, 1, 0, getdate() From Articulo Where Codigo = 'ACOMPRA1'", codigo);
+            int idArticulo = Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
+            if (unidades > 0)
+            {
+                int idCompra = DocumentoPrevio(4, Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA"), 0, 0);
+                Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Signo, Bodega, Borrar) Values (@v0, @v1, @v2, 6, 1, 1, 0)", idCompra, idArticulo, unidades);
+            }
+            return idArticulo;
+        }
+
+        /// <summary>
+        /// With the stock checked by warehouse (SeteoF.SaldoPorBodega), an invoice that sells more than warehouse 1 holds is not
+        /// saved and the item short is named; once a purchase brings the units in, it is saved.
+        /// </summary>
+        [Fact]
+        public void Factura_ConSaldoPorBodega_NoVendeMasDeLoQueHay()
+        {
+            int idCliente = ClienteNuevo(0, 1);
+            int idSinSaldo = ArticuloConSaldo(0), idConSaldo = ArticuloConSaldo(10);
+            string articulo = Convert.ToString(Escalar("Select Articulo From Articulo Where idArticulo = @v0", idSinSaldo));
+            Escalar("Update SeteoF Set SaldoPorBodega = 1");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm, idSinSaldo, idConSaldo);
+
+                Assert.Contains("Información: No puede vender: 2.00 Saldo: 0.00 Articulo: " + articulo, vistos);
+                Assert.Equal(0, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
+
+                int idCompra = DocumentoPrevio(4, Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA"), 0, 0);
+                Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Signo, Bodega, Borrar) Values (@v0, @v1, 5, 6, 1, 1, 0)", idCompra, idSinSaldo);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
+            }
+            finally { menu.Dispose(); Escalar("Update SeteoF Set SaldoPorBodega = 0"); }
+        }
+
+        /// <summary>
+        /// With lines that take their cost centre and subproject by name (SeteoG FTRPBP), a part of a cost centre's name typed on
+        /// a line is found (BuscaRCentroC) and the line takes that centre; the beginning of a subproject's name is found among
+        /// that centre's subprojects (BuscaRProyecto, by the centre's code) and the line takes it.
+        /// </summary>
+        [Fact]
+        public void Factura_CentroDeCostoYSubproyectoTecleadosPorNombre_LaLineaLosToma()
+        {
+            string marca = (DateTime.Now.Ticks % 100000000).ToString();
+            Escalar("Insert Into Proyecto (CentroCosto, Nombre, Visible, FechaIngreso) Values (@v0, 'Centro D1 ' + @v1, 1, getdate())", "9" + marca.Substring(0, 4), marca);
+            int idProyecto = Id("Select idProyecto From Proyecto Where Nombre = 'Centro D1 ' + @v0", marca);
+            Escalar("Insert Into SubProyecto (CodSubProyecto, idProyecto, Nombre, Visible) Values (@v0, @v1, 'Obra D1 ' + @v0, 1)", marca, idProyecto);
+            int idSubProyecto = Id("Select idSubProyecto From SubProyecto Where Nombre = 'Obra D1 ' + @v0", marca);
+            Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('FTRPBP', 'Centro de costo por línea', 1)");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
+                var grv = Campo<GridView>(frm, "grvCompra");
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCentroCostoBR"), "D1 " + marca);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colProyectoBR"), "Obra D1 " + marca.Substring(0, 6));
+
+                Assert.Empty(vistos);
+                Assert.Equal("Centro D1 " + marca + ":" + idProyecto, grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCentroCostoBR")) + ":" + grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidProyecto")));
+                Assert.Equal("Obra D1 " + marca + ":" + idSubProyecto, grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colProyectoBR")) + ":" + grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidSubProyecto")));
+            }
+            finally
+            {
+                Escalar("Delete From SeteoG Where Codigo = 'FTRPBP'");
+                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
+                    if (Convert.ToString(r["Codigo"]) == "FTRPBP") r.Row["Activado"] = false;
+                menu.Dispose();
+            }
+        }
     }
 }
