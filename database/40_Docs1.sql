@@ -124,3 +124,113 @@ RETURNS double precision LANGUAGE sql STABLE AS $$
   WHERE d.idarticulo = p_idarticulo AND coalesce(d.bodega, c.bodega) = p_bodega AND d.idcompra <> coalesce(p_idcompra, 0)
     AND NOT coalesce(c.borrar, false) AND NOT coalesce(d.borrar, false)
 $$;
+
+-- A line's item. Exec ArticuloIce idTipoFactura, idArticulo: the item's ICE rate (%): its ICE class (PorcIce), else its own ICE.
+CREATE OR REPLACE FUNCTION facturacion.articuloice(p_idtipofactura integer, p_idarticulo integer)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT coalesce(p.porcentaje, a.ice, 0) FROM facturacion.articulo a
+                   LEFT JOIN facturacion.porcice p ON p.idporcice = a.idporcice WHERE a.idarticulo = p_idarticulo), 0)
+$$;
+
+-- Exec ArticuloDescuento idArticulo, idCliente, idTipoFactura: the item's discount (%) for the customer's price type
+-- (Articulo.PorcDescuento1..5), else its own discount (ArticuloDesc); -1 where it has none (the line keeps its own).
+CREATE OR REPLACE FUNCTION facturacion.articulodescuento(p_idarticulo integer, p_idcliente integer, p_idtipofactura integer)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT CASE coalesce((SELECT nullif(cl.idtipoprecio, 0) FROM facturacion.cliente cl WHERE cl.idcliente = p_idcliente), 1)
+                          WHEN 1 THEN a.porcdescuento1 WHEN 2 THEN a.porcdescuento2 WHEN 3 THEN a.porcdescuento3
+                          WHEN 4 THEN a.porcdescuento4 ELSE a.porcdescuento5 END
+                   FROM facturacion.articulo a WHERE a.idarticulo = p_idarticulo),
+                  (SELECT d.porcentaje FROM facturacion.articulodesc d WHERE d.idarticulo = p_idarticulo ORDER BY d.idarticulodesc DESC LIMIT 1),
+                  -1)
+$$;
+
+-- Exec ArticuloDescPorc porcentaje, idTipoFactura, cantidad, precio, iva: why a line's discount (%) can't be given (it passes
+-- the discount limit of the sales settings, SeteoF.LimiteDescuento), or ''.
+CREATE OR REPLACE FUNCTION facturacion.articulodescporc(p_porcentaje double precision, p_idtipofactura integer, p_cantidad double precision,
+                                                        p_precio double precision, p_iva double precision)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN p_porcentaje > coalesce((SELECT min(f.limitedescuento) FROM facturacion.seteof f), 100) + 0.000001
+              THEN 'Descuento ' || p_porcentaje || '% supera el límite de ' || (SELECT min(f.limitedescuento) FROM facturacion.seteof f) || '%'
+              ELSE '' END::varchar
+$$;
+
+-- Exec ArticuloDescPorcVial porcentaje, idTipoFactura, cantidad, idArticulo, iva: why the discount needs an authorization
+-- (it passes the item's own maximum, Articulo.VI_MaxDescuento, where set), or ''.
+CREATE OR REPLACE FUNCTION facturacion.articulodescporcvial(p_porcentaje double precision, p_idtipofactura integer, p_cantidad double precision,
+                                                            p_idarticulo integer, p_iva double precision)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'Descuento supera el máximo del artículo: ' || a.vi_maxdescuento || '%' FROM facturacion.articulo a
+                   WHERE a.idarticulo = p_idarticulo AND a.vi_maxdescuento IS NOT NULL AND p_porcentaje > a.vi_maxdescuento + 0.000001), '')::varchar
+$$;
+
+-- Exec ArticuloDescuentoPromocion 'yyyymmdd', idTipoFactura, idProyecto, idArticulo, cantidad: the discount (%) of the
+-- promotions in force at the date (CompraPromocion, for the cost centre or for all) for the item from their quantity
+-- on (the item's own discount, else the promotion's); the largest, 0 where none.
+CREATE OR REPLACE FUNCTION facturacion.articulodescuentopromocion(p_fecha varchar, p_idtipofactura integer, p_idproyecto integer,
+                                                                  p_idarticulo integer, p_cantidad double precision)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce(max(coalesce(d.descuentoporcentaje, p.porcdescuento, 0)), 0)
+  FROM facturacion.comprapromocion p JOIN facturacion.comprapromociondetalle d ON d.idcomprapromocion = p.idcomprapromocion
+  WHERE d.idarticulo = p_idarticulo AND NOT coalesce(p.borrar, false)
+    AND to_date(p_fecha, 'YYYYMMDD') BETWEEN coalesce(p.fechaini, '-infinity')::date AND coalesce(p.fechafin, 'infinity')::date
+    AND (coalesce(p.idproyecto, 0) = 0 OR p.idproyecto = p_idproyecto)
+    AND p_cantidad >= coalesce(d.cantidad, p.cantidad, 0)
+$$;
+
+-- Exec ArticuloBloqueaTF idArticulo, bodega, idTipoFactura: 'Bloqueo...' where the item is blocked for the documents
+-- (Articulo.BloqueaRTF), or ''.
+CREATE OR REPLACE FUNCTION facturacion.articulobloqueatf(p_idarticulo integer, p_bodega integer, p_idtipofactura integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'Bloqueo: el artículo ' || coalesce(a.articulo, a.codigo, '') || ' está bloqueado.' FROM facturacion.articulo a
+                   WHERE a.idarticulo = p_idarticulo AND coalesce(a.bloqueartf, false)), '')::varchar
+$$;
+
+-- Exec ArticuloUnidadCambio idArticulo, idUnidad: how many of the item's units the unit holds (ArticuloUnidad.Cantidad), 1
+-- for the item's own unit or a unit that names none.
+CREATE OR REPLACE FUNCTION facturacion.articulounidadcambio(p_idarticulo integer, p_idunidad integer)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT nullif(u.cantidad, 0) FROM facturacion.articulounidad u WHERE u.idunidad = p_idunidad
+                   AND NOT EXISTS (SELECT 1 FROM facturacion.articulo a WHERE a.idarticulo = p_idarticulo AND a.idunidad = p_idunidad)), 1)
+$$;
+
+-- Exec ArticuloUnidadVerif idArticulo, 'codigo': the line's item as the code typed gives it: code, name, unit (the unit of the
+-- alternate code typed, ArticuloCodAlterno.idUnidad, else the item's), subsidy, VAT, minimum sale unit.
+CREATE OR REPLACE FUNCTION facturacion.articulounidadverif(p_idarticulo integer, p_codigo varchar)
+RETURNS TABLE ("Codigo" varchar, "Articulo" varchar, "idUnidad" integer, "Subsidio" double precision, "Iva" double precision,
+               "UnidadMinimaVenta" double precision) LANGUAGE sql STABLE AS $$
+  SELECT a.codigo, a.articulo,
+         coalesce((SELECT c.idunidad FROM facturacion.articulocodalterno c WHERE c.idarticulo = a.idarticulo
+                   AND trim(c.codalterno) = trim(p_codigo) AND c.idunidad IS NOT NULL ORDER BY 1 LIMIT 1), a.idunidad),
+         coalesce(a.subsidio, 0), a.iva, coalesce(a.unidadminimaventa, 0)
+  FROM facturacion.articulo a WHERE a.idarticulo = p_idarticulo
+$$;
+
+-- Exec CO_DevolverAsignacionUsuario 'usuario', n[, idTipoFactura]: what the user is assigned to sell from
+-- (ProyectoAsignacion): 1 the cost centre, 2 the warehouse, 3 the subproject; 0 where none.
+CREATE OR REPLACE FUNCTION facturacion.co_devolverasignacionusuario(p_usuario varchar, p_que integer, p_idtipofactura integer DEFAULT 0)
+RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT CASE p_que WHEN 1 THEN a.idproyecto WHEN 2 THEN a.bodega ELSE a.idsubproyecto END
+                   FROM facturacion.proyectoasignacion a WHERE lower(trim(a.usuario)) = lower(trim(p_usuario))
+                   ORDER BY a.idproyectoasignacion DESC LIMIT 1), 0)
+$$;
+
+-- Exec CompraCredTVerif idTipoFactura, 'idComprobante', 'idCredTributario': why the document's tax support (CompraCredTribut)
+-- can't go with it: a supplier's document (purchase 4, purchase settlement 36) that names none; else ''.
+CREATE OR REPLACE FUNCTION facturacion.compracredtverif(p_idtipofactura integer, p_idcomprobante varchar, p_idcredtributario varchar)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN p_idtipofactura IN (4, 36)
+               AND NOT EXISTS (SELECT 1 FROM facturacion.compracredtribut c WHERE c.idcredtributario::varchar = trim(p_idcredtributario))
+              THEN 'Ingrese el sustento tributario del comprobante' ELSE '' END::varchar
+$$;
+
+-- Exec CompraComprobTipoRuc idTipoFactura, 'idComprobante', 'idCliente': why the voucher can't be issued to or by the customer
+-- for its kind of ID: an invoice (SRI code 01) needs a RUC (ClienteTipoRuc code 04, 13 digits); else ''.
+CREATE OR REPLACE FUNCTION facturacion.compracomprobtiporuc(p_idtipofactura integer, p_idcomprobante varchar, p_idcliente varchar)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'El comprobante ' || v.comprobante || ' requiere RUC: ' || coalesce(cl.nombre, '') || ' tiene ' || coalesce(t.tiporuc, 'otra identificación')
+                   FROM facturacion.compracomprobante v, facturacion.cliente cl
+                   LEFT JOIN facturacion.clientetiporuc t ON t.idtiporuc = cl.idtiporuc
+                   WHERE v.idcomprobante::varchar = trim(p_idcomprobante) AND cl.idcliente::varchar = trim(p_idcliente)
+                     AND trim(v.codigo) = '01'
+                     AND NOT (coalesce(t.codigo, '04') = '04' AND length(trim(coalesce(cl.ruc, ''))) = 13)), '')::varchar
+$$;

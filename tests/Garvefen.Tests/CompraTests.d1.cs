@@ -171,5 +171,48 @@ namespace Garvefen.Tests
                 menu.Dispose();
             }
         }
+            /// <summary>
+        /// With the items' discounts on (SeteoG FARTDESC), a line takes its item's discount for the customer's price type
+        /// (4%); a discount typed past the sales settings' limit (8% over 5%) is refused and left at 0. Both saved so.
+        /// </summary>
+        [Fact]
+        public void Factura_DescuentoDelArticuloYSuLimite()
+        {
+            int idConDescuento = ArticuloConSaldo(0);
+            Escalar("Update Articulo Set PorcDescuento1 = 4 Where idArticulo = @v0", idConDescuento);
+            Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('FARTDESC', 'Descuento por artículo', 1)");
+            Escalar("Update SeteoF Set LimiteDescuento = 5");
+            int idCliente = ClienteNuevo(0, 1);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                var grv = Campo<GridView>(frm, "grvCompra");
+                foreach (var idArticulo in new[] { idConDescuento, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2") })
+                {
+                    grv.AddNewRow();
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), idArticulo);
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 2.0);
+                }
+                Assert.Equal(4.0, Convert.ToDouble(grv.GetRowCellValue(0, Campo<GridColumn>(frm, "colDescuentoPorc"))));
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colDescuentoPorc"), 8.0);
+                Assert.Contains("Seguridad: Descuento Supera el Limite de Descuento Permitido", vistos);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+
+                Assert.Equal("4|0", Convert.ToString(Escalar(
+                    "Select string_agg(Cast(d.DescuentoPorc As varchar), '|' Order By d.Precio Desc) From DetCompra d Join Compra c On c.idCompra = d.idCompra Where c.idCliente = @v0", idCliente)));
+            }
+            finally
+            {
+                Escalar("Update SeteoF Set LimiteDescuento = 100");
+                Escalar("Delete From SeteoG Where Codigo = 'FARTDESC'");
+                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
+                    if (Convert.ToString(r["Codigo"]) == "FARTDESC") r.Row["Activado"] = false;
+                menu.Dispose();
+            }
+        }
     }
 }
