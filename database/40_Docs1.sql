@@ -234,3 +234,78 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
                      AND trim(v.codigo) = '01'
                      AND NOT (coalesce(t.codigo, '04') = '04' AND length(trim(coalesce(cl.ruc, ''))) = 13)), '')::varchar
 $$;
+
+-- Posting. A document type posts where its CompraNumero names the entry type of its cash or credit documents
+-- (IdTipoAsientoContado, IdTipoAsientoCredito): the invoice, the purchase and the credit note post to entry type 1.
+UPDATE facturacion.compranumero SET idtipoasientocontado = coalesce(idtipoasientocontado, 1), idtipoasientocredito = coalesce(idtipoasientocredito, 1)
+WHERE idtipofactura IN (1, 4, 5);
+
+-- EXEC AsiGenera idCompra (SeteoG AGLOBAL: the entries written on the server): the document's entry, as AsientoAutomatico
+-- (35_S5c.sql) writes it.
+CREATE OR REPLACE FUNCTION facturacion.asigenera(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  SELECT facturacion.asientoautomatico(p_idcompra)
+$$;
+
+-- EXEC AsiRetGenera idCompra (AGLOBAL): the entry of the document's withholdings, as AsientoRetencionC (31_S4b.sql) writes it,
+-- into the one it has (Compra.idAsiRet).
+CREATE OR REPLACE FUNCTION facturacion.asiretgenera(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  SELECT facturacion.asientoretencionc(coalesce((SELECT c.idasiret FROM facturacion.compra c WHERE c.idcompra = p_idcompra), 0), p_idcompra, 0)
+$$;
+
+-- Exec CompraAsientoTipo idCompra: the procedure that writes the document's entry, followed by a space for the id the screen
+-- adds ('AsientoAutomatico '), or '' where its type posts no entry.
+CREATE OR REPLACE FUNCTION facturacion.compraasientotipo(p_idcompra integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT 'AsientoAutomatico ' FROM facturacion.compra c JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
+                   WHERE c.idcompra = p_idcompra
+                     AND coalesce(CASE WHEN c.contadocredito = 2 THEN n.idtipoasientocredito ELSE n.idtipoasientocontado END, 0) > 0), '')::varchar
+$$;
+
+-- Exec AsientoMaestroExiste idCompra[, n]: the document's entry before it is written again. Plain: why it can't be (the entry
+-- it has is locked, Asiento.Bloquear), or ''; n 2: the question to ask when it has one in force, or ''; n 3 (the user said
+-- yes): that entry's lines are cleared, to be written again.
+CREATE OR REPLACE FUNCTION facturacion.asientomaestroexiste(p_idcompra integer, p_modo integer DEFAULT 1)
+RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE a record;
+BEGIN
+  SELECT x.idasiento, x.codasiento, coalesce(x.bloquear, false) AS bloquear INTO a
+  FROM facturacion.compra c JOIN contabilidad.asiento x ON x.idasiento = c.idasiento AND NOT coalesce(x.borrar, false)
+  WHERE c.idcompra = p_idcompra;
+  IF NOT FOUND THEN RETURN ''; END IF;
+  IF p_modo = 2 THEN
+    RETURN 'La transacción ya tiene el asiento ' || coalesce(a.codasiento, a.idasiento::varchar) || '. ¿Desea generarlo de nuevo?';
+  ELSIF p_modo = 3 THEN
+    DELETE FROM contabilidad.asientodetalle WHERE idasiento = a.idasiento;
+    RETURN '';
+  END IF;
+  RETURN CASE WHEN a.bloquear THEN 'El asiento ' || coalesce(a.codasiento, a.idasiento::varchar) || ' está bloqueado.' ELSE '' END;
+END $$;
+
+-- Prices from a purchase. Exec ArticuloActualizaPrecio idCompra, n (the purchase's Actualizar precios, n 0; on its save
+-- under SeteoF.ActualizarCosto, n 1): each item bought takes the line's price as its last cost, and each of its prices
+-- whose margin it keeps (Articulo.PorcGanancia1..5) becomes that cost plus the margin.
+CREATE OR REPLACE FUNCTION facturacion.articuloactualizaprecio(p_idcompra integer, p_verifica integer DEFAULT 0)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.articulo a SET costoanterior = a.costoultimo, costoultimo = d.costo,
+         precio1 = CASE WHEN coalesce(a.porcganancia1, 0) > 0 THEN round((d.costo * (1 + a.porcganancia1 / 100))::numeric, 4) ELSE a.precio1 END,
+         precio2 = CASE WHEN coalesce(a.porcganancia2, 0) > 0 THEN round((d.costo * (1 + a.porcganancia2 / 100))::numeric, 4) ELSE a.precio2 END,
+         precio3 = CASE WHEN coalesce(a.porcganancia3, 0) > 0 THEN round((d.costo * (1 + a.porcganancia3 / 100))::numeric, 4) ELSE a.precio3 END,
+         precio4 = CASE WHEN coalesce(a.porcganancia4, 0) > 0 THEN round((d.costo * (1 + a.porcganancia4 / 100))::numeric, 4) ELSE a.precio4 END,
+         precio5 = CASE WHEN coalesce(a.porcganancia5, 0) > 0 THEN round((d.costo * (1 + a.porcganancia5 / 100))::numeric, 4) ELSE a.precio5 END
+  FROM (SELECT dc.idarticulo, max(coalesce(dc.precio, 0) - coalesce(dc.descuentoart, 0) / nullif(dc.cantidad, 0)) AS costo
+        FROM facturacion.detcompra dc JOIN facturacion.compra c ON c.idcompra = dc.idcompra
+        WHERE dc.idcompra = p_idcompra AND NOT coalesce(dc.borrar, false) AND NOT coalesce(c.borrar, false)
+        GROUP BY dc.idarticulo) d
+  WHERE a.idarticulo = d.idarticulo AND d.costo > 0
+$$;
+
+-- Exec CompraPrecioCosto idCompra (types 8 and 9): the document's lines priced at their items' average cost, and its totals
+-- taken again from them (FacturaTotal, 35_S5c.sql).
+CREATE OR REPLACE FUNCTION facturacion.comprapreciocosto(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.detcompra d SET precio = a.costopromedio, costopromedio = a.costopromedio
+  FROM facturacion.articulo a WHERE d.idcompra = p_idcompra AND a.idarticulo = d.idarticulo AND a.costopromedio IS NOT NULL;
+  SELECT facturacion.facturatotal(p_idcompra);
+$$;

@@ -214,5 +214,71 @@ namespace Garvefen.Tests
                 menu.Dispose();
             }
         }
+            static void SeteoGApagado(string codigo)
+        {
+            Escalar("Delete From SeteoG Where Codigo = @v0", codigo);
+            foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
+                if (Convert.ToString(r["Codigo"]) == codigo) r.Row["Activado"] = false;
+        }
+
+        /// <summary>
+        /// With the entries written on the server (SeteoG AGLOBAL), a saved invoice has its entry (AsiGenera): the customer's
+        /// receivable takes the total, sales the subtotal, VAT the tax; Generar Asiento writes it again.
+        /// </summary>
+        [Fact]
+        public void Factura_ConAsientosGlobales_SeGrabaConSuAsiento()
+        {
+            int idCliente = ClienteNuevo(0, 1);
+            Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('AGLOBAL', 'Asientos en el servidor', 1)");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm);
+
+                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                // The lines (debit:credit) of the entry the invoice keeps: receivable 35, sales 32, VAT 3.
+                Assert.Equal("35:0|0:32|0:3", Convert.ToString(Escalar(
+                    "Select string_agg(Cast(d.Debe As varchar) + ':' + Cast(d.Haber As varchar), '|' Order By d.Debe Desc, d.Haber Desc) From Compra c Join AsientoDetalle d On d.idAsiento = c.idAsiento Where c.idCompra = @v0", idCompra)));
+
+                Campo<Button>(frm, "btCreaAsiento").PerformClick();
+                Application.DoEvents();
+                Assert.Contains("Información: Asiento Generado con éxito.", vistos);
+                Assert.Equal(3, Convert.ToInt32(Escalar("Select Count(*) From Compra c Join AsientoDetalle d On d.idAsiento = c.idAsiento Where c.idCompra = @v0", idCompra)));
+            }
+            finally { SeteoGApagado("AGLOBAL"); menu.Dispose(); }
+        }
+
+        /// <summary>
+        /// With the costs updated on a purchase's save (SeteoF.ActualizarCosto), the item bought takes the line's price as its
+        /// last cost and its price its cost plus its margin (6.00 and 50%: 9.00).
+        /// </summary>
+        [Fact]
+        public void Compra_ConActualizarCosto_ElArticuloTomaSuCostoYSuPrecio()
+        {
+            int idArticulo = ArticuloConSaldo(0);
+            Escalar("Update Articulo Set PorcGanancia1 = 50 Where idArticulo = @v0", idArticulo);
+            Escalar("Update SeteoF Set ActualizarCosto = 1");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 4);
+                Cabecera(frm, Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA"));
+                var grv = Campo<GridView>(frm, "grvCompra");
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), idArticulo);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 2.0);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), 6.0);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+
+                Assert.Equal("6:9", Convert.ToString(Escalar("Select Cast(CostoUltimo As varchar) + ':' + Cast(Precio1 As varchar) From Articulo Where idArticulo = @v0", idArticulo)));
+            }
+            finally { Escalar("Update SeteoF Set ActualizarCosto = 0"); menu.Dispose(); }
+        }
     }
 }
