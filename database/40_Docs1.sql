@@ -309,3 +309,78 @@ RETURNS void LANGUAGE sql AS $$
   FROM facturacion.articulo a WHERE d.idcompra = p_idcompra AND a.idarticulo = d.idarticulo AND a.costopromedio IS NOT NULL;
   SELECT facturacion.facturatotal(p_idcompra);
 $$;
+
+-- Exec ClienteListaCuenta 'texto', tipo: how many customers (tipo 0), suppliers (1) or both (-1) carry the text in their name or
+-- code, as ClienteLista (21_S1a.sql) lists them; the screen opens the search on any.
+CREATE OR REPLACE FUNCTION facturacion.clientelistacuenta(p_texto varchar, p_tipo integer)
+RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT count(*)::integer FROM facturacion.cliente c
+  WHERE NOT coalesce(c.borrar, false) AND (c.nombre ILIKE '%' || p_texto || '%' OR c.codigo ILIKE '%' || p_texto || '%')
+    AND (p_tipo = -1 OR coalesce(c.ambos, false) OR coalesce(c.proveedor, false) = (p_tipo = 1))
+$$;
+
+-- Exec ClienteCargaCiudad idCliente (SeteoG FTRRIG): 1 where the customer's record is complete enough to open (it names its
+-- city, ClienteCiudad), else 0.
+CREATE OR REPLACE FUNCTION facturacion.clientecargaciudad(p_idcliente integer)
+RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN EXISTS (SELECT 1 FROM facturacion.cliente c JOIN facturacion.clienteciudad ci ON ci.idciudad = c.idciudad
+                           WHERE c.idcliente = p_idcliente) THEN 1 ELSE 0 END
+$$;
+
+-- Exec ArticuloCambiarPrecio1 idArticulo: for a user without the right to change prices, the price the dialog offers (the
+-- item's first price) where the item lets its price be changed (Articulo.CambiarPrecio), else why not ('No ...').
+CREATE OR REPLACE FUNCTION facturacion.articulocambiarprecio1(p_idarticulo integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT CASE WHEN coalesce(a.cambiarprecio, false) THEN coalesce(a.precio1, 0)::varchar
+                               ELSE 'No puede cambiar el precio de ' || coalesce(a.articulo, a.codigo, '') END
+                   FROM facturacion.articulo a WHERE a.idarticulo = p_idarticulo), 'No existe el artículo')::varchar
+$$;
+
+-- Exec CompraComprobanteDerecho idCompra: how the document picks the voucher it applies to: 'Listado' (among the other documents
+-- of its customer, CompraListaAplica) for a document that names one (credit and debit notes, returns: CompraNumero code 04, 05
+-- or a transforming type), else why not.
+CREATE OR REPLACE FUNCTION facturacion.compracomprobantederecho(p_idcompra integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT CASE WHEN coalesce(c.idcliente, 0) = 0 THEN 'Ingrese el cliente del documento.'
+                               WHEN trim(coalesce(n.codigo, '')) IN ('04', '05') OR coalesce(n.transforma, 0) > 0 THEN 'Listado'
+                               ELSE 'El documento no se aplica a otro comprobante.' END
+                   FROM facturacion.compra c LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
+                   WHERE c.idcompra = p_idcompra), 'Grabe el documento.')::varchar
+$$;
+
+-- Exec AmortizaGenera n, idCompra (SeteoG FVAMOR): the document's payment table, as Corp_TablaAmortizacion (35_S5c.sql) makes it.
+-- n 1: 'Precaución ...' where its table already has payments (the question), else the table made; n 0 (the user said yes): its
+-- payments taken off the table and the table made again.
+CREATE OR REPLACE FUNCTION facturacion.amortizagenera(p_modo integer, p_idcompra integer)
+RETURNS varchar LANGUAGE plpgsql AS $$
+BEGIN
+  IF p_modo = 1 AND EXISTS (SELECT 1 FROM facturacion.comprapagos WHERE idcompra = p_idcompra AND coalesce(cobrado, 0) > 0) THEN
+    RETURN 'Precaución: la tabla de amortización ya tiene pagos. ¿Desea generarla de nuevo?';
+  END IF;
+  IF p_modo = 0 THEN
+    UPDATE facturacion.comprapagos SET cobrado = 0 WHERE idcompra = p_idcompra;
+  END IF;
+  RETURN facturacion.corp_tablaamortizacion(p_idcompra);
+END $$;
+
+-- Exec AbonoCruzeVerificaR idCompra: the reserve's balance taken again from its payments (Total less what was paid on it), before
+-- Exec AbonoCruzeVerifica idCompra: why the reserve can't pay the document its Comprobante names (AbonoCruzePago, 31_S4b.sql),
+-- or ''.
+CREATE OR REPLACE FUNCTION facturacion.abonocruzeverificar(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.compra c SET saldo = round((coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
+                                  WHERE p.idcompra = c.idcompra AND NOT coalesce(p.borrar, false)), 0))::numeric, 2)
+  WHERE c.idcompra = p_idcompra
+$$;
+CREATE OR REPLACE FUNCTION facturacion.abonocruzeverifica(p_idcompra integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT CASE WHEN d.idcompra IS NULL THEN 'No existe el documento ' || coalesce(r.comprobante, '') || ' del cliente.'
+                               WHEN least(facturacion.s4b_reservadisponible(r.idcompra), coalesce(d.saldo, 0)) <= 0.001
+                               THEN 'Sin saldo para cruzar la reserva ' || coalesce(r.numero, '') || ' con ' || coalesce(d.numero, '') || '.'
+                               ELSE '' END
+                   FROM facturacion.compra r
+                   LEFT JOIN LATERAL (SELECT c.* FROM facturacion.compra c WHERE trim(c.numero) = trim(coalesce(r.comprobante, ''))
+                                      AND c.idcliente = r.idcliente AND c.idcompra <> r.idcompra AND NOT coalesce(c.borrar, false)
+                                      ORDER BY coalesce(c.saldo, 0) DESC, c.idcompra LIMIT 1) d ON true
+                   WHERE r.idcompra = p_idcompra), 'No existe la reserva.')::varchar
+$$;
