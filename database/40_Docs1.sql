@@ -384,3 +384,66 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
                                       ORDER BY coalesce(c.saldo, 0) DESC, c.idcompra LIMIT 1) d ON true
                    WHERE r.idcompra = p_idcompra), 'No existe la reserva.')::varchar
 $$;
+
+-- A purchase whose cost another document affects (the freight, customs, ... invoice names it in Compra.idCompraCosto).
+-- What affects a purchase's cost: its own freight (Compra.Flete) and the subtotals (without VAT) of the documents in force
+-- that name it.
+CREATE OR REPLACE FUNCTION facturacion.docs1_costoafecta(p_idcompra integer)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT c.flete FROM facturacion.compra c WHERE c.idcompra = p_idcompra), 0)
+       + coalesce((SELECT sum(coalesce(a.total, 0) - coalesce(a.iva, 0)) FROM facturacion.compra a
+                   WHERE a.idcompracosto = p_idcompra AND a.idcompra <> p_idcompra AND NOT coalesce(a.borrar, false)), 0)
+$$;
+
+-- Exec CompraCostoRecalcula idCompra (Distribuir costos): that amount spread over the purchase's lines by their value
+-- (DetCompra.Flete), each line's unit cost (CostoMedio) its value and share over its quantity.
+CREATE OR REPLACE FUNCTION facturacion.compracostorecalcula(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  WITH l AS (SELECT d.iddetcompra, d.cantidad, coalesce(d.precio, 0) * coalesce(d.cantidad, 0) - coalesce(d.descuentoart, 0) AS valor
+             FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false)),
+       t AS (SELECT sum(valor) AS valor, facturacion.docs1_costoafecta(p_idcompra) AS afecta FROM l)
+  UPDATE facturacion.detcompra d SET flete = round((t.afecta * l.valor / t.valor)::numeric, 4),
+         costomedio = round(((l.valor + t.afecta * l.valor / t.valor) / nullif(l.cantidad, 0))::numeric, 6)
+  FROM l, t WHERE d.iddetcompra = l.iddetcompra AND t.valor > 0
+$$;
+
+-- Exec CompraCostoNumero 'numero': the purchase (types 4, 11, 36) of that number whose cost a document affects: its id, 0 where
+-- none, minus the count where several (Exec CompraCostoLista 'numero' lists them to pick one).
+CREATE OR REPLACE FUNCTION facturacion.compracostolista(p_numero varchar)
+RETURNS TABLE ("idCompra" integer, "Numero" varchar, "Fecha" timestamp, "Proveedor" varchar, "Total" double precision)
+LANGUAGE sql STABLE AS $$
+  SELECT c.idcompra, c.numero, c.fecha, cl.nombre, c.total FROM facturacion.compra c
+  LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  WHERE c.idtipofactura IN (4, 11, 36) AND NOT coalesce(c.borrar, false) AND trim(c.numero) = trim(p_numero)
+  ORDER BY c.fecha DESC, c.idcompra
+$$;
+CREATE OR REPLACE FUNCTION facturacion.compracostonumero(p_numero varchar)
+RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN count(*) = 1 THEN min(l."idCompra") ELSE -count(*)::integer END FROM facturacion.compracostolista(p_numero) l
+$$;
+
+-- Exec CompraCostoValores idCompra: what affects the purchase's cost: the documents that name it, and its own freight.
+CREATE OR REPLACE FUNCTION facturacion.compracostovalores(p_idcompra integer)
+RETURNS TABLE ("idCompra" integer, "Numero" varchar, "Fecha" timestamp, "Proveedor" varchar, "Valor" double precision)
+LANGUAGE sql STABLE AS $$
+  SELECT a.idcompra, a.numero, a.fecha, cl.nombre, (coalesce(a.total, 0) - coalesce(a.iva, 0))::double precision
+  FROM facturacion.compra a LEFT JOIN facturacion.cliente cl ON cl.idcliente = a.idcliente
+  WHERE a.idcompracosto = p_idcompra AND a.idcompra <> p_idcompra AND NOT coalesce(a.borrar, false)
+  UNION ALL
+  SELECT c.idcompra, 'Flete'::varchar, c.fecha, NULL::varchar, c.flete FROM facturacion.compra c
+  WHERE c.idcompra = p_idcompra AND coalesce(c.flete, 0) <> 0
+  ORDER BY 3, 1
+$$;
+
+-- Exec CompraAfectaDescuento idCompra, 'True|False' (the document affects a purchase's cost): the purchase it names
+-- (Compra.idCompraCosto) has its costs spread again with it; 'Aviso ...' where it names none in force.
+CREATE OR REPLACE FUNCTION facturacion.compraafectadescuento(p_idcompra integer, p_diferencia varchar)
+RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE v_id integer;
+BEGIN
+  SELECT o.idcompra INTO v_id FROM facturacion.compra c JOIN facturacion.compra o ON o.idcompra = c.idcompracosto AND NOT coalesce(o.borrar, false)
+  WHERE c.idcompra = p_idcompra;
+  IF v_id IS NULL THEN RETURN 'Aviso: la transacción no afecta el costo de una compra.'; END IF;
+  PERFORM facturacion.compracostorecalcula(v_id);
+  RETURN '';
+END $$;

@@ -280,5 +280,47 @@ namespace Garvefen.Tests
             }
             finally { Escalar("Update SeteoF Set ActualizarCosto = 0"); menu.Dispose(); }
         }
+            /// <summary>
+        /// A purchase's costs affected by another document: a second purchase (the freight, 10.00 without VAT) names the first by
+        /// its number (Factura afecta costo: CompraCostoNumero), and the first's Distribuir costos (a right click) spreads it over
+        /// its lines by their value (12.00 and 7.50: 6.15 and 3.85), each line's unit cost with its share.
+        /// </summary>
+        [Fact]
+        public void Compra_FleteDeOtraCompra_SeRepartePorSusLineas()
+        {
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            string numero = "D1" + DateTime.Now.Ticks % 100000000;
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde(DialogResult.Yes);
+                var frm = DetrasDeLaLicencia(menu, 4);
+                int idCompra = GrabaCompra(frm, idProveedor);
+                Escalar("Update Compra Set Numero = @v0 Where idCompra = @v1", numero, idCompra);
+
+                Cabecera(frm, idProveedor);
+                var txt = Campo<Control>(frm, "txtFacturaAfectaCosto");
+                txt.Text = numero;
+                typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txt, new object[] { new System.ComponentModel.CancelEventArgs() });
+                var grv = Campo<GridView>(frm, "grvCompra");
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 4.0);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), 2.5);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCompraCosto = @v0", idCompra)));
+
+                var compra = DetrasDeLaLicencia(menu, -idCompra);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Campo<Control>(compra, "btFlete"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) });
+                Application.DoEvents();
+
+                Assert.Contains("Información: Costos Repartidos.", vistos);
+                Assert.Equal("6.15:9.08|3.85:3.78", Convert.ToString(Escalar(
+                    "Select string_agg(Cast(Round(Cast(Flete As numeric), 2) As varchar) + ':' + Cast(Round(Cast(CostoMedio As numeric), 2) As varchar), '|' Order By Precio Desc) From DetCompra Where idCompra = @v0", idCompra)));
+            }
+            finally { menu.Dispose(); }
+        }
     }
 }
