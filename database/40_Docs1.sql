@@ -447,3 +447,93 @@ BEGIN
   PERFORM facturacion.compracostorecalcula(v_id);
   RETURN '';
 END $$;
+
+-- Exec CompraConfCalidad idCompra (Autorizar): the document's quality approved (Calidad) and when (FechaCalidad).
+CREATE OR REPLACE FUNCTION facturacion.compraconfcalidad(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.compra SET calidad = true, fechacalidad = localtimestamp WHERE idcompra = p_idcompra
+$$;
+
+-- EXEC CambiaBodega idCompra, idTipoFactura (SeteoG FTRSTELMO, on a save and on a transformation): the document and its lines
+-- take the warehouse of that document type (CompraNumero.Bodega), where it names one.
+CREATE OR REPLACE FUNCTION facturacion.cambiabodega(p_idcompra integer, p_idtipofactura integer)
+RETURNS void LANGUAGE plpgsql AS $$
+DECLARE v_bodega integer := (SELECT n.bodega FROM facturacion.compranumero n WHERE n.idtipofactura = p_idtipofactura);
+BEGIN
+  IF coalesce(v_bodega, 0) = 0 THEN RETURN; END IF;
+  UPDATE facturacion.compra SET bodega = v_bodega WHERE idcompra = p_idcompra;
+  UPDATE facturacion.detcompra SET bodega = v_bodega WHERE idcompra = p_idcompra;
+END $$;
+
+-- A weighing scale's label (EAN-13 that begins with 2: 2, a digit, the item's code in 5 digits, the weight in grams in 5
+-- digits, a check digit): the item whose code it carries (Articulo.Codigo, leading zeros aside), its name and the kilos.
+CREATE OR REPLACE FUNCTION facturacion.docs1_balanza(p_lectura varchar)
+RETURNS TABLE (idarticulo integer, articulo varchar, cantidad double precision) LANGUAGE sql STABLE AS $$
+  WITH l AS (SELECT regexp_replace(coalesce(p_lectura, ''), '\D', '', 'g') AS d)
+  SELECT a.idarticulo, a.articulo, substr(l.d, 8, 5)::integer / 1000.0
+  FROM l JOIN facturacion.articulo a ON ltrim(trim(a.codigo), '0') = ltrim(substr(l.d, 3, 5), '0') AND NOT coalesce(a.borrar, false)
+  WHERE length(l.d) = 13 AND left(l.d, 1) = '2'
+  ORDER BY a.idarticulo LIMIT 1
+$$;
+
+-- EXEC balanzaL 'código', n (SeteoG FTBALA, a code typed that no item carries): the scale's label read: n 1 the item's id (0 where
+-- it names none), 2 its name (the line's note), 3 the kilos. EXEC balanza 'lectura', n (the scale's reading over the network):
+-- the same, with 2 the kilos and 3 the note.
+CREATE OR REPLACE FUNCTION facturacion.balanzal(p_codigo varchar, p_que integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT CASE p_que WHEN 1 THEN coalesce((SELECT b.idarticulo FROM facturacion.docs1_balanza(p_codigo) b), 0)::varchar
+                    WHEN 2 THEN coalesce((SELECT b.articulo FROM facturacion.docs1_balanza(p_codigo) b), '')
+                    ELSE coalesce((SELECT b.cantidad FROM facturacion.docs1_balanza(p_codigo) b), 0)::varchar END
+$$;
+CREATE OR REPLACE FUNCTION facturacion.balanza(p_lectura varchar, p_que integer)
+RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT facturacion.balanzal(p_lectura, CASE p_que WHEN 2 THEN 3 WHEN 3 THEN 2 ELSE p_que END)
+$$;
+
+-- Exec BarraFactura idCompra: the bar-code labels (BarrasCodigos, 30_S2b.sql, that BarrasArticulo.rpt prints) of the document:
+-- one for each unit of its lines, in place of the last ones.
+CREATE OR REPLACE FUNCTION facturacion.barrafactura(p_idcompra integer)
+RETURNS void LANGUAGE sql AS $$
+  DELETE FROM facturacion.barrascodigos;
+  INSERT INTO facturacion.barrascodigos (idarticulo, codigo, articulo, precio)
+  SELECT a.idarticulo, a.codigo, a.articulo, a.precio1
+  FROM facturacion.detcompra d JOIN facturacion.articulo a ON a.idarticulo = d.idarticulo
+  CROSS JOIN LATERAL generate_series(1, greatest(ceil(coalesce(d.cantidad, 0))::integer, 0))
+  WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false)
+  ORDER BY d.iddetcompra;
+$$;
+
+-- Exec actualizaPresuntivo tipo, base, idCliente, idArticulo (SeteoG IVAPRES, sales and purchases): on an item of the group
+-- that bears it (Articulo.idTipoGrupo 1), tipo 1 the presumptive VAT of the base at the item's rate, tipo 2 the 0.3%
+-- withheld on it; 0 on any other item.
+CREATE OR REPLACE FUNCTION facturacion.actualizapresuntivo(p_tipo integer, p_base double precision, p_idcliente integer, p_idarticulo integer)
+RETURNS double precision LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT round((p_base * CASE WHEN p_tipo = 1 THEN coalesce(a.iva, 0) ELSE 0.3 END / 100)::numeric, 2)::double precision
+                   FROM facturacion.articulo a WHERE a.idarticulo = p_idarticulo AND coalesce(a.idtipogrupo, 0) = 1), 0)
+$$;
+
+-- Exec ActualizaPrecioRequi idCompra (SeteoG FRRC, the copy of a purchase settlement, type 36): the copy's lines priced at their
+-- items' last cost, and its totals taken again (FacturaTotal); '' (the screen shows any text).
+CREATE OR REPLACE FUNCTION facturacion.actualizapreciorequi(p_idcompra integer)
+RETURNS varchar LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE facturacion.detcompra d SET precio = a.costoultimo
+  FROM facturacion.articulo a WHERE d.idcompra = p_idcompra AND a.idarticulo = d.idarticulo AND coalesce(a.costoultimo, 0) > 0;
+  PERFORM facturacion.facturatotal(p_idcompra);
+  RETURN '';
+END $$;
+
+-- Exec ArticuloPromocion idCompra (a new invoice saved under SeteoF.Promocion): its lines take the discount of the promotions in
+-- force at its date (ArticuloDescuentoPromocion), where they have none of their own, and its totals are taken again.
+CREATE OR REPLACE FUNCTION facturacion.articulopromocion(p_idcompra integer)
+RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE facturacion.detcompra d SET descuentoporc = p.porc,
+         descuentoart = round((coalesce(d.precio, 0) * coalesce(d.cantidad, 0) * p.porc / 100)::numeric, 2)
+  FROM (SELECT x.iddetcompra, facturacion.articulodescuentopromocion(to_char(c.fecha, 'YYYYMMDD'), c.idtipofactura, coalesce(c.idproyecto, 0),
+                                                                      x.idarticulo, coalesce(x.cantidad, 0)) AS porc
+        FROM facturacion.detcompra x JOIN facturacion.compra c ON c.idcompra = x.idcompra
+        WHERE x.idcompra = p_idcompra AND coalesce(x.descuentoporc, 0) = 0) p
+  WHERE d.iddetcompra = p.iddetcompra AND p.porc > 0;
+  PERFORM facturacion.facturatotal(p_idcompra);
+END $$;
