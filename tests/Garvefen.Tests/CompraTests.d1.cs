@@ -322,5 +322,36 @@ namespace Garvefen.Tests
             }
             finally { menu.Dispose(); }
         }
+            /// <summary>
+        /// With a weighing scale's labels read (SeteoG FTBALA), a label typed in the search box (2, 0, the item's code, the grams,
+        /// the check digit) that no item carries gives a line of the item it names, with its kilos and its name as the note.
+        /// </summary>
+        [Fact]
+        public void Factura_EtiquetaDeBalanza_DaLaLineaDelArticuloConSusKilos()
+        {
+            string codigo = "7" + (DateTime.Now.Ticks % 10000).ToString("0000");
+            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, Habilitado, Borrar, FechaIngreso) " +
+                    "Select @v0, 'Queso ' + @v0, 8, idArticulo_Iva, Iva, TipoPromocion, idUnidad, 1, 0, getdate() From Articulo Where Codigo = 'ACOMPRA2'", codigo);
+            int idArticulo = Convert.ToInt32(Escalar("Select Max(idArticulo) From Articulo Where Codigo = @v0", codigo));
+            int idCliente = ClienteNuevo(0, 1);
+            Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('FTBALA', '127.0.0.1', 1)");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                var txtBusca = Campo<Control>(frm, "txtBusca");
+                txtBusca.Text = "20" + codigo + "012500";
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtBusca, new object[] { new KeyPressEventArgs('\r') });
+                Application.DoEvents();
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+
+                Assert.Equal("1.25:Queso " + codigo, Convert.ToString(Escalar(
+                    "Select Cast(d.Cantidad As varchar) + ':' + d.Notas From DetCompra d Join Compra c On c.idCompra = d.idCompra Where c.idCliente = @v0 And d.idArticulo = @v1", idCliente, idArticulo)));
+            }
+            finally { SeteoGApagado("FTBALA"); menu.Dispose(); }
+        }
     }
 }
