@@ -353,5 +353,40 @@ namespace Garvefen.Tests
             }
             finally { SeteoGApagado("FTBALA"); menu.Dispose(); }
         }
+            /// <summary>
+        /// With sales bound to the user's assignment (SeteoG FPGACCV and FPACCB), a new invoice takes the cost centre and warehouse
+        /// the user is assigned to (ProyectoAsignacion) and locks them; it is saved with them.
+        /// </summary>
+        [Fact]
+        public void Factura_ConAsignacionDelUsuario_TomaSuCentroDeCostoYBodega()
+        {
+            string marca = (DateTime.Now.Ticks % 100000000).ToString();
+            Escalar("Insert Into Proyecto (CentroCosto, Nombre, Visible, FechaIngreso) Values (@v0, 'Asignado D1 ' + @v0, 1, getdate())", marca);
+            int idProyecto = Id("Select idProyecto From Proyecto Where CentroCosto = @v0", marca);
+            int idCliente = ClienteNuevo(0, 1);
+            foreach (var codigo in new[] { "FPGACCV", "FPACCB" })
+                Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values (@v0, 'Asignación del usuario', 1)", codigo);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            Escalar("Insert Into ProyectoAsignacion (Usuario, idProyecto, Bodega, FechaIngreso) Values (@v0, @v1, 1, getdate())", MenuGarvefen.stUsuario, idProyecto);
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                Assert.False(Campo<Control>(frm, "cmbProyecto").Enabled);
+                Assert.False(Campo<Control>(frm, "cmbBodega").Enabled);
+                DosLineasYGraba(frm);
+
+                Assert.Equal(idProyecto + ":1", Convert.ToString(Escalar("Select Cast(idProyecto As varchar) + ':' + Cast(Bodega As varchar) From Compra Where idCliente = @v0", idCliente)));
+            }
+            finally
+            {
+                Escalar("Delete From ProyectoAsignacion Where idProyecto = @v0", idProyecto);
+                SeteoGApagado("FPGACCV");
+                SeteoGApagado("FPACCB");
+                menu.Dispose();
+            }
+        }
     }
 }
