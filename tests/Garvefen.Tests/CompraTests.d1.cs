@@ -388,5 +388,39 @@ namespace Garvefen.Tests
                 menu.Dispose();
             }
         }
+            /// <summary>
+        /// With the suppliers' authorizations required (SeteoF.ExigeAutorizacion), a purchase whose number lies outside the range
+        /// the supplier's printing authorization covers (1 to 100) is not saved; inside it, it is.
+        /// </summary>
+        [Fact]
+        public void Compra_NumeroFueraDelRangoDelProveedor_NoSeGraba()
+        {
+            string codigo = "D1" + DateTime.Now.Ticks % 100000000;
+            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, SerieFactura, AutorizaFactura, FechaCaducidad, ContadoCred, idFormaPago, idPlazo, idTipoPrecio, idTipoRuc, idCredTribut, RangoDesde, RangoHasta, Borrar) " +
+                    "Select @v0, @v0, Ruc, 1, 0, 1, SerieFactura, AutorizaFactura, FechaCaducidad, ContadoCred, idFormaPago, idPlazo, idTipoPrecio, idTipoRuc, idCredTribut, 1, 100, 0 From Cliente Where Codigo = 'PCOMPRA'", codigo);
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            Escalar("Update SeteoF Set ExigeAutorizacion = 1");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 4);
+                Cabecera(frm, idProveedor);
+                var txtNumero = Campo<DevExpress.XtraEditors.TextEdit>(frm, "txtNumero");
+                txtNumero.Focus();
+                txtNumero.EditValue = "150";
+                DosLineasYGraba(frm);
+
+                Assert.Equal("Número 150 fuera del rango autorizado del proveedor: 1 a 100", Campo<ErrorProvider>(frm, "errorProvider").GetError(Campo<Control>(frm, "cmbCliente")));
+                Assert.Equal(0, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idProveedor)));
+
+                txtNumero.Focus();
+                txtNumero.EditValue = "50";
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idProveedor)));
+            }
+            finally { Escalar("Update SeteoF Set ExigeAutorizacion = 0"); menu.Dispose(); }
+        }
     }
 }
