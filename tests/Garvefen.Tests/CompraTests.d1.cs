@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
@@ -151,6 +152,18 @@ namespace Garvefen.Tests
             try
             {
                 var vistos = Responde();
+                // The search of cost centres opens only where the text names several (or none is answered): it is closed and noted.
+                var timer = new Timer { Interval = 50 };
+                relojes.Add(timer);
+                timer.Tick += (o, e) =>
+                {
+                    var busca = Application.OpenForms.OfType<BuscaCentroCosto>().FirstOrDefault();
+                    if (busca == null) return;
+                    vistos.Add("BuscaCentroCosto");
+                    busca.DialogResult = DialogResult.Cancel;
+                    busca.Close();
+                };
+                timer.Start();
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
                 var grv = Campo<GridView>(frm, "grvCompra");
