@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    /// <summary>A transfer's lines and their serial numbers (issue 47), on CompraTransf as Compra opens it.</summary>
+    public partial class PosTests
+    {
+        const string SaldoBodega = "Select IsNull(Sum(d.Cantidad * d.Signo), 0) From DetCompra d Inner Join Compra c On c.idCompra = d.idCompra "
+            + "Where d.idArticulo = @v0 And d.Bodega = @v1 And IsNull(c.Borrar, 0) = 0";
+
+        // An item with 10 units in a new origin warehouse (bodega), and a new transfer of 3 of them to the next warehouse, typed and
+        // saved on the screen (shown in menu); answers the transfer's screen, its item and its line.
+        static CompraTransf TransferenciaGrabada(MenuGarvefen menu, string codigo, int bodega, out int idArticulo, out int idLinea)
+        {
+            Escalar("Facturacion", "Insert Into Bodega (Codigo, Nombre, Bodega) Values (@v0, @v0, @v1), (@v0 + 'D', @v0 + 'D', @v1 + 1)", codigo, bodega);
+            idArticulo = Convert.ToInt32(Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo) Values (@v0, @v0) Select SCOPE_IDENTITY()", codigo));
+            int idIngreso = Convert.ToInt32(Escalar("Facturacion", "Insert Into Compra (idTipoFactura, Fecha, Bodega, Numero, Borrar) Values (9, getdate(), @v0, @v1, 0) Select SCOPE_IDENTITY()", bodega, codigo));
+            Escalar("Facturacion", "Insert Into DetCompra (idCompra, idArticulo, Cantidad, Bodega, Signo) Values (@v0, @v1, 10, @v2, 1)", idIngreso, idArticulo, bodega);
+            Escalar("Facturacion", "Insert Into CompraTransf (Codigo, Fecha, Bodega, Bodega1, Borrar) Select @v0, getdate(), @v1, @v1 + 1, 0 Where Not Exists (Select 1 From CompraTransf)", codigo + "P", bodega);
+            var frm = new CompraTransf(0, 0) { MdiParent = menu };
+            frm.Show();
+            Application.DoEvents();
+            var bar = Campo<Control>(frm, "barraDato1");
+            ((Button)bar.Controls["sbtNuevo"]).PerformClick();
+            frm.Activate();
+            Escribe(frm, "txtCodigo", c => c.Text = codigo);
+            Escribe(frm, "dtFechaT", c => ((DevExpress.XtraEditors.DateEdit)c).EditValue = DateTime.Today);
+            Escribe(frm, "spnBodega", c => ((NumericUpDown)c).Value = bodega);
+            Escribe(frm, "spnBodega1", c => ((NumericUpDown)c).Value = bodega + 1);
+            Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.SearchLookUpEdit)c).EditValue = Convert.ToInt32(Escalar("Facturacion", "Select min(idCliente) From Cliente")));
+            Campo<Control>(frm, "grdTransferencia").Focus();
+            var grv = Campo<GridView>(frm, "grvTransferencia");
+            grv.AddNewRow();
+            grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", idArticulo);
+            grv.SetRowCellValue(grv.FocusedRowHandle, "Cantidad", 3.0);
+            Responde(DialogResult.OK, ((Button)bar.Controls["sbtGrabar"]).PerformClick);
+            idLinea = Convert.ToInt32(Escalar("Facturacion", "Select d.idDetCompraTransf From DetCompraTransf d Inner Join CompraTransf t On t.idCompraTransf = d.idCompraTransf Where t.Codigo = @v0", codigo));
+            return frm;
+        }
+
+        [Fact]
+        public void CompraTransf_LineaQuitadaDevuelveElSaldoYBorraSusSeries()
+        {
+            string codigo = Unico("TS");
+            int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = TransferenciaGrabada(menu, codigo, bodega, out int idArticulo, out int idLinea);
+                Assert.Equal(7.0, Convert.ToDouble(Escalar("Facturacion", SaldoBodega, idArticulo, bodega)));
+                int idTransf = Convert.ToInt32(Escalar("Facturacion", "Select idCompraTransf From DetCompraTransf Where idDetCompraTransf = @v0", idLinea));
+                Escalar("Facturacion", "Insert Into Serie (idArticulo, idCompra, idDetCompra, idTipoFactura, Serie, Disponible) Values (@v0, @v1, @v2, 42, @v3 + '-1', 1), (@v0, @v1, @v2, 42, @v3 + '-2', 1)",
+                    idArticulo, idTransf, idLinea, codigo);
+
+                var bar = Campo<Control>(frm, "barraDato1");
+                ((Button)bar.Controls["sbtEditar"]).PerformClick();
+                var grv = Campo<GridView>(frm, "grvTransferencia");
+                grv.FocusedRowHandle = 0;
+                var vistos = Responde(DialogResult.Yes, () => Llama(frm, "grdTransferencia_EditorKeyDown", frm, new KeyEventArgs(Keys.Delete)));
+                Responde(DialogResult.OK, ((Button)bar.Controls["sbtGrabar"]).PerformClick);
+
+                Assert.Equal(0, Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From Serie Where idDetCompra = @v0 And idCompra = @v1", idLinea, idTransf)));
+                Assert.Equal(new[] { "¿Desea Borrar Lineas Seleccionadas?" }, vistos);
+                Assert.Equal(10.0, Convert.ToDouble(Escalar("Facturacion", SaldoBodega, idArticulo, bodega)));
+                Assert.Equal(0.0, Convert.ToDouble(Escalar("Facturacion", SaldoBodega, idArticulo, bodega + 1)));
+            }
+            finally { menu.Close(); }
+        }
+    }
+}
