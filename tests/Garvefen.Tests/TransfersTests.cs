@@ -72,5 +72,37 @@ namespace Garvefen.Tests
             }
             finally { menu.Close(); }
         }
+        [Fact]
+        public void PrecioProyecto_SubirLaHojaGrabaLosPreciosYMuestraLosErrores()
+        {
+            string codigo = Unico("HP");
+            int idArticulo = Convert.ToInt32(Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo) Values (@v0, @v0) Select SCOPE_IDENTITY()", codigo));
+            int idProyecto = Convert.ToInt32(Escalar("Facturacion", "Insert Into Proyecto (Nombre, Visible) Values (@v0, 1) Select SCOPE_IDENTITY()", "CC " + codigo));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Precios por centro de costo");
+                // What Leer leaves once the sheet is read: its rows in grdImporta, its columns populated.
+                var hoja = new System.Data.DataTable();
+                foreach (string c in new[] { "Codigo", "Nombre", "Precio" }) hoja.Columns.Add(c);
+                hoja.Rows.Add(codigo, "CC " + codigo, "4.25");
+                hoja.Rows.Add("X" + codigo, "CC " + codigo, "1");
+                var grdImporta = Campo<DevExpress.XtraGrid.GridControl>(frm, "grdImporta");
+                grdImporta.DataSource = hoja.DefaultView;
+                grdImporta.MainView.PopulateColumns();
+                Assert.Equal("Proceso Terminado", string.Join("|", Responde(DialogResult.OK, () => Llama(frm, "BtSubir_Click", frm, EventArgs.Empty))));
+
+                Assert.Equal(4.25, Convert.ToDouble(Escalar("Facturacion", "Select Precio From ArticuloPrecioProyecto Where idArticulo = @v0 And idProyecto = @v1", idArticulo, idProyecto)));
+                var periodo = Campo<LibFecha.Periodo>(frm, "periodoMensaje");
+                periodo.Desde = DateTime.Today;
+                periodo.Hasta = DateTime.Today;
+                Llama(frm, "BtFiltroS_Click", frm, EventArgs.Empty);
+                var grv = Campo<GridView>(frm, "grvMensajes");
+                Assert.Equal(1, grv.DataRowCount);
+                Assert.Equal("3|*No existe el artículo con código X" + codigo, grv.GetRowCellValue(0, "Fila") + "|" + grv.GetRowCellValue(0, "Mensaje"));
+            }
+            finally { menu.Close(); }
+        }
     }
 }
