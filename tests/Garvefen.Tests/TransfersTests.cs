@@ -104,5 +104,75 @@ namespace Garvefen.Tests
             }
             finally { menu.Close(); }
         }
+        // Runs accion while a timer answers what it opens: a list dialog (FormaLista) goes to enLista, a message box gets OK. Answers
+        // the texts of what opened, in order.
+        static System.Collections.Generic.List<string> Dialogos(Action accion, Action<FormaLista> enLista)
+        {
+            var vistos = new System.Collections.Generic.List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var abierto = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (abierto == null) return;
+                var texto = abierto.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                vistos.Add(texto != null ? (string)texto.GetValue(abierto) : abierto.Text);
+                if (abierto is FormaLista lista) enLista(lista);
+                else abierto.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            try { accion(); }
+            finally { timer.Dispose(); }
+            return vistos;
+        }
+
+        [Fact]
+        public void CompraTransf_SerieIngresaLasSeriesDeLaLineaUnaVezYLasOfreceAlGrabar()
+        {
+            string codigo = Unico("TI");
+            int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
+            // The company keeps serial numbers on transfers (SeteoG FTRVSR shows Series) and picks those that stay available once a
+            // transfer is saved (SeteoG FTGSO, SeteoF VerRefNumero).
+            Escalar("Facturacion", "Insert Into SeteoG (Codigo, Nombre, Activado) Values ('FTRVSR', 'Transferencias: series', 1), ('FTGSO', 'Transferencias: seleccionar series', 1)");
+            object verRef = Escalar("Facturacion", "Select VerRefNumero From SeteoF");
+            Escalar("Facturacion", "Update SeteoF Set VerRefNumero = 1");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = TransferenciaGrabada(menu, codigo, bodega, out int idArticulo, out int idLinea);
+                object idTransf = Escalar("Facturacion", "Select idCompraTransf From DetCompraTransf Where idDetCompraTransf = @v0", idLinea);
+                Campo<GridView>(frm, "grvTransferencia").FocusedRowHandle = 0;
+                var vistos = Dialogos(() => Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btSerie").PerformClick(), lista =>
+                {
+                    var dt = (System.Data.DataTable)typeof(FormaLista).GetField("dt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(lista);
+                    foreach (string serie in new[] { "-1", "-2" })
+                    {
+                        var fila = dt.NewRow();
+                        fila["Serie"] = codigo + serie;
+                        dt.Rows.Add(fila);
+                    }
+                    Campo<DevExpress.XtraEditors.SimpleButton>(lista, "btAceptar").PerformClick();
+                });
+                Assert.Equal(new[] { "Series (3)" }, vistos);
+                Assert.Equal("2|2|" + idArticulo + "|" + (bodega + 1) + "|" + codigo, string.Join("|", new[] { "Count(*)", "Sum(Case When idTipoFactura = 42 Then 1 Else 0 End)", "Max(idArticulo)", "Max(Bodega)", "Max(Factura)" }
+                    .Select(c => Convert.ToString(Escalar("Facturacion", "Select " + c + " From Serie Where idDetCompra = @v0 And idCompra = @v1", idLinea, idTransf)))));
+
+                vistos = Dialogos(() => Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btSerie").PerformClick(), lista => lista.Close());
+                Assert.Equal(new[] { "No se puede generar series porque ya existen." }, vistos);
+
+                var bar = Campo<Control>(frm, "barraDato1");
+                ((Button)bar.Controls["sbtEditar"]).PerformClick();
+                vistos = Dialogos(((Button)bar.Controls["sbtGrabar"]).PerformClick, lista => Campo<DevExpress.XtraEditors.SimpleButton>(lista, "btAceptar").PerformClick());
+                Assert.Equal(new[] { "Seleccionar series" }, vistos);
+            }
+            finally
+            {
+                menu.Close();
+                Escalar("Facturacion", "Delete From SeteoG Where Codigo In ('FTRVSR', 'FTGSO')");
+                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
+                    if (Convert.ToString(r["Codigo"]) == "FTRVSR" || Convert.ToString(r["Codigo"]) == "FTGSO") r.Row["Activado"] = false;
+                Escalar("Facturacion", "Update SeteoF Set VerRefNumero = @v0", verRef);
+            }
+        }
     }
 }
