@@ -108,3 +108,159 @@ RETURNS TABLE ("Fila" integer, "Columna" varchar, "Mensaje" varchar, "Tipo" varc
   WHERE e.idsubida = p_idsubida AND e.fecha >= p_desde AND e.fecha < p_hasta
   ORDER BY e.fila, e.idimportaerror
 $$;
+
+-- Exec TransferenciaIE idCompraTransf (saving a transfer with SeteoG FTRIEB, transfers between business units kept apart): the
+-- stock movements of TransformaIE, as the business units' own exit (type 46) and entry (type 45) documents.
+CREATE OR REPLACE FUNCTION facturacion.transferenciaie(p_idcompratransf integer) RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE r varchar;
+BEGIN
+  r := facturacion.transformaie(p_idcompratransf);
+  UPDATE facturacion.compra c SET idtipofactura = CASE WHEN c.idcompra = t.idcompra THEN 46 ELSE 45 END
+  FROM facturacion.compratransf t WHERE t.idcompratransf = p_idcompratransf AND c.idcompra IN (t.idcompra, t.idcompra1);
+  RETURN r;
+END $$;
+
+-- Exec TransformaI idCompraTransf (Confirmar with SeteoG FTCIB1): the transfer is confirmed without choosing where each line
+-- enters: every line enters the transfer's destination warehouse (its Bodega1), in the entry document too.
+CREATE OR REPLACE FUNCTION facturacion.transformai(p_idcompratransf integer) RETURNS void LANGUAGE sql AS $$
+  UPDATE facturacion.detcompratransf d SET bodega1 = t.bodega1
+  FROM facturacion.compratransf t WHERE t.idcompratransf = p_idcompratransf AND d.idcompratransf = t.idcompratransf;
+  UPDATE facturacion.detcompra d SET bodega = t.bodega1
+  FROM facturacion.compratransf t WHERE t.idcompratransf = p_idcompratransf AND d.idcompra = t.idcompra1 AND t.idcompra1 > 0;
+  UPDATE facturacion.compratransf SET generado = true WHERE idcompratransf = p_idcompratransf;
+$$;
+
+-- Exec TransformaFactura idCompraTransf (Factura): a sales invoice (type 1) to the transfer's customer of what left and did not
+-- enter: each line's exit quantity less its entry quantity, at the item's first price. Those units already left the origin
+-- warehouse with the transfer's exit, so the invoice's lines move no stock (Signo 0). The transfer keeps the invoice (idCompraF).
+CREATE OR REPLACE FUNCTION facturacion.transformafactura(p_idcompratransf integer) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE t facturacion.compratransf%ROWTYPE; f integer; s double precision;
+BEGIN
+  SELECT * INTO t FROM facturacion.compratransf WHERE idcompratransf = p_idcompratransf;
+  IF NOT FOUND THEN RETURN; END IF;
+  INSERT INTO facturacion.compra (idtipofactura, fecha, bodega, numero, idcliente, nombre, notas, idproyecto, idsubproyecto,
+    idvendedor, idsucursal, idempresa, borrar)
+  SELECT 1, now(), t.bodega, t.codigo, t.idcliente, coalesce(c.nombre, t.nombre), 'Transferencia ' || coalesce(t.codigo, ''),
+    t.idproyecto1, t.idsubproyecto1, t.idvendedor, t.idsucursal, t.idempresa, false
+  FROM (SELECT 1) x LEFT JOIN facturacion.cliente c ON c.idcliente = t.idcliente
+  RETURNING idcompra INTO f;
+  INSERT INTO facturacion.detcompra (idcompra, idarticulo, articulo, codigo, cantidad, precio, subtotal, bodega, signo, idempresa, borrar)
+  SELECT f, d.idarticulo, coalesce(d.articulo, a.articulo), coalesce(d.codigo, a.codigo), d.cantidad - coalesce(d.cantidad1, d.cantidad),
+    coalesce(a.precio1, 0), (d.cantidad - coalesce(d.cantidad1, d.cantidad)) * coalesce(a.precio1, 0), coalesce(nullif(d.bodega, 0), t.bodega),
+    0, d.idempresa, false
+  FROM facturacion.detcompratransf d LEFT JOIN facturacion.articulo a ON a.idarticulo = d.idarticulo
+  WHERE d.idcompratransf = p_idcompratransf AND d.cantidad - coalesce(d.cantidad1, d.cantidad) > 0;
+  SELECT coalesce(sum(subtotal), 0) INTO s FROM facturacion.detcompra WHERE idcompra = f;
+  UPDATE facturacion.compra SET subtotal = s, total = s WHERE idcompra = f;
+  UPDATE facturacion.compratransf SET idcompraf = f WHERE idcompratransf = p_idcompratransf;
+END $$;
+
+-- Exec TransferenciaCargar idCompraTransf, idCompra (Pasar, with SeteoG FTFARMAT): the lines of the purchase picked (cmbCompra)
+-- join the transfer, from its origin to its destination warehouse, with their lots.
+CREATE OR REPLACE FUNCTION facturacion.transferenciacargar(p_idcompratransf integer, p_idcompra integer) RETURNS void LANGUAGE sql AS $$
+  INSERT INTO facturacion.detcompratransf (idcompratransf, idarticulo, articulo, codigo, cantidad, cantidad1, bodega, bodega1, lote,
+    vencimiento, idempresa)
+  SELECT t.idcompratransf, d.idarticulo, coalesce(d.articulo, a.articulo), coalesce(d.codigo, a.codigo), d.cantidad, d.cantidad, t.bodega,
+    t.bodega1, d.lotel, d.vencimiento, t.idempresa
+  FROM facturacion.compratransf t JOIN facturacion.detcompra d ON d.idcompra = p_idcompra
+  LEFT JOIN facturacion.articulo a ON a.idarticulo = d.idarticulo
+  WHERE t.idcompratransf = p_idcompratransf AND d.idarticulo > 0 AND NOT coalesce(d.borrar, false)
+  ORDER BY d.iddetcompra
+$$;
+
+-- Exec M_VerificaArticuloTransf idArticulo, bodega (saving, with SeteoG FTAUTQT): the item's code (and a line break) when a
+-- purchase (type 4) brought it into that warehouse and the pharmacist has not approved it (Compra.AprobadoQuimico); else ''.
+CREATE OR REPLACE FUNCTION facturacion.m_verificaarticulotransf(p_idarticulo integer, p_bodega integer) RETURNS varchar
+LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT a.codigo || chr(10) FROM facturacion.articulo a WHERE a.idarticulo = p_idarticulo
+    AND EXISTS (SELECT 1 FROM facturacion.compra c JOIN facturacion.detcompra d ON d.idcompra = c.idcompra
+                WHERE c.idtipofactura = 4 AND d.idarticulo = p_idarticulo AND coalesce(d.bodega, c.bodega) = p_bodega
+                  AND NOT coalesce(c.borrar, false) AND NOT coalesce(c.aprobadoquimico, false))), '')
+$$;
+
+-- Exec ProyectoCargaFiltro tipo, 'condition': the cost centres (tipo 1, Proyecto) or sub-projects (tipo 2, SubProyecto) that
+-- meet the condition the screen builds on their columns (CodSubProyecto like '...%' and visible = 1).
+CREATE OR REPLACE FUNCTION facturacion.proyectocargafiltro(p_tipo integer, p_condicion varchar)
+RETURNS TABLE ("idSubProyecto" integer, "Nombre" varchar, "Codigo" varchar, "idProyecto" integer) LANGUAGE plpgsql STABLE AS $$
+BEGIN
+  RETURN QUERY EXECUTE CASE WHEN p_tipo = 1
+      THEN 'SELECT idproyecto, nombre, centrocosto, idproyecto FROM facturacion.proyecto WHERE '
+      ELSE 'SELECT idsubproyecto, nombre, codsubproyecto, idproyecto FROM facturacion.subproyecto WHERE ' END
+    || CASE WHEN coalesce(trim(p_condicion), '') = '' THEN 'true' ELSE p_condicion END || ' ORDER BY 2';
+END $$;
+
+-- Exec V_CargaDatosTransferencia mode, idPedido, idCompraTransf[, bodega, bodega1] (SeteoG TBPCL, a transfer from a customer's
+-- order, document type 13). Mode 1: the orders; mode 2: those no transfer took yet; mode 3: the order's lines join the transfer,
+-- from the first warehouse to the second (the transfer's where 0), and the transfer keeps the order; its first column is what
+-- the screen shows ('' when done).
+CREATE OR REPLACE FUNCTION facturacion.v_cargadatostransferencia(p_modo integer, p_idpedido integer, p_idcompratransf integer,
+  p_bodega integer DEFAULT 0, p_bodega1 integer DEFAULT 0)
+RETURNS TABLE ("Numero" varchar, "idPedidoCliente" integer, "Cliente" varchar, "Fecha" timestamp, "Total" double precision)
+LANGUAGE plpgsql AS $$
+BEGIN
+  IF p_modo = 3 THEN
+    IF NOT EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = p_idpedido AND d.idarticulo > 0) THEN
+      RETURN QUERY SELECT 'El pedido no tiene artículos.'::varchar, p_idpedido, NULL::varchar, NULL::timestamp, NULL::double precision;
+      RETURN;
+    END IF;
+    INSERT INTO facturacion.detcompratransf (idcompratransf, idarticulo, articulo, codigo, cantidad, cantidad1, bodega, bodega1, idempresa)
+    SELECT t.idcompratransf, d.idarticulo, coalesce(d.articulo, a.articulo), coalesce(d.codigo, a.codigo), d.cantidad, d.cantidad,
+      coalesce(nullif(p_bodega, 0), t.bodega), coalesce(nullif(p_bodega1, 0), t.bodega1), t.idempresa
+    FROM facturacion.compratransf t JOIN facturacion.detcompra d ON d.idcompra = p_idpedido
+    LEFT JOIN facturacion.articulo a ON a.idarticulo = d.idarticulo
+    WHERE t.idcompratransf = p_idcompratransf AND d.idarticulo > 0 AND NOT coalesce(d.borrar, false)
+    ORDER BY d.iddetcompra;
+    UPDATE facturacion.compratransf SET idpedidocliente = p_idpedido WHERE idcompratransf = p_idcompratransf;
+    RETURN QUERY SELECT ''::varchar, p_idpedido, NULL::varchar, NULL::timestamp, NULL::double precision;
+    RETURN;
+  END IF;
+  RETURN QUERY SELECT c.numero, c.idcompra, coalesce(cl.nombre, c.nombre), c.fecha, c.total
+  FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  WHERE c.idtipofactura = 13 AND NOT coalesce(c.borrar, false)
+    AND (p_modo = 1 OR NOT EXISTS (SELECT 1 FROM facturacion.compratransf t WHERE t.idpedidocliente = c.idcompra))
+  ORDER BY c.fecha DESC, c.idcompra DESC;
+END $$;
+
+-- Exec GIM_ClienteCiudad 'database' (ClienteParroquia, Aceptar, with SeteoG FCLAER): the customers take the province, canton
+-- and name of their parish as the list now holds it; the answer names the customers whose parish is no longer on it ('' when
+-- none). The database named is the one the screen works on, which is this one.
+CREATE OR REPLACE FUNCTION facturacion.gim_clienteciudad(p_base varchar) RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE r varchar;
+BEGIN
+  UPDATE facturacion.cliente c SET idprovincia = p.idprovincia, idcanton = p.idcanton, parroquia = p.parroquia
+  FROM facturacion.clienteparroquia p WHERE p.idparroquia = c.idparroquia;
+  SELECT string_agg(c.nombre, ', ' ORDER BY c.nombre) INTO r FROM facturacion.cliente c
+  WHERE c.idparroquia > 0 AND NOT EXISTS (SELECT 1 FROM facturacion.clienteparroquia p WHERE p.idparroquia = c.idparroquia);
+  RETURN CASE WHEN r IS NULL THEN '' ELSE 'Clientes con una parroquia que ya no existe: ' || r END;
+END $$;
+
+-- Exec TSP_DescuentoOC_NC idDescuento (T_DescuentoDetalle, the reserve's OK): each line of the discount that has no document yet
+-- gets one (type 26, the debit or credit note the screen opens): to the carrier's supplier where the discount is the supplier's
+-- (DescProveedor), else to the customer, for the line's value on the discount's item; the line and the discount keep it.
+CREATE OR REPLACE FUNCTION facturacion.tsp_descuentooc_nc(p_iddescuento integer) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE s facturacion.tsp_descuentos%ROWTYPE; l record; f integer;
+BEGIN
+  SELECT * INTO s FROM facturacion.tsp_descuentos WHERE iddescuento = p_iddescuento;
+  IF NOT FOUND THEN RETURN; END IF;
+  FOR l IN SELECT * FROM facturacion.tsp_descuentodetalle WHERE iddescuento = p_iddescuento AND coalesce(idcompra, 0) = 0
+             AND coalesce(valor, 0) <> 0 ORDER BY iddescuentodet LOOP
+    INSERT INTO facturacion.compra (idtipofactura, fecha, numero, idcliente, nombre, notas, idproyecto, subtotal, total, borrar)
+    VALUES (26, now(), l.orden,
+      CASE WHEN coalesce(s.descproveedor, false) THEN coalesce(s.idproveedor, s.idtransportista) ELSE s.idcliente END,
+      CASE WHEN coalesce(s.descproveedor, false) THEN s.transportista ELSE s.cliente END,
+      coalesce(s.detalle, 'Descuento ' || s.iddescuento), s.idproyecto, l.valor, l.valor, false)
+    RETURNING idcompra INTO f;
+    INSERT INTO facturacion.detcompra (idcompra, idarticulo, articulo, codigo, cantidad, precio, subtotal, signo, borrar)
+    SELECT f, s.idarticulo, a.articulo, a.codigo, 1, l.valor, l.valor, 0, false
+    FROM (SELECT 1) x LEFT JOIN facturacion.articulo a ON a.idarticulo = s.idarticulo;
+    UPDATE facturacion.tsp_descuentodetalle SET idcompra = f WHERE iddescuentodet = l.iddescuentodet;
+    UPDATE facturacion.tsp_descuentos SET idcompra = coalesce(idcompra, f) WHERE iddescuento = p_iddescuento;
+  END LOOP;
+END $$;
+
+-- Exec ArticuloBloqueaDTF idArticulo, 1|0: the item blocked (1) or not (0) for transfers and documents (Articulo.BloquearTF).
+-- Articulo's Bloquear button only shows this command in a message box.
+CREATE OR REPLACE FUNCTION facturacion.articulobloqueadtf(p_idarticulo integer, p_bloquea integer) RETURNS varchar LANGUAGE sql AS $$
+  UPDATE facturacion.articulo SET bloqueartf = (p_bloquea = 1) WHERE idarticulo = p_idarticulo;
+  SELECT ''::varchar
+$$;
