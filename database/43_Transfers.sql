@@ -134,7 +134,7 @@ $$;
 -- enter: each line's exit quantity less its entry quantity, at the item's first price. Those units already left the origin
 -- warehouse with the transfer's exit, so the invoice's lines move no stock (Signo 0). The transfer keeps the invoice (idCompraF).
 CREATE OR REPLACE FUNCTION facturacion.transformafactura(p_idcompratransf integer) RETURNS void LANGUAGE plpgsql AS $$
-DECLARE t facturacion.compratransf%ROWTYPE; f integer; s double precision;
+DECLARE t facturacion.compratransf%ROWTYPE; f integer; v_total double precision;
 BEGIN
   SELECT * INTO t FROM facturacion.compratransf WHERE idcompratransf = p_idcompratransf;
   IF NOT FOUND THEN RETURN; END IF;
@@ -150,8 +150,8 @@ BEGIN
     0, d.idempresa, false
   FROM facturacion.detcompratransf d LEFT JOIN facturacion.articulo a ON a.idarticulo = d.idarticulo
   WHERE d.idcompratransf = p_idcompratransf AND d.cantidad - coalesce(d.cantidad1, d.cantidad) > 0;
-  SELECT coalesce(sum(subtotal), 0) INTO s FROM facturacion.detcompra WHERE idcompra = f;
-  UPDATE facturacion.compra SET subtotal = s, total = s WHERE idcompra = f;
+  SELECT coalesce(sum(subtotal), 0) INTO v_total FROM facturacion.detcompra WHERE idcompra = f;
+  UPDATE facturacion.compra SET subtotal = v_total, total = v_total WHERE idcompra = f;
   UPDATE facturacion.compratransf SET idcompraf = f WHERE idcompratransf = p_idcompratransf;
 END $$;
 

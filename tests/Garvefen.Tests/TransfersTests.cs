@@ -13,13 +13,15 @@ namespace Garvefen.Tests
         const string SaldoBodega = "Select IsNull(Sum(d.Cantidad * d.Signo), 0) From DetCompra d Inner Join Compra c On c.idCompra = d.idCompra "
             + "Where d.idArticulo = @v0 And d.Bodega = @v1 And IsNull(c.Borrar, 0) = 0";
 
-        // An item with 10 units in a new origin warehouse (bodega), and a new transfer of 3 of them to the next warehouse, typed and
-        // saved on the screen (shown in menu); answers the transfer's screen, its item and its line.
-        static CompraTransf TransferenciaGrabada(MenuGarvefen menu, string codigo, int bodega, out int idArticulo, out int idLinea)
+        // An item with 10 units in a new origin warehouse (bodega), brought by a document of type tipoIngreso, and a new transfer of
+        // 3 of them (on each of its lines) to the next warehouse, typed and saved on the screen (shown in menu); answers the
+        // transfer's screen, its item and its first line.
+        static CompraTransf TransferenciaGrabada(MenuGarvefen menu, string codigo, int bodega, out int idArticulo, out int idLinea,
+            int lineas = 1, int tipoIngreso = 9, Action<CompraTransf> antesDeGrabar = null)
         {
             Escalar("Facturacion", "Insert Into Bodega (Codigo, Nombre, Bodega) Values (@v0, @v0, @v1), (@v0 + 'D', @v0 + 'D', @v1 + 1)", codigo, bodega);
             idArticulo = Convert.ToInt32(Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo) Values (@v0, @v0) Select SCOPE_IDENTITY()", codigo));
-            int idIngreso = Convert.ToInt32(Escalar("Facturacion", "Insert Into Compra (idTipoFactura, Fecha, Bodega, Numero, Borrar) Values (9, getdate(), @v0, @v1, 0) Select SCOPE_IDENTITY()", bodega, codigo));
+            int idIngreso = Convert.ToInt32(Escalar("Facturacion", "Insert Into Compra (idTipoFactura, Fecha, Bodega, Numero, Borrar) Values (@v2, getdate(), @v0, @v1, 0) Select SCOPE_IDENTITY()", bodega, codigo, tipoIngreso));
             Escalar("Facturacion", "Insert Into DetCompra (idCompra, idArticulo, Cantidad, Bodega, Signo) Values (@v0, @v1, 10, @v2, 1)", idIngreso, idArticulo, bodega);
             Escalar("Facturacion", "Insert Into CompraTransf (Codigo, Fecha, Bodega, Bodega1, Borrar) Select @v0, getdate(), @v1, @v1 + 1, 0 Where Not Exists (Select 1 From CompraTransf)", codigo + "P", bodega);
             var frm = new CompraTransf(0, 0) { MdiParent = menu };
@@ -35,11 +37,16 @@ namespace Garvefen.Tests
             Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.SearchLookUpEdit)c).EditValue = Convert.ToInt32(Escalar("Facturacion", "Select min(idCliente) From Cliente")));
             Campo<Control>(frm, "grdTransferencia").Focus();
             var grv = Campo<GridView>(frm, "grvTransferencia");
-            grv.AddNewRow();
-            grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", idArticulo);
-            grv.SetRowCellValue(grv.FocusedRowHandle, "Cantidad", 3.0);
+            for (int i = 0; i < lineas; i++)
+            {
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", idArticulo);
+                grv.SetRowCellValue(grv.FocusedRowHandle, "Cantidad", 3.0);
+            }
+            antesDeGrabar?.Invoke(frm);
             Responde(DialogResult.OK, ((Button)bar.Controls["sbtGrabar"]).PerformClick);
-            idLinea = Convert.ToInt32(Escalar("Facturacion", "Select d.idDetCompraTransf From DetCompraTransf d Inner Join CompraTransf t On t.idCompraTransf = d.idCompraTransf Where t.Codigo = @v0", codigo));
+            idLinea = Convert.ToInt32(Escalar("Facturacion", "Select IsNull(min(d.idDetCompraTransf), 0) From DetCompraTransf d Inner Join CompraTransf t On t.idCompraTransf = d.idCompraTransf Where t.Codigo = @v0", codigo));
+            grv.FocusedRowHandle = 0;
             return frm;
         }
 
@@ -82,6 +89,8 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
+                // An earlier upload left an error (the screen numbers an upload from the last one's, and on an empty table it fails).
+                Escalar("Facturacion", "Insert Into ImportaError (Fila, Columna, Mensaje, idSubida, Tipo, Fecha) Select 2, 'A', 'Anterior', IsNull(Max(idSubida), 0) + 1, 'Dato Erroneo', getdate() From ImportaError");
                 var frm = AbreDesdeMenu(menu, "Precios por centro de costo");
                 // What Leer leaves once the sheet is read: its rows in grdImporta, its columns populated.
                 var hoja = new System.Data.DataTable();
@@ -173,6 +182,188 @@ namespace Garvefen.Tests
                     if (Convert.ToString(r["Codigo"]) == "FTRVSR" || Convert.ToString(r["Codigo"]) == "FTGSO") r.Row["Activado"] = false;
                 Escalar("Facturacion", "Update SeteoF Set VerRefNumero = @v0", verRef);
             }
+        }
+        // A SeteoG setting turned on (activo) for a test, or off again, in the database and in the program's copy.
+        static void Seteo(string codigo, bool activo)
+        {
+            Escalar("Facturacion", activo ? "Insert Into SeteoG (Codigo, Nombre, Activado) Values (@v0, @v0, 1)" : "Delete From SeteoG Where Codigo = @v0", codigo);
+            if (!activo)
+                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
+                    if (Convert.ToString(r["Codigo"]) == codigo) r.Row["Activado"] = false;
+        }
+
+        static object Transf(string stCampo, int idLinea)
+        {
+            return Escalar("Facturacion", "Select t." + stCampo + " From CompraTransf t Inner Join DetCompraTransf d On d.idCompraTransf = t.idCompraTransf Where d.idDetCompraTransf = @v0", idLinea);
+        }
+
+        [Fact]
+        public void CompraTransf_ConfirmarSinElegirIngresaEnLaBodegaDeDestino()
+        {
+            string codigo = Unico("TC");
+            int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
+            // The company confirms transfers (SeteoG FTCIB shows Confirmar) into their destination warehouse, without choosing (FTCIB1).
+            Seteo("FTCIB", true);
+            Seteo("FTCIB1", true);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = TransferenciaGrabada(menu, codigo, bodega, out int idArticulo, out int idLinea);
+                Escalar("Facturacion", "Update DetCompraTransf Set Bodega1 = 0 Where idDetCompraTransf = @v0", idLinea);
+                Assert.Empty(Responde(DialogResult.OK, Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btConfirmar").PerformClick));
+
+                Assert.True(Convert.ToBoolean(Transf("Generado", idLinea)));
+                Assert.Equal(bodega + 1, Convert.ToInt32(Escalar("Facturacion", "Select Bodega1 From DetCompraTransf Where idDetCompraTransf = @v0", idLinea)));
+                Assert.Equal(3.0, Convert.ToDouble(Escalar("Facturacion", SaldoBodega, idArticulo, bodega + 1)));
+            }
+            finally { Seteo("FTCIB", false); Seteo("FTCIB1", false); menu.Close(); }
+        }
+
+        [Fact]
+        public void CompraTransf_EntreUnidadesDeNegocioGrabaSusPropiosEgresoEIngreso()
+        {
+            string codigo = Unico("TU");
+            int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
+            Seteo("FTRIEB", true);   // transfers between business units kept apart
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                TransferenciaGrabada(menu, codigo, bodega, out int idArticulo, out int idLinea);
+
+                Assert.Equal(46, Convert.ToInt32(Escalar("Facturacion", "Select idTipoFactura From Compra Where idCompra = @v0", Transf("idCompra", idLinea))));
+                Assert.Equal(45, Convert.ToInt32(Escalar("Facturacion", "Select idTipoFactura From Compra Where idCompra = @v0", Transf("idCompra1", idLinea))));
+                Assert.Equal(7.0, Convert.ToDouble(Escalar("Facturacion", SaldoBodega, idArticulo, bodega)));
+                Assert.Equal(3.0, Convert.ToDouble(Escalar("Facturacion", SaldoBodega, idArticulo, bodega + 1)));
+            }
+            finally { Seteo("FTRIEB", false); menu.Close(); }
+        }
+
+        [Fact]
+        public void CompraTransf_FacturaLaDiferenciaEntreEgresoEIngreso()
+        {
+            string codigo = Unico("TF");
+            int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                // 3 leave, 2 enter.
+                var frm = TransferenciaGrabada(menu, codigo, bodega, out int idArticulo, out int idLinea,
+                    antesDeGrabar: f => Campo<GridView>(f, "grvTransferencia").SetRowCellValue(0, "Cantidad1", 2.0));
+                Escalar("Facturacion", "Update Articulo Set Precio1 = 2.5 Where idArticulo = @v0", idArticulo);
+                Assert.Equal(new[] { "¿Desea crear una Factura con la diferencia entre Egresos e Ingresos?", "Factura Creada." },
+                    Responde(DialogResult.Yes, Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btFactura").PerformClick));
+
+                object idFactura = Transf("idCompraF", idLinea);
+                Assert.Equal("1|" + idArticulo + "|1|2.5", string.Join("|", new[] { "c.idTipoFactura", "d.idArticulo", "d.Cantidad", "c.Total" }
+                    .Select(c => Convert.ToString(Escalar("Facturacion", "Select " + c + " From Compra c Inner Join DetCompra d On d.idCompra = c.idCompra Where c.idCompra = @v0", idFactura), System.Globalization.CultureInfo.InvariantCulture))));
+                Assert.Equal(7.0, Convert.ToDouble(Escalar("Facturacion", SaldoBodega, idArticulo, bodega)));
+            }
+            finally { menu.Close(); }
+        }
+
+        [Fact]
+        public void CompraTransf_ArticuloDeUnaCompraSinAprobarDelQuimicoNoSeTransfiere()
+        {
+            string codigo = Unico("TQ");
+            int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
+            Seteo("FTAUTQT", true);   // the pharmacist approves what purchases bring in before it is transferred
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = TransferenciaGrabada(menu, codigo, bodega, out int idArticulo, out int idLinea, lineas: 2, tipoIngreso: 4,
+                    antesDeGrabar: f => Escalar("Facturacion", "Update Compra Set AprobadoQuimico = 0 Where Numero = @v0 And idTipoFactura = 4", codigo));
+
+                Assert.Equal(0, idLinea);
+                Assert.Equal(10.0, Convert.ToDouble(Escalar("Facturacion", SaldoBodega, idArticulo, bodega)));
+                Escalar("Facturacion", "Update Compra Set AprobadoQuimico = 1 Where Numero = @v0 And idTipoFactura = 4", codigo);
+                Responde(DialogResult.OK, ((Button)Campo<Control>(frm, "barraDato1").Controls["sbtGrabar"]).PerformClick);
+                Assert.Equal(4.0, Convert.ToDouble(Escalar("Facturacion", SaldoBodega, idArticulo, bodega)));
+            }
+            finally { Seteo("FTAUTQT", false); menu.Close(); }
+        }
+
+        [Fact]
+        public void CompraTransf_NoSeCierraConUnaLineaDeArticuloConSeriesSinSusSeries()
+        {
+            string codigo = Unico("TN");
+            int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
+            // Serial numbers checked by line on closing (SeteoG FTRVSRCP, FTSOT; SeteoF SerieLinea).
+            Seteo("FTRVSRCP", true);
+            Seteo("FTSOT", true);
+            object serieLinea = Escalar("Facturacion", "Select SerieLinea From SeteoF");
+            Escalar("Facturacion", "Update SeteoF Set SerieLinea = 1");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = TransferenciaGrabada(menu, codigo, bodega, out int idArticulo, out int idLinea, lineas: 2);
+                // The item is kept by serial numbers: a purchase holds some.
+                Escalar("Facturacion", "Insert Into Serie (idArticulo, idCompra, idDetCompra, Serie, Disponible) Values (@v0, 0, 0, @v1, 1)", idArticulo, codigo);
+                var vistos = Responde(DialogResult.OK, frm.Close);
+
+                Assert.Equal(new[] { "Las series de los siguientes artículos no han sido actualizadas. Por favor seleccione al artículo y el botón Serie:\n"
+                    + codigo + " " + codigo + " en la línea 1" }, vistos);
+                Assert.False(frm.IsDisposed);
+            }
+            finally
+            {
+                Seteo("FTRVSRCP", false);
+                Seteo("FTSOT", false);
+                Escalar("Facturacion", "Update SeteoF Set SerieLinea = @v0", serieLinea);
+                menu.Close();
+            }
+        }
+
+        [Fact]
+        public void CompraTransf_PasarTraeLasLineasDeLaCompraElegida()
+        {
+            string codigo = Unico("TP");
+            int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
+            Seteo("FTFARMAT", true);   // a transfer takes the lines of a purchase
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                int idCompra = Convert.ToInt32(Escalar("Facturacion", "Insert Into Compra (idTipoFactura, Fecha, Numero, Borrar) Values (4, getdate(), @v0, 0) Select SCOPE_IDENTITY()", codigo + "C"));
+                Escalar("Facturacion", "Insert Into DetCompra (idCompra, idArticulo, Codigo, Articulo, Cantidad, LoteL, Signo) Select @v0, idArticulo, Codigo, Articulo, 4, 'L1', 1 From Articulo Where Codigo In ('ACOMPRA1', 'ACOMPRA2')", idCompra);
+                Form frm = null;
+                frm = TransferenciaGrabada(menu, codigo, bodega, out int idArticulo, out int idLinea,
+                    antesDeGrabar: f => Campo<DevExpress.XtraEditors.LookUpEdit>(f, "cmbCompra").EditValue = idCompra);
+                Assert.Empty(Responde(DialogResult.OK, Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btPasar").PerformClick));
+
+                object idTransf = Transf("idCompraTransf", idLinea);
+                Assert.Equal("ACOMPRA1 4 L1 " + bodega + " " + (bodega + 1) + "|ACOMPRA2 4 L1 " + bodega + " " + (bodega + 1),
+                    Escalar("Facturacion", "Select string_agg(Codigo + ' ' + cast(Cantidad As varchar) + ' ' + Lote + ' ' + cast(Bodega As varchar) + ' ' + cast(Bodega1 As varchar), '|' Order By Codigo) From DetCompraTransf Where idCompraTransf = @v0 And idDetCompraTransf <> @v1", idTransf, idLinea));
+                Assert.Equal(3, Campo<GridView>(frm, "grvTransferencia").DataRowCount);
+            }
+            finally { Seteo("FTFARMAT", false); menu.Close(); }
+        }
+
+        [Fact]
+        public void CompraTransf_ElProyectoFiltraSusSubproyectosPorSuCentroDeCosto()
+        {
+            string codigo = Unico("CP");
+            Seteo("FTRPBP", true);   // sub-projects filtered by the project's cost centre
+            int idProyecto = Convert.ToInt32(Escalar("Facturacion", "Insert Into Proyecto (Nombre, CentroCosto, Visible) Values (@v0, @v0, 1) Select SCOPE_IDENTITY()", codigo));
+            Escalar("Facturacion", "Insert Into SubProyecto (Nombre, CodSubProyecto, idProyecto, Visible) Values ('Visible', @v0 + '01', @v1, 1), ('Oculto', @v0 + '02', @v1, 0), ('Otro', 'X' + @v0, @v1, 1)", codigo, idProyecto);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = new CompraTransf(0, 0) { MdiParent = menu };
+                frm.Show();
+                Application.DoEvents();
+                Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbProyecto").EditValue = idProyecto;
+                Llama(frm, "cmbProyecto_Validating", frm, new System.ComponentModel.CancelEventArgs());
+
+                var lista = (System.Data.DataView)Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbSubProyecto").Properties.DataSource;
+                Assert.Equal(new[] { "Visible" }, lista.Cast<System.Data.DataRowView>().Select(r => Convert.ToString(r["Nombre"])));
+            }
+            finally { Seteo("FTRPBP", false); menu.Close(); }
         }
     }
 }
