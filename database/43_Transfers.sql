@@ -234,16 +234,17 @@ BEGIN
   RETURN CASE WHEN r IS NULL THEN '' ELSE 'Clientes con una parroquia que ya no existe: ' || r END;
 END $$;
 
--- Exec TSP_DescuentoOC_NC idDescuento (T_DescuentoDetalle, the reserve's OK): each line of the discount that has no document yet
--- gets one (type 26, the debit or credit note the screen opens): to the carrier's supplier where the discount is the supplier's
--- (DescProveedor), else to the customer, for the line's value on the discount's item; the line and the discount keep it.
+-- Exec TSP_DescuentoOC_NC idDescuento (T_DescuentoDetalle, the reserve's OK): each line of the discount (of every discount with 0,
+-- as the dispatch order opens the screen) that has no document yet gets one (type 26, the note the screen then opens): to the
+-- carrier's supplier where the discount is the supplier's (DescProveedor), else to the customer, for the line's value on the
+-- discount's item; the line and the discount keep it.
 CREATE OR REPLACE FUNCTION facturacion.tsp_descuentooc_nc(p_iddescuento integer) RETURNS void LANGUAGE plpgsql AS $$
 DECLARE s facturacion.tsp_descuentos%ROWTYPE; l record; f integer;
 BEGIN
-  SELECT * INTO s FROM facturacion.tsp_descuentos WHERE iddescuento = p_iddescuento;
-  IF NOT FOUND THEN RETURN; END IF;
-  FOR l IN SELECT * FROM facturacion.tsp_descuentodetalle WHERE iddescuento = p_iddescuento AND coalesce(idcompra, 0) = 0
-             AND coalesce(valor, 0) <> 0 ORDER BY iddescuentodet LOOP
+  FOR l IN SELECT * FROM facturacion.tsp_descuentodetalle WHERE (p_iddescuento = 0 OR iddescuento = p_iddescuento)
+             AND coalesce(idcompra, 0) = 0 AND coalesce(valor, 0) <> 0 ORDER BY iddescuentodet LOOP
+    SELECT * INTO s FROM facturacion.tsp_descuentos WHERE iddescuento = l.iddescuento;
+    CONTINUE WHEN NOT FOUND;
     INSERT INTO facturacion.compra (idtipofactura, fecha, numero, idcliente, nombre, notas, idproyecto, subtotal, total, borrar)
     VALUES (26, now(), l.orden,
       CASE WHEN coalesce(s.descproveedor, false) THEN coalesce(s.idproveedor, s.idtransportista) ELSE s.idcliente END,
@@ -254,7 +255,7 @@ BEGIN
     SELECT f, s.idarticulo, a.articulo, a.codigo, 1, l.valor, l.valor, 0, false
     FROM (SELECT 1) x LEFT JOIN facturacion.articulo a ON a.idarticulo = s.idarticulo;
     UPDATE facturacion.tsp_descuentodetalle SET idcompra = f WHERE iddescuentodet = l.iddescuentodet;
-    UPDATE facturacion.tsp_descuentos SET idcompra = coalesce(idcompra, f) WHERE iddescuento = p_iddescuento;
+    UPDATE facturacion.tsp_descuentos SET idcompra = coalesce(idcompra, f) WHERE iddescuento = l.iddescuento;
   END LOOP;
 END $$;
 

@@ -365,5 +365,94 @@ namespace Garvefen.Tests
             }
             finally { Seteo("FTRPBP", false); menu.Close(); }
         }
+        [Fact]
+        public void ClienteParroquia_AceptarDaALosClientesLaProvinciaYElCantonDeSuParroquia()
+        {
+            string codigo = Unico("PQ");
+            Seteo("FCLAER", true);   // customers follow their parish
+            int idParroquia = Convert.ToInt32(Escalar("Facturacion", "Insert Into ClienteParroquia (Parroquia, Codigo, idProvincia, idCanton) Values (@v0, @v0, 7, 71) Select SCOPE_IDENTITY()", codigo));
+            Escalar("Facturacion", "Insert Into Cliente (Codigo, Nombre, idParroquia) Values (@v0, @v0, @v1)", codigo, idParroquia);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Parroquias");
+                Assert.Empty(Responde(DialogResult.OK, Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btAceptar").PerformClick));
+
+                Assert.Equal("7|71|" + codigo, string.Join("|", new[] { "idProvincia", "idCanton", "Parroquia" }
+                    .Select(c => Convert.ToString(Escalar("Facturacion", "Select " + c + " From Cliente Where Codigo = @v0", codigo)))));
+                Assert.True(frm.IsDisposed);
+            }
+            finally { Seteo("FCLAER", false); menu.Close(); }
+        }
+
+        [Fact]
+        public void CompraTransf_PasarPedidoTraeLasLineasDelPedidoDelCliente()
+        {
+            string codigo = Unico("TD");
+            int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
+            Seteo("TBPCL", true);   // a transfer takes a customer's order
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                int idPedido = Convert.ToInt32(Escalar("Facturacion", "Insert Into Compra (idTipoFactura, Fecha, Numero, Borrar) Values (13, getdate(), @v0, 0) Select SCOPE_IDENTITY()", codigo + "P"));
+                Escalar("Facturacion", "Insert Into DetCompra (idCompra, idArticulo, Codigo, Articulo, Cantidad) Select @v0, idArticulo, Codigo, Articulo, 2 From Articulo Where Codigo = 'ACOMPRA1'", idPedido);
+                var frm = TransferenciaGrabada(menu, codigo, bodega, out int idArticulo, out int idLinea);
+                // The projects and branch the user picked on the transfer (the screen reads them back).
+                Escalar("Facturacion", "Update CompraTransf Set idProyecto1 = 0, idProyecto2 = 0, idSubProyecto1 = 0, idSubProyecto2 = 0, idSucursal = 0 Where Codigo = @v0", codigo);
+                Campo<TelriZo.TelriZo>(frm, "barraDato1").ProximoId(5);
+                Assert.Contains(codigo + "P", ((System.Data.DataView)Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbPedidoCliente").Properties.DataSource)
+                    .Cast<System.Data.DataRowView>().Select(r => Convert.ToString(r["Numero"])));
+                Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbPedidoCliente").EditValue = idPedido;
+                Assert.Equal(new[] { "¿Desea pasar los artículos del pedido de cliente?" },
+                    Responde(DialogResult.Yes, Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btnPasarPedido").PerformClick));
+
+                Assert.Equal("ACOMPRA1 2 " + bodega + " " + (bodega + 1), Escalar("Facturacion", "Select Codigo + ' ' + cast(Cantidad As varchar) + ' ' + cast(Bodega As varchar) + ' ' + cast(Bodega1 As varchar) From DetCompraTransf Where idCompraTransf = @v0 And idDetCompraTransf <> @v1",
+                    Transf("idCompraTransf", idLinea), idLinea));
+                Assert.Equal(idPedido, Convert.ToInt32(Transf("idPedidoCliente", idLinea)));
+            }
+            finally { Seteo("TBPCL", false); menu.Close(); }
+        }
+
+        [Fact]
+        public void TDescuentoDetalle_OkDeLaReservaHaceSuDocumentoYLoAbre()
+        {
+            string codigo = Unico("DR");
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Insert Into Cliente (Codigo, Nombre) Values (@v0, @v0) Select SCOPE_IDENTITY()", codigo));
+            int idDescuento = Convert.ToInt32(Escalar("Facturacion", "Insert Into TSP_Descuentos (idCliente, Cliente, Detalle, DescProveedor, TotalaDescontar) Values (@v0, @v1, @v1, 0, 12.5) Select SCOPE_IDENTITY()", idCliente, codigo));
+            int idLineaOrden = 900000000 + (int)(DateTime.Now.Ticks % 90000000);
+            int idDet = Convert.ToInt32(Escalar("Facturacion", "Insert Into TSP_DescuentoDetalle (idDescuento, idOrdenTrabajo, Orden, Valor) Values (@v0, @v1, @v2, 12.5) Select SCOPE_IDENTITY()", idDescuento, idLineaOrden, codigo));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            var abiertos = new System.Collections.Generic.List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is T_DescuentoDetalle)).ToList())
+                {
+                    abiertos.Add(f.GetType().Name);
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+            };
+            try
+            {
+                // As the dispatch order opens the discounts of its line.
+                var frm = new T_DescuentoDetalle(0, idLineaOrden) { MdiParent = menu };
+                frm.Show();
+                Application.DoEvents();
+                Campo<GridView>(frm, "grvDescuentoD").FocusedRowHandle = 0;
+                timer.Start();
+                Campo<DevExpress.XtraEditors.SimpleButton>(frm, "simpleButton4").PerformClick();
+                timer.Stop();
+
+                object idCompra = Escalar("Facturacion", "Select idCompra From TSP_DescuentoDetalle Where idDescuentoDet = @v0", idDet);
+                Assert.Equal("26|" + idCliente + "|12.5", string.Join("|", new[] { "idTipoFactura", "idCliente", "Total" }
+                    .Select(c => Convert.ToString(Escalar("Facturacion", "Select " + c + " From Compra Where idCompra = @v0", idCompra), System.Globalization.CultureInfo.InvariantCulture))));
+                Assert.Contains("Compra", abiertos);
+            }
+            finally { timer.Dispose(); menu.Close(); }
+        }
     }
 }
