@@ -454,5 +454,37 @@ namespace Garvefen.Tests
             }
             finally { timer.Dispose(); menu.Close(); }
         }
+        [Fact]
+        public void PrecioProyecto_SubirSinDerechoAAutorizarNoGrabaElPrecioBajoElCosto()
+        {
+            string codigo = Unico("HA");
+            int idArticulo = Convert.ToInt32(Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo, CostoPromedio) Values (@v0, @v0, 5) Select SCOPE_IDENTITY()", codigo));
+            int idBajo = Convert.ToInt32(Escalar("Facturacion", "Insert Into Proyecto (Nombre, Visible) Values (@v0, 1) Select SCOPE_IDENTITY()", "CB " + codigo));
+            int idSobre = Convert.ToInt32(Escalar("Facturacion", "Insert Into Proyecto (Nombre, Visible) Values (@v0, 1) Select SCOPE_IDENTITY()", "CS " + codigo));
+            Escalar("Facturacion", "Insert Into ImportaError (Fila, Columna, Mensaje, idSubida, Tipo, Fecha) Select 2, 'A', 'Anterior', IsNull(Max(idSubida), 0) + 1, 'Dato Erroneo', getdate() From ImportaError");
+            // A user without the right to authorise changes (the seeded level has every right: it is taken away meanwhile).
+            const string stDerecho = "Update Empresa.dbo.Seguridad Set n_1 = @v0 Where Padre = '0410PA' And Nombre = 'AutorizarModificaciones'";
+            Escalar("Facturacion", stDerecho, false);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Precios por centro de costo");
+                var hoja = new System.Data.DataTable();
+                foreach (string c in new[] { "Codigo", "Nombre", "Precio" }) hoja.Columns.Add(c);
+                hoja.Rows.Add(codigo, "CB " + codigo, "2");
+                hoja.Rows.Add(codigo, "CS " + codigo, "6");
+                var grdImporta = Campo<DevExpress.XtraGrid.GridControl>(frm, "grdImporta");
+                grdImporta.DataSource = hoja.DefaultView;
+                grdImporta.MainView.PopulateColumns();
+                // The authorisation asked for is refused (Cancel).
+                var vistos = Responde(DialogResult.Cancel, () => Llama(frm, "BtSubir_Click", frm, EventArgs.Empty));
+
+                Assert.Equal("Precio 2 de " + codigo + " es menor al costo 5.0000", vistos[0]);
+                Assert.Equal(0, Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From ArticuloPrecioProyecto Where idArticulo = @v0 And idProyecto = @v1", idArticulo, idBajo)));
+                Assert.Equal(6.0, Convert.ToDouble(Escalar("Facturacion", "Select Precio From ArticuloPrecioProyecto Where idArticulo = @v0 And idProyecto = @v1", idArticulo, idSobre)));
+            }
+            finally { Escalar("Facturacion", stDerecho, true); menu.Close(); }
+        }
     }
 }
