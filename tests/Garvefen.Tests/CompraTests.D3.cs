@@ -30,23 +30,23 @@ namespace Garvefen.Tests
                     if (Convert.ToString(r["Codigo"]) == codigo) r.Row["Activado"] = false;
         }
 
-        /// <summary>Closes the first dialog of the type that the screen opens (modal), after acting on it; true once it was seen.</summary>
-        Func<bool> Cierra<T>(Action<T> accion = null) where T : Form
+        /// <summary>Closes each dialog of the type that the screen opens (modal), after acting on it; how many were seen.</summary>
+        Func<int> Cierra<T>(Action<T> accion = null) where T : Form
         {
-            bool visto = false;
+            int vistos = 0;
             var timer = new Timer { Interval = 60 };
             relojes.Add(timer);
             timer.Tick += (s, e) =>
             {
                 var f = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (f == null || !f.Visible) return;
-                timer.Stop();
-                visto = true;
+                if (f == null || !f.Visible || f.Tag as string == "cerrado") return;
+                f.Tag = "cerrado";
+                vistos++;
                 accion?.Invoke(f);
                 if (f.Visible) f.Close();
             };
             timer.Start();
-            return () => visto;
+            return () => vistos;
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace Garvefen.Tests
                 var registro = Cierra<UsuarioFactElect>();
                 boton.PerformClick();
                 Application.DoEvents();
-                Assert.True(registro());
+                Assert.Equal(1, registro());
                 Assert.Null(Escalar("Select FormasDePago From Compra Where idCompra = @v0", idCompra) as string);
 
                 Escalar("Insert Into Contabilidad.dbo.UsuarioFE (Nombre) Values (@v0)", MenuGarvefen.stUsuario);
@@ -137,14 +137,14 @@ namespace Garvefen.Tests
                     .Invoke(Campo<Control>(frm, "grdCompra"), new object[] { new KeyEventArgs(Keys.F3) });
                 Application.DoEvents();
 
-                Assert.True(dialogo());
+                Assert.Equal(1, dialogo());
                 Assert.Equal(2, filasDelDialogo);
                 Assert.Equal("SN-001,SN-002", Convert.ToString(Escalar("Select string_agg(Serie, ',' Order By Serie) From Serie Where idDetCompra = @v0 And idCompra = @v1 And idArticulo = @v2", idDet, idCompra, idArt)));
                 Assert.Equal("2", Convert.ToString(grv.GetRowCellValue(fila, Campo<GridColumn>(frm, "colRefNumero"))));
 
                 var reporte = Cierra<Reporte>();
                 Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtImprimir");
-                Assert.True(reporte());
+                Assert.Equal(1, reporte());
                 Assert.Equal("SN-001, SN-002", Escalar("Select SerieL From DetCompra Where idDetCompra = @v0", idDet));
                 Assert.DoesNotContain(vistos, v => v.Contains("rror"));
             }
@@ -152,6 +152,107 @@ namespace Garvefen.Tests
             {
                 Escalar("Update SeteoF Set VerRefNumero = 0, SerieLinea = 0");
                 Apaga("FSVCF");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// A travel agency's quotation (SeteoG FVAGENCIA, type 3) with a service line (kind 2) and a reimbursement line (kind 1):
+        /// its Transforma makes the service invoice and the reimbursement invoice of those lines (S_CotizacionTransforma), which
+        /// the quotation names and the screen opens; transformed, it is not transformed again (S_ValidaTransformacion).
+        /// </summary>
+        [Fact]
+        public void Cotizacion_Agencia_SeTransformaEnServicioYReembolso()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idArt1 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1");
+            int idArt2 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2");
+            // The quotation's document type and the user's rights on it (Compra.Seguridades: entry 25, role 0404), as a company holds them.
+            Escalar("Insert Into CompraNumero (idTipoFactura, Nombre, Abrev, Signo, Visible, Bodega) Select 3, 'Cotización', 'COT', 0, 0, 1 Where Not Exists (Select 1 From CompraNumero Where idTipoFactura = 3)");
+            Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) Select '25', '0', 'Cotización', 'Cotización', 1, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Codigo = '25')");
+            foreach (var derecho in new[] { "Nuevo", "Editar", "Buscar", "Imprimir", "Transformacion" })
+                Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) Select '0404-' + @v0, '0404', @v0, @v0, 2, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Padre = '0404' And Nombre = @v0)", derecho);
+            int idCotizacion = Id("Insert Into Compra (idTipoFactura, Fecha, Numero, idCliente, Bodega, Borrar, Impreso, Total) Values (3, getdate(), @v0, " + idCliente + ", 1, 0, 0, 33) Returning idCompra", "COT-" + DateTime.Now.Ticks % 1000000);
+            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Impuesto, idS_TipoArticulo, Borrar) Values (@v0, @v1, 2, 10, 15, 2, 0)", idCotizacion, idArt1);
+            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Impuesto, idS_TipoArticulo, Borrar) Values (@v0, @v1, 1, 10, 0, 1, 0)", idCotizacion, idArt2);
+            Enciende("FVAGENCIA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, -idCotizacion);
+                var abiertas = new System.Collections.Generic.List<Compra>();
+                menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
+                {
+                    var nueva = e.Control as Compra;
+                    if (nueva == null) return;
+                    typeof(Form).GetEvent("Load").RemoveEventHandler(nueva, Delegate.CreateDelegate(typeof(EventHandler), nueva, "Compra2_Load"));
+                    abiertas.Add(nueva);
+                };
+                // The Transformación tab, where the quotation's button is.
+                Campo<DevExpress.XtraTab.XtraTabControl>(frm, "utcTransaccion").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "tabTransformacion");
+                Application.DoEvents();
+                Campo<SimpleButton>(frm, "btnTCotizacion").PerformClick();
+                Application.DoEvents();
+
+                int idServicio = Convert.ToInt32(Escalar("Select S_idServicio From Compra Where idCompra = @v0", idCotizacion));
+                int idReembolso = Convert.ToInt32(Escalar("Select S_idReembolso From Compra Where idCompra = @v0", idCotizacion));
+                // The service: 2 x 10.00 at VAT 15%, total 23.00, voucher 15; the reimbursement: 1 x 10.00 at 0%, voucher 18.
+                Assert.Equal("1:15:23:" + idCotizacion, Convert.ToString(Escalar("Select Cast(idTipoFactura As varchar) + ':' + Cast(idComprobante As varchar) + ':' + Cast(Total As varchar) + ':' + Cast(S_idCotizacion As varchar) From Compra Where idCompra = @v0", idServicio)));
+                Assert.Equal("1:18:10:" + idCotizacion, Convert.ToString(Escalar("Select Cast(idTipoFactura As varchar) + ':' + Cast(idComprobante As varchar) + ':' + Cast(Total As varchar) + ':' + Cast(S_idCotizacion As varchar) From Compra Where idCompra = @v0", idReembolso)));
+                Assert.Equal(idArt2, Convert.ToInt32(Escalar("Select idArticulo From DetCompra Where idCompra = @v0", idReembolso)));
+                Assert.Equal(new[] { idServicio, idReembolso }, abiertas.Select(c => Campo<int>(c, "IdBusqueda")).ToArray());
+
+                Campo<SimpleButton>(frm, "btnTCotizacion").PerformClick();
+                Application.DoEvents();
+                Assert.Contains(vistos, v => v.Contains("La cotización ya fue transformada"));
+                Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From Compra Where S_idCotizacion = @v0", idCotizacion)));
+            }
+            finally
+            {
+                Apaga("FVAGENCIA");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// A customer who owes overdue invoices is not invoiced again (SeteoG AG_FVPG: TV_ControlSaldosVentas counts them; the
+        /// new invoice is not saved and the customer's balances are shown); one who owes none is.
+        /// </summary>
+        [Fact]
+        public void Factura_ClienteConFacturasVencidas_NoSeGraba()
+        {
+            string codigo = "CV" + DateTime.Now.Ticks % 100000000;
+            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, Borrar) " +
+                    "Select @v0, @v0, Ruc, 0, 0, 1, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo);
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            // An invoice of 50.00 due ten days ago, of which 20.00 was paid.
+            int idVencida = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, FechaVencimiento, Numero, idCliente, Total, Borrar) Values (1, getdate() - 40, getdate() - 10, 'VENCIDA', @v0, 50, 0) Returning idCompra", idCliente));
+            Escalar("Insert Into Pago (idCompra, Pago, Borrar) Values (@v0, 20, 0)", idVencida);
+            Enciende("AG_FVPG");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var saldos = Cierra<TV_ControlSaldo>();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm);
+
+                Assert.Contains(vistos, v => v.Contains("El cliente tiene 1 facturas vencidas. No puede facturarle."));
+                Assert.True(saldos() > 0);
+                Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
+
+                // Paid in full, the customer is invoiced.
+                Escalar("Insert Into Pago (idCompra, Pago, Borrar) Values (@v0, 30, 0)", idVencida);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
+            }
+            finally
+            {
+                Apaga("AG_FVPG");
                 menu.Dispose();
             }
         }
