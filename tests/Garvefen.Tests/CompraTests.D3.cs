@@ -258,6 +258,63 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// The rules a sale is checked against on Grabar, each under its setting: a price under the item's cost is refused
+        /// (SeteoG FVNGPMC, VentaVerificaPrecioCosto), so is a payment form that names no SRI payment form (FPCVSRI,
+        /// ValidaFormaPago), and a line that would leave the item's stock in the warehouse negative (FVFNG1,
+        /// VerificaFuturosNegativos); once the cost, the payment form and the stock allow it, the invoice is saved.
+        /// </summary>
+        [Fact]
+        public void Factura_ReglasDePrecioFormaDePagoYSaldo_AlGrabar()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            string codigo = "AR" + DateTime.Now.Ticks % 100000000;
+            // A new item (as ACOMPRA1: 10.00 at VAT 15%) with no stock and an average cost of 12.00.
+            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, Habilitado, Borrar, FechaIngreso, CostoPromedio) " +
+                    "Select @v0, @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, 1, 0, getdate(), 12 From Articulo Where Codigo = 'ACOMPRA1'", codigo);
+            int idArt = Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
+            object sriAntes = Escalar("Select idSriFormaPago From CompraFormaPago Where FormaPago = 'Efectivo'");
+            Escalar("Update CompraFormaPago Set idSriFormaPago = Null Where FormaPago = 'Efectivo'");
+            foreach (var s in new[] { "FVNGPMC", "FPCVSRI", "FVFNG1" }) Enciende(s);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                var error = Campo<ErrorProvider>(frm, "errorProvider");
+                var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
+                Cabecera(frm, idCliente);
+                var grv = Campo<GridView>(frm, "grvCompra");
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), idArt);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 2.0);
+                Boton(barra, "sbtGrabar");
+
+                Assert.StartsWith("El precio (10.00) del artículo " + codigo + " es menor a su costo (12.00).", error.GetError(Campo<Control>(frm, "grdCompra")));
+                Assert.Equal("Ingrese FormaPago.", error.GetError(Campo<Control>(frm, "cmbFormaPago")));
+                Assert.Equal(0, Convert.ToInt32(Escalar("Select Count(*) From DetCompra Where idArticulo = @v0", idArt)));
+
+                Escalar("Update Articulo Set CostoPromedio = 8 Where idArticulo = @v0", idArt);
+                Escalar("Update CompraFormaPago Set idSriFormaPago = 1 Where FormaPago = 'Efectivo'");
+                Boton(barra, "sbtGrabar");
+                Assert.Equal("El artículo " + codigo + " quedaría con saldo negativo (-2.00) en la bodega 1.", error.GetError(Campo<Control>(frm, "grdCompra")).Trim());
+                Assert.Equal(0, Convert.ToInt32(Escalar("Select Count(*) From DetCompra Where idArticulo = @v0", idArt)));
+
+                // Five of the item come into warehouse 1 (a purchase); the invoice takes two of them.
+                int idEntrada = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, Bodega, Borrar) Values (4, getdate(), 'ENTRADA', 1, 0) Returning idCompra"));
+                Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Signo, Bodega, Borrar) Values (@v0, @v1, 5, 8, 1, 1, 0)", idEntrada, idArt);
+                Boton(barra, "sbtGrabar");
+                Assert.Equal(2.0, Convert.ToDouble(Escalar("Select Sum(d.Cantidad) From DetCompra d Join Compra c On c.idCompra = d.idCompra Where d.idArticulo = @v0 And c.idTipoFactura = 1", idArt)));
+            }
+            finally
+            {
+                Escalar("Update CompraFormaPago Set idSriFormaPago = @v0 Where FormaPago = 'Efectivo'", sriAntes ?? DBNull.Value);
+                foreach (var s in new[] { "FVNGPMC", "FPCVSRI", "FVFNG1" }) Apaga(s);
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
