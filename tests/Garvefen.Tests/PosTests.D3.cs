@@ -1,0 +1,62 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    public partial class PosTests
+    {
+        /// <summary>
+        /// A saved ticket's project and sub-project passed to its lines: a right click on the Proyecto button, answered Yes
+        /// ("¿Desea pasar los Proyectos a las líneas?"), gives every line the ticket's own (ProyectoCompra).
+        /// </summary>
+        [Fact]
+        public void CompraPosN_ProyectosDelTicketPasanALasLineas()
+        {
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
+            int idArt1 = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
+            int idArt2 = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+            int idSub = Convert.ToInt32(Escalar("Facturacion", "Select idSubProyecto From SubProyecto Where CodSubProyecto = 'MATRIZ'"));
+            int idProy = Convert.ToInt32(Escalar("Facturacion", "Select idProyecto From SubProyecto Where CodSubProyecto = 'MATRIZ'"));
+            int antes = Convert.ToInt32(Escalar("Facturacion", "Select Coalesce(Max(idCompra), 0) From Compra"));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                CompraPosN frm = null;
+                Responde(DialogResult.OK, () =>
+                {
+                    frm = TicketNuevo(menu, idCliente);
+                    Escribe(frm, "cmbComprobante1", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = 15);
+                    Valida(frm, "cmbComprobante1");
+                    // The ticket's sub-project, picked in its box.
+                    Escribe(frm, "cmbSubProyecto", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = idSub);
+                    Valida(frm, "cmbSubProyecto");
+                    var grv = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvCompra");
+                    foreach (var linea in new[] { new object[] { idArt1, 2.0 }, new object[] { idArt2, 3.0 } })
+                    {
+                        Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevo").PerformClick();
+                        grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colidArticulo"), linea[0]);
+                        grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCantidad"), linea[1]);
+                    }
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGrabarPos").PerformClick();
+                    Application.DoEvents();
+                });
+                int idCompra = Convert.ToInt32(Escalar("Facturacion", "Select Max(idCompra) From Compra Where idCliente = @v0 And idCompra > @v1", idCliente, antes));
+
+                var vistos = Responde(DialogResult.Yes, () =>
+                {
+                    typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(
+                        Campo<Control>(frm, "btSubProyecto"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+                    Application.DoEvents();
+                });
+
+                Assert.Contains("¿Desea pasar los Proyectos a las líneas?", vistos);
+                Assert.Equal(idProy + ":" + idSub + "|" + idProy + ":" + idSub, Convert.ToString(Escalar("Facturacion",
+                    "Select string_agg(Cast(idProyecto As varchar) + ':' + Cast(idSubProyecto As varchar), '|') From DetCompra Where idCompra = @v0", idCompra)));
+            }
+            finally { menu.Dispose(); }
+        }
+    }
+}
