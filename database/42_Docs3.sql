@@ -393,30 +393,35 @@ $$;
 -- ===================================================================================================================
 -- After a document is saved.
 
--- Exec VentaClientesPuntos idCompra (SeteoG FCPPV, a sale saved): the customer's points (Cliente.NumPuntos) counted again
--- from its sales in force: one point for each whole amount of the setting's Valor (1 where it has none), less the points
--- the sales took as payment (Compra.NumPuntos).
+-- A customer's points: a sale (type 1) earns one point for each whole amount of SeteoG FCPPV's Valor (1 where it has none),
+-- and one paid with points (its payment form is named for them, "Puntos") spends its total; each sale keeps what it earned
+-- or spent (Compra.NumPuntos, spent as negative), and the customer what its sales in force leave (Cliente.NumPuntos).
+CREATE OR REPLACE FUNCTION facturacion.docs3_pagaconpuntos(p_idformapago integer)
+RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT EXISTS (SELECT 1 FROM facturacion.compraformapago f WHERE f.idformapago = p_idformapago AND f.formapago ILIKE '%punto%')
+$$;
+
+-- Exec VentaClientesPuntos idCompra (SeteoG FCPPV, a sale saved): the points the sale earns or spends, and the customer's.
 CREATE OR REPLACE FUNCTION facturacion.ventaclientespuntos(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
-  UPDATE facturacion.cliente cl SET numpuntos = (
-      SELECT coalesce(sum(floor(coalesce(c.total, 0) / coalesce((SELECT nullif(max(g.valor), 0) FROM contabilidad.seteog g
-                                                                 WHERE g.codigo = 'FCPPV'), 1)) - coalesce(c.numpuntos, 0)), 0)
-      FROM facturacion.compra c WHERE c.idcliente = cl.idcliente AND c.idtipofactura = 1 AND NOT coalesce(c.borrar, false))
+  UPDATE facturacion.compra c SET numpuntos = CASE WHEN facturacion.docs3_pagaconpuntos(c.idformapago) THEN -coalesce(c.total, 0)
+           ELSE floor(coalesce(c.total, 0) / coalesce((SELECT nullif(max(g.valor), 0) FROM contabilidad.seteog g WHERE g.codigo = 'FCPPV'), 1)) END
+  WHERE c.idcompra = p_idcompra AND c.idtipofactura = 1;
+  UPDATE facturacion.cliente cl SET numpuntos = (SELECT coalesce(sum(coalesce(c.numpuntos, 0)), 0) FROM facturacion.compra c
+                                                 WHERE c.idcliente = cl.idcliente AND c.idtipofactura = 1 AND NOT coalesce(c.borrar, false))
   WHERE cl.idcliente = (SELECT c.idcliente FROM facturacion.compra c WHERE c.idcompra = p_idcompra)
 $$;
 
 -- Exec VentaClientesPuntosVerifica @idTipoFactura, @idFormaPago, @idCliente, @Total, @idCompra, @Puntos, @ContadoCredito
--- (SeteoG FCPPV, Verifica): why the sale may not take those points as payment (more than the customer holds, counting those
--- this sale took already, or more than its total), else ''.
+-- (SeteoG FCPPV, Verifica): why a sale paid with points may not be (the customer's points, leaving out what this sale earned
+-- or spent before, @Puntos, do not cover its total), else ''.
 CREATE OR REPLACE FUNCTION facturacion.ventaclientespuntosverifica(idtipofactura integer, idformapago integer, idcliente integer,
   total double precision, idcompra integer, puntos double precision, contadocredito integer)
 RETURNS varchar LANGUAGE sql STABLE AS $$
-  SELECT CASE WHEN coalesce(puntos, 0) <= 0 THEN ''
-              WHEN puntos > coalesce(total, 0) + 0.005 THEN 'Los puntos no pueden ser mayores al total de la venta.'
-              WHEN puntos > d.disponibles + 0.005 THEN 'El cliente tiene ' || to_char(d.disponibles, 'FM999999990.##') || ' puntos disponibles.'
-              ELSE '' END::varchar
+  SELECT CASE WHEN NOT facturacion.docs3_pagaconpuntos(idformapago) OR coalesce(total, 0) <= d.disponibles + 0.005 THEN ''
+              ELSE 'El cliente tiene ' || to_char(d.disponibles, 'FM999999990') || ' puntos disponibles.' END::varchar
   FROM (SELECT coalesce((SELECT cl.numpuntos FROM facturacion.cliente cl WHERE cl.idcliente = ventaclientespuntosverifica.idcliente), 0)
-             + coalesce((SELECT c.numpuntos FROM facturacion.compra c WHERE c.idcompra = ventaclientespuntosverifica.idcompra), 0) AS disponibles) d
+             - coalesce(puntos, 0) AS disponibles) d
 $$;
 
 -- Exec VentaGrabaPesoArticulo idCompra (SeteoG FCGPA, a sale saved): each line's weight (its quantity by the item's weight,

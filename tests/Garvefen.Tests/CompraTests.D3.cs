@@ -315,6 +315,49 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// A customer's points (SeteoG FCPPV, one point for each 5.00 of its Valor): a sale saved earns them for the customer
+        /// (VentaClientesPuntos); a sale paid with points (the payment form "Puntos") that they do not cover is refused
+        /// (VentaClientesPuntosVerifica).
+        /// </summary>
+        [Fact]
+        public void Factura_PuntosDelCliente_SeGananYNoPaganMasDeLoQueHay()
+        {
+            string codigo = "CP" + DateTime.Now.Ticks % 100000000;
+            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, Borrar) " +
+                    "Select @v0, @v0, Ruc, 0, 0, 1, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo);
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            int idPuntos = Convert.ToInt32(Escalar("Insert Into CompraFormaPago (FormaPago, Borrar) Values ('Puntos', 0) Returning idFormaPago"));
+            Enciende("FCPPV", 5);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm);
+                // 35.00 earns 7 points.
+                Assert.Equal(7.0, Convert.ToDouble(Escalar("Select NumPuntos From Cliente Where idCliente = @v0", idCliente)));
+
+                Cabecera(frm, idCliente);
+                var cmbFormaPago = Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbFormaPago");
+                cmbFormaPago.Focus();
+                cmbFormaPago.EditValue = idPuntos;
+                Campo<Control>(frm, "grdCompra").Focus();
+                DosLineasYGraba(frm);
+
+                Assert.Equal("El cliente tiene 7 puntos disponibles.", Campo<ErrorProvider>(frm, "errorProvider").GetError(Campo<Control>(frm, "txtTotal")));
+                Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
+            }
+            finally
+            {
+                Apaga("FCPPV");
+                menu.Dispose();
+                Escalar("Delete From CompraFormaPago Where idFormaPago = @v0", idPuntos);
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
