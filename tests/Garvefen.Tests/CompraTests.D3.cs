@@ -358,6 +358,40 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// Under SeteoG FTRPBP, once a project is picked for a document, its sub-project box offers only that project's
+        /// sub-projects (SubProyectoFiltro).
+        /// </summary>
+        [Fact]
+        public void Factura_ProyectoElegido_OfreceSoloSusSubproyectos()
+        {
+            string sufijo = (DateTime.Now.Ticks % 100000000).ToString();
+            int idProyecto = Convert.ToInt32(Escalar("Insert Into Proyecto (CentroCosto, Nombre, Visible) Values (@v0, @v0, 1) Returning idProyecto", "P" + sufijo));
+            Escalar("Insert Into SubProyecto (CodSubProyecto, idProyecto, Nombre, Visible) Values (@v0, @v1, @v0, 1)", "S" + sufijo, idProyecto);
+            Enciende("FTRPBP");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtNuevo");
+                var cmbProyecto = Campo<SearchLookUpEdit>(frm, "cmbProyecto");
+                cmbProyecto.Focus();
+                cmbProyecto.EditValue = idProyecto;
+                typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cmbProyecto, new object[] { new System.ComponentModel.CancelEventArgs() });
+
+                var subproyectos = ((System.Data.DataView)Campo<LookUpEdit>(frm, "cmbSubProyecto").Properties.DataSource).Cast<System.Data.DataRowView>()
+                    .Select(r => Convert.ToString(r["Nombre"])).ToList();
+                Assert.Equal(new[] { "S" + sufijo }, subproyectos);
+            }
+            finally
+            {
+                Apaga("FTRPBP");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
