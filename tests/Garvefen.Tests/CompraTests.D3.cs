@@ -392,6 +392,36 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// Under SeteoG FVVFCFS, the sales invoice's screen tells, as it opens, that the company's SRI authorization has expired
+        /// (Seteo.SriCaduca; VerificaFechaCaducidad) and offers to change it; not while it is in force.
+        /// </summary>
+        [Fact]
+        public void Factura_AutorizacionDelSriCaducada_SeAvisaAlAbrir()
+        {
+            Escalar("Update Contabilidad.dbo.Seteo Set SriCaduca = getdate() - 1");
+            Enciende("FVVFCFS");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde(DialogResult.No);
+                DetrasDeLaLicencia(menu, 1);
+                Assert.Contains(vistos, v => v.Contains("La autorización del SRI caducó el " + DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy") + ".\n¿Desea cambiarla?"));
+
+                vistos.Clear();
+                Escalar("Update Contabilidad.dbo.Seteo Set SriCaduca = getdate() + 30");
+                DetrasDeLaLicencia(menu, 1);
+                Assert.DoesNotContain(vistos, v => v.Contains("caducó"));
+            }
+            finally
+            {
+                Escalar("Update Contabilidad.dbo.Seteo Set SriCaduca = Null");
+                Apaga("FVVFCFS");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
