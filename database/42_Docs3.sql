@@ -352,12 +352,13 @@ $$;
 
 -- Exec UnidadCambio idArticulo (SeteoF VerUnidad, a line's unit or units changed): one row, read by position: 0 the item's
 -- own unit, 1 how many of the item its other unit holds (its package, Articulo.PaqueteUnidad, else that unit's Cantidad;
--- 0 where it has none), 2 and 3 their names, 4 how many its own unit holds, 5 whether a price is given by that other unit.
+-- 0 where it has none), 2 and 3 their names, 4 how many its own unit holds, 5 whether the line's price follows the unit
+-- (the item's CambiarPrecio: the price typed for the other unit is divided into the item's).
 CREATE OR REPLACE FUNCTION facturacion.unidadcambio(p_idarticulo integer)
 RETURNS TABLE ("idUnidad" integer, "Cambio" double precision, "Unidad" varchar, "UnidadCambio" varchar, "Cantidad" double precision,
                "DividePrecio" boolean) LANGUAGE sql STABLE AS $$
   SELECT coalesce(a.idunidad, 0), coalesce(nullif(a.paqueteunidad, 0), r.cantidad, 0)::double precision, u.unidades, r.unidades,
-         coalesce(nullif(u.cantidad, 0), 1)::double precision, coalesce(nullif(a.paqueteunidad, 0), r.cantidad, 0) > 0
+         coalesce(nullif(u.cantidad, 0), 1)::double precision, coalesce(a.cambiarprecio, false)
   FROM facturacion.articulo a
   LEFT JOIN facturacion.articulounidad u ON u.idunidad = a.idunidad
   LEFT JOIN facturacion.articulounidad r ON r.idunidad = a.idunidadr

@@ -422,6 +422,45 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// A purchase line given in the item's other unit (SeteoF VerUnidad): 3 boxes of 12 are 36 of the item (UnidadCambio: the
+        /// item's unit, and how many of it the other unit holds); the price typed stays, as the item does not change it with the
+        /// unit (Articulo.CambiarPrecio).
+        /// </summary>
+        [Fact]
+        public void Compra_LineaEnOtraUnidad_CantidadYPrecioPorUnidadDelArticulo()
+        {
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            string codigo = "AU" + DateTime.Now.Ticks % 100000000;
+            int idCaja = Convert.ToInt32(Escalar("Insert Into ArticuloUnidad (Unidades, Codigo, Cantidad, Peso, Borrar) Values (@v0, @v0, 12, 0, 0) Returning idUnidad", "CAJA" + codigo));
+            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, idUnidadR, Habilitado, Borrar, FechaIngreso) " +
+                    "Select @v0, @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, @v1, 1, 0, getdate() From Articulo Where Codigo = 'ACOMPRA1'", codigo, idCaja);
+            int idArt = Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
+            Escalar("Update SeteoF Set VerUnidad = 1");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 4);
+                Cabecera(frm, idProveedor);
+                var grv = Campo<GridView>(frm, "grvCompra");
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), idArt);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), 24.0);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidUnidad"), idCaja);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colUnidades"), 3.0);
+
+                Assert.Equal(36.0, Convert.ToDouble(grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"))), 4);
+                Assert.Equal(24.0, Convert.ToDouble(grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"))), 4);
+            }
+            finally
+            {
+                Escalar("Update SeteoF Set VerUnidad = 0");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
