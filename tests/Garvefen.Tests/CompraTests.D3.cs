@@ -461,6 +461,41 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// Under SeteoG FCGPA a sale saved keeps its weight: each line's (its quantity by the item's weight) and the document's
+        /// (VentaGrabaPesoArticulo).
+        /// </summary>
+        [Fact]
+        public void Factura_Grabada_GuardaElPesoDeSusLineas()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            string codigo = "AP" + DateTime.Now.Ticks % 100000000;
+            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, Habilitado, Borrar, FechaIngreso, Peso) " +
+                    "Select @v0, @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, 1, 0, getdate(), 0.25 From Articulo Where Codigo = 'ACOMPRA1'", codigo);
+            int idArt = Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
+            int idArt2 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2");
+            Enciende("FCGPA");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm, idArt, idArt2);
+                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+
+                // 2 x 0.25 and 3 of an item that weighs nothing.
+                Assert.Equal("0.5|0", Convert.ToString(Escalar("Select string_agg(Cast(Peso As varchar), '|' Order By Peso Desc) From DetCompra Where idCompra = @v0", idCompra)));
+                Assert.Equal("0.50", Escalar("Select Peso From Compra Where idCompra = @v0", idCompra));
+            }
+            finally
+            {
+                Apaga("FCGPA");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
