@@ -496,6 +496,46 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// Under SeteoG TV_VFECHA a saved invoice given to a customer whose permit has expired (Cliente.FechaCadPermiso;
+        /// TV_VerificaFecha) is not saved again; once the permit is renewed, it is.
+        /// </summary>
+        [Fact]
+        public void Factura_ClienteConPermisoVencido_NoSeGrabaSuEdicion()
+        {
+            string codigo = "CF" + DateTime.Now.Ticks % 100000000;
+            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, Borrar) " +
+                    "Select @v0, @v0, Ruc, 0, 0, 1, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo);
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var nueva = DetrasDeLaLicencia(menu, 1);
+                Cabecera(nueva, idCliente);
+                DosLineasYGraba(nueva);
+                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                menu.Dispose();
+                Escalar("Update Cliente Set FechaCadPermiso = getdate() - 1 Where idCliente = @v0", idCliente);
+                Enciende("TV_VFECHA");
+                menu = new MenuGarvefen();
+                menu.Show();
+
+                // 4 x 10.00 at VAT 15% instead of 2: refused, the invoice keeps its 35.00.
+                Assert.Equal(35.0, EditaCantidadYGraba(menu, idCompra, 4.0), 2);
+                Assert.Contains(vistos, v => v.Contains("El cliente tiene Fecha de Permiso Vencidas."));
+
+                Escalar("Update Cliente Set FechaCadPermiso = getdate() + 365 Where idCliente = @v0", idCliente);
+                Assert.Equal(58.0, EditaCantidadYGraba(menu, idCompra, 4.0), 2);
+            }
+            finally
+            {
+                Apaga("TV_VFECHA");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
