@@ -58,5 +58,58 @@ namespace Garvefen.Tests
             }
             finally { menu.Dispose(); }
         }
+
+        /// <summary>
+        /// Under SeteoG PVCPT the ticket's TARJETA button prices its lines at the card price (the price the card payment form
+        /// takes, CompraFormaPago.idPrecio) and PVP NORMAL back at the item's normal price (PrecioTarjetaNormal 1 and 2).
+        /// </summary>
+        [Fact]
+        public void CompraPosN_PreciosDeTarjetaYNormal()
+        {
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
+            string codigo = Unico("PT");
+            Escalar("Facturacion", "Insert Into Articulo (Codigo, Articulo, Precio1, Precio2, Iva, idArticulo_Iva, idUnidad, TipoPromocion, Habilitado, Borrar) "
+                + "Select @v0, 'Precio con tarjeta', 10, 11.5, 0, idArticulo_Iva, idUnidad, 0, 1, 0 From Articulo Where Codigo = 'ACOMPRA2'", codigo);
+            int idArt = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", codigo));
+            int idTarjeta = Convert.ToInt32(Escalar("Facturacion", "Insert Into CompraFormaPago (FormaPago, Tarjeta, idPrecio, Borrar) Values ('Tarjeta', 1, 2, 0) Returning idFormaPago"));
+            Escalar("Facturacion", "Delete From SeteoG Where Codigo = 'PVCPT'");
+            Escalar("Facturacion", "Insert Into SeteoG (Codigo, Nombre, Activado) Values ('PVCPT', 'Precio con tarjeta', 1)");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var precios = new System.Collections.Generic.List<double>();
+                var vistos = Responde(DialogResult.OK, () =>
+                {
+                    var frm = TicketNuevo(menu, idCliente);
+                    var grv = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvCompra");
+                    var colPrecio = Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colPrecio");
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevo").PerformClick();
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colidArticulo"), idArt);
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCantidad"), 2.0);
+                    // The buttons are on the Pago tab.
+                    var pago = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "Pago");
+                    ((DevExpress.XtraTab.XtraTabControl)pago.Parent).SelectedTabPage = pago;
+                    Application.DoEvents();
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btnTarjetaPVP").PerformClick();
+                    Application.DoEvents();
+                    precios.Add(Convert.ToDouble(grv.GetRowCellValue(0, colPrecio)));
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btnPVPNormal").PerformClick();
+                    Application.DoEvents();
+                    precios.Add(Convert.ToDouble(grv.GetRowCellValue(0, colPrecio)));
+                });
+
+                Assert.Equal(new[] { 11.5, 10.0 }, precios);
+                Assert.Contains("Precios Modificados.", vistos);
+            }
+            finally
+            {
+                Escalar("Facturacion", "Delete From SeteoG Where Codigo = 'PVCPT'");
+                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
+                    if (Convert.ToString(r["Codigo"]) == "PVCPT") r.Row["Activado"] = false;
+                menu.Dispose();
+                Escalar("Facturacion", "Delete From CompraFormaPago Where idFormaPago = @v0", idTarjeta);
+            }
+        }
     }
 }
