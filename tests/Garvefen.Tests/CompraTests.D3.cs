@@ -157,6 +157,25 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// A travel agency's saved quotation (type 3, SeteoG FVAGENCIA turned on) of the customer CCOMPRA: a service line (kind 2,
+        /// 2 x ACOMPRA1 at 10.00, VAT 15%) and a reimbursement line (kind 1, 1 x ACOMPRA2 at 10.00); with the quotation's document
+        /// type and the user's rights on it (Compra.Seguridades: entry 25, role 0404), as a company holds them.
+        /// </summary>
+        static int CotizacionDeAgencia()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            Escalar("Insert Into CompraNumero (idTipoFactura, Nombre, Abrev, Signo, Visible, Bodega) Select 3, 'Cotización', 'COT', 0, 0, 1 Where Not Exists (Select 1 From CompraNumero Where idTipoFactura = 3)");
+            Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) Select '25', '0', 'Cotización', 'Cotización', 1, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Codigo = '25')");
+            foreach (var derecho in new[] { "Nuevo", "Editar", "Buscar", "Imprimir", "Transformacion" })
+                Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) Select '0404-' + @v0, '0404', @v0, @v0, 2, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Padre = '0404' And Nombre = @v0)", derecho);
+            int idCotizacion = Id("Insert Into Compra (idTipoFactura, Fecha, Numero, idCliente, Bodega, Borrar, Impreso, Total) Values (3, getdate(), @v0, " + idCliente + ", 1, 0, 0, 33) Returning idCompra", "COT-" + DateTime.Now.Ticks % 1000000);
+            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Impuesto, idS_TipoArticulo, Borrar) Values (@v0, @v1, 2, 10, 15, 2, 0)", idCotizacion, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
+            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Impuesto, idS_TipoArticulo, Borrar) Values (@v0, @v1, 1, 10, 0, 1, 0)", idCotizacion, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+            Enciende("FVAGENCIA");
+            return idCotizacion;
+        }
+
+        /// <summary>
         /// A travel agency's quotation (SeteoG FVAGENCIA, type 3) with a service line (kind 2) and a reimbursement line (kind 1):
         /// its Transforma makes the service invoice and the reimbursement invoice of those lines (S_CotizacionTransforma), which
         /// the quotation names and the screen opens; transformed, it is not transformed again (S_ValidaTransformacion).
@@ -164,18 +183,8 @@ namespace Garvefen.Tests
         [Fact]
         public void Cotizacion_Agencia_SeTransformaEnServicioYReembolso()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
-            int idArt1 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1");
             int idArt2 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2");
-            // The quotation's document type and the user's rights on it (Compra.Seguridades: entry 25, role 0404), as a company holds them.
-            Escalar("Insert Into CompraNumero (idTipoFactura, Nombre, Abrev, Signo, Visible, Bodega) Select 3, 'Cotización', 'COT', 0, 0, 1 Where Not Exists (Select 1 From CompraNumero Where idTipoFactura = 3)");
-            Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) Select '25', '0', 'Cotización', 'Cotización', 1, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Codigo = '25')");
-            foreach (var derecho in new[] { "Nuevo", "Editar", "Buscar", "Imprimir", "Transformacion" })
-                Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) Select '0404-' + @v0, '0404', @v0, @v0, 2, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Padre = '0404' And Nombre = @v0)", derecho);
-            int idCotizacion = Id("Insert Into Compra (idTipoFactura, Fecha, Numero, idCliente, Bodega, Borrar, Impreso, Total) Values (3, getdate(), @v0, " + idCliente + ", 1, 0, 0, 33) Returning idCompra", "COT-" + DateTime.Now.Ticks % 1000000);
-            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Impuesto, idS_TipoArticulo, Borrar) Values (@v0, @v1, 2, 10, 15, 2, 0)", idCotizacion, idArt1);
-            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Impuesto, idS_TipoArticulo, Borrar) Values (@v0, @v1, 1, 10, 0, 1, 0)", idCotizacion, idArt2);
-            Enciende("FVAGENCIA");
+            int idCotizacion = CotizacionDeAgencia();
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -208,6 +217,40 @@ namespace Garvefen.Tests
                 Application.DoEvents();
                 Assert.Contains(vistos, v => v.Contains("La cotización ya fue transformada"));
                 Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From Compra Where S_idCotizacion = @v0", idCotizacion)));
+            }
+            finally
+            {
+                Apaga("FVAGENCIA");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// An agency's quotation linked by hand to an invoice already made: its number typed in the service box and a right click
+        /// on its button (S_ActualizarFactura) link the two both ways, and the quotation shows the invoice's number.
+        /// </summary>
+        [Fact]
+        public void Cotizacion_Agencia_SeRelacionaConUnaFacturaPorSuNumero()
+        {
+            int idCotizacion = CotizacionDeAgencia();
+            string numero = "SRV-" + DateTime.Now.Ticks % 1000000;
+            int idFactura = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, idCliente, Borrar, Total) Select 1, getdate(), @v0, idCliente, 0, 23 From Compra Where idCompra = @v1 Returning idCompra", numero, idCotizacion));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, -idCotizacion);
+                Campo<DevExpress.XtraTab.XtraTabControl>(frm, "utcTransaccion").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "tabTransformacion");
+                Application.DoEvents();
+                Campo<TextEdit>(frm, "txtFServicio").Text = numero;
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(
+                    Campo<Control>(frm, "btnFServicio"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+                Application.DoEvents();
+
+                Assert.Contains(vistos, v => v.Contains("Documento relacionado satisfactoriamente."));
+                Assert.Equal(idFactura + ":" + numero, Convert.ToString(Escalar("Select Cast(S_idServicio As varchar) + ':' + S_NumServicio From Compra Where idCompra = @v0", idCotizacion)));
+                Assert.Equal(idCotizacion, Convert.ToInt32(Escalar("Select S_idCotizacion From Compra Where idCompra = @v0", idFactura)));
             }
             finally
             {
