@@ -260,6 +260,42 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// Under SeteoG DESPROV (negotiated documents) voiding asks Prov_AnulaFactura: a document negotiated with a disbursement
+        /// made is not voided; another one is voided once the question it gives is confirmed.
+        /// </summary>
+        [Fact]
+        public void Compra_Negociada_NoSeAnulaYOtraSi()
+        {
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            Enciende("DESPROV");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde(DialogResult.Yes);
+                var frm = DetrasDeLaLicencia(menu, 4);
+                int idNegociada = GrabaCompra(frm, idProveedor);
+                string negociacion = "NEG-" + DateTime.Now.Ticks % 1000000;
+                int idNegociacion = Convert.ToInt32(Escalar("Insert Into Negociacion (Fecha, Numero, idCliente, Borrar) Values (getdate(), @v0, @v1, 0) Returning idNegociacion", negociacion, idProveedor));
+                Escalar("Insert Into DetNegociacion (idNegociacion, idCompra, Desembolso, Borrar) Values (@v0, @v1, 100, 0)", idNegociacion, idNegociada);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtBorrar");
+
+                Assert.Contains("Información: No puede anular el documento: está en la negociación " + negociacion + " con desembolsos.", vistos);
+                Assert.Equal(false, Escalar("Select Borrar From Compra Where idCompra = @v0", idNegociada));
+
+                int idCompra = GrabaCompra(frm, idProveedor);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtBorrar");
+                Assert.Contains(vistos, v => v.StartsWith("Confirmación: ¿Está seguro que desea anular el documento "));
+                Assert.Equal(true, Escalar("Select Borrar From Compra Where idCompra = @v0", idCompra));
+            }
+            finally
+            {
+                Apaga("DESPROV");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A customer who owes overdue invoices is not invoiced again (SeteoG AG_FVPG: TV_ControlSaldosVentas counts them; the
         /// new invoice is not saved and the customer's balances are shown); one who owes none is.
         /// </summary>
