@@ -615,6 +615,44 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// A saved purchase line that holds serials of its item, given another item while the document is edited (the reference
+        /// column shown, SeteoF VerRefNumero): the screen warns that the line holds serials of another item (VerificaSerie).
+        /// </summary>
+        [Fact]
+        public void Compra_LineaConSeries_OtroArticuloAvisa()
+        {
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idArt1 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1");
+            int idArt2 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2");
+            Escalar("Update SeteoF Set VerRefNumero = 1");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 4);
+                int idCompra = GrabaCompra(frm, idProveedor);
+                int idDet = Convert.ToInt32(Escalar("Select idDetCompra From DetCompra Where idCompra = @v0 And idArticulo = @v1", idCompra, idArt1));
+                foreach (var serie in new[] { "SV-1", "SV-2" })
+                    Escalar("Insert Into Serie (idArticulo, idCompra, idDetCompra, Serie, Disponible) Values (@v0, @v1, @v2, @v3, 1)", idArt1, idCompra, idDet, serie);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtEditar");
+                var grv = Campo<GridView>(frm, "grvCompra");
+                int fila = Enumerable.Range(0, grv.DataRowCount).First(i => Convert.ToInt32(grv.GetRowCellValue(i, Campo<GridColumn>(frm, "colidDetCompra"))) == idDet);
+                grv.FocusedRowHandle = fila;
+                vistos.Clear();
+                grv.SetRowCellValue(fila, Campo<GridColumn>(frm, "colidArticulo"), idArt2);
+                Application.DoEvents();
+
+                Assert.Contains(vistos, v => v.Contains("La línea tiene 2 serie(s) de otro artículo: revise sus series."));
+            }
+            finally
+            {
+                Escalar("Update SeteoF Set VerRefNumero = 0");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
