@@ -180,9 +180,10 @@ RETURNS double precision LANGUAGE sql STABLE AS $$
 $$;
 
 -- Exec P_PresupuestoGeneraPagos idCompra, idProveedor, anticipo, modo (SeteoG FVCPV, a contractor's purchase, type 4):
--- modo 1 (Verifica) why the advance may not be applied ('' when it may: not negative nor over the document's total);
--- modo -1 (after Grabar) the advance, the fines and the guarantee fund (Compra.P_MultasV, P_FondoGV) are the document's
--- payments, made again each time, and the document owes what they leave.
+-- modo 1 (Verifica) why the advance may not be applied ('' when it may: not negative nor over the saved document's total);
+-- modo -1 (after Grabar) the advance (the amount the screen sends, its Anticipo total), the fines and the guarantee fund
+-- (Compra.P_MultasT, P_FondoGT: each its base value by its percentage) are the document's payments, made again each time,
+-- and the document owes what they leave.
 CREATE OR REPLACE FUNCTION facturacion.p_presupuestogenerapagos(p_idcompra integer, p_idcliente integer, p_anticipo double precision,
   p_modo integer)
 RETURNS varchar LANGUAGE plpgsql AS $$
@@ -198,13 +199,12 @@ BEGIN
     RETURN '';
   END IF;
   IF c.idcompra IS NULL THEN RETURN ''; END IF;
-  UPDATE facturacion.compra SET p_anticipov = coalesce(p_anticipo, 0) WHERE idcompra = p_idcompra;
   DELETE FROM facturacion.pago WHERE idcompra = p_idcompra AND concepto IN ('Anticipo', 'Multas', 'Fondo de garantía');
   INSERT INTO facturacion.pago (idcompra, fecha, pago, concepto, nombre, borrar, nuevo, fechaingreso, idsucursal, idproyecto)
   SELECT p_idcompra, c.fecha, v.valor, v.concepto, (SELECT cl.nombre FROM facturacion.cliente cl WHERE cl.idcliente = p_idcliente),
          false, false, now(), c.idsucursal, c.idproyecto
-  FROM (VALUES ('Anticipo', coalesce(p_anticipo, 0)), ('Multas', coalesce(c.p_multasv, 0)),
-               ('Fondo de garantía', coalesce(c.p_fondogv, 0))) v(concepto, valor)
+  FROM (VALUES ('Anticipo', coalesce(p_anticipo, 0)), ('Multas', coalesce(c.p_multast, 0)),
+               ('Fondo de garantía', coalesce(c.p_fondogt, 0))) v(concepto, valor)
   WHERE v.valor > 0;
   UPDATE facturacion.compra SET saldo = coalesce(total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
                                                                      WHERE p.idcompra = p_idcompra AND NOT coalesce(p.borrar, false)), 0)

@@ -653,6 +653,52 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// A contractor's purchase with an advance (SeteoG FVCPV, the Anticipo tab's total): saved, the advance is a payment of the
+        /// document, which owes the rest (P_PresupuestoGeneraPagos -1); edited with an advance over its total, it is refused (1).
+        /// </summary>
+        [Fact]
+        public void Compra_ConAnticipo_LoTomaComoPagoYNoMasQueSuTotal()
+        {
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            Enciende("FVCPV");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 4);
+                var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
+                Cabecera(frm, idProveedor);
+                var grv = Campo<GridView>(frm, "grvCompra");
+                foreach (var linea in new[] { new object[] { "ACOMPRA1", 2.0, 6.0 }, new object[] { "ACOMPRA2", 3.0, 2.5 } })
+                {
+                    grv.AddNewRow();
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", (string)linea[0]));
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), linea[1]);
+                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), linea[2]);
+                }
+                Campo<TextEdit>(frm, "txtAnticipoT").EditValue = 5.0;
+                Boton(barra, "sbtGrabar");
+                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 4", idProveedor));
+
+                // 2 x 6.00 at VAT 15% and 3 x 2.50: 21.30, of which the advance pays 5.00.
+                Assert.Equal("Anticipo:5", Convert.ToString(Escalar("Select string_agg(Concepto + ':' + Cast(Pago As varchar), '|') From Pago Where idCompra = @v0", idCompra)));
+                Assert.Equal(16.3, Convert.ToDouble(Escalar("Select Saldo From Compra Where idCompra = @v0", idCompra)), 2);
+
+                Boton(barra, "sbtEditar");
+                Campo<TextEdit>(frm, "txtAnticipoT").EditValue = 100.0;
+                Boton(barra, "sbtGrabar");
+                Assert.Contains(vistos, v => v.Contains("El anticipo (100.00) no puede ser mayor al total del documento (21.30)."));
+                Assert.Equal("Anticipo:5", Convert.ToString(Escalar("Select string_agg(Concepto + ':' + Cast(Pago As varchar), '|') From Pago Where idCompra = @v0", idCompra)));
+            }
+            finally
+            {
+                Apaga("FVCPV");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
