@@ -510,15 +510,18 @@ RETURNS TABLE ("idS_TipoArticulo" integer, "Nombre" varchar) LANGUAGE sql IMMUTA
   VALUES (1, 'Reembolso'::varchar), (2, 'Servicio')
 $$;
 
--- Exec S_ValidaTransformacion idCompra, modo (1 and 4 before transforming, 3 before editing or voiding): why the quotation
--- may no longer be transformed, edited or voided (a service or reimbursement made from it and in force), else ''.
+-- Exec S_ValidaTransformacion idCompra, modo: why the quotation may not go on, else ''. Modo 1 and 4 (Transforma): it was
+-- transformed already (a service or reimbursement made from it and in force); modo 3 (Editar, and before voiding): its
+-- service or reimbursement was invoiced already (printed, or its e-document generated), so its lines can no longer be
+-- carried to them (S_CotizacionActualiza).
 CREATE OR REPLACE FUNCTION facturacion.s_validatransformacion(p_idcompra integer, p_modo integer)
 RETURNS varchar LANGUAGE sql STABLE AS $$
-  SELECT coalesce((SELECT 'La cotización ya fue transformada en ' || string_agg(
-                            CASE WHEN d.idcompra = q.s_idservicio THEN 'el servicio ' ELSE 'el reembolso ' END || coalesce(d.numero, ''), ' y ')
+  SELECT coalesce((SELECT CASE WHEN p_modo = 3 THEN 'La cotización ya fue facturada en ' ELSE 'La cotización ya fue transformada en ' END
+                          || string_agg(CASE WHEN d.idcompra = q.s_idservicio THEN 'el servicio ' ELSE 'el reembolso ' END || coalesce(d.numero, ''), ' y ')
                           || '.'
                    FROM facturacion.compra q JOIN facturacion.compra d ON d.idcompra IN (q.s_idservicio, q.s_idreembolso)
                    WHERE q.idcompra = p_idcompra AND NOT coalesce(d.borrar, false)
+                     AND (p_modo <> 3 OR coalesce(d.impreso, false) OR coalesce(d.fe_generado, false))
                    HAVING count(*) > 0), '')::varchar
 $$;
 

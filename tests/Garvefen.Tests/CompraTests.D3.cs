@@ -157,39 +157,58 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
-        /// A travel agency's saved quotation (type 3, SeteoG FVAGENCIA turned on) of the customer CCOMPRA: a service line (kind 2,
-        /// 2 x ACOMPRA1 at 10.00, VAT 15%) and a reimbursement line (kind 1, 1 x ACOMPRA2 at 10.00); with the quotation's document
-        /// type and the user's rights on it (Compra.Seguridades: entry 25, role 0404), as a company holds them.
+        /// The quotation's document type and the user's rights on it (Compra.Seguridades: entry 25, role 0404), as a travel
+        /// agency's company holds them, with SeteoG FVAGENCIA on (for the menu made next).
         /// </summary>
-        static int CotizacionDeAgencia()
+        static void Agencia()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
             Escalar("Insert Into CompraNumero (idTipoFactura, Nombre, Abrev, Signo, Visible, Bodega) Select 3, 'Cotización', 'COT', 0, 0, 1 Where Not Exists (Select 1 From CompraNumero Where idTipoFactura = 3)");
             Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) Select '25', '0', 'Cotización', 'Cotización', 1, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Codigo = '25')");
             foreach (var derecho in new[] { "Nuevo", "Editar", "Buscar", "Imprimir", "Transformacion" })
                 Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) Select '0404-' + @v0, '0404', @v0, @v0, 2, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Padre = '0404' And Nombre = @v0)", derecho);
-            int idCotizacion = Id("Insert Into Compra (idTipoFactura, Fecha, Numero, idCliente, Bodega, Borrar, Impreso, Total) Values (3, getdate(), @v0, " + idCliente + ", 1, 0, 0, 33) Returning idCompra", "COT-" + DateTime.Now.Ticks % 1000000);
-            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Impuesto, idS_TipoArticulo, Borrar) Values (@v0, @v1, 2, 10, 15, 2, 0)", idCotizacion, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
-            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Impuesto, idS_TipoArticulo, Borrar) Values (@v0, @v1, 1, 10, 0, 1, 0)", idCotizacion, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
             Enciende("FVAGENCIA");
-            return idCotizacion;
+        }
+
+        /// <summary>
+        /// An agency quotation (type 3) of the customer CCOMPRA, as the company keeps one: a service line (kind 2, 2 x ACOMPRA1 at
+        /// 10.00, VAT 15%) and a reimbursement line (kind 1, 3 x ACOMPRA2 at 4.00). It is made on the screen as a document of
+        /// those lines, before the agency's setting is on (the seed holds no quotation type to make one with, and under
+        /// FVAGENCIA a new document's refresh reads its voucher kind before it has one), and kept as a quotation; its id.
+        /// </summary>
+        int CotizacionDeAgencia()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCompra;
+            using (var menu = new MenuGarvefen())
+            {
+                menu.Show();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm);
+                idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
+            }
+            Escalar("Update Compra Set idTipoFactura = 3 Where idCompra = @v0", idCompra);
+            Escalar("Update DetCompra Set idS_TipoArticulo = Case When Impuesto > 0 Then 2 Else 1 End Where idCompra = @v0", idCompra);
+            return idCompra;
         }
 
         /// <summary>
         /// A travel agency's quotation (SeteoG FVAGENCIA, type 3) with a service line (kind 2) and a reimbursement line (kind 1):
         /// its Transforma makes the service invoice and the reimbursement invoice of those lines (S_CotizacionTransforma), which
-        /// the quotation names and the screen opens; transformed, it is not transformed again (S_ValidaTransformacion).
+        /// the quotation names and the screen opens; transformed, it is not transformed again (S_ValidaTransformacion); edited, its
+        /// invoices follow its lines (S_CotizacionActualiza) until they are printed, and then it is no longer edited.
         /// </summary>
         [Fact]
         public void Cotizacion_Agencia_SeTransformaEnServicioYReembolso()
         {
             int idArt2 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2");
+            var vistos = Responde();
             int idCotizacion = CotizacionDeAgencia();
+            Agencia();
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
-                var vistos = Responde();
                 var frm = DetrasDeLaLicencia(menu, -idCotizacion);
                 var abiertas = new System.Collections.Generic.List<Compra>();
                 menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
@@ -207,9 +226,9 @@ namespace Garvefen.Tests
 
                 int idServicio = Convert.ToInt32(Escalar("Select S_idServicio From Compra Where idCompra = @v0", idCotizacion));
                 int idReembolso = Convert.ToInt32(Escalar("Select S_idReembolso From Compra Where idCompra = @v0", idCotizacion));
-                // The service: 2 x 10.00 at VAT 15%, total 23.00, voucher 15; the reimbursement: 1 x 10.00 at 0%, voucher 18.
+                // The service: 2 x 10.00 at VAT 15%, total 23.00, voucher 15; the reimbursement: 3 x 4.00 at 0%, voucher 18.
                 Assert.Equal("1:15:23:" + idCotizacion, Convert.ToString(Escalar("Select Cast(idTipoFactura As varchar) + ':' + Cast(idComprobante As varchar) + ':' + Cast(Total As varchar) + ':' + Cast(S_idCotizacion As varchar) From Compra Where idCompra = @v0", idServicio)));
-                Assert.Equal("1:18:10:" + idCotizacion, Convert.ToString(Escalar("Select Cast(idTipoFactura As varchar) + ':' + Cast(idComprobante As varchar) + ':' + Cast(Total As varchar) + ':' + Cast(S_idCotizacion As varchar) From Compra Where idCompra = @v0", idReembolso)));
+                Assert.Equal("1:18:12:" + idCotizacion, Convert.ToString(Escalar("Select Cast(idTipoFactura As varchar) + ':' + Cast(idComprobante As varchar) + ':' + Cast(Total As varchar) + ':' + Cast(S_idCotizacion As varchar) From Compra Where idCompra = @v0", idReembolso)));
                 Assert.Equal(idArt2, Convert.ToInt32(Escalar("Select idArticulo From DetCompra Where idCompra = @v0", idReembolso)));
                 Assert.Equal(new[] { idServicio, idReembolso }, abiertas.Select(c => Campo<int>(c, "IdBusqueda")).ToArray());
 
@@ -217,6 +236,23 @@ namespace Garvefen.Tests
                 Application.DoEvents();
                 Assert.Contains(vistos, v => v.Contains("La cotización ya fue transformada"));
                 Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From Compra Where S_idCotizacion = @v0", idCotizacion)));
+
+                // Edited with 3 of the service (S_CotizacionActualiza): its invoice follows, 3 x 10.00 at VAT 15%.
+                var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
+                Boton(barra, "sbtEditar");
+                var grv = Campo<GridView>(frm, "grvCompra");
+                int fila = Enumerable.Range(0, grv.DataRowCount).First(i => Convert.ToInt32(grv.GetRowCellValue(i, Campo<GridColumn>(frm, "colidS_TipoArticulo"))) == 2);
+                grv.FocusedRowHandle = fila;
+                grv.SetRowCellValue(fila, Campo<GridColumn>(frm, "colCantidad"), 3.0);
+                Boton(barra, "sbtGrabar");
+                Assert.Equal(34.5, Convert.ToDouble(Escalar("Select Total From Compra Where idCompra = @v0", idServicio)), 2);
+
+                // Once the service is printed, the quotation is no longer edited.
+                Escalar("Update Compra Set Impreso = 1 Where idCompra = @v0", idServicio);
+                vistos.Clear();
+                Boton(barra, "sbtEditar");
+                Assert.Contains(vistos, v => v.Contains("La cotización ya fue facturada en el servicio"));
+                Assert.False(barra.bEditar);
             }
             finally
             {
@@ -232,15 +268,16 @@ namespace Garvefen.Tests
         [Fact]
         public void Cotizacion_Agencia_SeRelacionaConUnaFacturaPorSuNumero()
         {
+            var vistos = Responde();
             int idCotizacion = CotizacionDeAgencia();
-            string numero = "SRV-" + DateTime.Now.Ticks % 1000000;
-            int idFactura = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, idCliente, Borrar, Total) Select 1, getdate(), @v0, idCliente, 0, 23 From Compra Where idCompra = @v1 Returning idCompra", numero, idCotizacion));
+            Agencia();
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
-                var vistos = Responde();
                 var frm = DetrasDeLaLicencia(menu, -idCotizacion);
+                string numero = "SRV-" + DateTime.Now.Ticks % 1000000;
+                int idFactura = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, idCliente, Borrar, Total) Select 1, getdate(), @v0, idCliente, 0, 23 From Compra Where idCompra = @v1 Returning idCompra", numero, idCotizacion));
                 Campo<DevExpress.XtraTab.XtraTabControl>(frm, "utcTransaccion").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "tabTransformacion");
                 Application.DoEvents();
                 Campo<TextEdit>(frm, "txtFServicio").Text = numero;
