@@ -163,20 +163,22 @@ RETURNS void LANGUAGE sql AS $$
   FROM facturacion.compra c WHERE c.idcompra = d.idcompra AND d.idcompra = p_idcompra
 $$;
 
--- Exec PresupuestoVerif idArticulo, idSucursal, idProyecto, 'yyyymmdd'[, idDetCompra]: what is left of the item's budget
--- that day (the budget lines of the item in force then, P_PresupuestoDetalle) after the purchases of the item already
--- made (of the project, where given), leaving out the line being edited.
+-- Exec PresupuestoVerif idArticulo, idSucursal, idProyecto, 'yyyymmdd'[, idDetCompra] (SeteoG FCVERPRES, a purchase's line): what is
+-- left of the item's budget that day (the budget lines of the item in force then, P_PresupuestoDetalle) after the purchases
+-- of the item already made (of the project, where given), leaving out the line being edited; -1 for an item with no budget
+-- that day, which the screen leaves unchecked.
 CREATE OR REPLACE FUNCTION facturacion.presupuestoverif(p_idarticulo integer, p_idsucursal integer, p_idproyecto integer,
   p_fecha varchar, p_iddetcompra integer DEFAULT 0)
 RETURNS double precision LANGUAGE sql STABLE AS $$
-  SELECT coalesce((SELECT sum(coalesce(b.ptotal, coalesce(b.cantidad, 0) * coalesce(b.punitario, 0))) FROM facturacion.p_presupuestodetalle b
-                   WHERE b.idarticulo = p_idarticulo
-                     AND to_date(p_fecha, 'YYYYMMDD') BETWEEN coalesce(b.fechaini::date, '-infinity') AND coalesce(b.fechafin::date, 'infinity')), 0)
-       - coalesce((SELECT sum(coalesce(d.cantidad, 0) * coalesce(d.precio, 0)) FROM facturacion.detcompra d
-                   JOIN facturacion.compra c ON c.idcompra = d.idcompra
-                   WHERE d.idarticulo = p_idarticulo AND c.idtipofactura = 4 AND NOT coalesce(c.borrar, false)
-                     AND NOT coalesce(d.borrar, false) AND d.iddetcompra <> coalesce(p_iddetcompra, 0)
-                     AND (coalesce(p_idproyecto, 0) = 0 OR coalesce(d.idproyecto, c.idproyecto) = p_idproyecto)), 0)
+  SELECT CASE WHEN b.total IS NULL THEN -1 ELSE
+           b.total - coalesce((SELECT sum(coalesce(d.cantidad, 0) * coalesce(d.precio, 0)) FROM facturacion.detcompra d
+                               JOIN facturacion.compra c ON c.idcompra = d.idcompra
+                               WHERE d.idarticulo = p_idarticulo AND c.idtipofactura = 4 AND NOT coalesce(c.borrar, false)
+                                 AND NOT coalesce(d.borrar, false) AND d.iddetcompra <> coalesce(p_iddetcompra, 0)
+                                 AND (coalesce(p_idproyecto, 0) = 0 OR coalesce(d.idproyecto, c.idproyecto) = p_idproyecto)), 0) END
+  FROM (SELECT sum(coalesce(x.ptotal, coalesce(x.cantidad, 0) * coalesce(x.punitario, 0))) AS total FROM facturacion.p_presupuestodetalle x
+        WHERE x.idarticulo = p_idarticulo
+          AND to_date(p_fecha, 'YYYYMMDD') BETWEEN coalesce(x.fechaini::date, '-infinity') AND coalesce(x.fechafin::date, 'infinity')) b
 $$;
 
 -- Exec P_PresupuestoGeneraPagos idCompra, idProveedor, anticipo, modo (SeteoG FVCPV, a contractor's purchase, type 4):

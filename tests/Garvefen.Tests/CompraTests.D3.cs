@@ -736,6 +736,47 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// Under SeteoG FCVERPRES a purchase line over what is left of its item's budget (PresupuestoVerif: the item's budget
+        /// in force less what was bought of it) asks before saving; answered No, the purchase is not saved.
+        /// </summary>
+        [Fact]
+        public void Compra_SobreElPresupuestoDelArticulo_PreguntaAntesDeGrabar()
+        {
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            string codigo = "PR" + DateTime.Now.Ticks % 100000000;
+            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, Habilitado, Borrar, FechaIngreso) " +
+                    "Select @v0, @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, 1, 0, getdate() From Articulo Where Codigo = 'ACOMPRA2'", codigo);
+            int idArt = Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
+            // A budget of 20.00 for the item this year.
+            Escalar("Insert Into P_PresupuestoDetalle (idArticulo, Cantidad, PUnitario, PTotal, FechaIni, FechaFin) Values (@v0, 4, 5, 20, getdate() - 30, getdate() + 300)", idArt);
+            Enciende("FCVERPRES");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde(DialogResult.No);
+                var frm = DetrasDeLaLicencia(menu, 4);
+                Cabecera(frm, idProveedor);
+                var grv = Campo<GridView>(frm, "grvCompra");
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), idArt);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 2.0);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), 15.0);
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+
+                // 2 x 15.00 is over the 20.00 left.
+                Assert.Contains(vistos, v => v.Contains("¿Esta seguro que desea guardar transacción pese a que el presupuesto es menor?"));
+                Assert.Equal(20.0, Convert.ToDouble(grv.GetRowCellValue(0, Campo<GridColumn>(frm, "colSaldoPresupuesto"))), 2);
+                Assert.Equal(0, Convert.ToInt32(Escalar("Select Count(*) From DetCompra Where idArticulo = @v0", idArt)));
+            }
+            finally
+            {
+                Apaga("FCVERPRES");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
