@@ -777,6 +777,49 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// Under SeteoG FJVFALL a purchase names the case it pays (its deceased's id and case number): a case number that another
+        /// document already holds is refused (VerificaCaso), a free one is saved with the purchase.
+        /// </summary>
+        [Fact]
+        public void Compra_NumeroDeCaso_NoSeRepite()
+        {
+            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int caso = (int)(DateTime.Now.Ticks % 100000000);
+            Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, Caso, Borrar) Values (4, getdate(), 'CASO-OCUPADO', @v0, 0)", caso);
+            Enciende("FJVFALL");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 4);
+                var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
+                Cabecera(frm, idProveedor);
+                var grv = Campo<GridView>(frm, "grvCompra");
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 1.0);
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), 3.0);
+                Campo<TextEdit>(frm, "txtCc").Text = "1710034065";
+                var txtCaso = Campo<TextEdit>(frm, "txtCaso");
+                txtCaso.Text = caso.ToString();
+                Boton(barra, "sbtGrabar");
+
+                Assert.Equal("El caso " + caso + " ya está registrado en el documento CASO-OCUPADO.", Campo<ErrorProvider>(frm, "errorProvider").GetError(txtCaso));
+                Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where Caso = @v0", caso)));
+
+                txtCaso.Text = (caso + 1).ToString();
+                Boton(barra, "sbtGrabar");
+                Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where Caso = @v0 And idCliente = @v1", caso + 1, idProveedor)));
+            }
+            finally
+            {
+                Apaga("FJVFALL");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
