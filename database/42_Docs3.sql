@@ -610,9 +610,9 @@ BEGIN
 END $$;
 
 -- Exec S_AnulaCotizacion idCompra, modo: 1 a quotation voided: it is no longer transformed (idEstado 1) and the documents
--- made from it forget it; 2 a quotation restored: it is again the quotation of the documents that it names; 3, 4 and 5 a
--- service (voucher 15), a reimbursement (voucher 18) or a purchase deleted: its quotation forgets it (and may be transformed
--- again).
+-- made from it forget it; 2 a quotation restored: it is again the quotation of the documents that it names (and transformed,
+-- where it names any); 3, 4 and 5 a service (voucher 15), a reimbursement (voucher 18) or a purchase deleted: its quotation
+-- forgets it (and may be transformed again).
 CREATE OR REPLACE FUNCTION facturacion.s_anulacotizacion(p_idcompra integer, p_modo integer)
 RETURNS void LANGUAGE plpgsql AS $$
 BEGIN
@@ -622,6 +622,8 @@ BEGIN
   ELSIF p_modo = 2 THEN
     UPDATE facturacion.compra d SET s_idcotizacion = q.idcompra, s_numcotizacion = q.numero
     FROM facturacion.compra q WHERE q.idcompra = p_idcompra AND d.idcompra IN (q.s_idservicio, q.s_idreembolso);
+    UPDATE facturacion.compra SET idestado = 3
+    WHERE idcompra = p_idcompra AND (s_idservicio IS NOT NULL OR s_idreembolso IS NOT NULL);
   ELSE
     UPDATE facturacion.compra q SET
       s_idservicio = CASE WHEN p_modo = 3 AND q.s_idservicio = p_idcompra THEN NULL ELSE q.s_idservicio END,

@@ -333,6 +333,49 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// A transformed agency quotation voided: its service and reimbursement invoices no longer name it and it is no longer
+        /// transformed (S_AnulaCotizacion 1); restored (a right click on Borrar), they name it again (2).
+        /// </summary>
+        [Fact]
+        public void Cotizacion_Agencia_AnuladaYRestaurada_SusFacturasLaSiguen()
+        {
+            Responde(DialogResult.Yes);
+            int idCotizacion = CotizacionDeAgencia();
+            Agencia();
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = DetrasDeLaLicencia(menu, -idCotizacion);
+                menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
+                {
+                    if (e.Control is Compra nueva)
+                        typeof(Form).GetEvent("Load").RemoveEventHandler(nueva, Delegate.CreateDelegate(typeof(EventHandler), nueva, "Compra2_Load"));
+                };
+                Campo<DevExpress.XtraTab.XtraTabControl>(frm, "utcTransaccion").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "tabTransformacion");
+                Application.DoEvents();
+                Campo<SimpleButton>(frm, "btnTCotizacion").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From Compra Where S_idCotizacion = @v0", idCotizacion)));
+
+                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtBorrar");
+                Assert.Equal("True:1", Convert.ToString(Escalar("Select Cast(Borrar As varchar) + ':' + Cast(idEstado As varchar) From Compra Where idCompra = @v0", idCotizacion)), ignoreCase: true);
+                Assert.Equal(0, Convert.ToInt32(Escalar("Select Count(*) From Compra Where S_idCotizacion = @v0", idCotizacion)));
+
+                var borrar = Campo<TelriZo.TelriZo>(frm, "barraDato1").sbtBorrar;
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(borrar, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) });
+                Application.DoEvents();
+                Assert.Equal("False:3", Convert.ToString(Escalar("Select Cast(Borrar As varchar) + ':' + Cast(idEstado As varchar) From Compra Where idCompra = @v0", idCotizacion)), ignoreCase: true);
+                Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From Compra Where S_idCotizacion = @v0", idCotizacion)));
+            }
+            finally
+            {
+                Apaga("FVAGENCIA");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A customer who owes overdue invoices is not invoiced again (SeteoG AG_FVPG: TV_ControlSaldosVentas counts them; the
         /// new invoice is not saved and the customer's balances are shown); one who owes none is.
         /// </summary>
