@@ -863,6 +863,44 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// Under SeteoG FVBRINOBEX a line is given in another currency: its price there and the rate make its subtotal in that
+        /// currency and its local price (VentaBrinobex 1 and 2; the unit holds one of the item).
+        /// </summary>
+        [Fact]
+        public void Factura_LineaEnOtraMoneda_SubtotalYPrecioLocal()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idUnidad = Id("Select idUnidad From ArticuloUnidad Where Codigo = @v0", "UND");
+            Enciende("FVBRINOBEX");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                var grv = Campo<GridView>(frm, "grvCompra");
+                Func<string, GridColumn> col = n => Campo<GridColumn>(frm, n);
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, col("colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                grv.SetRowCellValue(grv.FocusedRowHandle, col("colCantidad"), 2.0);
+                grv.SetRowCellValue(grv.FocusedRowHandle, col("colidUnidadCambio"), idUnidad);
+                // The price in that currency, the rate (2 a unit of it), and the price again, as the screen takes them.
+                grv.SetRowCellValue(grv.FocusedRowHandle, col("colPrecioCambio"), 3.0);
+                grv.SetRowCellValue(grv.FocusedRowHandle, col("colCambio"), 2.0);
+                grv.SetRowCellValue(grv.FocusedRowHandle, col("colPrecioCambio"), 3.0);
+
+                Assert.Equal(6.0, Convert.ToDouble(grv.GetRowCellValue(grv.FocusedRowHandle, col("colSubTotalCambio"))), 4);
+                Assert.Equal(6.0, Convert.ToDouble(grv.GetRowCellValue(grv.FocusedRowHandle, col("colPrecio"))), 4);
+            }
+            finally
+            {
+                Apaga("FVBRINOBEX");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A company that numbers by series (Seteo.SriSerie) gives a new invoice the series of the station it is made on
         /// (SerieEstacion: FacturaNumero's establishment and emission point for the station).
         /// </summary>
