@@ -263,7 +263,8 @@ namespace Garvefen.Tests
 
         /// <summary>
         /// An agency's quotation linked by hand to an invoice already made: its number typed in the service box and a right click
-        /// on its button (S_ActualizarFactura) link the two both ways, and the quotation shows the invoice's number.
+        /// on its button (S_ActualizarFactura) link the two both ways, and the quotation keeps the invoice's number, brought up
+        /// to date by the reimbursement button (S_ActualizaNumeroReembolso).
         /// </summary>
         [Fact]
         public void Cotizacion_Agencia_SeRelacionaConUnaFacturaPorSuNumero()
@@ -288,6 +289,13 @@ namespace Garvefen.Tests
                 Assert.Contains(vistos, v => v.Contains("Documento relacionado satisfactoriamente."));
                 Assert.Equal(idFactura + ":" + numero, Convert.ToString(Escalar("Select Cast(S_idServicio As varchar) + ':' + S_NumServicio From Compra Where idCompra = @v0", idCotizacion)));
                 Assert.Equal(idCotizacion, Convert.ToInt32(Escalar("Select S_idCotizacion From Compra Where idCompra = @v0", idFactura)));
+
+                // The invoice numbered again: the reimbursement button brings the quotation its current numbers (S_ActualizaNumeroReembolso).
+                Escalar("Update Compra Set Numero = @v0 Where idCompra = @v1", numero + "B", idFactura);
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(
+                    Campo<Control>(frm, "btnFReembolso"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Application.DoEvents();
+                Assert.Equal(numero + "B", Escalar("Select S_NumServicio From Compra Where idCompra = @v0", idCotizacion));
             }
             finally
             {
@@ -546,6 +554,44 @@ namespace Garvefen.Tests
             finally
             {
                 Apaga("FTRPBP");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Under SeteoG FEDEXP a line's project list follows its sub-project: with the sub-project column shown (SeteoF
+        /// VerSubProyecto) and in focus, the list holds only the project of the line's sub-project (PriravikProyectoFiltro).
+        /// </summary>
+        [Fact]
+        public void Factura_LineaConSubproyecto_OfreceSoloSuProyecto()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            string sufijo = (DateTime.Now.Ticks % 100000000).ToString();
+            int idProyecto = Convert.ToInt32(Escalar("Insert Into Proyecto (CentroCosto, Nombre, Visible) Values (@v0, @v0, 1) Returning idProyecto", "P" + sufijo));
+            int idSub = Convert.ToInt32(Escalar("Insert Into SubProyecto (CodSubProyecto, idProyecto, Nombre, Visible) Values (@v0, @v1, @v0, 1) Returning idSubProyecto", "S" + sufijo, idProyecto));
+            Enciende("FEDEXP");
+            Escalar("Update SeteoF Set VerSubProyecto = 1");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                var grv = Campo<GridView>(frm, "grvCompra");
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                grv.FocusedColumn = Campo<GridColumn>(frm, "colidSubProyecto");
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidSubProyecto"), idSub);
+
+                var proyectos = ((System.Data.DataView)Campo<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(frm, "cmbProyecto1").DataSource)
+                    .Cast<System.Data.DataRowView>().Select(r => Convert.ToInt32(r["idProyecto"])).ToList();
+                Assert.Equal(new[] { idProyecto }, proyectos);
+            }
+            finally
+            {
+                Escalar("Update SeteoF Set VerSubProyecto = 0");
+                Apaga("FEDEXP");
                 menu.Dispose();
             }
         }
