@@ -384,6 +384,107 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// An order (type 13) of the customer as the company keeps one: made on the screen as a document of its lines (2 x ACOMPRA1
+        /// at 10.00, VAT 15%, and 3 x ACOMPRA2 at 4.00: 35.00; the seed holds no order type to make one with) and kept as an order;
+        /// with the order's document type and the user's rights on it (Compra.Seguridades: entry 348, role 042R3). Its id.
+        /// </summary>
+        int PedidoDe(int idCliente)
+        {
+            int idPedido;
+            using (var previo = new MenuGarvefen())
+            {
+                previo.Show();
+                Responde();
+                var nueva = DetrasDeLaLicencia(previo, 1);
+                Cabecera(nueva, idCliente);
+                DosLineasYGraba(nueva);
+                idPedido = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+            }
+            relojes.ForEach(t => t.Dispose());
+            relojes.Clear();
+            Escalar("Update Compra Set idTipoFactura = 13 Where idCompra = @v0", idPedido);
+            Escalar("Insert Into CompraNumero (idTipoFactura, Nombre, Abrev, Signo, Visible, Bodega) Select 13, 'Pedido', 'PED', 0, 0, 1 Where Not Exists (Select 1 From CompraNumero Where idTipoFactura = 13)");
+            Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) Select '348', '0', 'Pedido', 'Pedido', 1, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Codigo = '348')");
+            foreach (var derecho in new[] { "Nuevo", "Editar", "Buscar", "Imprimir" })
+                Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) Select '042R3-' + @v0, '042R3', @v0, @v0, 2, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Padre = '042R3' And Nombre = @v0)", derecho);
+            return idPedido;
+        }
+
+        /// <summary>
+        /// Under SeteoG FVPCred a customer's order (type 13) over the credit the customer has left (PedidoSaldo: its limit less
+        /// what it owes and its other open orders) asks whether to keep it waiting for authorization: answered No, it is not
+        /// saved; answered Yes, it is saved waiting (idEstado 1).
+        /// </summary>
+        [Fact]
+        public void Pedido_SobreElCupoDelCliente_EsperaAutorizacion()
+        {
+            string codigo = "CC" + DateTime.Now.Ticks % 100000000;
+            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, MaximoCredito, Borrar) " +
+                    "Select @v0, @v0, Ruc, 0, 0, 1, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, 50, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo);
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            int idPedido = PedidoDe(idCliente);
+            Enciende("FVPCred");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var vistos = Responde(DialogResult.No);
+                // 4 x 10.00 at VAT 15% instead of 2: 58.00, over the 50.00 of credit.
+                Assert.Equal(35.0, EditaCantidadYGraba(menu, idPedido, 4.0), 2);
+                Assert.Contains(vistos, v => v.Contains("Infringe Cupo de Crédito. Pedido: 58.00 Cupo Disponible: 50.00"));
+
+                relojes.ForEach(t => t.Dispose());
+                relojes.Clear();
+                Responde(DialogResult.Yes);
+                Assert.Equal(58.0, EditaCantidadYGraba(menu, idPedido, 4.0), 2);
+                Assert.Equal(1, Convert.ToInt32(Escalar("Select idEstado From Compra Where idCompra = @v0", idPedido)));
+            }
+            finally
+            {
+                Apaga("FVPCred");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Under SeteoG RH_FCPCL an order's lines take their notes from the nomenclature: lines saved with one of its entries
+        /// carry the entry's name as their notes (R_ActualizaDatosNomenclador). (The notes column's list, R_CargaNomenclador, is
+        /// filled by the screen's load past the licence check, which no test runs.)
+        /// </summary>
+        [Fact]
+        public void Pedido_NotasDeLineaDelNomenclador()
+        {
+            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idPedido = PedidoDe(idCliente);
+            string nombre = "Revisión " + DateTime.Now.Ticks % 100000000;
+            int idNom = Convert.ToInt32(Escalar("Insert Into R_Nomenclador (idTipo, Codigo, Nombre) Values (2, 'RV', @v0) Returning idR_Nomenclador", nombre));
+            Enciende("RH_FCPCL");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Responde();
+                var frm = DetrasDeLaLicencia(menu, -idPedido);
+                var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
+                Boton(barra, "sbtEditar");
+                var grv = Campo<GridView>(frm, "grvCompra");
+                // Each line is given the entry (every line of such an order needs one).
+                for (int i = 0; i < grv.DataRowCount; i++)
+                {
+                    grv.FocusedRowHandle = i;
+                    grv.SetRowCellValue(i, Campo<GridColumn>(frm, "colidNomNotas"), idNom);
+                }
+                Boton(barra, "sbtGrabar");
+                Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From DetCompra Where idCompra = @v0 And Notas = @v1", idPedido, nombre)));
+            }
+            finally
+            {
+                Apaga("RH_FCPCL");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// A customer who owes overdue invoices is not invoiced again (SeteoG AG_FVPG: TV_ControlSaldosVentas counts them; the
         /// new invoice is not saved and the customer's balances are shown); one who owes none is.
         /// </summary>
