@@ -75,7 +75,8 @@ RETURNS double precision LANGUAGE sql STABLE AS $$
 $$;
 
 -- Exec Corp_VerificaDev idArticulo, cantidad, precio, 'comprobante', idCompra (FVVDV, a return saved, types 5 and 6): checks it
--- against the document it returns (of its customer, numbered as the return's Comprobante): with idArticulo 0 the total
+-- against the document it returns (of its customer, numbered as the return's Comprobante, or as its Comprob1 where Transformar
+-- made it): with idArticulo 0 the total
 -- (cantidad 0, precio the return's total) may not pass what is left of the document after its other returns; per line, the
 -- quantity may not pass what the document sold of the item less what other returns took, nor the price its price. '' when it
 -- passes, else why not; a return whose document is not found is not checked.
@@ -86,14 +87,15 @@ DECLARE o record; v_tipo integer; v_cliente integer; v_dev double precision; v_c
 BEGIN
   SELECT c.idtipofactura, c.idcliente INTO v_tipo, v_cliente FROM facturacion.compra c WHERE c.idcompra = p_idcompra;
   SELECT c.* INTO o FROM facturacion.compra c
-  WHERE c.numero = p_comprobante AND coalesce(p_comprobante, '') <> '' AND NOT coalesce(c.borrar, false)
+  WHERE c.numero IN (nullif(p_comprobante, ''), (SELECT nullif(r.comprob1, '') FROM facturacion.compra r WHERE r.idcompra = p_idcompra))
+    AND NOT coalesce(c.borrar, false)
     AND c.idtipofactura = CASE WHEN coalesce(v_tipo, 5) = 6 THEN 4 ELSE 1 END
     AND (v_cliente IS NULL OR c.idcliente = v_cliente)
-  ORDER BY c.fecha DESC LIMIT 1;
+  ORDER BY c.numero = p_comprobante DESC, c.fecha DESC LIMIT 1;
   IF o.idcompra IS NULL THEN RETURN ''; END IF;
   IF coalesce(p_idarticulo, 0) = 0 THEN
     SELECT coalesce(sum(r.total), 0) INTO v_dev FROM facturacion.compra r
-    WHERE r.comprobante = o.numero AND r.idcliente = o.idcliente AND r.idtipofactura = coalesce(v_tipo, 5) AND r.idcompra <> coalesce(p_idcompra, 0)
+    WHERE o.numero IN (r.comprobante, r.comprob1) AND r.idcliente = o.idcliente AND r.idtipofactura = coalesce(v_tipo, 5) AND r.idcompra <> coalesce(p_idcompra, 0)
       AND NOT coalesce(r.borrar, false);
     IF p_precio > coalesce(o.total, 0) - v_dev + 0.005 THEN
       RETURN 'El total de la devolución (' || round(p_precio::numeric, 2) || ') supera el saldo por devolver del documento ' || o.numero
@@ -107,7 +109,7 @@ BEGIN
     RETURN 'El artículo ' || coalesce((SELECT a.codigo FROM facturacion.articulo a WHERE a.idarticulo = p_idarticulo), '') || ' no consta en el documento ' || o.numero || '.';
   END IF;
   SELECT coalesce(sum(d.cantidad), 0) INTO v_dev FROM facturacion.detcompra d JOIN facturacion.compra r ON r.idcompra = d.idcompra
-  WHERE r.comprobante = o.numero AND r.idcliente = o.idcliente AND r.idtipofactura = coalesce(v_tipo, 5) AND r.idcompra <> coalesce(p_idcompra, 0)
+  WHERE o.numero IN (r.comprobante, r.comprob1) AND r.idcliente = o.idcliente AND r.idtipofactura = coalesce(v_tipo, 5) AND r.idcompra <> coalesce(p_idcompra, 0)
     AND d.idarticulo = p_idarticulo AND NOT coalesce(r.borrar, false) AND NOT coalesce(d.borrar, false);
   IF p_cantidad > v_cant - v_dev + 0.000001 THEN
     RETURN 'La cantidad devuelta de ' || coalesce((SELECT a.codigo FROM facturacion.articulo a WHERE a.idarticulo = p_idarticulo), '')
