@@ -27,7 +27,7 @@ END $$;
 
 -- The item's stock in a warehouse (the quantities of its lines in force times their sign), leaving out the lines of one
 -- document (0: none), as DetCompraVerifNegativo and corp_CantidadNueva weigh a line against it.
-CREATE OR REPLACE FUNCTION facturacion.docs2_saldobodega(p_idarticulo integer, p_bodega integer, p_sin_idcompra integer)
+CREATE OR REPLACE FUNCTION facturacion.articulosaldoenbodega(p_idarticulo integer, p_bodega integer, p_sin_idcompra integer)
 RETURNS double precision LANGUAGE sql STABLE AS $$
   SELECT coalesce(sum(d.cantidad * coalesce(d.signo, n.signo, 0)), 0)::double precision
   FROM facturacion.detcompra d JOIN facturacion.compra c ON c.idcompra = d.idcompra
@@ -48,14 +48,14 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
                    || ' en la bodega ' || coalesce((SELECT b.nombre FROM facturacion.bodega b WHERE b.bodega = p_bodega ORDER BY 1 LIMIT 1), p_bodega::varchar)
                    || ': hay ' || round(s.saldo::numeric, 2) || ', se pide ' || round(p_cantidad, 2) || '.'
               ELSE '' END::varchar
-  FROM (SELECT facturacion.docs2_saldobodega(p_idarticulo, p_bodega, p_idcompra) AS saldo) s
+  FROM (SELECT facturacion.articulosaldoenbodega(p_idarticulo, p_bodega, p_idcompra) AS saldo) s
 $$;
 
 -- exec corp_CantidadNueva idArticulo, anterior, cantidad, bodega (FPCOPCANT, a line refused for want of stock): the quantity
 -- the line keeps: what the warehouse holds of the item, up to the quantity asked; none below zero.
 CREATE OR REPLACE FUNCTION facturacion.corp_cantidadnueva(p_idarticulo integer, p_anterior double precision, p_cantidad double precision, p_bodega integer)
 RETURNS double precision LANGUAGE sql STABLE AS $$
-  SELECT greatest(least(p_cantidad, facturacion.docs2_saldobodega(p_idarticulo, p_bodega, 0)), 0)::double precision
+  SELECT greatest(least(p_cantidad, facturacion.articulosaldoenbodega(p_idarticulo, p_bodega, 0)), 0)::double precision
 $$;
 
 -- Exec Corp_VerificaMinimo idArticulo, cantidad, bodega, idDetCompra (a line's item or quantity typed): '' when the quantity
@@ -488,33 +488,33 @@ $$;
 -- sub-chapters of a chapter, the items (rubros) of a sub-chapter, the sub-projects of a project (1) or the projects (2), those whose
 -- name holds the text (trimmed; blank for all): the id of the one found, 0 for none, minus how many where there are several (the
 -- screen then lets the user choose).
-CREATE OR REPLACE FUNCTION facturacion.docs2_buscauno(p_ids integer[])
+CREATE OR REPLACE FUNCTION facturacion.p_buscaresultado(p_ids integer[])
 RETURNS integer LANGUAGE sql IMMUTABLE AS $$
   SELECT CASE coalesce(cardinality(p_ids), 0) WHEN 0 THEN 0 WHEN 1 THEN p_ids[1] ELSE -cardinality(p_ids) END
 $$;
 CREATE OR REPLACE FUNCTION facturacion.p_buscaobra(p_texto varchar, p_modo integer, p_id integer)
 RETURNS integer LANGUAGE sql STABLE AS $$
-  SELECT facturacion.docs2_buscauno(array(SELECT p.idpresupuestoc FROM facturacion.p_presupuesto p
+  SELECT facturacion.p_buscaresultado(array(SELECT p.idpresupuestoc FROM facturacion.p_presupuesto p
                                           WHERE p.obra ILIKE '%' || trim(p_texto) || '%' ORDER BY 1))
 $$;
 CREATE OR REPLACE FUNCTION facturacion.p_buscacapitulo(p_texto varchar, p_modo integer, p_id integer)
 RETURNS integer LANGUAGE sql STABLE AS $$
-  SELECT facturacion.docs2_buscauno(array(SELECT c.idcapitulo FROM facturacion.p_presupuestocapitulo c
+  SELECT facturacion.p_buscaresultado(array(SELECT c.idcapitulo FROM facturacion.p_presupuestocapitulo c
                                           WHERE c.idpresupuestoc = p_id AND c.capitulo ILIKE '%' || trim(p_texto) || '%' ORDER BY 1))
 $$;
 CREATE OR REPLACE FUNCTION facturacion.p_buscasubcapitulo(p_texto varchar, p_modo integer, p_id integer)
 RETURNS integer LANGUAGE sql STABLE AS $$
-  SELECT facturacion.docs2_buscauno(array(SELECT s.idsubcapitulo FROM facturacion.p_presupuestosubcapitulo s
+  SELECT facturacion.p_buscaresultado(array(SELECT s.idsubcapitulo FROM facturacion.p_presupuestosubcapitulo s
                                           WHERE s.idcapitulo = p_id AND s.subcapitulo ILIKE '%' || trim(p_texto) || '%' ORDER BY 1))
 $$;
 CREATE OR REPLACE FUNCTION facturacion.p_buscarubro(p_texto varchar, p_modo integer, p_id integer)
 RETURNS integer LANGUAGE sql STABLE AS $$
-  SELECT facturacion.docs2_buscauno(array(SELECT d.idpresupuestocdet FROM facturacion.p_presupuestodetalle d
+  SELECT facturacion.p_buscaresultado(array(SELECT d.idpresupuestocdet FROM facturacion.p_presupuestodetalle d
                                           WHERE d.idsubcapitulo = p_id AND d.rubro ILIKE '%' || trim(p_texto) || '%' ORDER BY 1))
 $$;
 CREATE OR REPLACE FUNCTION facturacion.p_buscaproyecto(p_texto varchar, p_modo integer, p_id integer)
 RETURNS integer LANGUAGE sql STABLE AS $$
-  SELECT facturacion.docs2_buscauno(CASE WHEN p_modo = 1
+  SELECT facturacion.p_buscaresultado(CASE WHEN p_modo = 1
     THEN array(SELECT s.idsubproyecto FROM facturacion.subproyecto s WHERE s.idproyecto = p_id AND s.nombre ILIKE '%' || trim(p_texto) || '%' ORDER BY 1)
     ELSE array(SELECT p.idproyecto FROM facturacion.proyecto p WHERE p.nombre ILIKE '%' || trim(p_texto) || '%' ORDER BY 1) END)
 $$;
