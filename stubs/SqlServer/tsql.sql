@@ -100,6 +100,9 @@ CREATE OR REPLACE VIEW sys.sql_modules AS
   WHERE n.nspname IN ('empresa', 'facturacion', 'contabilidad', 'personal');
 GRANT USAGE ON SCHEMA sys TO garvefen;
 GRANT SELECT ON ALL TABLES IN SCHEMA sys TO garvefen;
+-- SQL Server's procedures read the files named to them on the server's machine (BULK INSERT): so may the program's login here.
+GRANT pg_read_server_files TO garvefen;
+GRANT EXECUTE ON FUNCTION pg_read_file(text) TO garvefen;
 -- OBJECT_ID('[dbo].[Name]'): the id of that table, view or procedure (as sys.objects gives it).
 CREATE OR REPLACE FUNCTION public.object_id(text) RETURNS integer LANGUAGE sql STABLE AS $$
   SELECT coalesce(
