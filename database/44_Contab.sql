@@ -4,8 +4,9 @@
 
 -- ===== Withholdings (IngresoAT)
 
--- Exec AnulaRetencionAsiento idRetencion: voids the withholding and its entry; the document withheld loses the withholding's payment
--- (Pago marked PagoxRet, when no other withholding of it is left) and owes what its other payments leave. Answers what was done.
+-- Exec AnulaRetencionAsiento idRetencion: voids the withholding and its entry; its lines go (the screen deletes the withholding next,
+-- as closing a new one deletes its lines first); the document withheld loses the withholding's payment (Pago marked PagoxRet, when
+-- no other withholding of it is left) and owes what its other payments leave. Answers what was done.
 CREATE OR REPLACE FUNCTION facturacion.anularetencionasiento(p_idretencion integer)
 RETURNS varchar LANGUAGE plpgsql AS $$
 DECLARE r contabilidad.retencion%ROWTYPE;
@@ -13,6 +14,7 @@ BEGIN
   SELECT * INTO r FROM contabilidad.retencion WHERE idretencion = p_idretencion;
   IF NOT FOUND THEN RETURN 'No existe la retención ' || p_idretencion; END IF;
   UPDATE contabilidad.retencion SET borrar = true WHERE idretencion = p_idretencion;
+  DELETE FROM contabilidad.retdetalle WHERE idretencion = p_idretencion;
   UPDATE contabilidad.asiento SET borrar = true WHERE idasiento = r.idasiento AND r.idasiento > 0;
   UPDATE facturacion.compra SET idasiret = NULL WHERE idcompra = r.idcompra AND idasiret = r.idasiento;
   IF NOT EXISTS (SELECT 1 FROM contabilidad.retencion o WHERE o.idcompra = r.idcompra AND coalesce(o.borrar, false) = false) THEN
@@ -121,6 +123,12 @@ RETURNS TABLE ("CorreoCliente" varchar, "Total" double precision) LANGUAGE sql S
 $$;
 
 -- ===== Identity numbers (Verifica Anexo Transaccional: Cédula and Repara)
+
+-- The kinds of id the SRI takes besides the RUC (28_Compra.sql): the identity card and the passport.
+INSERT INTO facturacion.clientetiporuc (idtiporuc, codigo, tiporuc)
+SELECT v.id, v.codigo, v.tipo FROM (VALUES (2, '05', 'Cédula'), (3, '06', 'Pasaporte')) v(id, codigo, tipo)
+WHERE NOT EXISTS (SELECT 1 FROM facturacion.clientetiporuc t WHERE t.codigo = v.codigo OR t.idtiporuc = v.id);
+SELECT setval(pg_get_serial_sequence('facturacion.clientetiporuc', 'idtiporuc'), (SELECT max(idtiporuc) FROM facturacion.clientetiporuc));
 
 -- dbo.funClienteVerificaCedula('id', idTipoRuc): why the customer's id is wrong for its kind ('' when it is right or the kind is
 -- not checked): an identity card (ClienteTipoRuc 05) as Funcion.VerificaCedula checks it; a RUC (04) of 13 digits ending in 001
