@@ -14,7 +14,7 @@ namespace Garvefen.Tests
     /// The collections and payments of negotiated invoices by lot (Prov_PagoLotesCobrar, Prov_PagoLotesPagar) on the SQL Server
     /// stand-in, under xvfb-run.
     /// </summary>
-    public class ProvTests
+    public partial class ProvTests
     {
         static T Campo<T>(object o, string nombre)
         {
