@@ -39,3 +39,26 @@ INSERT INTO personal.auditatipo (tipo) VALUES ('Zona'), ('Empresa');
 INSERT INTO contabilidad.seteoc (fechaini, fechafin, fecharini, fecharfin, iva, p_minimoneg, listarcuentas, imprimeingreso)
 SELECT y, y + interval '1 year' - interval '1 second', y, y + interval '1 year' - interval '1 second', 15, 0, true, false
 FROM (SELECT date_trunc('year', now())::timestamp) d(y);
+
+-- The document types Compra handles (its CompraNumero row: name, sign of the stock they move, numbered automatically from
+-- their counter, the SRI code of those the company issues, the head office and warehouse 1) beside the sales invoice, the
+-- purchase and the credit note (28_Compra.sql), named as Compra's transformations name them, else as Variables.idFacturaTipo;
+-- the Ventas/Compras menu lists those made in Compra (Visible), the quotation (3) opens from Órdenes de despacho. The user's
+-- entry right on each (Compra.Seguridades; the roles are among the rights above).
+INSERT INTO facturacion.compranumero (idtipofactura, nombre, abrev, codigo, automatico, numero, signo, visible, proyecto, bodega)
+SELECT v.id, v.nombre, v.abrev, v.codigo, true, 0, v.signo, v.id <> 3, 'MATRIZ', 1
+FROM (VALUES (2, 'Orden de compra', 'OC', NULL, 0), (3, 'Cotización', 'COT', NULL, 0), (6, 'Devolución de compra', 'DC', NULL, -1),
+             (8, 'Egreso de bodega', 'EB', NULL, -1), (9, 'Ingreso de bodega', 'IB', NULL, 1), (10, 'Apertura de caja', 'AC', NULL, -1),
+             (11, 'Reservación de venta', 'RV', NULL, 0), (12, 'Producción', 'PRO', NULL, 1), (13, 'Pedido de cliente', 'PC', NULL, 0),
+             (14, 'Pedido de proveedor', 'PP', NULL, 0), (26, 'Reservación', 'RES', NULL, 0), (27, 'Factura regional', 'FR', '01', -1),
+             (28, 'Compra regional', 'CR', NULL, 1), (36, 'Liquidación de compra', 'LC', '03', 1), (41, 'Orden de servicio', 'OS', NULL, 0),
+             (99, 'Liquidación legal', 'LL', NULL, 0), (100, 'Guía de remisión', 'GR', '06', 0), (101, 'Retención de venta', 'RTV', NULL, 0))
+     v(id, nombre, abrev, codigo, signo);
+SELECT setval(pg_get_serial_sequence('facturacion.compranumero', 'idtipofactura'), (SELECT max(idtipofactura) FROM facturacion.compranumero));
+INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
+SELECT v.codigo, '0', v.nombre, v.nombre, 1, true
+FROM (VALUES ('2', 'Factura de compra'), ('11', 'Orden de compra'), ('25', 'Cotización'), ('36', 'Devolución de compra'),
+             ('42', 'Egreso de bodega'), ('47', 'Ingreso de bodega'), ('262', 'Apertura de caja'), ('295', 'Reservación de venta'),
+             ('257', 'Producción'), ('348', 'Pedido de cliente'), ('310', 'Pedido de proveedor'), ('304', 'Reservación'),
+             ('631', 'Factura regional'), ('629', 'Compra regional'), ('628', 'Liquidación de compra'), ('751', 'Orden de servicio'),
+             ('1315', 'Guía de remisión'), ('1082', 'Retención de venta')) v(codigo, nombre);

@@ -172,7 +172,9 @@ END $$;
 
 -- Exec ArticuloPrecio idArticulo, idCliente, cantidad, idFormaPago, idTipoFactura, idProyecto[, n[, idUnidad]]: the
 -- line's price: 0 the unit price (on a sale, the price of the customer's price type, Articulo.Precio1..5; on a
--- purchase, the item's last cost), 1 the price per kilo, 2 the weight, 3 the price type; -1 where there is none.
+-- purchase, the item's last cost), 1 the price per kilo, 2 the weight, 3 the price type; -1 where there is none. A sale is a
+-- document that takes stock out (CompraNumero.Signo < 0), or moves none and is not made with a supplier (Funcion.EsProveedor):
+-- a quotation, a customer's order.
 DROP FUNCTION IF EXISTS facturacion.articuloprecio(integer, integer, numeric, integer, integer, integer, integer, integer);
 CREATE FUNCTION facturacion.articuloprecio(p_idarticulo integer, p_idcliente integer, p_cantidad numeric, p_idformapago integer,
                                            p_idtipofactura integer, p_idproyecto integer, p_que integer DEFAULT 0,
@@ -182,7 +184,8 @@ DECLARE c refcursor; t integer; venta boolean;
 BEGIN
   SELECT coalesce(nullif(cl.idtipoprecio, 0), 1) INTO t FROM facturacion.cliente cl WHERE cl.idcliente = p_idcliente;
   t := coalesce(t, 1);
-  SELECT coalesce(n.signo, -1) < 0 INTO venta FROM facturacion.compranumero n WHERE n.idtipofactura = p_idtipofactura;
+  SELECT coalesce(n.signo, -1) < 0 OR (n.signo = 0 AND p_idtipofactura NOT IN (2, 4, 6, 9, 14, 25, 26, 28, 36)) INTO venta
+  FROM facturacion.compranumero n WHERE n.idtipofactura = p_idtipofactura;
   IF p_que = 3 THEN
     OPEN c FOR SELECT t;
   ELSE

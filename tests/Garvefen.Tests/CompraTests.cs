@@ -79,6 +79,12 @@ namespace Garvefen.Tests
             typeof(Form).GetEvent("Load").RemoveEventHandler(frm, Delegate.CreateDelegate(typeof(EventHandler), frm, "Compra2_Load"));
             frm.MdiParent = menu;
             frm.Show();
+            return TrasLaLicencia(frm);
+        }
+
+        /// <summary>The steps that the load (Compra2_Load) of a shown screen runs after the licence check, as DetrasDeLaLicencia runs them.</summary>
+        static Compra TrasLaLicencia(Compra frm)
+        {
             foreach (var paso in new[] { "Seguridades", "Configuracion", "ListaTipoPrecio", "Personalizaciones", "Visibilidad", "VisibilidadColumnas" })
                 Llama(frm, paso);
             Llama(frm, "HabilitaControles", false);

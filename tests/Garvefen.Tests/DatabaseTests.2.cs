@@ -452,16 +452,11 @@ namespace Garvefen.Tests
     {
         /// <summary>
         /// Saved with no customer, an invoice (a type with an SRI voucher code) is refused with the procedure's message on the
-        /// customer box; a document of a type without one (a quotation, Consulta) is saved with no customer.
+        /// customer box; a document of a type without one (a quotation) is saved with no customer.
         /// </summary>
         [Fact]
         public void Documento_SinCliente_LoPideSoloElTipoQueLoRequiere()
         {
-            // A quotation (Consulta, type 2: entry right 11), numbered automatically, of the head office and warehouse 1.
-            Escalar("Insert Into CompraNumero (idTipoFactura, Nombre, Abrev, Automatico, Numero, Signo, Visible, Proyecto, Bodega) " +
-                "Select 2, 'Proforma', 'PRO', 1, 0, -1, 1, 'MATRIZ', 1 Where Not Exists (Select 1 From CompraNumero Where idTipoFactura = 2)");
-            Escalar("Insert Into Empresa.dbo.Seguridad (Codigo, Padre, Nombre, Menu, Tipo, n_1) " +
-                "Select '11', '0', 'Proforma', 'Proforma', 1, 1 Where Not Exists (Select 1 From Empresa.dbo.Seguridad Where Codigo = '11')");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -471,13 +466,13 @@ namespace Garvefen.Tests
                 int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idTipoFactura = 1"));
                 Cabecera(factura, 0);
                 DosLineasYGraba(factura);
-                var proforma = DetrasDeLaLicencia(menu, 2);
+                var proforma = DetrasDeLaLicencia(menu, 3);
                 Cabecera(proforma, 0);
                 DosLineasYGraba(proforma);
 
                 Assert.Equal("Ingrese Cliente", Campo<ErrorProvider>(factura, "errorProvider").GetError(Campo<Control>(factura, "cmbCliente")));
                 Assert.Equal(antes, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idTipoFactura = 1")));
-                Assert.Equal("0:35", Convert.ToString(Escalar("Select Cast(idCliente As varchar) + ':' + Cast(Total As varchar) From Compra Where idCompra = (Select Max(idCompra) From Compra Where idTipoFactura = 2)")));
+                Assert.Equal("0:35", Convert.ToString(Escalar("Select Cast(idCliente As varchar) + ':' + Cast(Total As varchar) From Compra Where idCompra = (Select Max(idCompra) From Compra Where idTipoFactura = 3)")));
             }
             finally { menu.Dispose(); }
         }
