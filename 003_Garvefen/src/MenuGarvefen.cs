@@ -158,8 +158,21 @@ namespace Garvefen
             cobranzas.DropDownItems.Add("Aprobar Pago Compras", null, (s, e) => Abre(new H_PagoAprobar(1)));
             cobranzas.DropDownItems.Add("Aprobar Pago Asientos", null, (s, e) => Abre(new H_PagoAprobar(2)));
             cobranzas.DropDownItems.Add("Seguimiento de Ventas", null, (s, e) => Abre(new G_SeguimientoVentas()));
-            cobranzas.DropDownItems.Add("Seguimiento de Cobros", null, (s, e) => Abre(new G_SeguimientoPago()));
-            cobranzas.DropDownItems.Add("Seguimiento de Clientes", null, (s, e) => Abre(new G_SeguimientoCliente()));
+            // The follow-ups of a sales invoice's payment (kind 3, collections) picked in Busca Pagos, and of a customer (kind 1)
+            // picked in the customer search: each opens on a new follow-up of what was picked, among its earlier ones.
+            cobranzas.DropDownItems.Add("Seguimiento de Cobros", null, (s, e) =>
+            {
+                using (var f = new BuscaPagos(1))
+                    if (f.ShowDialog(this) == DialogResult.OK && ((DevExpress.XtraGrid.GridControl)f.Controls.Find("grdBusca", true)[0]).MainView is DevExpress.XtraGrid.Views.Grid.GridView v
+                        && v.FocusedRowHandle >= 0)
+                        Abre(new G_SeguimientoPago(3, Convert.ToInt32(v.GetFocusedRowCellValue("idPago")), true));
+            });
+            cobranzas.DropDownItems.Add("Seguimiento de Clientes", null, (s, e) =>
+            {
+                using (var f = new BuscaClientes("", 1))
+                    if (f.ShowDialog(this) == DialogResult.OK && f.idCliente > 0)
+                        Abre(new G_SeguimientoCliente(1, f.idCliente, true));
+            });
             cobranzas.DropDownItems.Add("Reporte de Comisiones", null, (s, e) => Abre(new RepComisiones()));
             cobranzas.DropDownItems.Add("Cuentas por Cobrar por Lotes", null, (s, e) => Abre(new PagoLotes(1)));
             cobranzas.DropDownItems.Add("Cuentas por Pagar por Lotes", null, (s, e) => Abre(new PagoLotes(4)));

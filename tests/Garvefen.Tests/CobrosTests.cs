@@ -288,8 +288,20 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                var frm = AbreDesdeMenu(menu, "Seguimiento de Clientes");
-                Escribe(frm, "cmbCliente", idCliente);
+                // The customer is picked in the customer search that the menu item shows first.
+                var busca = new Timer { Interval = 100 };
+                busca.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.OfType<BuscaClientes>().FirstOrDefault(x => x.Visible);
+                    if (f == null) return;
+                    busca.Stop();
+                    Campo<TextEdit>(f, "txtArticulo").Text = numero;
+                    Campo<SimpleButton>(f, "btBuscar").PerformClick();
+                };
+                busca.Start();
+                Form frm;
+                try { frm = AbreDesdeMenu(menu, "Seguimiento de Clientes"); }
+                finally { busca.Dispose(); }
                 System.Data.DataView saldos = null;
                 var timer = new Timer { Interval = 100 };
                 timer.Tick += (s, e) =>
