@@ -1,14 +1,14 @@
 -- The follow-up screens as the Cobranzas menu starts them (issue 50).
 
--- Exec G_Numerar idTipo, idSeguimientoCliente, automatico: with automatico 1, gives a follow-up that has no number yet the next
+-- Exec G_Numerar idTipo, idSeguimientoCliente, automatico: with automatico 1, gives a follow-up that has no code yet the next
 -- number of its kind's numbering (G_Numeracion of idNumeracion = idTipo: its code followed by the number, kept as the last one);
--- one already numbered keeps its number (the screens opened on a new follow-up send 1 on each of its saves). Replaces the form in
+-- one already numbered keeps its code (the screens opened on a new follow-up send 1 on each of its saves). Replaces the form in
 -- 32_S5b.sql, which numbered it again on each save.
 CREATE OR REPLACE FUNCTION facturacion.g_numerar(p_idtipo integer, p_id integer, p_automatico integer)
 RETURNS void LANGUAGE plpgsql AS $$
 DECLARE v_numero varchar;
 BEGIN
-  IF p_automatico <> 1 OR EXISTS (SELECT 1 FROM facturacion.g_seguimientocliente WHERE idseguimientocliente = p_id AND coalesce(numero, '') <> '') THEN
+  IF p_automatico <> 1 OR EXISTS (SELECT 1 FROM facturacion.g_seguimientocliente WHERE idseguimientocliente = p_id AND coalesce(codigo, '') <> '') THEN
     RETURN;
   END IF;
   UPDATE facturacion.g_numeracion SET numero = coalesce(numero, 0) + 1 WHERE idnumeracion = p_idtipo

@@ -11,7 +11,7 @@ namespace Garvefen.Tests
     {
         /// <summary>
         /// Cobranzas → Seguimiento de Cobros: a sales invoice's payment picked in Busca Pagos (by the invoice's number), a
-        /// follow-up of it noted and saved, then edited and saved again: one follow-up of that payment, its number kept.
+        /// follow-up of it noted and saved, then edited and saved again: one follow-up of that payment, its code (numbered on the first save) kept.
         /// </summary>
         [Fact]
         public void SeguimientoDeCobros_DelPagoElegido_SeGrabaYSeEditaBajoEsePago()
@@ -36,14 +36,15 @@ namespace Garvefen.Tests
                 var bar = Campo<System.Windows.Forms.Control>(frm, "barraDato1");
                 Escribe(frm, "txtNota", "Llamar " + numero);
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
-                object codigo = Escalar("Facturacion", "Select Numero From G_SeguimientoCliente Where idPago = @v0", idPago);
+                object codigo = Escalar("Facturacion", "Select Codigo From G_SeguimientoCliente Where idPago = @v0", idPago);
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtEditar")));
                 Escribe(frm, "txtNota", "Promete pagar " + numero);
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
 
                 Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
+                Assert.StartsWith("SGB", Convert.ToString(codigo));
                 Assert.Equal("1 3 Promete pagar " + numero + " " + codigo + " " + idCompra,
-                             Escalar("Facturacion", "Select Concat(Count(*), ' ', Max(idTipo), ' ', Max(Nota), ' ', Max(Numero), ' ', Max(idCompra)) From G_SeguimientoCliente Where idPago = @v0", idPago));
+                             Escalar("Facturacion", "Select Concat(Count(*), ' ', Max(idTipo), ' ', Max(Nota), ' ', Max(Codigo), ' ', Max(idCompra)) From G_SeguimientoCliente Where idPago = @v0", idPago));
             }
             finally { Cierra(menu); }
         }
