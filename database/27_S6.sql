@@ -182,11 +182,12 @@ LANGUAGE sql STABLE AS $$
   ORDER BY a.numerocuota
 $$;
 
--- Exec SubProyectoCarga 0: the sub-projects (sub cost centres) to pick from.
-CREATE OR REPLACE FUNCTION facturacion.subproyectocarga(p_idproyecto integer)
+-- Exec SubProyectoCarga 0, or the document type on the document screens: the sub-projects (sub cost centres) to pick from
+-- (no table ties a sub-project to a document type).
+CREATE OR REPLACE FUNCTION facturacion.subproyectocarga(p_idtipofactura integer)
 RETURNS TABLE ("idSubProyecto" integer, "Nombre" varchar, "idProyecto" integer) LANGUAGE sql STABLE AS $$
   SELECT s.idsubproyecto, s.nombre, s.idproyecto FROM facturacion.subproyecto s
-  WHERE (p_idproyecto = 0 OR s.idproyecto = p_idproyecto) AND coalesce(s.visible, true) ORDER BY s.nombre
+  WHERE coalesce(s.visible, true) ORDER BY s.nombre
 $$;
 
 -- Exec TSP_UsuarioAgencia 'user': the agency condition of the user's dispatch orders, to follow "idAgencia"
