@@ -1,0 +1,52 @@
+-- The document screens (Compra, Punto de venta): the two names of section documents-2 that database/41_Docs2.sql left out.
+-- Runs after the lower-numbered scripts, and again on top of itself.
+
+-- The voucher kind a debit note is issued as: Compra and the point of sale take a document of voucher 5 as a debit note (its
+-- e-document, FimaElectronica option 3); the key is fixed, so it can't be added from the vouchers' grid.
+INSERT INTO facturacion.compracomprobante (idcomprobante, comprobante, codigo)
+SELECT 5, 'Nota de Débito', '05' WHERE NOT EXISTS (SELECT 1 FROM facturacion.compracomprobante WHERE idcomprobante = 5);
+
+-- Exec FactElectNotaDebito id, section (0..3): the debit note's XML after infoTributaria (rows as FactElectFactura, as
+-- FimaElectronica and Funcion.NotaDebito write them): 0 infoNotaDebito with the invoice it modifies (Compra.Comprobante, its
+-- date) and one impuesto for each VAT rate it holds (its taxed base with Iva at PorcIva, its 0 % base), 1 motivos (one: the
+-- document's Notas, its total without taxes), 2 infoAdicional; the other section is empty.
+CREATE OR REPLACE FUNCTION facturacion.factelectnotadebito(p_id integer, p_seccion integer)
+RETURNS TABLE ("Nombre" varchar, "Valor" varchar, "Tipo" integer) LANGUAGE plpgsql STABLE AS $$
+DECLARE c record; t record; v_sustento timestamp; v_num varchar;
+BEGIN
+  SELECT co.*, cl.nombre AS cliente, cl.ruc AS rucc, cl.email AS emailc, s.direccion AS direccione
+  INTO c FROM facturacion.compra co LEFT JOIN facturacion.cliente cl ON cl.idcliente = co.idcliente
+  CROSS JOIN (SELECT direccion FROM contabilidad.seteo ORDER BY idseteo LIMIT 1) s WHERE co.idcompra = p_id;
+  v_num := regexp_replace(coalesce(c.comprobante, ''), '[^0-9]', '', 'g');
+  SELECT f.fecha INTO v_sustento FROM facturacion.compra f
+  WHERE regexp_replace(coalesce(f.numero, ''), '[^0-9]', '', 'g') = v_num AND f.idcliente = c.idcliente AND f.idcompra <> p_id
+  ORDER BY f.fecha DESC LIMIT 1;
+  IF p_seccion = 0 THEN
+    RETURN QUERY VALUES ('infoNotaDebito'::varchar, ''::varchar, 1), ('fechaEmision', to_char(c.fecha, 'DD/MM/YYYY'), 2),
+      ('dirEstablecimiento', coalesce(c.direccione, ''), 2),
+      ('tipoIdentificacionComprador', CASE length(coalesce(c.rucc, '')) WHEN 13 THEN '04' WHEN 10 THEN '05' ELSE '06' END, 2),
+      ('razonSocialComprador', coalesce(c.cliente, ''), 2), ('identificacionComprador', coalesce(c.rucc, ''), 2),
+      ('codDocModificado', '01', 2),
+      ('numDocModificado', CASE WHEN length(v_num) = 15 THEN left(v_num, 3) || '-' || substr(v_num, 4, 3) || '-' || right(v_num, 9) ELSE coalesce(c.comprobante, '') END, 2),
+      ('fechaEmisionDocSustento', to_char(coalesce(v_sustento, c.fecha), 'DD/MM/YYYY'), 2),
+      ('totalSinImpuestos', to_char(facturacion.comprasinimpuestos(p_id), 'FM999999990.00'), 2), ('impuestos', '', 1);
+    FOR t IN SELECT b.* FROM (VALUES (coalesce(c.porciva, 0), coalesce(c.subtotaliva, 0) - coalesce(c.descuento, 0), coalesce(c.iva, 0)),
+                                     (0, coalesce(c.subtotalexcento, 0) - coalesce(c.descuento0, 0), 0)) b(tarifa, base, valor)
+             WHERE b.base <> 0 OR b.valor <> 0 LOOP
+      RETURN QUERY VALUES ('impuesto'::varchar, ''::varchar, 1), ('codigo', '2', 2), ('codigoPorcentaje', facturacion.factelectcodigoiva(t.tarifa), 2),
+        ('tarifa', to_char(t.tarifa, 'FM990'), 2), ('baseImponible', to_char(t.base, 'FM999999990.00'), 2),
+        ('valor', to_char(t.valor, 'FM999999990.00'), 2), ('impuesto', '', 0);
+    END LOOP;
+    RETURN QUERY VALUES ('impuestos'::varchar, ''::varchar, 0), ('valorTotal', to_char(coalesce(c.total, 0), 'FM999999990.00'), 2),
+      ('infoNotaDebito', '', 0);
+  ELSIF p_seccion = 1 THEN
+    RETURN QUERY VALUES ('motivos'::varchar, ''::varchar, 1), ('motivo', '', 1), ('razon', coalesce(nullif(c.notas, ''), 'Nota de débito'), 2),
+      ('valor', to_char(facturacion.comprasinimpuestos(p_id), 'FM999999990.00'), 2), ('motivo', '', 0), ('motivos', '', 0);
+  ELSIF p_seccion = 2 AND coalesce(c.emailc, '') <> '' THEN
+    RETURN QUERY VALUES ('infoAdicional'::varchar, ''::varchar, 1), ('"Email"', c.emailc, 3), ('infoAdicional', '', 0);
+  END IF;
+END $$;
+
+-- Exec importacionObbezo 'file' (Compra, Importar Obbezo): a plain stand-in. The file is another system's (Obbezo) export,
+-- whose layout the code names nowhere, so nothing is read from it: no row is written and the screen goes on to its message.
+CREATE OR REPLACE FUNCTION facturacion.importacionobbezo(p_archivo varchar) RETURNS void LANGUAGE sql AS $$ SELECT $$;
