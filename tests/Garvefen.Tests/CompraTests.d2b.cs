@@ -50,15 +50,15 @@ namespace Garvefen.Tests
                 var nota = new XmlDocument();
                 nota.Load(Path.Combine(dir, "generados", clave + ".xml"));
                 Assert.Equal("notaDebito", nota.DocumentElement.Name);
-                Assert.Equal("05", nota.SelectSingleNode("//infoTributaria/codDoc").InnerText);
-                Assert.Equal("001-002-" + factura.Substring(6), nota.SelectSingleNode("//infoNotaDebito/numDocModificado").InnerText);
-                Assert.Equal(DateTime.Today.AddDays(-3).ToString("dd/MM/yyyy"), nota.SelectSingleNode("//infoNotaDebito/fechaEmisionDocSustento").InnerText);
+                Assert.Equal("05", nota.SelectSingleNode("//infoTributaria/codDoc")?.InnerText);
+                Assert.Equal("001-002-" + factura.Substring(6), nota.SelectSingleNode("//infoNotaDebito/numDocModificado")?.InnerText);
+                Assert.Equal(DateTime.Today.AddDays(-3).ToString("dd/MM/yyyy"), nota.SelectSingleNode("//infoNotaDebito/fechaEmisionDocSustento")?.InnerText);
                 var c = new System.Globalization.CultureInfo("en-US");
                 Assert.Equal(Convert.ToDouble(Escalar("Select Iva From Compra Where idCompra = @v0", idNota)).ToString("0.00", c),
-                    nota.SelectSingleNode("//infoNotaDebito/impuestos/impuesto[codigo='2' and tarifa!='0']/valor").InnerText);
+                    nota.SelectSingleNode("//infoNotaDebito/impuestos/impuesto[codigo='2' and tarifa!='0']/valor")?.InnerText);
                 Assert.Equal(Convert.ToDouble(Escalar("Select Total From Compra Where idCompra = @v0", idNota)).ToString("0.00", c),
-                    nota.SelectSingleNode("//infoNotaDebito/valorTotal").InnerText);
-                Assert.Equal("Nota de débito", nota.SelectSingleNode("//motivos/motivo/razon").InnerText);
+                    nota.SelectSingleNode("//infoNotaDebito/valorTotal")?.InnerText);
+                Assert.Equal("Nota de débito", nota.SelectSingleNode("//motivos/motivo/razon")?.InnerText);
             }
             finally
             {
