@@ -49,7 +49,7 @@ namespace Garvefen.Tests
                 Grilla.Teclea(grd, "Codigo", linea[0], true);
                 Grilla.Teclea(grd, "Cantidad", linea[1], false);
             }
-            Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+            Boton(frm, "sbtGrabar");
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_DosLineasTecleadasEnLaFilaNueva_SeGrabaConSuTotal()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -90,7 +90,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_GrabarJustoDespuesDeElegirLaSucursal_LaGraba()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente));
             int cambiosDeDireccion = 0;
             var menu = new MenuGarvefen();
@@ -112,7 +112,7 @@ namespace Garvefen.Tests
                 var grv = Campo<GridView>(frm, "grvCompra");
                 Campo<Control>(frm, "grdCompra").Focus();
                 grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
+                grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", IdArticulo("ACOMPRA1"));
                 grv.SetRowCellValue(grv.FocusedRowHandle, "Cantidad", 2.0);
                 var cmbSucursal = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbSucursal");
                 cmbSucursal.Focus();
@@ -142,10 +142,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_DireccionConAutorizacion_LlevaEsaAutorizacion()
         {
-            string codigo = "CD" + DateTime.Now.Ticks % 100000000;
-            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, Borrar) " +
-                    "Select @v0, @v0, Ruc, 0, 0, 1, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo);
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            int idCliente = ClienteNuevo(0, 1);
             Escalar("Insert Into ClienteDireccion (idCliente, Direccion, Autorizacion) Values (@v0, 'Matriz', '1111111111')", idCliente);
             Escalar("Insert Into ClienteDireccion (idCliente, Direccion, Autorizacion) Values (@v0, 'Norte', '1234567890')", idCliente);
             int idMatriz = Convert.ToInt32(Escalar("Select idClienteDireccion From ClienteDireccion Where idCliente = @v0 And Direccion = 'Matriz'", idCliente));
@@ -161,23 +158,21 @@ namespace Garvefen.Tests
                 DosLineasYGraba(nueva);
                 int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
                 menu.Dispose();
-                Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('AG_FVPG', 'Facturas con saldo vencido', 1)");
+                Enciende("AG_FVPG");
                 menu = new MenuGarvefen();
                 menu.Show();
 
                 var frm = DetrasDeLaLicencia(menu, -idCompra);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtEditar");
+                Boton(frm, "sbtEditar");
                 Direccion(frm, idNorte);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Boton(frm, "sbtGrabar");
 
                 Assert.Equal("1234567890", Escalar("Select AutFactura From Compra Where idCompra = @v0", idCompra));
                 Assert.Empty(vistos);
             }
             finally
             {
-                Escalar("Delete From SeteoG Where Codigo = 'AG_FVPG'");
-                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
-                    if (Convert.ToString(r["Codigo"]) == "AG_FVPG") r.Row["Activado"] = false;
+                Apaga("AG_FVPG");
                 menu.Dispose();
             }
         }

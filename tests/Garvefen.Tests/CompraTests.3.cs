@@ -16,7 +16,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_DeDosTarifas_SuXmlLlevaLaBaseYElImpuestoDeCadaTarifa()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             // The company's certificate (and a document of its own), as S4Tests gives them.
             S4Tests.DocumentoElectronico(1, "001002" + (DateTime.Now.Ticks % 1000000000).ToString("000000000"), "");
             var menu = new MenuGarvefen();

@@ -13,7 +13,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_Copiada_EsUnaCompraConSusLineasYSeGrabaDeNuevo()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idProveedor = IdCliente("PCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -22,8 +22,7 @@ namespace Garvefen.Tests
                 var frm = DetrasDeLaLicencia(menu, 4);
                 int idCompra = GrabaCompra(frm, idProveedor);
                 var nuevo = Campo<TelriZo.TelriZo>(frm, "barraDato1").sbtNuevo;
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nuevo, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) });
-                Application.DoEvents();
+                ClicDerecho(nuevo);
 
                 Assert.Contains("Información: Copia de Factura Terminada.", vistos);
                 int idCopia = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idProveedor));

@@ -58,7 +58,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_DocumentoElectronico_SoloParaElUsuarioRegistrado()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -66,9 +66,7 @@ namespace Garvefen.Tests
                 Escalar("Delete From Contabilidad.dbo.UsuarioFE Where Nombre = @v0", MenuGarvefen.stUsuario);
                 var vistos = Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
-                DosLineasYGraba(frm);
-                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                int idCompra = FacturaGrabada(frm, idCliente);
                 var boton = Campo<SimpleButton>(frm, "btFacturaElectronica");
 
                 boton.PerformClick();
@@ -107,8 +105,8 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_SeriesDeUnaLinea_SeIngresanYSeImprimenEnLaLinea()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
-            int idArt = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1");
+            int idProveedor = IdCliente("PCOMPRA");
+            int idArt = IdArticulo("ACOMPRA1");
             Escalar("Update SeteoF Set VerRefNumero = 1, SerieLinea = 1");
             Enciende("FSVCF");
             var menu = new MenuGarvefen();
@@ -133,9 +131,7 @@ namespace Garvefen.Tests
                     dt.Rows[1]["Serie"] = "SN-002";
                     Campo<SimpleButton>(f, "btAceptar").PerformClick();
                 });
-                typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Campo<Control>(frm, "grdCompra"), new object[] { new KeyEventArgs(Keys.F3) });
-                Application.DoEvents();
+                Dispara(Campo<Control>(frm, "grdCompra"), "OnKeyUp", new KeyEventArgs(Keys.F3));
 
                 Assert.Equal(1, dialogo());
                 Assert.Equal(2, filasDelDialogo);
@@ -143,7 +139,7 @@ namespace Garvefen.Tests
                 Assert.Equal("2", Convert.ToString(grv.GetRowCellValue(fila, Campo<GridColumn>(frm, "colRefNumero"))));
 
                 var reporte = Cierra<Reporte>();
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtImprimir");
+                Boton(frm, "sbtImprimir");
                 Assert.Equal(1, reporte());
                 Assert.Equal("SN-001, SN-002", Escalar("Select SerieL From DetCompra Where idDetCompra = @v0", idDet));
                 Assert.DoesNotContain(vistos, v => v.Contains("rror"));
@@ -177,19 +173,42 @@ namespace Garvefen.Tests
         /// </summary>
         int CotizacionDeAgencia()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             int idCompra;
             using (var menu = new MenuGarvefen())
             {
                 menu.Show();
                 var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
-                DosLineasYGraba(frm);
-                idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
+                idCompra = FacturaGrabada(frm, idCliente);
             }
             Escalar("Update Compra Set idTipoFactura = 3 Where idCompra = @v0", idCompra);
             Escalar("Update DetCompra Set idS_TipoArticulo = Case When Impuesto > 0 Then 2 Else 1 End Where idCompra = @v0", idCompra);
             return idCompra;
+        }
+
+        /// <summary>The Transformación tab, where the quotation's buttons are.</summary>
+        static void TabTransformacion(Compra frm)
+        {
+            Campo<DevExpress.XtraTab.XtraTabControl>(frm, "utcTransaccion").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "tabTransformacion");
+            Application.DoEvents();
+        }
+
+        /// <summary>The quotation's Transforma (the Transformación tab's button); the invoices it opened, without their load.</summary>
+        static System.Collections.Generic.List<Compra> TransformaCotizacion(MenuGarvefen menu, Compra frm)
+        {
+            var abiertas = SinCarga(menu);
+            TabTransformacion(frm);
+            Campo<SimpleButton>(frm, "btnTCotizacion").PerformClick();
+            Application.DoEvents();
+            return abiertas;
+        }
+
+        /// <summary>A new item of the code, a copy of the seeded one named (its price, VAT and unit), with its code for its name; its id.</summary>
+        static int ArticuloComo(string codigo, string modelo)
+        {
+            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, Habilitado, Borrar, FechaIngreso) " +
+                    "Select @v0, @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, 1, 0, getdate() From Articulo Where Codigo = @v1", codigo, modelo);
+            return IdArticulo(codigo);
         }
 
         /// <summary>
@@ -201,7 +220,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Cotizacion_Agencia_SeTransformaEnServicioYReembolso()
         {
-            int idArt2 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2");
+            int idArt2 = IdArticulo("ACOMPRA2");
             var vistos = Responde();
             int idCotizacion = CotizacionDeAgencia();
             Agencia();
@@ -210,19 +229,7 @@ namespace Garvefen.Tests
             try
             {
                 var frm = DetrasDeLaLicencia(menu, -idCotizacion);
-                var abiertas = new System.Collections.Generic.List<Compra>();
-                menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
-                {
-                    var nueva = e.Control as Compra;
-                    if (nueva == null) return;
-                    typeof(Form).GetEvent("Load").RemoveEventHandler(nueva, Delegate.CreateDelegate(typeof(EventHandler), nueva, "Compra2_Load"));
-                    abiertas.Add(nueva);
-                };
-                // The Transformación tab, where the quotation's button is.
-                Campo<DevExpress.XtraTab.XtraTabControl>(frm, "utcTransaccion").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "tabTransformacion");
-                Application.DoEvents();
-                Campo<SimpleButton>(frm, "btnTCotizacion").PerformClick();
-                Application.DoEvents();
+                var abiertas = TransformaCotizacion(menu, frm);
 
                 int idServicio = Convert.ToInt32(Escalar("Select S_idServicio From Compra Where idCompra = @v0", idCotizacion));
                 int idReembolso = Convert.ToInt32(Escalar("Select S_idReembolso From Compra Where idCompra = @v0", idCotizacion));
@@ -279,12 +286,9 @@ namespace Garvefen.Tests
                 var frm = DetrasDeLaLicencia(menu, -idCotizacion);
                 string numero = "SRV-" + DateTime.Now.Ticks % 1000000;
                 int idFactura = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, idCliente, Borrar, Total) Select 1, getdate(), @v0, idCliente, 0, 23 From Compra Where idCompra = @v1 Returning idCompra", numero, idCotizacion));
-                Campo<DevExpress.XtraTab.XtraTabControl>(frm, "utcTransaccion").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "tabTransformacion");
-                Application.DoEvents();
+                TabTransformacion(frm);
                 Campo<TextEdit>(frm, "txtFServicio").Text = numero;
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(
-                    Campo<Control>(frm, "btnFServicio"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
-                Application.DoEvents();
+                Dispara(Campo<Control>(frm, "btnFServicio"), "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
 
                 Assert.Contains(vistos, v => v.Contains("Documento relacionado satisfactoriamente."));
                 Assert.Equal(idFactura + ":" + numero, Convert.ToString(Escalar("Select Cast(S_idServicio As varchar) + ':' + S_NumServicio From Compra Where idCompra = @v0", idCotizacion)));
@@ -292,9 +296,7 @@ namespace Garvefen.Tests
 
                 // The invoice numbered again: the reimbursement button brings the quotation its current numbers (S_ActualizaNumeroReembolso).
                 Escalar("Update Compra Set Numero = @v0 Where idCompra = @v1", numero + "B", idFactura);
-                typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(
-                    Campo<Control>(frm, "btnFReembolso"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
-                Application.DoEvents();
+                Dispara(Campo<Control>(frm, "btnFReembolso"), "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 Assert.Equal(numero + "B", Escalar("Select S_NumServicio From Compra Where idCompra = @v0", idCotizacion));
             }
             finally
@@ -311,7 +313,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_Negociada_NoSeAnulaYOtraSi()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idProveedor = IdCliente("PCOMPRA");
             Enciende("DESPROV");
             var menu = new MenuGarvefen();
             menu.Show();
@@ -323,13 +325,13 @@ namespace Garvefen.Tests
                 string negociacion = "NEG-" + DateTime.Now.Ticks % 1000000;
                 int idNegociacion = Convert.ToInt32(Escalar("Insert Into Negociacion (Fecha, Numero, idCliente, Borrar) Values (getdate(), @v0, @v1, 0) Returning idNegociacion", negociacion, idProveedor));
                 Escalar("Insert Into DetNegociacion (idNegociacion, idCompra, Desembolso, Borrar) Values (@v0, @v1, 100, 0)", idNegociacion, idNegociada);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtBorrar");
+                Boton(frm, "sbtBorrar");
 
                 Assert.Contains("Información: No puede anular el documento: está en la negociación " + negociacion + " con desembolsos.", vistos);
                 Assert.Equal(false, Escalar("Select Borrar From Compra Where idCompra = @v0", idNegociada));
 
                 int idCompra = GrabaCompra(frm, idProveedor);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtBorrar");
+                Boton(frm, "sbtBorrar");
                 Assert.Contains(vistos, v => v.StartsWith("Confirmación: ¿Está seguro que desea anular el documento "));
                 Assert.Equal(true, Escalar("Select Borrar From Compra Where idCompra = @v0", idCompra));
             }
@@ -355,24 +357,15 @@ namespace Garvefen.Tests
             try
             {
                 var frm = DetrasDeLaLicencia(menu, -idCotizacion);
-                menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
-                {
-                    if (e.Control is Compra nueva)
-                        typeof(Form).GetEvent("Load").RemoveEventHandler(nueva, Delegate.CreateDelegate(typeof(EventHandler), nueva, "Compra2_Load"));
-                };
-                Campo<DevExpress.XtraTab.XtraTabControl>(frm, "utcTransaccion").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "tabTransformacion");
-                Application.DoEvents();
-                Campo<SimpleButton>(frm, "btnTCotizacion").PerformClick();
-                Application.DoEvents();
+                TransformaCotizacion(menu, frm);
                 Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From Compra Where S_idCotizacion = @v0", idCotizacion)));
 
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtBorrar");
+                Boton(frm, "sbtBorrar");
                 Assert.Equal("True:1", Convert.ToString(Escalar("Select Cast(Borrar As varchar) + ':' + Cast(idEstado As varchar) From Compra Where idCompra = @v0", idCotizacion)), ignoreCase: true);
                 Assert.Equal(0, Convert.ToInt32(Escalar("Select Count(*) From Compra Where S_idCotizacion = @v0", idCotizacion)));
 
                 var borrar = Campo<TelriZo.TelriZo>(frm, "barraDato1").sbtBorrar;
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(borrar, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) });
-                Application.DoEvents();
+                ClicDerecho(borrar);
                 Assert.Equal("False:3", Convert.ToString(Escalar("Select Cast(Borrar As varchar) + ':' + Cast(idEstado As varchar) From Compra Where idCompra = @v0", idCotizacion)), ignoreCase: true);
                 Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From Compra Where S_idCotizacion = @v0", idCotizacion)));
             }
@@ -396,9 +389,7 @@ namespace Garvefen.Tests
                 previo.Show();
                 Responde();
                 var nueva = DetrasDeLaLicencia(previo, 1);
-                Cabecera(nueva, idCliente);
-                DosLineasYGraba(nueva);
-                idPedido = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                idPedido = FacturaGrabada(nueva, idCliente);
             }
             relojes.ForEach(t => t.Dispose());
             relojes.Clear();
@@ -418,10 +409,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Pedido_SobreElCupoDelCliente_EsperaAutorizacion()
         {
-            string codigo = "CC" + DateTime.Now.Ticks % 100000000;
-            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, MaximoCredito, Borrar) " +
-                    "Select @v0, @v0, Ruc, 0, 0, 1, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, 50, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo);
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            int idCliente = ClienteNuevo(50, 1);
             int idPedido = PedidoDe(idCliente);
             Enciende("FVPCred");
             var menu = new MenuGarvefen();
@@ -454,7 +442,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Pedido_NotasDeLineaDelNomenclador()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             int idPedido = PedidoDe(idCliente);
             string nombre = "Revisión " + DateTime.Now.Ticks % 100000000;
             int idNom = Convert.ToInt32(Escalar("Insert Into R_Nomenclador (idTipo, Codigo, Nombre) Values (2, 'RV', @v0) Returning idR_Nomenclador", nombre));
@@ -491,10 +479,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_ClienteConFacturasVencidas_NoSeGraba()
         {
-            string codigo = "CV" + DateTime.Now.Ticks % 100000000;
-            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, Borrar) " +
-                    "Select @v0, @v0, Ruc, 0, 0, 1, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo);
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            int idCliente = ClienteNuevo(0, 1);
             // An invoice of 50.00 due ten days ago, of which 20.00 was paid.
             int idVencida = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, FechaVencimiento, Numero, idCliente, Total, Borrar) Values (1, getdate() - 40, getdate() - 10, 'VENCIDA', @v0, 50, 0) Returning idCompra", idCliente));
             Escalar("Insert Into Pago (idCompra, Pago, Borrar) Values (@v0, 20, 0)", idVencida);
@@ -515,7 +500,7 @@ namespace Garvefen.Tests
 
                 // Paid in full, the customer is invoiced.
                 Escalar("Insert Into Pago (idCompra, Pago, Borrar) Values (@v0, 30, 0)", idVencida);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Boton(frm, "sbtGrabar");
                 Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
             }
             finally
@@ -534,12 +519,11 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_ReglasDePrecioFormaDePagoYSaldo_AlGrabar()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             string codigo = "AR" + DateTime.Now.Ticks % 100000000;
             // A new item (as ACOMPRA1: 10.00 at VAT 15%) with no stock and an average cost of 12.00.
-            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, Habilitado, Borrar, FechaIngreso, CostoPromedio) " +
-                    "Select @v0, @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, 1, 0, getdate(), 12 From Articulo Where Codigo = 'ACOMPRA1'", codigo);
-            int idArt = Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
+            int idArt = ArticuloComo(codigo, "ACOMPRA1");
+            Escalar("Update Articulo Set CostoPromedio = 12 Where idArticulo = @v0", idArt);
             object sriAntes = Escalar("Select idSriFormaPago From CompraFormaPago Where FormaPago = 'Efectivo'");
             Escalar("Update CompraFormaPago Set idSriFormaPago = Null Where FormaPago = 'Efectivo'");
             foreach (var s in new[] { "FVNGPMC", "FPCVSRI", "FVFNG1" }) Enciende(s);
@@ -552,10 +536,7 @@ namespace Garvefen.Tests
                 var error = Campo<ErrorProvider>(frm, "errorProvider");
                 var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
                 Cabecera(frm, idCliente);
-                var grv = Campo<GridView>(frm, "grvCompra");
-                grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), idArt);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 2.0);
+                var grv = Linea(frm, "colidArticulo", idArt, "colCantidad", 2.0);
                 Boton(barra, "sbtGrabar");
 
                 Assert.StartsWith("El precio (10.00) del artículo " + codigo + " es menor a su costo (12.00).", error.GetError(Campo<Control>(frm, "grdCompra")));
@@ -590,10 +571,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_PuntosDelCliente_SeGananYNoPaganMasDeLoQueHay()
         {
-            string codigo = "CP" + DateTime.Now.Ticks % 100000000;
-            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, Borrar) " +
-                    "Select @v0, @v0, Ruc, 0, 0, 1, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo);
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            int idCliente = ClienteNuevo(0, 1);
             int idPuntos = Convert.ToInt32(Escalar("Insert Into CompraFormaPago (FormaPago, Borrar) Values ('Puntos', 0) Returning idFormaPago"));
             Enciende("FCPPV", 5);
             var menu = new MenuGarvefen();
@@ -642,7 +620,7 @@ namespace Garvefen.Tests
             {
                 Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtNuevo");
+                Boton(frm, "sbtNuevo");
                 var cmbProyecto = Campo<SearchLookUpEdit>(frm, "cmbProyecto");
                 cmbProyecto.Focus();
                 cmbProyecto.EditValue = idProyecto;
@@ -666,7 +644,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_LineaConSubproyecto_OfreceSoloSuProyecto()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             string sufijo = (DateTime.Now.Ticks % 100000000).ToString();
             int idProyecto = Convert.ToInt32(Escalar("Insert Into Proyecto (CentroCosto, Nombre, Visible) Values (@v0, @v0, 1) Returning idProyecto", "P" + sufijo));
             int idSub = Convert.ToInt32(Escalar("Insert Into SubProyecto (CodSubProyecto, idProyecto, Nombre, Visible) Values (@v0, @v1, @v0, 1) Returning idSubProyecto", "S" + sufijo, idProyecto));
@@ -679,9 +657,7 @@ namespace Garvefen.Tests
                 Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, idCliente);
-                var grv = Campo<GridView>(frm, "grvCompra");
-                grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                var grv = Linea(frm, "colidArticulo", IdArticulo("ACOMPRA2"));
                 grv.FocusedColumn = Campo<GridColumn>(frm, "colidSubProyecto");
                 grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidSubProyecto"), idSub);
 
@@ -735,12 +711,11 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_LineaEnOtraUnidad_CantidadYPrecioPorUnidadDelArticulo()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idProveedor = IdCliente("PCOMPRA");
             string codigo = "AU" + DateTime.Now.Ticks % 100000000;
             int idCaja = Convert.ToInt32(Escalar("Insert Into ArticuloUnidad (Unidades, Codigo, Cantidad, Peso, Borrar) Values (@v0, @v0, 12, 0, 0) Returning idUnidad", "CAJA" + codigo));
-            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, idUnidadR, Habilitado, Borrar, FechaIngreso) " +
-                    "Select @v0, @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, @v1, 1, 0, getdate() From Articulo Where Codigo = 'ACOMPRA1'", codigo, idCaja);
-            int idArt = Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
+            int idArt = ArticuloComo(codigo, "ACOMPRA1");
+            Escalar("Update Articulo Set idUnidadR = @v1 Where idArticulo = @v0", idArt, idCaja);
             Escalar("Update SeteoF Set VerUnidad = 1");
             var menu = new MenuGarvefen();
             menu.Show();
@@ -749,12 +724,7 @@ namespace Garvefen.Tests
                 Responde();
                 var frm = DetrasDeLaLicencia(menu, 4);
                 Cabecera(frm, idProveedor);
-                var grv = Campo<GridView>(frm, "grvCompra");
-                grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), idArt);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), 24.0);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidUnidad"), idCaja);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colUnidades"), 3.0);
+                var grv = Linea(frm, "colidArticulo", idArt, "colPrecio", 24.0, "colidUnidad", idCaja, "colUnidades", 3.0);
 
                 Assert.Equal(36.0, Convert.ToDouble(grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"))), 4);
                 Assert.Equal(24.0, Convert.ToDouble(grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"))), 4);
@@ -773,12 +743,11 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_Grabada_GuardaElPesoDeSusLineas()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             string codigo = "AP" + DateTime.Now.Ticks % 100000000;
-            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, Habilitado, Borrar, FechaIngreso, Peso) " +
-                    "Select @v0, @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, 1, 0, getdate(), 0.25 From Articulo Where Codigo = 'ACOMPRA1'", codigo);
-            int idArt = Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
-            int idArt2 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2");
+            int idArt = ArticuloComo(codigo, "ACOMPRA1");
+            Escalar("Update Articulo Set Peso = 0.25 Where idArticulo = @v0", idArt);
+            int idArt2 = IdArticulo("ACOMPRA2");
             Enciende("FCGPA");
             var menu = new MenuGarvefen();
             menu.Show();
@@ -808,19 +777,14 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_ClienteConPermisoVencido_NoSeGrabaSuEdicion()
         {
-            string codigo = "CF" + DateTime.Now.Ticks % 100000000;
-            Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, Borrar) " +
-                    "Select @v0, @v0, Ruc, 0, 0, 1, idTipoRuc, idFormaPago, idPlazo, idTipoPrecio, idCredTribut, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo);
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            int idCliente = ClienteNuevo(0, 1);
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
                 var vistos = Responde();
                 var nueva = DetrasDeLaLicencia(menu, 1);
-                Cabecera(nueva, idCliente);
-                DosLineasYGraba(nueva);
-                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                int idCompra = FacturaGrabada(nueva, idCliente);
                 menu.Dispose();
                 Escalar("Update Cliente Set FechaCadPermiso = getdate() - 1 Where idCliente = @v0", idCliente);
                 Enciende("TV_VFECHA");
@@ -848,9 +812,9 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_LineaConSeries_OtroArticuloAvisa()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
-            int idArt1 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1");
-            int idArt2 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2");
+            int idProveedor = IdCliente("PCOMPRA");
+            int idArt1 = IdArticulo("ACOMPRA1");
+            int idArt2 = IdArticulo("ACOMPRA2");
             Escalar("Update SeteoF Set VerRefNumero = 1");
             var menu = new MenuGarvefen();
             menu.Show();
@@ -862,7 +826,7 @@ namespace Garvefen.Tests
                 int idDet = Convert.ToInt32(Escalar("Select idDetCompra From DetCompra Where idCompra = @v0 And idArticulo = @v1", idCompra, idArt1));
                 foreach (var serie in new[] { "SV-1", "SV-2" })
                     Escalar("Insert Into Serie (idArticulo, idCompra, idDetCompra, Serie, Disponible) Values (@v0, @v1, @v2, @v3, 1)", idArt1, idCompra, idDet, serie);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtEditar");
+                Boton(frm, "sbtEditar");
                 var grv = Campo<GridView>(frm, "grvCompra");
                 int fila = Enumerable.Range(0, grv.DataRowCount).First(i => Convert.ToInt32(grv.GetRowCellValue(i, Campo<GridColumn>(frm, "colidDetCompra"))) == idDet);
                 grv.FocusedRowHandle = fila;
@@ -886,7 +850,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_ConAnticipo_LoTomaComoPagoYNoMasQueSuTotal()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idProveedor = IdCliente("PCOMPRA");
             Enciende("FVCPV");
             var menu = new MenuGarvefen();
             menu.Show();
@@ -896,14 +860,7 @@ namespace Garvefen.Tests
                 var frm = DetrasDeLaLicencia(menu, 4);
                 var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
                 Cabecera(frm, idProveedor);
-                var grv = Campo<GridView>(frm, "grvCompra");
-                foreach (var linea in new[] { new object[] { "ACOMPRA1", 2.0, 6.0 }, new object[] { "ACOMPRA2", 3.0, 2.5 } })
-                {
-                    grv.AddNewRow();
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", (string)linea[0]));
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), linea[1]);
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), linea[2]);
-                }
+                LineasDeCompra(frm);
                 Campo<TextEdit>(frm, "txtAnticipoT").EditValue = 5.0;
                 Boton(barra, "sbtGrabar");
                 int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 4", idProveedor));
@@ -932,11 +889,9 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_SobreElPresupuestoDelArticulo_PreguntaAntesDeGrabar()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idProveedor = IdCliente("PCOMPRA");
             string codigo = "PR" + DateTime.Now.Ticks % 100000000;
-            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, Habilitado, Borrar, FechaIngreso) " +
-                    "Select @v0, @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, 1, 0, getdate() From Articulo Where Codigo = 'ACOMPRA2'", codigo);
-            int idArt = Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
+            int idArt = ArticuloComo(codigo, "ACOMPRA2");
             // A budget of 20.00 for the item this year.
             Escalar("Insert Into P_PresupuestoDetalle (idArticulo, Cantidad, PUnitario, PTotal, FechaIni, FechaFin) Values (@v0, 4, 5, 20, getdate() - 30, getdate() + 300)", idArt);
             Enciende("FCVERPRES");
@@ -947,12 +902,8 @@ namespace Garvefen.Tests
                 var vistos = Responde(DialogResult.No);
                 var frm = DetrasDeLaLicencia(menu, 4);
                 Cabecera(frm, idProveedor);
-                var grv = Campo<GridView>(frm, "grvCompra");
-                grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), idArt);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 2.0);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), 15.0);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                var grv = Linea(frm, "colidArticulo", idArt, "colCantidad", 2.0, "colPrecio", 15.0);
+                Boton(frm, "sbtGrabar");
 
                 // 2 x 15.00 is over the 20.00 left.
                 Assert.Contains(vistos, v => v.Contains("¿Esta seguro que desea guardar transacción pese a que el presupuesto es menor?"));
@@ -973,7 +924,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_NumeroDeCaso_NoSeRepite()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idProveedor = IdCliente("PCOMPRA");
             int caso = (int)(DateTime.Now.Ticks % 100000000);
             Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, Caso, Borrar) Values (4, getdate(), 'CASO-OCUPADO', @v0, 0)", caso);
             Enciende("FJVFALL");
@@ -985,11 +936,7 @@ namespace Garvefen.Tests
                 var frm = DetrasDeLaLicencia(menu, 4);
                 var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
                 Cabecera(frm, idProveedor);
-                var grv = Campo<GridView>(frm, "grvCompra");
-                grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 1.0);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), 3.0);
+                var grv = Linea(frm, "colidArticulo", IdArticulo("ACOMPRA2"), "colCantidad", 1.0, "colPrecio", 3.0);
                 Campo<TextEdit>(frm, "txtCc").Text = "1710034065";
                 var txtCaso = Campo<TextEdit>(frm, "txtCaso");
                 txtCaso.Text = caso.ToString();
@@ -1016,7 +963,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_LineaEnOtraMoneda_SubtotalYPrecioLocal()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             int idUnidad = Id("Select idUnidad From ArticuloUnidad Where Codigo = @v0", "UND");
             Enciende("FVBRINOBEX");
             var menu = new MenuGarvefen();
@@ -1029,7 +976,7 @@ namespace Garvefen.Tests
                 var grv = Campo<GridView>(frm, "grvCompra");
                 Func<string, GridColumn> col = n => Campo<GridColumn>(frm, n);
                 grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, col("colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+                grv.SetRowCellValue(grv.FocusedRowHandle, col("colidArticulo"), IdArticulo("ACOMPRA2"));
                 grv.SetRowCellValue(grv.FocusedRowHandle, col("colCantidad"), 2.0);
                 grv.SetRowCellValue(grv.FocusedRowHandle, col("colidUnidadCambio"), idUnidad);
                 // The price in that currency, the rate (2 a unit of it), and the price again, as the screen takes them.
@@ -1063,7 +1010,7 @@ namespace Garvefen.Tests
             {
                 Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtNuevo");
+                Boton(frm, "sbtNuevo");
 
                 Assert.Equal("002007", Campo<C1.Data.C1DataRow>(frm, "drCompra")["SerieFactura"]);
             }

@@ -112,15 +112,30 @@ namespace Garvefen.Tests
             Application.DoEvents();
         }
 
+        static void Boton(Compra frm, string nombre)
+        {
+            Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), nombre);
+        }
+
         static int Id(string stSql, string codigo)
         {
             return Convert.ToInt32(Escalar(stSql, codigo));
         }
 
+        static int IdCliente(string codigo)
+        {
+            return Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+        }
+
+        static int IdArticulo(string codigo)
+        {
+            return Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
+        }
+
         /// <summary>A new document of the type with its customer (none for 0), branch and tax support picked, as a user fills the header.</summary>
         internal static void Cabecera(Compra frm, int idCliente)
         {
-            Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtNuevo");
+            Boton(frm, "sbtNuevo");
             var cmbCliente = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbCliente");
             if (idCliente > 0)
             {
@@ -141,27 +156,74 @@ namespace Garvefen.Tests
         /// <summary>The seeded items' two lines (2 x ACOMPRA1, 3 x ACOMPRA2) given to the grid, and Grabar.</summary>
         internal static void DosLineasYGraba(Compra frm)
         {
-            DosLineasYGraba(frm, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+            DosLineasYGraba(frm, IdArticulo("ACOMPRA1"), IdArticulo("ACOMPRA2"));
         }
 
         static void DosLineasYGraba(Compra frm, int idArt1, int idArt2)
         {
+            Linea(frm, "colidArticulo", idArt1, "colCantidad", 2.0);
+            Linea(frm, "colidArticulo", idArt2, "colCantidad", 3.0);
+            Boton(frm, "sbtGrabar");
+        }
+
+        /// <summary>A new document of the customer with the seeded items' two lines, saved (Cabecera, DosLineasYGraba); its id.</summary>
+        internal static int FacturaGrabada(Compra frm, int idCliente)
+        {
+            Cabecera(frm, idCliente);
+            DosLineasYGraba(frm);
+            return Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+        }
+
+        /// <summary>A new line of the grid, given its columns' values in turn (column, value, column, value...); the grid.</summary>
+        static GridView Linea(Compra frm, params object[] valores)
+        {
             var grv = Campo<GridView>(frm, "grvCompra");
-            foreach (var linea in new[] { new object[] { idArt1, 2.0 }, new object[] { idArt2, 3.0 } })
+            grv.AddNewRow();
+            for (int i = 0; i < valores.Length; i += 2)
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, (string)valores[i]), valores[i + 1]);
+            return grv;
+        }
+
+        /// <summary>A control's own handler (OnMouseDown, OnKeyUp...) called as Windows calls it, then what it posts.</summary>
+        static void Dispara(Control control, string metodo, EventArgs e)
+        {
+            typeof(Control).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            Application.DoEvents();
+        }
+
+        static void ClicDerecho(Control control)
+        {
+            Dispara(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0));
+        }
+
+        /// <summary>The documents the menu opens from now on (Transforma's) open without their load, whose licence audit refuses; the list of them.</summary>
+        static List<Compra> SinCarga(MenuGarvefen menu)
+        {
+            var abiertas = new List<Compra>();
+            menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
             {
-                grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), linea[0]);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), linea[1]);
-            }
-            Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                if (!(e.Control is Compra nueva)) return;
+                typeof(Form).GetEvent("Load").RemoveEventHandler(nueva, Delegate.CreateDelegate(typeof(EventHandler), nueva, "Compra2_Load"));
+                abiertas.Add(nueva);
+            };
+            return abiertas;
+        }
+
+        /// <summary>Transforma on the saved document; the documents it opened.</summary>
+        static List<Compra> Transforma(MenuGarvefen menu, Compra frm)
+        {
+            var abiertas = SinCarga(menu);
+            Campo<Button>(frm, "btTransforma").PerformClick();
+            Application.DoEvents();
+            return abiertas;
         }
 
         [Fact]
         public void Factura_ClienteYDosLineas_SeGrabaConSusTotalesEImpuestos()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
-            int idArt1 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1");
-            int idArt2 = Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2");
+            int idCliente = IdCliente("CCOMPRA");
+            int idArt1 = IdArticulo("ACOMPRA1");
+            int idArt2 = IdArticulo("ACOMPRA2");
             int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente));
             var menu = new MenuGarvefen();
             menu.Show();
@@ -187,7 +249,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_AbiertaPorSuId_MuestraSuClienteYSusLineas()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -217,7 +279,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_SinLineas_NoSeGrabaYMarcaElTotalEnCero()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente));
             // A user without the right to save at zero (the seeded level has every right: it is taken away meanwhile).
             const string stDerecho = "Update Empresa.dbo.Seguridad Set n_1 = @v0 Where Padre = '0403' And Nombre = 'GrabaCero'";
@@ -229,7 +291,7 @@ namespace Garvefen.Tests
                 Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, idCliente);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Boton(frm, "sbtGrabar");
 
                 Assert.Equal("No puede grabar la transacción en Cero.", Campo<ErrorProvider>(frm, "errorProvider").GetError(Campo<Control>(frm, "txtTotal")));
                 Assert.Equal(antes, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
@@ -237,26 +299,26 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); Escalar(stDerecho, true); }
         }
 
+        /// <summary>A purchase's two lines at the prices the user types: 2 x ACOMPRA1 at 6.00, 3 x ACOMPRA2 at 2.50.</summary>
+        static void LineasDeCompra(Compra frm)
+        {
+            Linea(frm, "colidArticulo", IdArticulo("ACOMPRA1"), "colCantidad", 2.0, "colPrecio", 6.0);
+            Linea(frm, "colidArticulo", IdArticulo("ACOMPRA2"), "colCantidad", 3.0, "colPrecio", 2.5);
+        }
+
         /// <summary>A purchase (type 4) from the supplier: two lines at the prices the user types, saved.</summary>
         static int GrabaCompra(Compra frm, int idProveedor)
         {
             Cabecera(frm, idProveedor);
-            var grv = Campo<GridView>(frm, "grvCompra");
-            foreach (var linea in new[] { new object[] { "ACOMPRA1", 2.0, 6.0 }, new object[] { "ACOMPRA2", 3.0, 2.5 } })
-            {
-                grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", (string)linea[0]));
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), linea[1]);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), linea[2]);
-            }
-            Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+            LineasDeCompra(frm);
+            Boton(frm, "sbtGrabar");
             return Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 4", idProveedor));
         }
 
         [Fact]
         public void Compra_ProveedorYDosLineas_SeGrabaConSuSerieYSusLineasDeEntrada()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idProveedor = IdCliente("PCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -280,26 +342,15 @@ namespace Garvefen.Tests
         [Fact]
         public void NotaDeCredito_DeUnaFactura_LlevaSuNumeroYSusLineas()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
                 var vistos = Responde(DialogResult.Yes);
                 var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
-                DosLineasYGraba(frm);
-                int idFactura = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
-                var abiertas = new List<Compra>();
-                menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
-                {
-                    var nueva = e.Control as Compra;
-                    if (nueva == null) return;
-                    typeof(Form).GetEvent("Load").RemoveEventHandler(nueva, Delegate.CreateDelegate(typeof(EventHandler), nueva, "Compra2_Load"));
-                    abiertas.Add(nueva);
-                };
-                Campo<Button>(frm, "btTransforma").PerformClick();
-                Application.DoEvents();
+                int idFactura = FacturaGrabada(frm, idCliente);
+                var abiertas = Transforma(menu, frm);
 
                 Assert.Contains("Confirmación: ¿Desea crear una devolución en venta de esta Venta?", vistos);
                 int idNota = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 5", idCliente));
@@ -326,16 +377,14 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_EditadaConOtraCantidad_GrabaSuNuevoTotal()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
                 var vistos = Responde(DialogResult.Yes);
                 var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
-                DosLineasYGraba(frm);
-                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
+                int idCompra = FacturaGrabada(frm, idCliente);
 
                 // 4 x 10.00 at VAT 15% (was 2) and 3 x 4.00 at 0%: total 46.00 + 12.00 = 58.00, on the same document.
                 Assert.Equal(58.0, EditaCantidadYGraba(menu, idCompra, 4.0), 2);
@@ -349,7 +398,7 @@ namespace Garvefen.Tests
         [Fact]
         public void NotaDeCredito_Editada_GrabaSuNuevoTotal()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -358,13 +407,7 @@ namespace Garvefen.Tests
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, idCliente);
                 DosLineasYGraba(frm);
-                menu.Controls.OfType<MdiClient>().Single().ControlAdded += (s, e) =>
-                {
-                    if (e.Control is Compra nueva)
-                        typeof(Form).GetEvent("Load").RemoveEventHandler(nueva, Delegate.CreateDelegate(typeof(EventHandler), nueva, "Compra2_Load"));
-                };
-                Campo<Button>(frm, "btTransforma").PerformClick();
-                Application.DoEvents();
+                Transforma(menu, frm);
                 int idNota = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 5", idCliente));
 
                 // 1 x 10.00 at VAT 15% (was 2) and 3 x 4.00 at 0%: 11.50 + 12.00.
@@ -377,7 +420,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_AnuladaYRestaurada()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idProveedor = IdCliente("PCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -385,7 +428,7 @@ namespace Garvefen.Tests
                 var vistos = Responde(DialogResult.Yes);
                 var frm = DetrasDeLaLicencia(menu, 4);
                 int idCompra = GrabaCompra(frm, idProveedor);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtBorrar");
+                Boton(frm, "sbtBorrar");
 
                 Assert.Contains(vistos, v => v.StartsWith("Confirmación: ¿Está seguro que desea anular Factura de compra"));
                 Assert.Equal("True:True", Convert.ToString(Escalar(
@@ -393,8 +436,7 @@ namespace Garvefen.Tests
                 Assert.True(Campo<Label>(frm, "lblAnulado").Visible);
 
                 var borrar = Campo<TelriZo.TelriZo>(frm, "barraDato1").sbtBorrar;
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(borrar, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) });
-                Application.DoEvents();
+                ClicDerecho(borrar);
                 Assert.Equal("False:False", Convert.ToString(Escalar(
                     "Select Cast(c.Borrar As varchar) + ':' + Cast(bool_or(d.Borrar) As varchar) From Compra c Join DetCompra d On d.idCompra = c.idCompra Where c.idCompra = @v0 Group By c.Borrar", idCompra)), ignoreCase: true);
                 Assert.False(Campo<Label>(frm, "lblAnulado").Visible);
@@ -406,7 +448,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_ConPagos_NoSeAnula()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idProveedor = IdCliente("PCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -415,7 +457,7 @@ namespace Garvefen.Tests
                 var frm = DetrasDeLaLicencia(menu, 4);
                 int idCompra = GrabaCompra(frm, idProveedor);
                 Escalar("Insert Into Pago (idCompra, Fecha, Pago, idFormaPago, Borrar) Values (@v0, getdate(), 10, 1, 0)", idCompra);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtBorrar");
+                Boton(frm, "sbtBorrar");
 
                 Assert.Contains("Información: No puede anular el documento: tiene pagos registrados. Anule primero sus pagos.", vistos);
                 Assert.Equal(false, Escalar("Select Borrar From Compra Where idCompra = @v0", idCompra));
@@ -426,16 +468,14 @@ namespace Garvefen.Tests
         [Fact]
         public void Factura_Imprimir_MuestraSuReporteYQuedaImpresa()
         {
-            int idCliente = Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA");
+            int idCliente = IdCliente("CCOMPRA");
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
                 Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
-                DosLineasYGraba(frm);
-                int idFactura = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 1", idCliente));
+                int idFactura = FacturaGrabada(frm, idCliente);
                 string visto = null;
                 var timer = new Timer { Interval = 50 };
                 relojes.Add(timer);
@@ -447,7 +487,7 @@ namespace Garvefen.Tests
                     rep.Close();
                 };
                 timer.Start();
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtImprimir");
+                Boton(frm, "sbtImprimir");
 
                 Assert.Equal("Factura.rpt {Compra.idCompra} = " + idFactura, visto);
                 Assert.Equal("True:Efectivo", Convert.ToString(Escalar("Select Cast(Impreso As varchar) + ':' + FormasDePago From Compra Where idCompra = @v0", idFactura)), ignoreCase: true);

@@ -18,7 +18,7 @@ namespace Garvefen.Tests
             string codigo = "D1" + DateTime.Now.Ticks % 100000000;
             Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, SerieFactura, idTipoRuc, idCredTribut, idFormaPago, idPlazo, idTipoPrecio, MaximoCredito, ContadoCred, Borrar) " +
                     "Select @v0, @v0, Ruc, 0, 0, 1, SerieFactura, idTipoRuc, idCredTribut, idFormaPago, idPlazo, idTipoPrecio, @v1, @v2, 0 From Cliente Where Codigo = 'CCOMPRA'", codigo, maximoCredito, contadoCred);
-            return Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            return IdCliente(codigo);
         }
 
         /// <summary>A document of the customer kept by the program (type, total, due date so many days from today).</summary>
@@ -47,9 +47,7 @@ namespace Garvefen.Tests
                 var vistos = Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, idCliente);
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Campo<Control>(frm, "btCliente"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) });
-                Application.DoEvents();
+                ClicDerecho(Campo<Control>(frm, "btCliente"));
 
                 Assert.Contains("Información de Saldos: Saldo por cobrar: 30.00\nSaldo por pagar: 20.00\n\nVencido: 30.00", vistos);
             }
@@ -82,21 +80,23 @@ namespace Garvefen.Tests
                 // The customer picked again (its limit is read when it is picked), and Grabar.
                 Escalar("Update Cliente Set MaximoCredito = 60 Where idCliente = @v0", idCliente);
                 typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<Control>(frm, "cmbCliente"), new object[] { EventArgs.Empty });
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Boton(frm, "sbtGrabar");
                 Assert.Equal(2, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
             }
             finally { menu.Dispose(); Escalar("Delete From Empresa.dbo.Seguridad Where Codigo = '511'"); }
         }
-            /// <summary>An item of its own, a copy of ACOMPRA1 (10.00, VAT 15%), with so many units in warehouse 1 (a purchase's line).</summary>
+            /// <summary>An item of its own, a copy of ACOMPRA1 (10.00, VAT 15%, ArticuloComo), with so many units in warehouse 1 (a purchase's line).</summary>
         static int ArticuloConSaldo(double unidades)
         {
-            string codigo = "D1" + DateTime.Now.Ticks % 100000000;
-            Escalar("Insert Into Articulo (Codigo, Articulo, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, Habilitado, Borrar, FechaIngreso) " +
-                    "Select @v0, 'Artículo ' + @v0, Precio1, idArticulo_Iva, Iva, TipoPromocion, idUnidad, 1, 0, getdate() From Articulo Where Codigo = 'ACOMPRA1'", codigo);
-            int idArticulo = Id("Select idArticulo From Articulo Where Codigo = @v0", codigo);
+            return ArticuloConSaldo("D1" + DateTime.Now.Ticks % 100000000, unidades);
+        }
+
+        static int ArticuloConSaldo(string codigo, double unidades)
+        {
+            int idArticulo = ArticuloComo(codigo, "ACOMPRA1");
             if (unidades > 0)
             {
-                int idCompra = DocumentoPrevio(4, Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA"), 0, 0);
+                int idCompra = DocumentoPrevio(4, IdCliente("PCOMPRA"), 0, 0);
                 Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Signo, Bodega, Borrar) Values (@v0, @v1, @v2, 6, 1, 1, 0)", idCompra, idArticulo, unidades);
             }
             return idArticulo;
@@ -125,9 +125,9 @@ namespace Garvefen.Tests
                 Assert.Contains("Información: No puede vender: 2.00 Saldo: 0.00 Articulo: " + articulo, vistos);
                 Assert.Equal(0, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
 
-                int idCompra = DocumentoPrevio(4, Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA"), 0, 0);
+                int idCompra = DocumentoPrevio(4, IdCliente("PCOMPRA"), 0, 0);
                 Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Signo, Bodega, Borrar) Values (@v0, @v1, 5, 6, 1, 1, 0)", idCompra, idSinSaldo);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Boton(frm, "sbtGrabar");
                 Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
             }
             finally { menu.Dispose(); Escalar("Update SeteoF Set SaldoPorBodega = 0"); }
@@ -146,7 +146,7 @@ namespace Garvefen.Tests
             int idProyecto = Id("Select idProyecto From Proyecto Where Nombre = 'Centro D1 ' + @v0", marca);
             Escalar("Insert Into SubProyecto (CodSubProyecto, idProyecto, Nombre, Visible) Values (@v0, @v1, 'Obra D1 ' + @v0, 1)", marca, idProyecto);
             int idSubProyecto = Id("Select idSubProyecto From SubProyecto Where Nombre = 'Obra D1 ' + @v0", marca);
-            Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('FTRPBP', 'Centro de costo por línea', 1)");
+            Enciende("FTRPBP");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -165,12 +165,8 @@ namespace Garvefen.Tests
                 };
                 timer.Start();
                 var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, Id("Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
-                var grv = Campo<GridView>(frm, "grvCompra");
-                grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCentroCostoBR"), "D1 " + marca);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colProyectoBR"), "Obra D1 " + marca.Substring(0, 6));
+                Cabecera(frm, IdCliente("CCOMPRA"));
+                var grv = Linea(frm, "colidArticulo", IdArticulo("ACOMPRA1"), "colCentroCostoBR", "D1 " + marca, "colProyectoBR", "Obra D1 " + marca.Substring(0, 6));
 
                 Assert.Empty(vistos);
                 Assert.Equal("Centro D1 " + marca + ":" + idProyecto, grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCentroCostoBR")) + ":" + grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidProyecto")));
@@ -178,9 +174,7 @@ namespace Garvefen.Tests
             }
             finally
             {
-                Escalar("Delete From SeteoG Where Codigo = 'FTRPBP'");
-                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
-                    if (Convert.ToString(r["Codigo"]) == "FTRPBP") r.Row["Activado"] = false;
+                Apaga("FTRPBP");
                 menu.Dispose();
             }
         }
@@ -193,7 +187,7 @@ namespace Garvefen.Tests
         {
             int idConDescuento = ArticuloConSaldo(0);
             Escalar("Update Articulo Set PorcDescuento1 = 4 Where idArticulo = @v0", idConDescuento);
-            Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('FARTDESC', 'Descuento por artículo', 1)");
+            Enciende("FARTDESC");
             Escalar("Update SeteoF Set LimiteDescuento = 5");
             int idCliente = ClienteNuevo(0, 1);
             var menu = new MenuGarvefen();
@@ -204,16 +198,14 @@ namespace Garvefen.Tests
                 var frm = DetrasDeLaLicencia(menu, 1);
                 Cabecera(frm, idCliente);
                 var grv = Campo<GridView>(frm, "grvCompra");
-                foreach (var idArticulo in new[] { idConDescuento, Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2") })
+                foreach (var idArticulo in new[] { idConDescuento, IdArticulo("ACOMPRA2") })
                 {
-                    grv.AddNewRow();
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), idArticulo);
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 2.0);
+                    Linea(frm, "colidArticulo", idArticulo, "colCantidad", 2.0);
                 }
                 Assert.Equal(4.0, Convert.ToDouble(grv.GetRowCellValue(0, Campo<GridColumn>(frm, "colDescuentoPorc"))));
                 grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colDescuentoPorc"), 8.0);
                 Assert.Contains("Seguridad: Descuento Supera el Limite de Descuento Permitido", vistos);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Boton(frm, "sbtGrabar");
 
                 Assert.Equal("4|0", Convert.ToString(Escalar(
                     "Select string_agg(Cast(d.DescuentoPorc As varchar), '|' Order By d.Precio Desc) From DetCompra d Join Compra c On c.idCompra = d.idCompra Where c.idCliente = @v0", idCliente)));
@@ -221,17 +213,13 @@ namespace Garvefen.Tests
             finally
             {
                 Escalar("Update SeteoF Set LimiteDescuento = 100");
-                Escalar("Delete From SeteoG Where Codigo = 'FARTDESC'");
-                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
-                    if (Convert.ToString(r["Codigo"]) == "FARTDESC") r.Row["Activado"] = false;
+                Apaga("FARTDESC");
                 menu.Dispose();
             }
         }
             static void SeteoGApagado(string codigo)
         {
-            Escalar("Delete From SeteoG Where Codigo = @v0", codigo);
-            foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
-                if (Convert.ToString(r["Codigo"]) == codigo) r.Row["Activado"] = false;
+            Apaga(codigo);
         }
 
         /// <summary>
@@ -242,17 +230,14 @@ namespace Garvefen.Tests
         public void Factura_ConAsientosGlobales_SeGrabaConSuAsiento()
         {
             int idCliente = ClienteNuevo(0, 1);
-            Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('AGLOBAL', 'Asientos en el servidor', 1)");
+            Enciende("AGLOBAL");
             var menu = new MenuGarvefen();
             menu.Show();
             try
             {
                 var vistos = Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
-                DosLineasYGraba(frm);
-
-                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                int idCompra = FacturaGrabada(frm, idCliente);
                 // The lines (debit:credit) of the entry the invoice keeps: receivable 35, sales 32, VAT 3.
                 Assert.Equal("35:0|0:32|0:3", Convert.ToString(Escalar(
                     "Select string_agg(Cast(d.Debe As varchar) + ':' + Cast(d.Haber As varchar), '|' Order By d.Debe Desc, d.Haber Desc) From Compra c Join AsientoDetalle d On d.idAsiento = c.idAsiento Where c.idCompra = @v0", idCompra)));
@@ -262,7 +247,7 @@ namespace Garvefen.Tests
                 Assert.Contains("Información: Asiento Generado con éxito.", vistos);
                 Assert.Equal(3, Convert.ToInt32(Escalar("Select Count(*) From Compra c Join AsientoDetalle d On d.idAsiento = c.idAsiento Where c.idCompra = @v0", idCompra)));
             }
-            finally { SeteoGApagado("AGLOBAL"); menu.Dispose(); }
+            finally { Apaga("AGLOBAL"); menu.Dispose(); }
         }
 
         /// <summary>
@@ -281,13 +266,9 @@ namespace Garvefen.Tests
             {
                 Responde();
                 var frm = DetrasDeLaLicencia(menu, 4);
-                Cabecera(frm, Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA"));
-                var grv = Campo<GridView>(frm, "grvCompra");
-                grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), idArticulo);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 2.0);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), 6.0);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Cabecera(frm, IdCliente("PCOMPRA"));
+                var grv = Linea(frm, "colidArticulo", idArticulo, "colCantidad", 2.0, "colPrecio", 6.0);
+                Boton(frm, "sbtGrabar");
 
                 Assert.Equal("6:9", Convert.ToString(Escalar("Select Cast(CostoUltimo As varchar) + ':' + Cast(Precio1 As varchar) From Articulo Where idArticulo = @v0", idArticulo)));
             }
@@ -301,7 +282,7 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_FleteDeOtraCompra_SeRepartePorSusLineas()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
+            int idProveedor = IdCliente("PCOMPRA");
             string numero = "D1" + DateTime.Now.Ticks % 100000000;
             var menu = new MenuGarvefen();
             menu.Show();
@@ -316,18 +297,12 @@ namespace Garvefen.Tests
                 var txt = Campo<Control>(frm, "txtFacturaAfectaCosto");
                 txt.Text = numero;
                 typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txt, new object[] { new System.ComponentModel.CancelEventArgs() });
-                var grv = Campo<GridView>(frm, "grvCompra");
-                grv.AddNewRow();
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidArticulo"), Id("Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"), 4.0);
-                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"), 2.5);
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                var grv = Linea(frm, "colidArticulo", IdArticulo("ACOMPRA2"), "colCantidad", 4.0, "colPrecio", 2.5);
+                Boton(frm, "sbtGrabar");
                 Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCompraCosto = @v0", idCompra)));
 
                 var compra = DetrasDeLaLicencia(menu, -idCompra);
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Campo<Control>(compra, "btFlete"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) });
-                Application.DoEvents();
+                ClicDerecho(Campo<Control>(compra, "btFlete"));
 
                 Assert.Contains("Información: Costos Repartidos.", vistos);
                 Assert.Equal("6.15:9.08|3.85:3.78", Convert.ToString(Escalar(
@@ -357,14 +332,13 @@ namespace Garvefen.Tests
                 Cabecera(frm, idCliente);
                 var txtBusca = Campo<Control>(frm, "txtBusca");
                 txtBusca.Text = "20" + codigo + "012500";
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtBusca, new object[] { new KeyPressEventArgs('\r') });
-                Application.DoEvents();
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Dispara(txtBusca, "OnKeyPress", new KeyPressEventArgs('\r'));
+                Boton(frm, "sbtGrabar");
 
                 Assert.Equal("1.25:Queso " + codigo, Convert.ToString(Escalar(
                     "Select Cast(d.Cantidad As varchar) + ':' + d.Notas From DetCompra d Join Compra c On c.idCompra = d.idCompra Where c.idCliente = @v0 And d.idArticulo = @v1", idCliente, idArticulo)));
             }
-            finally { SeteoGApagado("FTBALA"); menu.Dispose(); }
+            finally { Apaga("FTBALA"); menu.Dispose(); }
         }
             /// <summary>
         /// With sales bound to the user's assignment (SeteoG FPGACCV and FPACCB), a new invoice takes the cost centre and warehouse
@@ -378,7 +352,7 @@ namespace Garvefen.Tests
             int idProyecto = Id("Select idProyecto From Proyecto Where CentroCosto = @v0", marca);
             int idCliente = ClienteNuevo(0, 1);
             foreach (var codigo in new[] { "FPGACCV", "FPACCB" })
-                Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values (@v0, 'Asignación del usuario', 1)", codigo);
+                Enciende(codigo);
             var menu = new MenuGarvefen();
             menu.Show();
             Escalar("Insert Into ProyectoAsignacion (Usuario, idProyecto, Bodega, FechaIngreso) Values (@v0, @v1, 1, getdate())", MenuGarvefen.stUsuario, idProyecto);
@@ -396,8 +370,8 @@ namespace Garvefen.Tests
             finally
             {
                 Escalar("Delete From ProyectoAsignacion Where idProyecto = @v0", idProyecto);
-                SeteoGApagado("FPGACCV");
-                SeteoGApagado("FPACCB");
+                Apaga("FPGACCV");
+                Apaga("FPACCB");
                 menu.Dispose();
             }
         }
@@ -411,7 +385,7 @@ namespace Garvefen.Tests
             string codigo = "D1" + DateTime.Now.Ticks % 100000000;
             Escalar("Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, SerieFactura, AutorizaFactura, FechaCaducidad, ContadoCred, idFormaPago, idPlazo, idTipoPrecio, idTipoRuc, idCredTribut, RangoDesde, RangoHasta, Borrar) " +
                     "Select @v0, @v0, Ruc, 1, 0, 1, SerieFactura, AutorizaFactura, FechaCaducidad, ContadoCred, idFormaPago, idPlazo, idTipoPrecio, idTipoRuc, idCredTribut, 1, 100, 0 From Cliente Where Codigo = 'PCOMPRA'", codigo);
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", codigo);
+            int idProveedor = IdCliente(codigo);
             Escalar("Update SeteoF Set ExigeAutorizacion = 1");
             var menu = new MenuGarvefen();
             menu.Show();
@@ -430,7 +404,7 @@ namespace Garvefen.Tests
 
                 txtNumero.Focus();
                 txtNumero.EditValue = "50";
-                Boton(Campo<TelriZo.TelriZo>(frm, "barraDato1"), "sbtGrabar");
+                Boton(frm, "sbtGrabar");
                 Assert.Equal(1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idProveedor)));
             }
             finally { Escalar("Update SeteoF Set ExigeAutorizacion = 0"); menu.Dispose(); }
