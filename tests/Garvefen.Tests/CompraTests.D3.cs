@@ -16,13 +16,13 @@ namespace Garvefen.Tests
     public partial class CompraTests
     {
         /// <summary>A SeteoG switch turned on for the menu made next (and off again by Apaga), with its Valor.</summary>
-        static void Enciende(string codigo, double valor = 0)
+        internal static void Enciende(string codigo, double valor = 0)
         {
             Escalar("Delete From SeteoG Where Codigo = @v0", codigo);
             Escalar("Insert Into SeteoG (Codigo, Nombre, Activado, Valor) Values (@v0, @v0, 1, @v1)", codigo, valor);
         }
 
-        static void Apaga(string codigo)
+        internal static void Apaga(string codigo)
         {
             Escalar("Delete From SeteoG Where Codigo = @v0", codigo);
             if (MenuGarvefen.dvSeteog != null)

@@ -246,18 +246,7 @@ namespace Garvefen.Tests
             try
             {
                 var mensajes = new List<string>();
-                var frm = AbreDesdeMenu(menu, "Cuentas por Cobrar por Lotes", mensajes);
-                var bar = Campo<Control>(frm, "barraDato1");
-                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
-                mensajes.AddRange(Responde(() =>
-                {
-                    Escribe(frm, "cmbCliente", idCliente);
-                    Escribe(frm, "cmbBanco", pago[0]);
-                    Escribe(frm, "cmbFormaPago", pago[2]);
-                    Escribe(frm, "cmbCobrador", pago[3]);
-                }));
-                Responde(() => Escribe(frm, "cmbCuentaCorr", pago[1]));
-                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btFiltro").PerformClick()));
+                var frm = NuevoLote(menu, "Cuentas por Cobrar por Lotes", idCliente, pago, mensajes);
                 var grv = Campo<GridView>(frm, "grvPago");
                 var dgv = grv.GridControl.Controls.OfType<DataGridView>().First();
                 var vistos = new Dictionary<string, List<string>>();

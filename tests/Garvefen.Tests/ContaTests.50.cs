@@ -23,14 +23,8 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                Compra compra = null;
-                var mensajes = Responde(() =>
-                {
-                    compra = CompraTests.DetrasDeLaLicencia(menu, 1);
-                    CompraTests.Cabecera(compra, idCliente);
-                    CompraTests.DosLineasYGraba(compra);
-                }, DialogResult.OK);
-                int idCompra = Convert.ToInt32(Escalar("Facturacion", "Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                int idCompra = 0;
+                var mensajes = Responde(() => idCompra = CompraTests.FacturaGrabada(CompraTests.DetrasDeLaLicencia(menu, 1), idCliente), DialogResult.OK);
                 Assert.Equal("20|12", Convert.ToString(Escalar("Facturacion", "Select string_agg(Cast(SubTotal As varchar), '|' Order By SubTotal Desc) From DetCompra Where idCompra = @v0", idCompra)));
 
                 string errores = null;

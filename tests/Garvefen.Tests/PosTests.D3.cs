@@ -33,15 +33,7 @@ namespace Garvefen.Tests
                     // The ticket's sub-project, picked in its box.
                     Escribe(frm, "cmbSubProyecto", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = idSub);
                     Valida(frm, "cmbSubProyecto");
-                    var grv = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvCompra");
-                    foreach (var linea in new[] { new object[] { idArt1, 2.0 }, new object[] { idArt2, 3.0 } })
-                    {
-                        Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevo").PerformClick();
-                        grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colidArticulo"), linea[0]);
-                        grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCantidad"), linea[1]);
-                    }
-                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGrabarPos").PerformClick();
-                    Application.DoEvents();
+                    DosLineasYGrabaPos(frm, idArt1, idArt2);
                 });
                 int idCompra = Convert.ToInt32(Escalar("Facturacion", "Select Max(idCompra) From Compra Where idCliente = @v0 And idCompra > @v1", idCliente, antes));
 
@@ -72,8 +64,7 @@ namespace Garvefen.Tests
                 + "Select @v0, 'Precio con tarjeta', 10, 11.5, 0, idArticulo_Iva, idUnidad, 0, 1, 0 From Articulo Where Codigo = 'ACOMPRA2'", codigo);
             int idArt = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", codigo));
             int idTarjeta = Convert.ToInt32(Escalar("Facturacion", "Insert Into CompraFormaPago (FormaPago, Tarjeta, idPrecio, Borrar) Values ('Tarjeta', 1, 2, 0) Returning idFormaPago"));
-            Escalar("Facturacion", "Delete From SeteoG Where Codigo = 'PVCPT'");
-            Escalar("Facturacion", "Insert Into SeteoG (Codigo, Nombre, Activado) Values ('PVCPT', 'Precio con tarjeta', 1)");
+            CompraTests.Enciende("PVCPT");
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -84,9 +75,7 @@ namespace Garvefen.Tests
                     var frm = TicketNuevo(menu, idCliente);
                     var grv = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvCompra");
                     var colPrecio = Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colPrecio");
-                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevo").PerformClick();
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colidArticulo"), idArt);
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCantidad"), 2.0);
+                    LineaPos(frm, "colidArticulo", idArt, "colCantidad", 2.0);
                     // The buttons are on the Pago tab.
                     var pago = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "Pago");
                     ((DevExpress.XtraTab.XtraTabControl)pago.Parent).SelectedTabPage = pago;
@@ -104,9 +93,7 @@ namespace Garvefen.Tests
             }
             finally
             {
-                Escalar("Facturacion", "Delete From SeteoG Where Codigo = 'PVCPT'");
-                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
-                    if (Convert.ToString(r["Codigo"]) == "PVCPT") r.Row["Activado"] = false;
+                CompraTests.Apaga("PVCPT");
                 menu.Dispose();
                 Escalar("Facturacion", "Delete From CompraFormaPago Where idFormaPago = @v0", idTarjeta);
             }

@@ -332,6 +332,24 @@ namespace Garvefen.Tests
             return frm;
         }
 
+        // A new line of the ticket (its Nuevo), given its columns' values in turn (column, value, column, value...).
+        static void LineaPos(CompraPosN frm, params object[] valores)
+        {
+            var grv = Campo<GridView>(frm, "grvCompra");
+            Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevo").PerformClick();
+            for (int i = 0; i < valores.Length; i += 2)
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, (string)valores[i]), valores[i + 1]);
+        }
+
+        // The ticket's two lines (2 of idArt1, 3 of idArt2), and its Grabar.
+        static void DosLineasYGrabaPos(CompraPosN frm, int idArt1, int idArt2)
+        {
+            LineaPos(frm, "colidArticulo", idArt1, "colCantidad", 2.0);
+            LineaPos(frm, "colidArticulo", idArt2, "colCantidad", 3.0);
+            Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGrabarPos").PerformClick();
+            Application.DoEvents();
+        }
+
         // A new ticket (Nuevo) of the customer, picked in its box, which is left: leaving validates it (the customer's defaults are taken).
         static CompraPosN TicketNuevo(MenuGarvefen menu, int idCliente)
         {
@@ -361,15 +379,7 @@ namespace Garvefen.Tests
                     // The voucher kind (an invoice): leaving its box gives the ticket its tax support (SeteoG FCCCTL, FCCCTL12).
                     Escribe(frm, "cmbComprobante1", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = 15);
                     Valida(frm, "cmbComprobante1");
-                    var grv = Campo<GridView>(frm, "grvCompra");
-                    foreach (var linea in new[] { new object[] { idArt1, 2.0 }, new object[] { idArt2, 3.0 } })
-                    {
-                        Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevo").PerformClick();
-                        grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colidArticulo"), linea[0]);
-                        grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCantidad"), linea[1]);
-                    }
-                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGrabarPos").PerformClick();
-                    Application.DoEvents();
+                    DosLineasYGrabaPos(frm, idArt1, idArt2);
                 });
 
                 int idCompra = Convert.ToInt32(Escalar("Facturacion", "Select Max(idCompra) From Compra Where idCliente = @v0 And idCompra > @v1", idCliente, antes));
@@ -403,10 +413,7 @@ namespace Garvefen.Tests
                     Escribe(frm, "cmbComprobante1", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = 15);
                     Valida(frm, "cmbComprobante1");
                     // The code is typed on the line (in other case): the lookup finds its one item.
-                    var grv = Campo<GridView>(frm, "grvCompra");
-                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btNuevo").PerformClick();
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCodigo"), codigo.ToLower());
-                    grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCantidad"), 2.0);
+                    LineaPos(frm, "colCodigo", codigo.ToLower(), "colCantidad", 2.0);
                     Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGrabarPos").PerformClick();
                     Application.DoEvents();
                 });

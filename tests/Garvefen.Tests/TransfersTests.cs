@@ -141,7 +141,8 @@ namespace Garvefen.Tests
             int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
             // The company keeps serial numbers on transfers (SeteoG FTRVSR shows Series) and picks those that stay available once a
             // transfer is saved (SeteoG FTGSO, SeteoF VerRefNumero).
-            Escalar("Facturacion", "Insert Into SeteoG (Codigo, Nombre, Activado) Values ('FTRVSR', 'Transferencias: series', 1), ('FTGSO', 'Transferencias: seleccionar series', 1)");
+            Seteo("FTRVSR", true);
+            Seteo("FTGSO", true);
             object verRef = Escalar("Facturacion", "Select VerRefNumero From SeteoF");
             Escalar("Facturacion", "Update SeteoF Set VerRefNumero = 1");
             var menu = new MenuGarvefen();
@@ -177,19 +178,16 @@ namespace Garvefen.Tests
             finally
             {
                 menu.Close();
-                Escalar("Facturacion", "Delete From SeteoG Where Codigo In ('FTRVSR', 'FTGSO')");
-                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
-                    if (Convert.ToString(r["Codigo"]) == "FTRVSR" || Convert.ToString(r["Codigo"]) == "FTGSO") r.Row["Activado"] = false;
+                Seteo("FTRVSR", false);
+                Seteo("FTGSO", false);
                 Escalar("Facturacion", "Update SeteoF Set VerRefNumero = @v0", verRef);
             }
         }
         // A SeteoG setting turned on (activo) for a test, or off again, in the database and in the program's copy.
         static void Seteo(string codigo, bool activo)
         {
-            Escalar("Facturacion", activo ? "Insert Into SeteoG (Codigo, Nombre, Activado) Values (@v0, @v0, 1)" : "Delete From SeteoG Where Codigo = @v0", codigo);
-            if (!activo)
-                foreach (System.Data.DataRowView r in MenuGarvefen.dvSeteog)
-                    if (Convert.ToString(r["Codigo"]) == codigo) r.Row["Activado"] = false;
+            if (activo) CompraTests.Enciende(codigo);
+            else CompraTests.Apaga(codigo);
         }
 
         static object Transf(string stCampo, int idLinea)
