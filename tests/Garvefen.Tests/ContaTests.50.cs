@@ -27,19 +27,7 @@ namespace Garvefen.Tests
                 var mensajes = Responde(() => idCompra = CompraTests.FacturaGrabada(CompraTests.DetrasDeLaLicencia(menu, 1), idCliente), DialogResult.OK);
                 Assert.Equal("20|12", Convert.ToString(Escalar("Facturacion", "Select string_agg(Cast(SubTotal As varchar), '|' Order By SubTotal Desc) From DetCompra Where idCompra = @v0", idCompra)));
 
-                string errores = null;
-                var frm = EnDialogo<IngresoAT>(() => { using (var ing = new IngresoAT()) { ing.IdFactura = idCompra; ing.ShowDialog(menu); } }, f =>
-                {
-                    Escribe(f, "txtCodRet", "000124");
-                    Escribe(f, "txtSerieRet", "001001");
-                    Escribe(f, "cmbPorcIvaRet", 1);
-                    var grv = Campo<GridView>(f, "grvRenta");
-                    grv.AddNewRow();
-                    grv.SetRowCellValue(grv.FocusedRowHandle, "idRetRenta", 1);
-                    grv.SetRowCellValue(grv.FocusedRowHandle, "Base", 32.0);
-                    Campo<Button>(f, "btAceptar").PerformClick();
-                    errores = Errores(f);
-                }, mensajes);
+                var frm = RetencionIngresada(menu, idCompra, "000124", 32.0, mensajes, out string errores);
 
                 Assert.True(frm.DialogResult == DialogResult.OK, string.Join("\n", mensajes) + errores);
                 Assert.Equal(3.2, Convert.ToDouble(Escalar("Contabilidad", "Select d.Retenido From RetDetalle d Join Retencion r On r.idRetencion = d.idRetencion Where r.idCompra = @v0", idCompra)), 2);

@@ -100,6 +100,27 @@ namespace Garvefen.Tests
             return Convert.ToInt32(Escalar("Facturacion", "Select idCompra From Compra Where Numero = @v0", numero));
         }
 
+        // The received withholding of the invoice as the sales screen opens it (IngresoAT): its number, series 001001, VAT withheld
+        // at the first rate, one income-tax line on the base given, Aceptar; the dialog, and the errors its fields show.
+        static IngresoAT RetencionIngresada(MenuGarvefen menu, int idCompra, string codigo, double baseRenta, List<string> mensajes, out string errores)
+        {
+            string vistos = null;
+            var frm = EnDialogo<IngresoAT>(() => { using (var ing = new IngresoAT()) { ing.IdFactura = idCompra; ing.ShowDialog(menu); } }, f =>
+            {
+                Escribe(f, "txtCodRet", codigo);
+                Escribe(f, "txtSerieRet", "001001");
+                Escribe(f, "cmbPorcIvaRet", 1);
+                var grv = Campo<GridView>(f, "grvRenta");
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, "idRetRenta", 1);
+                grv.SetRowCellValue(grv.FocusedRowHandle, "Base", baseRenta);
+                Campo<Button>(f, "btAceptar").PerformClick();
+                vistos = Errores(f);
+            }, mensajes);
+            errores = vistos;
+            return frm;
+        }
+
         [Fact]
         public void IngresoAT_RetencionRecibidaDeUnaFacturaSeGraba()
         {
@@ -110,20 +131,8 @@ namespace Garvefen.Tests
             try
             {
                 var mensajes = new List<string>();
-                string errores = null;
                 // As the sales screen opens it once the invoice is saved.
-                var frm = EnDialogo<IngresoAT>(() => { using (var ing = new IngresoAT()) { ing.IdFactura = idCompra; ing.ShowDialog(menu); } }, f =>
-                {
-                    Escribe(f, "txtCodRet", "000123");
-                    Escribe(f, "txtSerieRet", "001001");
-                    Escribe(f, "cmbPorcIvaRet", 1);
-                    var grv = Campo<GridView>(f, "grvRenta");
-                    grv.AddNewRow();
-                    grv.SetRowCellValue(grv.FocusedRowHandle, "idRetRenta", 1);
-                    grv.SetRowCellValue(grv.FocusedRowHandle, "Base", 100.0);
-                    Campo<Button>(f, "btAceptar").PerformClick();
-                    errores = Errores(f);
-                }, mensajes);
+                var frm = RetencionIngresada(menu, idCompra, "000123", 100.0, mensajes, out string errores);
 
                 Assert.True(frm.DialogResult == DialogResult.OK, string.Join("\n", mensajes) + errores);
                 int idRetencion = Convert.ToInt32(Escalar("Contabilidad", "Select idRetencion From Retencion Where idCompra = @v0", idCompra));
