@@ -60,13 +60,11 @@ namespace Garvefen.Tests
         public void Factura_DosLineasTecleadasEnLaFilaNueva_SeGrabaConSuTotal()
         {
             int idCliente = IdCliente("CCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 DosLineasTecleadasYGraba(frm);
 
                 Assert.Empty(vistos);
@@ -93,8 +91,7 @@ namespace Garvefen.Tests
             int idCliente = IdCliente("CCOMPRA");
             int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente));
             int cambiosDeDireccion = 0;
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
@@ -147,20 +144,17 @@ namespace Garvefen.Tests
             Escalar("Insert Into ClienteDireccion (idCliente, Direccion, Autorizacion) Values (@v0, 'Norte', '1234567890')", idCliente);
             int idMatriz = Convert.ToInt32(Escalar("Select idClienteDireccion From ClienteDireccion Where idCliente = @v0 And Direccion = 'Matriz'", idCliente));
             int idNorte = Convert.ToInt32(Escalar("Select idClienteDireccion From ClienteDireccion Where idCliente = @v0 And Direccion = 'Norte'", idCliente));
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
-                var nueva = DetrasDeLaLicencia(menu, 1);
-                Cabecera(nueva, idCliente);
+                var nueva = Nueva(menu, 1, idCliente);
                 Direccion(nueva, idMatriz);
                 DosLineasYGraba(nueva);
                 int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
                 menu.Dispose();
                 Enciende("AG_FVPG");
-                menu = new MenuGarvefen();
-                menu.Show();
+                menu = MenuAbierto();
 
                 var frm = DetrasDeLaLicencia(menu, -idCompra);
                 Boton(frm, "sbtEditar");

@@ -19,13 +19,11 @@ namespace Garvefen.Tests
             int idCliente = IdCliente("CCOMPRA");
             // The company's certificate (and a document of its own), as S4Tests gives them.
             S4Tests.DocumentoElectronico(1, "001002" + (DateTime.Now.Ticks % 1000000000).ToString("000000000"), "");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 DosLineasYGraba(frm);
             }
             finally { menu.Dispose(); }

@@ -14,8 +14,7 @@ namespace Garvefen.Tests
         public void Compra_Copiada_EsUnaCompraConSusLineasYSeGrabaDeNuevo()
         {
             int idProveedor = IdCliente("PCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.Yes);

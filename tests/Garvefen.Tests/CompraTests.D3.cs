@@ -59,8 +59,7 @@ namespace Garvefen.Tests
         public void Factura_DocumentoElectronico_SoloParaElUsuarioRegistrado()
         {
             int idCliente = IdCliente("CCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Escalar("Delete From Contabilidad.dbo.UsuarioFE Where Nombre = @v0", MenuGarvefen.stUsuario);
@@ -109,8 +108,7 @@ namespace Garvefen.Tests
             int idArt = IdArticulo("ACOMPRA1");
             Escalar("Update SeteoF Set VerRefNumero = 1, SerieLinea = 1");
             Enciende("FSVCF");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
@@ -224,8 +222,7 @@ namespace Garvefen.Tests
             var vistos = Responde();
             int idCotizacion = CotizacionDeAgencia();
             Agencia();
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var frm = DetrasDeLaLicencia(menu, -idCotizacion);
@@ -279,8 +276,7 @@ namespace Garvefen.Tests
             var vistos = Responde();
             int idCotizacion = CotizacionDeAgencia();
             Agencia();
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var frm = DetrasDeLaLicencia(menu, -idCotizacion);
@@ -315,8 +311,7 @@ namespace Garvefen.Tests
         {
             int idProveedor = IdCliente("PCOMPRA");
             Enciende("DESPROV");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.Yes);
@@ -352,8 +347,7 @@ namespace Garvefen.Tests
             Responde(DialogResult.Yes);
             int idCotizacion = CotizacionDeAgencia();
             Agencia();
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var frm = DetrasDeLaLicencia(menu, -idCotizacion);
@@ -412,8 +406,7 @@ namespace Garvefen.Tests
             int idCliente = ClienteNuevo(50, 1);
             int idPedido = PedidoDe(idCliente);
             Enciende("FVPCred");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.No);
@@ -447,8 +440,7 @@ namespace Garvefen.Tests
             string nombre = "Revisión " + DateTime.Now.Ticks % 100000000;
             int idNom = Convert.ToInt32(Escalar("Insert Into R_Nomenclador (idTipo, Codigo, Nombre) Values (2, 'RV', @v0) Returning idR_Nomenclador", nombre));
             Enciende("RH_FCPCL");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
@@ -484,14 +476,12 @@ namespace Garvefen.Tests
             int idVencida = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, FechaVencimiento, Numero, idCliente, Total, Borrar) Values (1, getdate() - 40, getdate() - 10, 'VENCIDA', @v0, 50, 0) Returning idCompra", idCliente));
             Escalar("Insert Into Pago (idCompra, Pago, Borrar) Values (@v0, 20, 0)", idVencida);
             Enciende("AG_FVPG");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
                 var saldos = Cierra<TV_ControlSaldo>();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 DosLineasYGraba(frm);
 
                 Assert.Contains(vistos, v => v.Contains("El cliente tiene 1 facturas vencidas. No puede facturarle."));
@@ -527,8 +517,7 @@ namespace Garvefen.Tests
             object sriAntes = Escalar("Select idSriFormaPago From CompraFormaPago Where FormaPago = 'Efectivo'");
             Escalar("Update CompraFormaPago Set idSriFormaPago = Null Where FormaPago = 'Efectivo'");
             foreach (var s in new[] { "FVNGPMC", "FPCVSRI", "FVFNG1" }) Enciende(s);
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
@@ -574,13 +563,11 @@ namespace Garvefen.Tests
             int idCliente = ClienteNuevo(0, 1);
             int idPuntos = Convert.ToInt32(Escalar("Insert Into CompraFormaPago (FormaPago, Borrar) Values ('Puntos', 0) Returning idFormaPago"));
             Enciende("FCPPV", 5);
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 DosLineasYGraba(frm);
                 // 35.00 earns 7 points.
                 Assert.Equal(7.0, Convert.ToDouble(Escalar("Select NumPuntos From Cliente Where idCliente = @v0", idCliente)));
@@ -614,8 +601,7 @@ namespace Garvefen.Tests
             int idProyecto = Convert.ToInt32(Escalar("Insert Into Proyecto (CentroCosto, Nombre, Visible) Values (@v0, @v0, 1) Returning idProyecto", "P" + sufijo));
             Escalar("Insert Into SubProyecto (CodSubProyecto, idProyecto, Nombre, Visible) Values (@v0, @v1, @v0, 1)", "S" + sufijo, idProyecto);
             Enciende("FTRPBP");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
@@ -650,13 +636,11 @@ namespace Garvefen.Tests
             int idSub = Convert.ToInt32(Escalar("Insert Into SubProyecto (CodSubProyecto, idProyecto, Nombre, Visible) Values (@v0, @v1, @v0, 1) Returning idSubProyecto", "S" + sufijo, idProyecto));
             Enciende("FEDEXP");
             Escalar("Update SeteoF Set VerSubProyecto = 1");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 var grv = Linea(frm, "colidArticulo", IdArticulo("ACOMPRA2"));
                 grv.FocusedColumn = Campo<GridColumn>(frm, "colidSubProyecto");
                 grv.SetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colidSubProyecto"), idSub);
@@ -682,8 +666,7 @@ namespace Garvefen.Tests
         {
             Escalar("Update Contabilidad.dbo.Seteo Set SriCaduca = getdate() - 1");
             Enciende("FVVFCFS");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.No);
@@ -717,13 +700,11 @@ namespace Garvefen.Tests
             int idArt = ArticuloComo(codigo, "ACOMPRA1");
             Escalar("Update Articulo Set idUnidadR = @v1 Where idArticulo = @v0", idArt, idCaja);
             Escalar("Update SeteoF Set VerUnidad = 1");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 4);
-                Cabecera(frm, idProveedor);
+                var frm = Nueva(menu, 4, idProveedor);
                 var grv = Linea(frm, "colidArticulo", idArt, "colPrecio", 24.0, "colidUnidad", idCaja, "colUnidades", 3.0);
 
                 Assert.Equal(36.0, Convert.ToDouble(grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colCantidad"))), 4);
@@ -749,13 +730,11 @@ namespace Garvefen.Tests
             Escalar("Update Articulo Set Peso = 0.25 Where idArticulo = @v0", idArt);
             int idArt2 = IdArticulo("ACOMPRA2");
             Enciende("FCGPA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 DosLineasYGraba(frm, idArt, idArt2);
                 int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
 
@@ -778,8 +757,7 @@ namespace Garvefen.Tests
         public void Factura_ClienteConPermisoVencido_NoSeGrabaSuEdicion()
         {
             int idCliente = ClienteNuevo(0, 1);
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
@@ -788,8 +766,7 @@ namespace Garvefen.Tests
                 menu.Dispose();
                 Escalar("Update Cliente Set FechaCadPermiso = getdate() - 1 Where idCliente = @v0", idCliente);
                 Enciende("TV_VFECHA");
-                menu = new MenuGarvefen();
-                menu.Show();
+                menu = MenuAbierto();
 
                 // 4 x 10.00 at VAT 15% instead of 2: refused, the invoice keeps its 35.00.
                 Assert.Equal(35.0, EditaCantidadYGraba(menu, idCompra, 4.0), 2);
@@ -816,8 +793,7 @@ namespace Garvefen.Tests
             int idArt1 = IdArticulo("ACOMPRA1");
             int idArt2 = IdArticulo("ACOMPRA2");
             Escalar("Update SeteoF Set VerRefNumero = 1");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
@@ -852,8 +828,7 @@ namespace Garvefen.Tests
         {
             int idProveedor = IdCliente("PCOMPRA");
             Enciende("FVCPV");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
@@ -895,13 +870,11 @@ namespace Garvefen.Tests
             // A budget of 20.00 for the item this year.
             Escalar("Insert Into P_PresupuestoDetalle (idArticulo, Cantidad, PUnitario, PTotal, FechaIni, FechaFin) Values (@v0, 4, 5, 20, getdate() - 30, getdate() + 300)", idArt);
             Enciende("FCVERPRES");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.No);
-                var frm = DetrasDeLaLicencia(menu, 4);
-                Cabecera(frm, idProveedor);
+                var frm = Nueva(menu, 4, idProveedor);
                 var grv = Linea(frm, "colidArticulo", idArt, "colCantidad", 2.0, "colPrecio", 15.0);
                 Boton(frm, "sbtGrabar");
 
@@ -928,8 +901,7 @@ namespace Garvefen.Tests
             int caso = (int)(DateTime.Now.Ticks % 100000000);
             Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, Caso, Borrar) Values (4, getdate(), 'CASO-OCUPADO', @v0, 0)", caso);
             Enciende("FJVFALL");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
@@ -966,13 +938,11 @@ namespace Garvefen.Tests
             int idCliente = IdCliente("CCOMPRA");
             int idUnidad = Id("Select idUnidad From ArticuloUnidad Where Codigo = @v0", "UND");
             Enciende("FVBRINOBEX");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 var grv = Campo<GridView>(frm, "grvCompra");
                 Func<string, GridColumn> col = n => Campo<GridColumn>(frm, n);
                 grv.AddNewRow();
@@ -1004,8 +974,7 @@ namespace Garvefen.Tests
             string estacion = Convert.ToString(Escalar("Select host_name()"));
             Escalar("Update Contabilidad.dbo.Seteo Set SriSerie = '001001'");
             Escalar("Insert Into FacturaNumero (idTipoFactura, Estacion, Establecimiento, PuntoEmision) Values (1, @v0, '002', '007')", estacion);
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();

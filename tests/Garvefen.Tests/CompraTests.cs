@@ -82,6 +82,22 @@ namespace Garvefen.Tests
             return TrasLaLicencia(frm);
         }
 
+        /// <summary>The menu a test opens its screens in, shown.</summary>
+        static MenuGarvefen MenuAbierto()
+        {
+            var menu = new MenuGarvefen();
+            menu.Show();
+            return menu;
+        }
+
+        /// <summary>A new document of the type behind the licence check, its header filled for the customer (Cabecera).</summary>
+        static Compra Nueva(MenuGarvefen menu, int idTipoFactura, int idCliente)
+        {
+            var frm = DetrasDeLaLicencia(menu, idTipoFactura);
+            Cabecera(frm, idCliente);
+            return frm;
+        }
+
         /// <summary>The steps that the load (Compra2_Load) of a shown screen runs after the licence check, as DetrasDeLaLicencia runs them.</summary>
         static Compra TrasLaLicencia(Compra frm)
         {
@@ -225,13 +241,11 @@ namespace Garvefen.Tests
             int idArt1 = IdArticulo("ACOMPRA1");
             int idArt2 = IdArticulo("ACOMPRA2");
             int antes = Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente));
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 DosLineasYGraba(frm, idArt1, idArt2);
 
                 Assert.Equal(antes + 1, Convert.ToInt32(Escalar("Select Count(*) From Compra Where idCliente = @v0", idCliente)));
@@ -250,8 +264,7 @@ namespace Garvefen.Tests
         public void Factura_AbiertaPorSuId_MuestraSuClienteYSusLineas()
         {
             int idCliente = IdCliente("CCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
@@ -265,8 +278,7 @@ namespace Garvefen.Tests
                     if (i == 0) idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
                 }
                 menu.Dispose();
-                menu = new MenuGarvefen();
-                menu.Show();
+                menu = MenuAbierto();
 
                 var frm = DetrasDeLaLicencia(menu, -idCompra);
                 Assert.Equal(idCompra, Campo<DevExpress.XtraEditors.TextEdit>(frm, "txtIdCompra").EditValue);
@@ -284,13 +296,11 @@ namespace Garvefen.Tests
             // A user without the right to save at zero (the seeded level has every right: it is taken away meanwhile).
             const string stDerecho = "Update Empresa.dbo.Seguridad Set n_1 = @v0 Where Padre = '0403' And Nombre = 'GrabaCero'";
             Escalar(stDerecho, false);
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 Boton(frm, "sbtGrabar");
 
                 Assert.Equal("No puede grabar la transacción en Cero.", Campo<ErrorProvider>(frm, "errorProvider").GetError(Campo<Control>(frm, "txtTotal")));
@@ -319,8 +329,7 @@ namespace Garvefen.Tests
         public void Compra_ProveedorYDosLineas_SeGrabaConSuSerieYSusLineasDeEntrada()
         {
             int idProveedor = IdCliente("PCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
@@ -343,8 +352,7 @@ namespace Garvefen.Tests
         public void NotaDeCredito_DeUnaFactura_LlevaSuNumeroYSusLineas()
         {
             int idCliente = IdCliente("CCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.Yes);
@@ -378,8 +386,7 @@ namespace Garvefen.Tests
         public void Factura_EditadaConOtraCantidad_GrabaSuNuevoTotal()
         {
             int idCliente = IdCliente("CCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.Yes);
@@ -399,13 +406,11 @@ namespace Garvefen.Tests
         public void NotaDeCredito_Editada_GrabaSuNuevoTotal()
         {
             int idCliente = IdCliente("CCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde(DialogResult.Yes);
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 DosLineasYGraba(frm);
                 Transforma(menu, frm);
                 int idNota = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 5", idCliente));
@@ -421,8 +426,7 @@ namespace Garvefen.Tests
         public void Compra_AnuladaYRestaurada()
         {
             int idProveedor = IdCliente("PCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.Yes);
@@ -449,8 +453,7 @@ namespace Garvefen.Tests
         public void Compra_ConPagos_NoSeAnula()
         {
             int idProveedor = IdCliente("PCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.Yes);
@@ -469,8 +472,7 @@ namespace Garvefen.Tests
         public void Factura_Imprimir_MuestraSuReporteYQuedaImpresa()
         {
             int idCliente = IdCliente("CCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();

@@ -40,13 +40,11 @@ namespace Garvefen.Tests
             int idFactura = DocumentoPrevio(1, idCliente, 35, -10);
             Escalar("Insert Into Pago (idCompra, Fecha, Pago, idFormaPago, Borrar) Values (@v0, getdate(), 5, 1, 0)", idFactura);
             DocumentoPrevio(4, idCliente, 20, 30);
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 ClicDerecho(Campo<Control>(frm, "btCliente"));
 
                 Assert.Contains("Información de Saldos: Saldo por cobrar: 30.00\nSaldo por pagar: 20.00\n\nVencido: 30.00", vistos);
@@ -65,13 +63,11 @@ namespace Garvefen.Tests
             int idCliente = ClienteNuevo(50, 2);
             DocumentoPrevio(1, idCliente, 20, 30);
             Escalar(stDerecho);
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 DosLineasYGraba(frm);
 
                 Assert.Equal("Infringe Cupo de Crédito. Saldo: 55.00 Cupo Maximo: 50.00", Campo<ErrorProvider>(frm, "errorProvider").GetError(Campo<Control>(frm, "cmbCliente")));
@@ -113,13 +109,11 @@ namespace Garvefen.Tests
             int idSinSaldo = ArticuloConSaldo(0), idConSaldo = ArticuloConSaldo(10);
             string articulo = Convert.ToString(Escalar("Select Articulo From Articulo Where idArticulo = @v0", idSinSaldo));
             Escalar("Update SeteoF Set SaldoPorBodega = 1");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 DosLineasYGraba(frm, idSinSaldo, idConSaldo);
 
                 Assert.Contains("Información: No puede vender: 2.00 Saldo: 0.00 Articulo: " + articulo, vistos);
@@ -147,8 +141,7 @@ namespace Garvefen.Tests
             Escalar("Insert Into SubProyecto (CodSubProyecto, idProyecto, Nombre, Visible) Values (@v0, @v1, 'Obra D1 ' + @v0, 1)", marca, idProyecto);
             int idSubProyecto = Id("Select idSubProyecto From SubProyecto Where Nombre = 'Obra D1 ' + @v0", marca);
             Enciende("FTRPBP");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
@@ -164,8 +157,7 @@ namespace Garvefen.Tests
                     busca.Close();
                 };
                 timer.Start();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, IdCliente("CCOMPRA"));
+                var frm = Nueva(menu, 1, IdCliente("CCOMPRA"));
                 var grv = Linea(frm, "colidArticulo", IdArticulo("ACOMPRA1"), "colCentroCostoBR", "D1 " + marca, "colProyectoBR", "Obra D1 " + marca.Substring(0, 6));
 
                 Assert.Empty(vistos);
@@ -190,13 +182,11 @@ namespace Garvefen.Tests
             Enciende("FARTDESC");
             Escalar("Update SeteoF Set LimiteDescuento = 5");
             int idCliente = ClienteNuevo(0, 1);
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 var grv = Campo<GridView>(frm, "grvCompra");
                 foreach (var idArticulo in new[] { idConDescuento, IdArticulo("ACOMPRA2") })
                 {
@@ -231,8 +221,7 @@ namespace Garvefen.Tests
         {
             int idCliente = ClienteNuevo(0, 1);
             Enciende("AGLOBAL");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
@@ -260,13 +249,11 @@ namespace Garvefen.Tests
             int idArticulo = ArticuloConSaldo(0);
             Escalar("Update Articulo Set PorcGanancia1 = 50 Where idArticulo = @v0", idArticulo);
             Escalar("Update SeteoF Set ActualizarCosto = 1");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 4);
-                Cabecera(frm, IdCliente("PCOMPRA"));
+                var frm = Nueva(menu, 4, IdCliente("PCOMPRA"));
                 var grv = Linea(frm, "colidArticulo", idArticulo, "colCantidad", 2.0, "colPrecio", 6.0);
                 Boton(frm, "sbtGrabar");
 
@@ -284,8 +271,7 @@ namespace Garvefen.Tests
         {
             int idProveedor = IdCliente("PCOMPRA");
             string numero = "D1" + DateTime.Now.Ticks % 100000000;
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.Yes);
@@ -323,13 +309,11 @@ namespace Garvefen.Tests
             int idArticulo = Convert.ToInt32(Escalar("Select Max(idArticulo) From Articulo Where Codigo = @v0", codigo));
             int idCliente = ClienteNuevo(0, 1);
             Escalar("Insert Into SeteoG (Codigo, Nombre, Activado) Values ('FTBALA', '127.0.0.1', 1)");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 var txtBusca = Campo<Control>(frm, "txtBusca");
                 txtBusca.Text = "20" + codigo + "012500";
                 Dispara(txtBusca, "OnKeyPress", new KeyPressEventArgs('\r'));
@@ -353,14 +337,12 @@ namespace Garvefen.Tests
             int idCliente = ClienteNuevo(0, 1);
             foreach (var codigo in new[] { "FPGACCV", "FPACCB" })
                 Enciende(codigo);
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             Escalar("Insert Into ProyectoAsignacion (Usuario, idProyecto, Bodega, FechaIngreso) Values (@v0, @v1, 1, getdate())", MenuGarvefen.stUsuario, idProyecto);
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 1);
-                Cabecera(frm, idCliente);
+                var frm = Nueva(menu, 1, idCliente);
                 Assert.False(Campo<Control>(frm, "cmbProyecto").Enabled);
                 Assert.False(Campo<Control>(frm, "cmbBodega").Enabled);
                 DosLineasYGraba(frm);
@@ -387,13 +369,11 @@ namespace Garvefen.Tests
                     "Select @v0, @v0, Ruc, 1, 0, 1, SerieFactura, AutorizaFactura, FechaCaducidad, ContadoCred, idFormaPago, idPlazo, idTipoPrecio, idTipoRuc, idCredTribut, 1, 100, 0 From Cliente Where Codigo = 'PCOMPRA'", codigo);
             int idProveedor = IdCliente(codigo);
             Escalar("Update SeteoF Set ExigeAutorizacion = 1");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            var menu = MenuAbierto();
             try
             {
                 Responde();
-                var frm = DetrasDeLaLicencia(menu, 4);
-                Cabecera(frm, idProveedor);
+                var frm = Nueva(menu, 4, idProveedor);
                 var txtNumero = Campo<DevExpress.XtraEditors.TextEdit>(frm, "txtNumero");
                 txtNumero.Focus();
                 txtNumero.EditValue = "150";
