@@ -13,17 +13,15 @@ namespace Garvefen.Tests
         [Fact]
         public void Compra_Copiada_EsUnaCompraConSusLineasYSeGrabaDeNuevo()
         {
-            int idProveedor = Id("Select idCliente From Cliente Where Codigo = @v0", "PCOMPRA");
-            var menu = new MenuGarvefen();
-            menu.Show();
+            int idProveedor = IdCliente("PCOMPRA");
+            var menu = MenuAbierto();
             try
             {
                 var vistos = Responde(DialogResult.Yes);
                 var frm = DetrasDeLaLicencia(menu, 4);
                 int idCompra = GrabaCompra(frm, idProveedor);
                 var nuevo = Campo<TelriZo.TelriZo>(frm, "barraDato1").sbtNuevo;
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nuevo, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) });
-                Application.DoEvents();
+                ClicDerecho(nuevo);
 
                 Assert.Contains("Información: Copia de Factura Terminada.", vistos);
                 int idCopia = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idProveedor));
