@@ -537,3 +537,37 @@ BEGIN
   WHERE d.iddetcompra = p.iddetcompra AND p.porc > 0;
   PERFORM facturacion.facturatotal(p_idcompra);
 END $$;
+
+-- Exec CompraGeneraIngresoVenta idCompra (GeneraIngre, a credit note or a return, types 5 and 6, saved): the stock entry (Ingreso de
+-- bodega, type 9, lines coming in) of its items, at their cost, in their warehouse, linked to it through Compra.idCompraCosto;
+-- '' when made, else 'Aviso: ...' why not (a document not saved or voided, one without items, one whose entry was made before).
+CREATE OR REPLACE FUNCTION facturacion.comprageneraingresoventa(p_idcompra integer)
+RETURNS varchar LANGUAGE plpgsql AS $$
+DECLARE c record; v_numero varchar; v_id integer;
+BEGIN
+  SELECT * INTO c FROM facturacion.compra WHERE idcompra = p_idcompra;
+  IF c.idcompra IS NULL THEN RETURN 'Aviso: grabe el documento antes de generar su ingreso a bodega.'; END IF;
+  IF coalesce(c.borrar, false) THEN RETURN 'Aviso: el documento está anulado.'; END IF;
+  SELECT numero INTO v_numero FROM facturacion.compra
+  WHERE idcompracosto = p_idcompra AND idtipofactura = 9 AND NOT coalesce(borrar, false) ORDER BY idcompra LIMIT 1;
+  IF FOUND THEN RETURN 'Aviso: el ingreso a bodega ' || coalesce(v_numero, '') || ' de este documento ya fue generado.'; END IF;
+  IF NOT EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false) AND d.idarticulo IS NOT NULL) THEN
+    RETURN 'Aviso: el documento no tiene artículos que ingresar.';
+  END IF;
+  INSERT INTO facturacion.compra (idtipofactura, fecha, fechaingreso, numero, idcliente, nombre, bodega, idproyecto, idsubproyecto, notas,
+                                  idcompracosto, borrar, impreso)
+  VALUES (9, c.fecha, localtimestamp, facturacion.facturanumeroestacion(9), c.idcliente, c.nombre, c.bodega, c.idproyecto, c.idsubproyecto,
+          'Ingreso de ' || coalesce(c.numero, p_idcompra::varchar), p_idcompra, false, false)
+  RETURNING idcompra INTO v_id;
+  INSERT INTO facturacion.detcompra (idcompra, idarticulo, codigo, articulo, cantidad, precio, costopromedio, subtotal, impuesto, bodega, signo,
+                                     lotel, idproyecto, borrar)
+  SELECT v_id, d.idarticulo, d.codigo, d.articulo, d.cantidad, coalesce(a.costopromedio, 0), coalesce(a.costopromedio, 0),
+         round((coalesce(d.cantidad, 0) * coalesce(a.costopromedio, 0))::numeric, 2), 0, coalesce(nullif(d.bodega, 0), c.bodega), 1,
+         d.lotel, coalesce(d.idproyecto, c.idproyecto), false
+  FROM facturacion.detcompra d JOIN facturacion.articulo a ON a.idarticulo = d.idarticulo
+  WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false)
+  ORDER BY d.iddetcompra;
+  UPDATE facturacion.compra SET subtotal = t.s, subtotalexcento = t.s, total = t.s, iva = 0
+  FROM (SELECT coalesce(sum(subtotal), 0) AS s FROM facturacion.detcompra WHERE idcompra = v_id) t WHERE idcompra = v_id;
+  RETURN '';
+END $$;
