@@ -539,8 +539,9 @@ BEGIN
 END $$;
 
 -- Exec CompraGeneraIngresoVenta idCompra (GeneraIngre, a credit note or a return, types 5 and 6, saved): the stock entry (Ingreso de
--- bodega, type 9, lines coming in) of its items, at their cost, in their warehouse, linked to it through Compra.idCompraCosto;
--- '' when made, else 'Aviso: ...' why not (a document not saved or voided, one without items, one whose entry was made before).
+-- bodega, type 9, lines coming in) of its items whose lines moved no stock themselves (Signo 0), at their cost, in their warehouse,
+-- linked to it through Compra.idCompraCosto; '' when made, else 'Aviso: ...' why not (a document not saved or voided, one without
+-- such items, one whose entry was made before).
 CREATE OR REPLACE FUNCTION facturacion.comprageneraingresoventa(p_idcompra integer)
 RETURNS varchar LANGUAGE plpgsql AS $$
 DECLARE c record; v_numero varchar; v_id integer;
@@ -551,8 +552,9 @@ BEGIN
   SELECT numero INTO v_numero FROM facturacion.compra
   WHERE idcompracosto = p_idcompra AND idtipofactura = 9 AND NOT coalesce(borrar, false) ORDER BY idcompra LIMIT 1;
   IF FOUND THEN RETURN 'Aviso: el ingreso a bodega ' || coalesce(v_numero, '') || ' de este documento ya fue generado.'; END IF;
-  IF NOT EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false) AND d.idarticulo IS NOT NULL) THEN
-    RETURN 'Aviso: el documento no tiene artículos que ingresar.';
+  IF NOT EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false) AND d.idarticulo IS NOT NULL
+                 AND coalesce(d.signo, 0) = 0) THEN
+    RETURN 'Aviso: el documento no tiene artículos que ingresar (sus líneas ya movieron el inventario).';
   END IF;
   INSERT INTO facturacion.compra (idtipofactura, fecha, fechaingreso, numero, idcliente, nombre, bodega, idproyecto, idsubproyecto, notas,
                                   idcompracosto, borrar, impreso)
@@ -565,7 +567,7 @@ BEGIN
          round((coalesce(d.cantidad, 0) * coalesce(a.costopromedio, 0))::numeric, 2), 0, coalesce(nullif(d.bodega, 0), c.bodega), 1,
          d.lotel, coalesce(d.idproyecto, c.idproyecto), false
   FROM facturacion.detcompra d JOIN facturacion.articulo a ON a.idarticulo = d.idarticulo
-  WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false)
+  WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false) AND coalesce(d.signo, 0) = 0
   ORDER BY d.iddetcompra;
   UPDATE facturacion.compra SET subtotal = t.s, subtotalexcento = t.s, total = t.s, iva = 0
   FROM (SELECT coalesce(sum(subtotal), 0) AS s FROM facturacion.detcompra WHERE idcompra = v_id) t WHERE idcompra = v_id;

@@ -9,8 +9,9 @@ namespace Garvefen.Tests
     public partial class CompraTests
     {
         /// <summary>
-        /// A saved credit note opened by its id shows GeneraIngre on its header; pressed, it makes the stock entry (Ingreso de bodega,
-        /// type 9) of the note's lines, linked to it; pressed again, it says the entry was made and makes no other.
+        /// A saved credit note opened by its id shows GeneraIngre on its header; pressed, it enters nothing while its lines moved stock
+        /// themselves, else it makes the stock entry (Ingreso de bodega, type 9) of the note's lines, linked to it; pressed again, it says
+        /// the entry was made and makes no other.
         /// </summary>
         [Fact]
         public void NotaDeCredito_GeneraIngre_HaceSuIngresoDeBodegaUnaVez()
@@ -27,6 +28,13 @@ namespace Garvefen.Tests
                 var frm = DetrasDeLaLicencia(menu, -idNota);
                 var boton = Campo<SimpleButton>(frm, "btGeneraIngre");
                 Assert.Same(Campo<Control>(frm, "panelControl2"), boton.Parent);
+                // The seeded credit note brings its goods back itself (its lines' Signo 1): nothing to enter.
+                vistos.Clear();
+                boton.PerformClick();
+                Application.DoEvents();
+                Assert.Contains(vistos, v => v.StartsWith("Información: Aviso: el documento no tiene artículos que ingresar"));
+                // A note of a type that moves no stock (its lines' Signo 0).
+                Escalar("Update DetCompra Set Signo = 0 Where idCompra = @v0", idNota);
                 vistos.Clear();
                 boton.PerformClick();
                 Application.DoEvents();
