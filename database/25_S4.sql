@@ -204,7 +204,7 @@ BEGIN
 END $$;
 
 -- ===== Electronic documents (FactElectComprobanteLote and the Funcion e-invoicing members). Only the documents of
--- Compra (1 invoice, 2 credit note, 3 debit note, 6 purchase settlement) are kept in this database.
+-- Compra (1 invoice, 2 credit note, 3 debit note, 6 purchase settlement) and the withholdings (5, Retencion) are kept in this database.
 
 -- The SRI code of each document type (the two digits after the date in the access key).
 CREATE OR REPLACE FUNCTION facturacion.factelectcoddoc(p_tipo integer) RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
@@ -212,7 +212,7 @@ CREATE OR REPLACE FUNCTION facturacion.factelectcoddoc(p_tipo integer) RETURNS v
 $$;
 
 -- Exec FactElectNumero 1|2, id, tipo: the document's sequential (9 digits) or its series (establishment and point, 6 digits):
--- from a 15-digit number, else the settings' series and the number's digits.
+-- from a 15-digit number, else the settings' series and the number's digits; a withholding (5): its number (Codigo) and its series.
 CREATE OR REPLACE FUNCTION facturacion.factelectnumero(p_opcion integer, p_id integer, p_tipo integer) RETURNS varchar LANGUAGE sql STABLE AS $$
   SELECT CASE WHEN length(n) = 15 AND p_opcion = 1 THEN right(n, 9)
               WHEN length(n) = 15 THEN left(n, 6)
@@ -220,7 +220,11 @@ CREATE OR REPLACE FUNCTION facturacion.factelectnumero(p_opcion integer, p_id in
               ELSE coalesce((SELECT nullif(serielote, '') FROM contabilidad.seteodirectorios
                              ORDER BY idseteodirectorios = p_tipo DESC, idseteodirectorios LIMIT 1), '001001') END::varchar
   FROM facturacion.compra c, LATERAL (SELECT regexp_replace(coalesce(c.numero, ''), '[^0-9]', '', 'g') AS n) x
-  WHERE c.idcompra = p_id
+  WHERE c.idcompra = p_id AND p_tipo <> 5
+  UNION ALL
+  SELECT CASE WHEN p_opcion = 1 THEN lpad(right(regexp_replace(coalesce(r.codigo, ''), '[^0-9]', '', 'g'), 9), 9, '0')
+              ELSE lpad(left(regexp_replace(coalesce(r.serieret, ''), '[^0-9]', '', 'g'), 6), 6, '0') END::varchar
+  FROM contabilidad.retencion r WHERE r.idretencion = p_id AND p_tipo = 5
 $$;
 
 -- Exec FactElectClaveAcceso id, tipo: the 49-digit access key: date (ddmmyyyy), document code, RUC, environment, series,
@@ -230,6 +234,7 @@ DECLARE
   v_fecha timestamp; v_ruc varchar; v_amb integer; v_emi integer; v_clave varchar; v_suma integer := 0; v_peso integer := 2; v_dv integer;
 BEGIN
   SELECT fecha INTO v_fecha FROM facturacion.compra WHERE idcompra = p_id AND p_tipo IN (1, 2, 3, 6);
+  IF p_tipo = 5 THEN SELECT fecha INTO v_fecha FROM contabilidad.retencion WHERE idretencion = p_id; END IF;
   IF v_fecha IS NULL THEN RETURN 'Error: no existe el documento ' || p_id; END IF;
   SELECT regexp_replace(coalesce(ruc, ''), '[^0-9]', '', 'g') INTO v_ruc FROM contabilidad.seteo ORDER BY idseteo LIMIT 1;
   IF length(coalesce(v_ruc, '')) <> 13 THEN RETURN 'Error: el RUC de la empresa debe tener 13 dígitos'; END IF;

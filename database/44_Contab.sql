@@ -106,7 +106,7 @@ LANGUAGE sql STABLE AS $$
                v(n, idretiva, total, retenido)
         JOIN facturacion.retencioniva i ON i.idretiva = v.idretiva
         WHERE coalesce(v.retenido, 0) > 0)
-  SELECT l.codigo::varchar, l.codret::varchar, to_char(l.base, 'FM999999990.00')::varchar, to_char(l.porc, 'FM9990.##')::varchar,
+  SELECT l.codigo::varchar, l.codret::varchar, to_char(l.base, 'FM999999990.00')::varchar, trim_scale(l.porc::numeric)::varchar,
          to_char(l.valor, 'FM999999990.00')::varchar, '01'::varchar, regexp_replace(coalesce(r.numdoc, ''), '[^0-9]', '', 'g')::varchar,
          to_char(r.fechadoc, 'DD/MM/YYYY')::varchar
   FROM l CROSS JOIN r ORDER BY l.orden

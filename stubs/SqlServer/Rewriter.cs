@@ -176,7 +176,7 @@ namespace SqlServerStandIn
             if (st.Kind == "SELECT") t = SelectAssign(t, st);
             if (t[fi].Kind == Tk.Word && !SqlStarts.Contains(st.Kind))
                 return Exec(t.Skip(fi).Where(x => x.Kind != Tk.Ws).ToList(), declared, st);
-            st.Sql = Render(Transform(st.Kind == "UPDATE" ? UpdateFrom(t) : t), st, declared);
+            st.Sql = Render(Transform(st.Kind == "UPDATE" ? UpdateFrom(t) : st.Kind == "DELETE" ? DeleteFrom(t) : t), st, declared);
             return st;
         }
 
@@ -261,6 +261,49 @@ namespace SqlServerStandIn
                 r.Add(new Token(Tk.Punct, "(")); r.AddRange(where[i]); r.Add(new Token(Tk.Punct, ")")); r.Add(sp);
             }
             return r;
+        }
+
+        /// <summary>
+        /// T-SQL DELETE [FROM] x FROM t x [LEFT] JOIN u y ON cond [WHERE w] → DELETE FROM t WHERE ctid IN (SELECT x.ctid FROM t x
+        /// [LEFT] JOIN u y ON cond [WHERE w]): the rows of the target (a table or its alias in FROM) that the joined FROM picks go.
+        /// Statements whose target is not in FROM stay as they are.
+        /// </summary>
+        static List<Token> DeleteFrom(List<Token> t)
+        {
+            int iDel = t.FindIndex(x => x.Kind != Tk.Ws), i0 = Next(t, iDel);
+            if (i0 < t.Count && t[i0].Is("FROM")) i0 = Next(t, i0);
+            int depth = 0, iFrom = -1;
+            for (int i = i0; i < t.Count && iFrom < 0; i++)
+            {
+                if (t[i].IsP("(")) depth++;
+                else if (t[i].IsP(")")) depth--;
+                else if (depth == 0 && t[i].Is("FROM")) iFrom = i;
+            }
+            var target = iFrom < 0 ? new List<Token>() : t.GetRange(i0, iFrom - i0).Where(x => x.Kind != Tk.Ws).ToList();
+            if (target.Count != 1) return t;
+            string tgt = target[0].Text;
+            // The target in FROM: its alias after the table's (dotted) name, or the table itself after FROM, JOIN or ','.
+            depth = 0;
+            for (int i = iFrom + 1; i < t.Count; i++)
+            {
+                if (t[i].IsP("(")) depth++;
+                else if (t[i].IsP(")")) depth--;
+                if (depth != 0 || !(t[i].Kind is Tk.Word or Tk.QIdent) || !string.Equals(t[i].Text, tgt, StringComparison.OrdinalIgnoreCase)
+                    || Next(t, i) < t.Count && t[Next(t, i)].IsP(".")) continue;
+                int pv = Prev(t, i);
+                if (pv >= 0 && t[pv].Is("AS")) pv = Prev(t, pv);
+                int b = pv >= 0 && (t[pv].Kind is Tk.Word or Tk.QIdent) && !t[pv].Is("FROM") && !t[pv].Is("JOIN") ? pv : i, a = b;
+                while (Prev(t, a) >= 0 && t[Prev(t, a)].IsP(".") && Prev(t, Prev(t, a)) >= 0) a = Prev(t, Prev(t, a));
+                var sp = new Token(Tk.Ws, " ");
+                var r = new List<Token> { t[iDel], sp, new Token(Tk.Word, "FROM"), sp };
+                r.AddRange(t.GetRange(a, b - a + 1));
+                r.AddRange(new[] { sp, new Token(Tk.Word, "WHERE"), sp, new Token(Tk.Word, "ctid"), sp, new Token(Tk.Word, "IN"), sp,
+                    new Token(Tk.Punct, "("), new Token(Tk.Word, "SELECT"), sp, t[i], new Token(Tk.Punct, "."), new Token(Tk.Word, "ctid"), sp });
+                r.AddRange(t.GetRange(iFrom, t.Count - iFrom));
+                r.Add(new Token(Tk.Punct, ")"));
+                return r;
+            }
+            return t;
         }
 
         static Statement Exec(List<Token> rest, IDictionary<string, string> declared, Statement st)
