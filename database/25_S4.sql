@@ -251,6 +251,14 @@ BEGIN
   RETURN v_clave || CASE WHEN v_dv = 11 THEN 0 WHEN v_dv = 10 THEN 1 ELSE v_dv END::varchar;
 END $$;
 
+-- Exec FactElectClaveAcceso id (the document screens: on saving under SeteoG FEGCAAG, and their e-document button): the key of a
+-- document by its own type: an invoice (a debit note by its voucher 5), a credit note (type 5), a purchase settlement (type 4).
+CREATE OR REPLACE FUNCTION facturacion.factelectclaveacceso(p_id integer) RETURNS varchar LANGUAGE sql STABLE AS $$
+  SELECT coalesce((SELECT facturacion.factelectclaveacceso(p_id, CASE WHEN c.idtipofactura = 5 THEN 2 WHEN c.idtipofactura = 4 THEN 6
+                                                                     WHEN c.idcomprobante = 5 THEN 3 ELSE 1 END)
+                   FROM facturacion.compra c WHERE c.idcompra = p_id), 'Error: no existe el documento ' || p_id)
+$$;
+
 -- Exec FactElectDirectorios 'id', tipo: the settings the e-invoicing steps use, '|' separated: the generated, signed,
 -- authorized and not authorized folders, environment, issue type, reports folder, mail server, user, password, note,
 -- port, ssl, domain, sender, credentials, label, reason, number, series, XML version.

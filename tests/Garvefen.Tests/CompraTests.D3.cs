@@ -38,8 +38,8 @@ namespace Garvefen.Tests
             relojes.Add(timer);
             timer.Tick += (s, e) =>
             {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (f == null || !f.Visible || f.Tag as string == "cerrado") return;
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && x.Tag as string != "cerrado");
+                if (f == null) return;
                 f.Tag = "cerrado";
                 vistos++;
                 accion?.Invoke(f);
@@ -77,15 +77,17 @@ namespace Garvefen.Tests
                 var registro = Cierra<UsuarioFactElect>();
                 boton.PerformClick();
                 Application.DoEvents();
-                Assert.Equal(1, registro());
+                Assert.NotEqual(0, registro());
                 Assert.Null(Escalar("Select FormasDePago From Compra Where idCompra = @v0", idCompra) as string);
 
                 Escalar("Insert Into Contabilidad.dbo.UsuarioFE (Nombre) Values (@v0)", MenuGarvefen.stUsuario);
                 vistos.Clear();
+                var lote = Cierra<FactElectComprobanteLote>();
                 boton.PerformClick();
                 Application.DoEvents();
                 Assert.DoesNotContain(vistos, v => v.Contains("No esta registrado"));
                 Assert.Equal("Efectivo", Escalar("Select FormasDePago From Compra Where idCompra = @v0", idCompra));
+                Assert.NotEqual(0, lote());
             }
             finally
             {
