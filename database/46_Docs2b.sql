@@ -12,24 +12,15 @@ SELECT 5, 'Nota de Débito', '05' WHERE NOT EXISTS (SELECT 1 FROM facturacion.co
 -- document's Notas, its total without taxes), 2 infoAdicional; the other section is empty.
 CREATE OR REPLACE FUNCTION facturacion.factelectnotadebito(p_id integer, p_seccion integer)
 RETURNS TABLE ("Nombre" varchar, "Valor" varchar, "Tipo" integer) LANGUAGE plpgsql STABLE AS $$
-DECLARE c record; t record; v_sustento timestamp; v_num varchar;
+DECLARE c record; t record;
 BEGIN
-  SELECT co.*, cl.nombre AS cliente, cl.ruc AS rucc, cl.email AS emailc, s.direccion AS direccione
-  INTO c FROM facturacion.compra co LEFT JOIN facturacion.cliente cl ON cl.idcliente = co.idcliente
-  CROSS JOIN (SELECT direccion FROM contabilidad.seteo ORDER BY idseteo LIMIT 1) s WHERE co.idcompra = p_id;
-  v_num := regexp_replace(coalesce(c.comprobante, ''), '[^0-9]', '', 'g');
-  SELECT f.fecha INTO v_sustento FROM facturacion.compra f
-  WHERE regexp_replace(coalesce(f.numero, ''), '[^0-9]', '', 'g') = v_num AND f.idcliente = c.idcliente AND f.idcompra <> p_id
-  ORDER BY f.fecha DESC LIMIT 1;
+  SELECT co.*, cl.email AS emailc INTO c FROM facturacion.compra co LEFT JOIN facturacion.cliente cl ON cl.idcliente = co.idcliente
+  WHERE co.idcompra = p_id;
   IF p_seccion = 0 THEN
-    RETURN QUERY VALUES ('infoNotaDebito'::varchar, ''::varchar, 1), ('fechaEmision', to_char(c.fecha, 'DD/MM/YYYY'), 2),
-      ('dirEstablecimiento', coalesce(c.direccione, ''), 2),
-      ('tipoIdentificacionComprador', CASE length(coalesce(c.rucc, '')) WHEN 13 THEN '04' WHEN 10 THEN '05' ELSE '06' END, 2),
-      ('razonSocialComprador', coalesce(c.cliente, ''), 2), ('identificacionComprador', coalesce(c.rucc, ''), 2),
-      ('codDocModificado', '01', 2),
-      ('numDocModificado', CASE WHEN length(v_num) = 15 THEN left(v_num, 3) || '-' || substr(v_num, 4, 3) || '-' || right(v_num, 9) ELSE coalesce(c.comprobante, '') END, 2),
-      ('fechaEmisionDocSustento', to_char(coalesce(v_sustento, c.fecha), 'DD/MM/YYYY'), 2),
-      ('totalSinImpuestos', to_char(facturacion.comprasinimpuestos(p_id), 'FM999999990.00'), 2), ('impuestos', '', 1);
+    -- Its first rows as the credit note's (the date, the customer, the invoice it modifies, the total without taxes).
+    RETURN QUERY SELECT CASE WHEN n.nom = 'infoNotaCredito' THEN 'infoNotaDebito'::varchar ELSE n.nom END, n.val, n.tip
+      FROM facturacion.factelectnotacredito(p_id, 0) WITH ORDINALITY n(nom, val, tip, i) WHERE n.i <= 10 ORDER BY n.i;
+    RETURN QUERY VALUES ('impuestos'::varchar, ''::varchar, 1);
     FOR t IN SELECT b.* FROM (VALUES (coalesce(c.porciva, 0), coalesce(c.subtotaliva, 0) - coalesce(c.descuento, 0), coalesce(c.iva, 0)),
                                      (0, coalesce(c.subtotalexcento, 0) - coalesce(c.descuento0, 0), 0)) b(tarifa, base, valor)
              WHERE b.base <> 0 OR b.valor <> 0 LOOP
