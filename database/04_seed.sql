@@ -41,19 +41,22 @@ SELECT y, y + interval '1 year' - interval '1 second', y, y + interval '1 year' 
 FROM (SELECT date_trunc('year', now())::timestamp) d(y);
 
 -- The document types Compra handles (its CompraNumero row: name, sign of the stock they move, numbered automatically from
--- their counter, the SRI code of those the company issues, the head office and warehouse 1) beside the sales invoice, the
--- purchase and the credit note (28_Compra.sql), named as Compra's transformations name them, else as Variables.idFacturaTipo;
+-- their counter, the SRI code of those the company issues, the head office and warehouse 1, the report it prints on) beside
+-- the sales invoice, the purchase and the credit note (28_Compra.sql), named as Compra's transformations name them, else as Variables.idFacturaTipo;
 -- the Ventas/Compras menu lists those made in Compra (Visible), the quotation (3) opens from Órdenes de despacho. The user's
 -- entry right on each (Compra.Seguridades; the roles are among the rights above).
-INSERT INTO facturacion.compranumero (idtipofactura, nombre, abrev, codigo, automatico, numero, signo, visible, proyecto, bodega)
-SELECT v.id, v.nombre, v.abrev, v.codigo, true, 0, v.signo, v.id <> 3, 'MATRIZ', 1
-FROM (VALUES (2, 'Orden de compra', 'OC', NULL, 0), (3, 'Cotización', 'COT', NULL, 0), (6, 'Devolución de compra', 'DC', NULL, -1),
-             (8, 'Egreso de bodega', 'EB', NULL, -1), (9, 'Ingreso de bodega', 'IB', NULL, 1), (10, 'Apertura de caja', 'AC', NULL, -1),
-             (11, 'Reservación de venta', 'RV', NULL, 0), (12, 'Producción', 'PRO', NULL, 1), (13, 'Pedido de cliente', 'PC', NULL, 0),
-             (14, 'Pedido de proveedor', 'PP', NULL, 0), (26, 'Reservación', 'RES', NULL, 0), (27, 'Factura regional', 'FR', '01', -1),
-             (28, 'Compra regional', 'CR', NULL, 1), (36, 'Liquidación de compra', 'LC', '03', 1), (41, 'Orden de servicio', 'OS', NULL, 0),
-             (99, 'Liquidación legal', 'LL', NULL, 0), (100, 'Guía de remisión', 'GR', '06', 0), (101, 'Retención de venta', 'RTV', NULL, 0))
-     v(id, nombre, abrev, codigo, signo);
+INSERT INTO facturacion.compranumero (idtipofactura, nombre, abrev, codigo, automatico, numero, signo, visible, proyecto, bodega, nombrereporte)
+SELECT v.id, v.nombre, v.abrev, v.codigo, true, 0, v.signo, v.id <> 3, 'MATRIZ', 1, v.reporte
+FROM (VALUES (2, 'Orden de compra', 'OC', NULL, 0, 'OrdenCompra.rpt'), (3, 'Cotización', 'COT', NULL, 0, 'Cotizacion.rpt'),
+             (6, 'Devolución de compra', 'DC', NULL, -1, 'DevolucionCompra.rpt'), (8, 'Egreso de bodega', 'EB', NULL, -1, 'EgresoBodega.rpt'),
+             (9, 'Ingreso de bodega', 'IB', NULL, 1, 'IngresoBodega.rpt'), (10, 'Apertura de caja', 'AC', NULL, -1, 'AperturaCaja.rpt'),
+             (11, 'Reservación de venta', 'RV', NULL, 0, 'ReservacionVenta.rpt'), (12, 'Producción', 'PRO', NULL, 1, 'Produccion.rpt'),
+             (13, 'Pedido de cliente', 'PC', NULL, 0, 'PedidoCliente.rpt'), (14, 'Pedido de proveedor', 'PP', NULL, 0, 'PedidoProveedor.rpt'),
+             (26, 'Reservación', 'RES', NULL, 0, 'Reservacion.rpt'), (27, 'Factura regional', 'FR', '01', -1, 'FacturaRegional.rpt'),
+             (28, 'Compra regional', 'CR', NULL, 1, 'CompraRegional.rpt'), (36, 'Liquidación de compra', 'LC', '03', 1, 'LiquidacionCompra.rpt'),
+             (41, 'Orden de servicio', 'OS', NULL, 0, 'OrdenServicio.rpt'), (99, 'Liquidación legal', 'LL', NULL, 0, 'LiquidacionLegal.rpt'),
+             (100, 'Guía de remisión', 'GR', '06', 0, 'GuiaRemision.rpt'), (101, 'Retención de venta', 'RTV', NULL, 0, 'RetencionVenta.rpt'))
+     v(id, nombre, abrev, codigo, signo, reporte);
 SELECT setval(pg_get_serial_sequence('facturacion.compranumero', 'idtipofactura'), (SELECT max(idtipofactura) FROM facturacion.compranumero));
 INSERT INTO empresa.seguridad (codigo, padre, nombre, menu, tipo, n_1)
 SELECT v.codigo, '0', v.nombre, v.nombre, 1, true

@@ -131,13 +131,14 @@ BEGIN
 END $$;
 
 -- The SRI code of the company's own e-document a document is (NULL: none): its transaction type's CompraNumero.Codigo (a
--- document without type is an invoice); a purchase (type 4) is the supplier's document, the company's only as a purchase
--- settlement (voucher 3), as Compra gives a key to types 1, 5 and 4 with voucher 3.
+-- document without type is an invoice; one of them on voucher 5 is a debit note, 05); a purchase (type 4) is the supplier's document,
+-- the company's only as a purchase settlement (voucher 3), as Compra gives a key to types 1, 5 and 4 with voucher 3.
 CREATE OR REPLACE FUNCTION facturacion.factelectcodpropio(p_idtipofactura integer, p_idcomprobante integer) RETURNS varchar
 LANGUAGE sql STABLE AS $$
-  SELECT CASE WHEN p_idtipofactura IS NULL THEN '01'
-              WHEN p_idtipofactura = 4 THEN CASE WHEN p_idcomprobante = 3 THEN '03' END
-              ELSE (SELECT nullif(n.codigo, '') FROM facturacion.compranumero n WHERE n.idtipofactura = p_idtipofactura) END::varchar
+  SELECT CASE WHEN d = '01' AND p_idcomprobante = 5 THEN '05' ELSE d END::varchar
+  FROM (SELECT CASE WHEN p_idtipofactura IS NULL THEN '01'
+                    WHEN p_idtipofactura = 4 THEN CASE WHEN p_idcomprobante = 3 THEN '03' END
+                    ELSE (SELECT nullif(n.codigo, '') FROM facturacion.compranumero n WHERE n.idtipofactura = p_idtipofactura) END) x(d)
 $$;
 
 -- Exec FactElectLoteFacturaLee 7, onlyErrors, 'from', 'to', idSucursal, 0, idTipoFactura: the e-invoicing state of the
@@ -380,7 +381,8 @@ $$;
 
 -- Exec FactElectLoteFacturaLee step, onlyErrors, 'from', 'to', idSucursal, top, tipo, idSubProyecto, mail: the company's
 -- e-documents of the batch screen for a step (of the document type: FactElectCodPropio is its SRI code): 2 to sign, 3 to send,
--- 4 to authorize, 5 authorized, 6 to mail, else all (onlyErrors: those not yet authorized); newest first.
+-- 4 to authorize, 5 authorized, 6 to mail, else all (onlyErrors: those not yet authorized); newest first. A withholding (tipo 5)
+-- is the company's issued one (Retencion, IngresoEgreso 2), its idRetencion in the idCompra column, its key computed while none is kept.
 CREATE OR REPLACE FUNCTION facturacion.factelectlotefacturalee(p_paso integer, p_errores boolean, p_desde varchar, p_hasta varchar,
     p_idsucursal integer, p_top integer, p_tipo integer, p_idproyecto integer, p_correo boolean)
 RETURNS TABLE ("Seleccionar" boolean, "Imprimir" boolean, "idCompra" integer, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar,
@@ -388,9 +390,16 @@ RETURNS TABLE ("Seleccionar" boolean, "Imprimir" boolean, "idCompra" integer, "F
                "Generado" boolean, "Firmado" boolean, "Enviado" boolean, "Autorizado" boolean, "Mensaje" varchar) LANGUAGE sql STABLE AS $$
   SELECT true, true, c.idcompra, c.fecha, c.numero, cl.nombre, c.idcliente, cl.email, c.total, c.claveacceso, c.mensaje2,
          coalesce(c.fe_generado, false), coalesce(c.fe_firmado, false), coalesce(c.fe_enviado, false), coalesce(c.fe_recibido, false), c.mensaje1
-  FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
+  FROM (SELECT c.idcompra, c.fecha, c.numero, c.idcliente, c.total, c.claveacceso, c.mensaje2, c.fe_generado, c.fe_firmado, c.fe_enviado,
+               c.fe_recibido, c.fe_emailenviado, c.mensaje1, c.idsucursal, c.idsubproyecto, c.borrar
+        FROM facturacion.compra c
+        WHERE facturacion.factelectcodpropio(c.idtipofactura, c.idcomprobante) = facturacion.factelectcoddoc(CASE WHEN coalesce(p_tipo, 0) = 0 THEN 1 ELSE p_tipo END)
+        UNION ALL
+        SELECT r.idretencion, r.fecha, r.codigo, r.idcliente, r.total, coalesce(nullif(r.claveacceso, ''), facturacion.factelectclaveacceso(r.idretencion, 5)),
+               r.rutaxml, r.fe_generado, r.fe_firmado, r.fe_enviado, r.fe_recibido, r.fe_emailenviado, r.mensaje1, r.idsucursal, NULL, r.borrar
+        FROM contabilidad.retencion r WHERE p_tipo = 5 AND r.ingresoegreso = 2) c
+  LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
   WHERE coalesce(c.borrar, false) = false
-    AND facturacion.factelectcodpropio(c.idtipofactura, c.idcomprobante) = facturacion.factelectcoddoc(CASE WHEN coalesce(p_tipo, 0) = 0 THEN 1 ELSE p_tipo END)
     AND c.fecha >= to_date(p_desde, 'YYYYMMDD') AND c.fecha < to_date(p_hasta, 'YYYYMMDD') + 1
     AND (p_idsucursal = 0 OR c.idsucursal = p_idsucursal) AND (p_idproyecto = 0 OR c.idsubproyecto = p_idproyecto)
     AND (NOT p_errores OR NOT coalesce(c.fe_recibido, false))
@@ -420,7 +429,7 @@ LANGUAGE sql STABLE AS $$
   SELECT c.fe_numerolote, c.fe_fechalote, l."Seleccionar", l."Imprimir", l."idCompra", l."Fecha", l."Numero", l."Cliente", l."Total",
          l."ClaveAcceso", l."Xml_Ruta", l."Mensaje"
   FROM facturacion.factelectlotefacturalee(p_paso, p_errores, p_desde, p_hasta, p_idsucursal, p_top, p_tipo, p_idproyecto, false) l
-  JOIN facturacion.compra c ON c.idcompra = l."idCompra"
+  LEFT JOIN facturacion.compra c ON c.idcompra = l."idCompra" AND coalesce(p_tipo, 0) <> 5
   ORDER BY c.fe_numerolote, l."Fecha"
 $$;
 

@@ -1,7 +1,7 @@
 -- Collections and payments screens (BuscaPagos, CCajaGasto, G_CompraSaldo, ...): the procedures they EXEC, as PostgreSQL functions.
 
 -- Exec ClienteCargaNombre idTipoFactura[, ' and ...']: the names to pick for that kind of document; customers for the sales
--- kinds (1, 12, 99), suppliers for the purchase kinds (4, 11), everyone otherwise (Ambos are both); the optional text is a further
+-- kinds (1, 11, 12, 99), suppliers for the purchase kind (4), everyone otherwise (Ambos are both); the optional text is a further
 -- condition on Cliente that the screens build (the user's branches: " and idSucursal in (...)").
 DROP FUNCTION IF EXISTS facturacion.clientecarganombre(integer);
 DROP FUNCTION IF EXISTS facturacion.clientecarganombre(integer, varchar);
@@ -11,7 +11,7 @@ BEGIN
   RETURN QUERY EXECUTE
     'SELECT c.idcliente, c.nombre, c.codigo, c.ruc FROM facturacion.cliente c
      WHERE coalesce(c.borrar, false) = false
-       AND ($1 NOT IN (1, 12, 99, 4, 11) OR coalesce(c.ambos, false) OR coalesce(c.proveedor, false) = ($1 IN (4, 11))) '
+       AND ($1 NOT IN (1, 11, 12, 99, 4) OR coalesce(c.ambos, false) OR coalesce(c.proveedor, false) = ($1 = 4)) '
     || coalesce(p_filtro, '') || ' ORDER BY c.nombre' USING p_idtipofactura;
 END $$;
 

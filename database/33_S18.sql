@@ -358,11 +358,13 @@ RETURNS TABLE ("idComprobante" integer, "Comprobante" varchar, "Codigo" varchar,
   FROM facturacion.compracomprobante c ORDER BY c.comprobante
 $$;
 
--- Exec ClienteCargaCombos 'Credito': the tax support codes, with the voucher codes each goes with.
+-- Exec ClienteCargaCombos 'Credito': the tax support codes, with the voucher codes each goes with (none set: every voucher's).
 DROP FUNCTION IF EXISTS facturacion.clientecargacombos_credito();
 CREATE FUNCTION facturacion.clientecargacombos_credito()
 RETURNS TABLE ("idCredTributario" integer, "CredTributario" varchar, "Codigo" varchar, "Comprobante" varchar) LANGUAGE sql STABLE AS $$
-  SELECT c.idcredtributario, c.credtributario, c.codigo, c.comprobante FROM facturacion.compracredtribut c ORDER BY c.codigo
+  SELECT c.idcredtributario, c.credtributario, c.codigo,
+         coalesce(c.comprobante, (SELECT string_agg(k.codigo, ',') FROM facturacion.compracomprobante k), '')::varchar
+  FROM facturacion.compracredtribut c ORDER BY c.codigo
 $$;
 
 -- The item lookup of a document line (CompraPosN, Compra, CompraTransf, CompraPos): the code or name typed on the line is looked for

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    /// <summary>Issue 54 (b): a reservation's customers; a tax support kept under SeteoG FCCCTL (Compra behind the licence check).</summary>
+    public partial class CompraTests
+    {
+        /// <summary>A sales reservation (type 11) lists the customers in its Cliente box; the seeded customer is picked from it and saved.</summary>
+        [Fact]
+        public void Reservacion_ElClienteSeEligeDeSuListaYSeGraba()
+        {
+            int idCliente = IdCliente("CCOMPRA");
+            var menu = MenuAbierto();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 11);
+                var lista = (DataView)Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbCliente").Properties.DataSource;
+                Assert.Contains(idCliente, lista.Cast<DataRowView>().Select(r => Convert.ToInt32(r["idCliente"])));
+                Assert.DoesNotContain(IdCliente("PCOMPRA"), lista.Cast<DataRowView>().Select(r => Convert.ToInt32(r["idCliente"])));
+                Cabecera(frm, idCliente);
+                DosLineasYGraba(frm);
+
+                Assert.Equal("Cliente Compra", Convert.ToString(Escalar("Select Nombre From Compra Where idCompra = (Select Max(idCompra) From Compra Where idTipoFactura = 11 And idCliente = @v0)", idCliente)));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        /// <summary>
+        /// An invoice's tax support (01) stays picked in its list when its voucher box (the sales invoice, 15) is left under the
+        /// seeded FCCCTL, and the invoice is saved with it.
+        /// </summary>
+        [Fact]
+        public void Factura_ElSustentoSeQuedaAlDejarElComprobanteYSeGraba()
+        {
+            int idCliente = IdCliente("CCOMPRA");
+            int idSustento = Id("Select idCredTributario From CompraCredTribut Where Codigo = @v0", "01");
+            var menu = MenuAbierto();
+            try
+            {
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                var cmbComprobante = Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbComprobante1");
+                cmbComprobante.Focus();
+                cmbComprobante.EditValue = 15;
+                Campo<Control>(frm, "grdCompra").Focus();
+                typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cmbComprobante, new object[] { EventArgs.Empty });
+                var cmbCred = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbCredTribut");
+                Assert.True(cmbCred.ItemIndex >= 0 && idSustento.Equals(cmbCred.GetColumnValue("idCredTributario")), "the support left its list");
+                DosLineasYGraba(frm);
+
+                int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
+                Assert.True(idSustento.Equals(Escalar("Select idCredTributario From Compra Where idCompra = @v0 And idComprobante = 15", idCompra)), string.Join("\n", vistos));
+            }
+            finally { menu.Dispose(); }
+        }
+    }
+
+    /// <summary>Issue 54 (b): withholdings and debit notes in the e-document batch (Comprobantes Electrónicos).</summary>
+    public partial class ContaTests
+    {
+        // The ids the batch screen lists for the document kind (cmbDocumento) on the day, after Refrescar.
+        static List<int> S54bListados(Form lote, int tipo, DateTime dia)
+        {
+            Campo<DevExpress.XtraEditors.LookUpEdit>(lote, "cmbDocumento").EditValue = tipo;
+            var periodo = Campo<LibFecha.Periodo>(lote, "periodo1");
+            periodo.Desde = dia;
+            periodo.Hasta = dia;
+            Campo<Button>(lote, "btRefresca").PerformClick();
+            var grv = Campo<GridView>(lote, "grvLotes");
+            return Enumerable.Range(0, grv.DataRowCount).Select(i => Convert.ToInt32(grv.GetRowCellValue(i, "idCompra"))).ToList();
+        }
+
+        /// <summary>A purchase's saved withholding: its Factura Electronica opens the batch for withholdings, which lists it.</summary>
+        [Fact]
+        public void EgresoATNuevo_FacturaElectronica_ListaLaRetencionEnElLote()
+        {
+            string numero = Unico("RL");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Escalar("Contabilidad", "Insert Into UsuarioFE (Nombre) Values (@v0)", MenuGarvefen.stUsuario);
+                var mensajes = new List<string>();
+                int idRetencion;
+                var frm = RetencionDeUnaCompra(menu, numero, mensajes, out idRetencion, true);
+                Escalar("Facturacion", "Update Cliente Set EMail = 'proveedor@garvefen.ec' Where Codigo = @v0", numero);
+                DateTime dia = Convert.ToDateTime(Escalar("Contabilidad", "Select Fecha From Retencion Where idRetencion = @v0", idRetencion));
+                List<int> listados = null;
+                EnDialogo<FactElectComprobanteLote>(() => Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btFacturaElectronica").PerformClick(),
+                    f => listados = S54bListados(f, 5, dia), mensajes);
+
+                Assert.True(listados != null && listados.Contains(idRetencion), string.Join("\n", mensajes));
+            }
+            finally
+            {
+                Escalar("Contabilidad", "Delete From UsuarioFE Where Nombre = @v0", MenuGarvefen.stUsuario ?? "");
+                Cierra(menu);
+            }
+        }
+
+        /// <summary>An invoice on voucher 5 (a debit note): Contabilidad → Comprobantes Electrónicos lists it among debit notes, not among invoices.</summary>
+        [Fact]
+        public void ComprobantesElectronicos_NotaDeDebito_SeListaBajoSuTipo()
+        {
+            string numero = Unico("ND");
+            int idNota = Documento(numero, 1, false);
+            Escalar("Facturacion", "Update Compra Set idComprobante = 5 Where idCompra = @v0", idNota);
+            DateTime dia = Convert.ToDateTime(Escalar("Facturacion", "Select Fecha From Compra Where idCompra = @v0", idNota));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var lote = AbreDesdeMenu(menu, "Comprobantes Electrónicos", mensajes);
+
+                Assert.Contains(idNota, S54bListados(lote, 3, dia));
+                Assert.DoesNotContain(idNota, S54bListados(lote, 1, dia));
+            }
+            finally { Cierra(menu); }
+        }
+    }
+}
