@@ -382,7 +382,8 @@ $$;
 -- Exec FactElectLoteFacturaLee step, onlyErrors, 'from', 'to', idSucursal, top, tipo, idSubProyecto, mail: the company's
 -- e-documents of the batch screen for a step (of the document type: FactElectCodPropio is its SRI code): 2 to sign, 3 to send,
 -- 4 to authorize, 5 authorized, 6 to mail, else all (onlyErrors: those not yet authorized); newest first. A withholding (tipo 5)
--- is the company's issued one (Retencion, IngresoEgreso 2), its idRetencion in the idCompra column, its key computed while none is kept.
+-- is the company's issued one (Retencion, IngresoEgreso 2), its idRetencion in the idCompra column, its total the amount withheld,
+-- its key computed while none is kept.
 CREATE OR REPLACE FUNCTION facturacion.factelectlotefacturalee(p_paso integer, p_errores boolean, p_desde varchar, p_hasta varchar,
     p_idsucursal integer, p_top integer, p_tipo integer, p_idproyecto integer, p_correo boolean)
 RETURNS TABLE ("Seleccionar" boolean, "Imprimir" boolean, "idCompra" integer, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar,
@@ -395,7 +396,9 @@ RETURNS TABLE ("Seleccionar" boolean, "Imprimir" boolean, "idCompra" integer, "F
         FROM facturacion.compra c
         WHERE facturacion.factelectcodpropio(c.idtipofactura, c.idcomprobante) = facturacion.factelectcoddoc(CASE WHEN coalesce(p_tipo, 0) = 0 THEN 1 ELSE p_tipo END)
         UNION ALL
-        SELECT r.idretencion, r.fecha, r.codigo, r.idcliente, r.total, coalesce(nullif(r.claveacceso, ''), facturacion.factelectclaveacceso(r.idretencion, 5)),
+        SELECT r.idretencion, r.fecha, r.codigo, r.idcliente,
+               coalesce(r.ivaretenido, 0) + coalesce(r.ivaretenido1, 0) + coalesce(r.rentaretenida, 0) + coalesce(r.rentaretenida1, 0),
+               coalesce(nullif(r.claveacceso, ''), facturacion.factelectclaveacceso(r.idretencion, 5)),
                r.rutaxml, r.fe_generado, r.fe_firmado, r.fe_enviado, r.fe_recibido, r.fe_emailenviado, r.mensaje1, r.idsucursal, NULL, r.borrar
         FROM contabilidad.retencion r WHERE p_tipo = 5 AND r.ingresoegreso = 2) c
   LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
