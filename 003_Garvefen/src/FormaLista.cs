@@ -45,7 +45,7 @@ namespace Garvefen
         }
 
         /// <summary>Fills the grid with the rows of cmd on database stBaseDatos.</summary>
-        protected void Carga(string stBaseDatos, SqlCommand cmd)
+        public void Carga(string stBaseDatos, SqlCommand cmd)
         {
             stBase = stBaseDatos;
             using (var cn = new SqlConnection(new Funcion().AccesoBase(stBase)))
@@ -96,7 +96,7 @@ namespace Garvefen
         }
 
         /// <summary>The row the user is on (null when none).</summary>
-        protected DataRow Fila
+        public DataRow Fila
         {
             get
             {

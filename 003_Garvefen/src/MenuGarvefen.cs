@@ -115,6 +115,45 @@ namespace Garvefen
             clientes.DropDownItems.Add("Liquidación de servicios", null, (s, e) => Abre(new LiquidacionLM()));
             clientes.DropDownItems.Add("Órdenes de despacho", null, (s, e) => Abre(new T_OrdenDespacho()));
             clientes.DropDownItems.Add("Campañas", null, (s, e) => Abre(new BI_Campania()));
+            // The trip screens, on a trip picked from the stored ones (Viaje) and, for a booking's screens, one of its bookings
+            // (ViajeDetalle), each in a plain list; a pick cancelled opens nothing. A booking is held to the trip's free seats
+            // (its NroDisponibles, all its seats before any booking), an edited one to those and its own.
+            DataRow Elige(string stTitulo, string stSQL, object idViaje = null)
+            {
+                using (var f = new FormaLista(stTitulo))
+                {
+                    var cmd = new SqlCommand(stSQL);
+                    if (idViaje != null) cmd.Parameters.AddWithValue("@idViaje", idViaje);
+                    f.Carga(stDirFacturacion, cmd);
+                    return f.ShowDialog(this) == DialogResult.OK ? f.Fila : null;
+                }
+            }
+            const string stViajes = "Select idViaje, Nombre, FechaInicio, IsNull(TipoPrecio, 0) As TipoPrecio, Coalesce(NroDisponibles, NroPasajeros, 0) As NroDisponibles"
+                + " From Viaje Where IsNull(Borrar, 0) = 0 Order By FechaInicio Desc, Nombre";
+            const string stReservas = "Select d.idViajeDetalle, d.NroReserva, c.Nombre As Cliente, d.NroPasajeros From ViajeDetalle d"
+                + " Left Join Cliente c On c.idCliente = d.idCliente Where d.idViaje = @idViaje Order By d.idViajeDetalle";
+            clientes.DropDownItems.Add("Precios de viaje", null, (s, e) =>
+            {
+                DataRow v = Elige("Viajes", stViajes);
+                if (v != null) Abre(new V_Precio(Convert.ToInt32(v["TipoPrecio"]), Convert.ToInt32(v["idViaje"])));
+            });
+            clientes.DropDownItems.Add("Nueva reserva de viaje", null, (s, e) =>
+            {
+                DataRow v = Elige("Viajes", stViajes);
+                if (v != null) Abre(new ViajeDetalle(0, true, Convert.ToInt32(v["NroDisponibles"]), Convert.ToInt32(v["idViaje"])));
+            });
+            clientes.DropDownItems.Add("Reservas de viaje", null, (s, e) =>
+            {
+                DataRow v = Elige("Viajes", stViajes), d = v == null ? null : Elige("Reservas", stReservas, v["idViaje"]);
+                if (d != null)
+                    Abre(new ViajeDetalle(Convert.ToInt32(d["idViajeDetalle"]), false,
+                                          Convert.ToInt32(v["NroDisponibles"]) + Convert.ToInt32(d["NroPasajeros"]), Convert.ToInt32(v["idViaje"])));
+            });
+            clientes.DropDownItems.Add("Pasajeros de viaje", null, (s, e) =>
+            {
+                DataRow v = Elige("Viajes", stViajes), d = v == null ? null : Elige("Reservas", stReservas, v["idViaje"]);
+                if (d != null) Abre(new ViajePasajero(Convert.ToInt32(v["idViaje"]), Convert.ToInt32(d["idViajeDetalle"])));
+            });
             var ventas = new ToolStripMenuItem("&Ventas/Compras");
             this.menu.Items.Add(ventas);
             // One item per document type the database holds and shows (its CompraNumero row, Visible): Compra for that type.

@@ -319,10 +319,13 @@ namespace Garvefen.Tests
             string nombre = Unico("VJ");
             int idViaje = Convert.ToInt32(Escalar("Insert Into Viaje (Nombre, TipoPrecio) Values (@p0, 1) Select SCOPE_IDENTITY()", nombre));
             int idTipo = Convert.ToInt32(Escalar("Insert Into V_TipoHabitacion (Tipo, NroPersonas) Values (@p0, 2) Select SCOPE_IDENTITY()", "Doble " + nombre));
-            using (var frm = new V_Precio(1, idViaje))
+            using (var menu = new MenuGarvefen())
             {
-                frm.Show();
-                Application.DoEvents();
+                menu.Show();
+                var mensajes = new System.Collections.Generic.List<string>();
+                Form frm = null;
+                ContaTests.Elige53(() => frm = AbreDesdeMenu(menu, "Clientes", "Precios de viaje"), mensajes, nombre);
+                Assert.Empty(mensajes);
                 Assert.Equal("Precios del Viaje: " + nombre, frm.Text);
                 var grv = Campo<GridView>(frm, "grvPrecio");
                 int h = 0;

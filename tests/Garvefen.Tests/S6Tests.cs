@@ -523,25 +523,24 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                using (var frm = new ViajePasajero(idViaje, idDetalle))
-                {
-                    frm.Show();
-                    Application.DoEvents();
-                    Assert.Equal("Pasajeros del Viaje: " + viaje + " | Cliente: Ana", frm.Text);
-                    var grv = Campo<GridView>(frm, "grvPasajero");
-                    Assert.Equal(2, grv.DataRowCount);
-                    grv.FocusedRowHandle = 0;
-                    grv.SetRowCellValue(0, "idTipoHabitacion", idTipo);
-                    Assert.Equal(500.0, grv.GetRowCellValue(0, "Precio"));
-                    grv.SetRowCellValue(0, "Tasa", 20.0);
-                    Assert.Equal(520.0, grv.GetRowCellValue(0, "Total"));
-                    grv.FocusedRowHandle = 1;
-                    grv.SetRowCellValue(1, "idTipoHabitacion", idTipo);
-                    grv.SetRowCellValue(1, "Descuento", 600.0);
-                    Assert.Equal(0.0, Convert.ToDouble(grv.GetRowCellValue(1, "Total")));
-                    grv.FocusedRowHandle = 0;
-                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btAceptar").PerformClick();
-                }
+                var mensajes = new List<string>();
+                Form frm = null;
+                ContaTests.Elige53(() => frm = AbreDesdeMenu(menu, "Pasajeros de viaje"), mensajes, viaje, idDetalle.ToString());
+                Assert.Empty(mensajes);
+                Assert.Equal("Pasajeros del Viaje: " + viaje + " | Cliente: Ana", frm.Text);
+                var grv = Campo<GridView>(frm, "grvPasajero");
+                Assert.Equal(2, grv.DataRowCount);
+                grv.FocusedRowHandle = 0;
+                grv.SetRowCellValue(0, "idTipoHabitacion", idTipo);
+                Assert.Equal(500.0, grv.GetRowCellValue(0, "Precio"));
+                grv.SetRowCellValue(0, "Tasa", 20.0);
+                Assert.Equal(520.0, grv.GetRowCellValue(0, "Total"));
+                grv.FocusedRowHandle = 1;
+                grv.SetRowCellValue(1, "idTipoHabitacion", idTipo);
+                grv.SetRowCellValue(1, "Descuento", 600.0);
+                Assert.Equal(0.0, Convert.ToDouble(grv.GetRowCellValue(1, "Total")));
+                grv.FocusedRowHandle = 0;
+                Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btAceptar").PerformClick();
                 Assert.Equal(520.0, Escalar("Select Total From ViajeDetalle Where idViajeDetalle = @v0", idDetalle));
                 Assert.Equal(420.0, Escalar("Select Saldo From ViajeDetalle Where idViajeDetalle = @v0", idDetalle));
             }

@@ -76,6 +76,15 @@ namespace C1.Data
                     table.Columns[value.Key].DefaultValue = Convert.ChangeType(value.Value, table.Columns[value.Key].DataType, CultureInfo.InvariantCulture);
                 views[view.Name] = new C1TableView(table);
                 views[view.Name].SetKeyIncrement();
+                // Where no control is named whose BindingContext it uses (BindingContextCtrl, SyncAliases), a field the code writes
+                // into a row shows in the controls of the open forms that are bound to the row (mono's manager re-reads nothing).
+                string name = view.Name;
+                table.ExtendedProperties[C1DataRow.WrittenKey] = (Action<DataRow>)(row =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        foreach (string member in new[] { name, "_" + name })
+                            if (f.BindingContext.Contains(this, member)) Reread(f.BindingContext[this, member], row);
+                });
             }
             foreach (string[] r in def.Relations)
                 data.Relations.Add(r[0], data.Tables[r[1]].Columns[r[2]], data.Tables[r[3]].Columns[r[4]], false);
