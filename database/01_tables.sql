@@ -2133,7 +2133,7 @@ CREATE TABLE facturacion.compra (
   cif double precision,
   comprob1 varchar,
   comprobante varchar,
-  contado double precision,
+  contado double precision DEFAULT 0,
   contadocredito integer,
   conveniointernac boolean,
   credito double precision,

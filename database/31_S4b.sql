@@ -303,6 +303,9 @@ BEGIN
   FROM contabilidad.retencion r
   CROSS JOIN LATERAL (SELECT coalesce(r.ivaretenido, 0) + coalesce(r.ivaretenido1, 0) + coalesce(r.rentaretenida, 0) + coalesce(r.rentaretenida1, 0) AS valor) t
   WHERE r.idcompra = p_idcompra AND r.ingresoegreso = 2 AND t.valor > 0;
+  UPDATE facturacion.compra c SET saldo = coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
+                                                WHERE p.idcompra = c.idcompra AND coalesce(p.borrar, false) = false), 0)
+  WHERE c.idcompra = p_idcompra;
 END $$;
 
 -- ClienteCargaCombos 'Banco' and 'CuentaCorriente': the banks (their name as Nombre, the column Prov_PagoLotesCobrar shows) and the company's bank accounts.

@@ -14,6 +14,6 @@ BEGIN
   UPDATE facturacion.g_numeracion SET numero = coalesce(numero, 0) + 1 WHERE idnumeracion = p_idtipo
   RETURNING coalesce(codigo, '') || lpad(numero::varchar, 6, '0') INTO v_numero;
   IF v_numero IS NOT NULL THEN
-    UPDATE facturacion.g_seguimientocliente SET numero = v_numero, codigo = v_numero WHERE idseguimientocliente = p_id;
+    UPDATE facturacion.g_seguimientocliente SET codigo = v_numero WHERE idseguimientocliente = p_id;
   END IF;
 END $$;

@@ -154,6 +154,14 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
               ELSE '' END::varchar
 $$;
 
+-- Exec ArticuloDescPorc porcentaje, idTipoFactura, cantidad, precio, iva, 1 (FARTDESC): the line's discount, the percentage of
+-- its quantity times its price.
+CREATE OR REPLACE FUNCTION facturacion.articulodescporc(p_porcentaje double precision, p_idtipofactura integer, p_cantidad double precision,
+                                                        p_precio double precision, p_iva double precision, p_valor integer)
+RETURNS double precision LANGUAGE sql IMMUTABLE AS $$
+  SELECT coalesce(p_cantidad, 0) * coalesce(p_precio, 0) * coalesce(p_porcentaje, 0) / 100
+$$;
+
 -- Exec ArticuloDescPorcVial porcentaje, idTipoFactura, cantidad, idArticulo, iva: why the discount needs an authorization
 -- (it passes the item's own maximum, Articulo.VI_MaxDescuento, where set), or ''.
 CREATE OR REPLACE FUNCTION facturacion.articulodescporcvial(p_porcentaje double precision, p_idtipofactura integer, p_cantidad double precision,
