@@ -277,15 +277,20 @@ CREATE OR REPLACE FUNCTION facturacion.factelectdirectorios(p_id varchar, p_tipo
 $$;
 
 -- Exec FactElectVariables tipo, id: the document's data, '|' separated: idCompra, idGuia, idRetencion, idSucursal, branch code,
--- customer e-mail, certificate, number, date (yyyymmdd), voucher, idCliente, idTipoFactura, series, authorization.
+-- customer e-mail, certificate, number, date (yyyymmdd), voucher, idCliente, idTipoFactura, series, authorization; a withholding
+-- (tipo 5, id its idRetencion): its purchase, its own id, number (Codigo), the supplier withheld, the invoice withheld, its series.
 CREATE OR REPLACE FUNCTION facturacion.factelectvariables(p_tipo integer, p_id integer) RETURNS varchar LANGUAGE sql STABLE AS $$
-  SELECT concat_ws('|', c.idcompra, 0, 0, coalesce(c.idsucursal, 0), '', coalesce(cl.email, ''), coalesce(s.certificado, ''),
-                   coalesce(c.numero, ''), to_char(c.fecha, 'YYYYMMDD'), coalesce(c.comprobante, ''), coalesce(c.idcliente, 0),
-                   coalesce(c.idtipofactura, 0), coalesce(c.seriefactura, ''), coalesce(c.autfactura, ''))
-  FROM facturacion.compra c
+  SELECT concat_ws('|', coalesce(c.idcompra, 0), 0, coalesce(c.idretencion, 0), coalesce(c.idsucursal, 0), '', coalesce(cl.email, ''),
+                   coalesce(s.certificado, ''), coalesce(c.numero, ''), to_char(c.fecha, 'YYYYMMDD'), coalesce(c.comprobante, ''),
+                   coalesce(c.idcliente, 0), coalesce(c.idtipofactura, 0), coalesce(c.seriefactura, ''), coalesce(c.autfactura, ''))
+  FROM (SELECT c.idcompra, NULL::integer AS idretencion, c.idsucursal, c.numero, c.fecha, c.comprobante, c.idcliente, c.idtipofactura,
+               c.seriefactura, c.autfactura FROM facturacion.compra c WHERE c.idcompra = p_id AND p_tipo <> 5
+        UNION ALL
+        SELECT r.idcompra, r.idretencion, r.idsucursal, r.codigo, r.fecha, coalesce(f.numero, r.numfactura), coalesce(f.idcliente, r.idcliente),
+               0, r.serieret, r.autorizaret
+        FROM contabilidad.retencion r LEFT JOIN facturacion.compra f ON f.idcompra = r.idcompra WHERE r.idretencion = p_id AND p_tipo = 5) c
   LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
   CROSS JOIN (SELECT certificado FROM contabilidad.seteo ORDER BY idseteo LIMIT 1) s
-  WHERE c.idcompra = p_id
 $$;
 
 -- Exec FactElectInfTribut 2, tipo: the document's root element and the issuer, '|' separated (root, -, -, legal name,
@@ -301,16 +306,20 @@ CREATE OR REPLACE FUNCTION facturacion.factelectinftribut(p_opcion integer, p_ti
   FROM (SELECT * FROM contabilidad.seteo ORDER BY idseteo LIMIT 1) s
 $$;
 
--- Exec FactElectConsistencia tipo, id: why the document can't be issued electronically ('' when it can).
+-- Exec FactElectConsistencia tipo, id: why the document can't be issued electronically ('' when it can); a withholding (tipo 5,
+-- id its idRetencion) names the supplier withheld (its purchase's, else its own) and has no detail lines of its own.
 CREATE OR REPLACE FUNCTION facturacion.factelectconsistencia(p_tipo integer, p_id integer) RETURNS varchar LANGUAGE sql STABLE AS $$
-  SELECT CASE WHEN c.idcompra IS NULL THEN 'No existe el documento ' || p_id
+  SELECT CASE WHEN c.id IS NULL THEN 'No existe el documento ' || p_id
               WHEN cl.idcliente IS NULL THEN 'El documento no tiene cliente'
               WHEN coalesce(cl.ruc, '') = '' THEN 'El cliente ' || coalesce(cl.nombre, '') || ' no tiene RUC o cédula'
-              WHEN NOT EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = c.idcompra AND coalesce(d.borrar, false) = false)
+              WHEN p_tipo <> 5 AND NOT EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = c.id AND coalesce(d.borrar, false) = false)
                 THEN 'El documento no tiene detalle'
               ELSE '' END::varchar
   FROM (SELECT p_id AS id) x
-  LEFT JOIN facturacion.compra c ON c.idcompra = x.id
+  LEFT JOIN (SELECT c.idcompra AS id, c.idcliente FROM facturacion.compra c WHERE p_tipo <> 5
+             UNION ALL
+             SELECT r.idretencion, coalesce(f.idcliente, r.idcliente) FROM contabilidad.retencion r
+             LEFT JOIN facturacion.compra f ON f.idcompra = r.idcompra WHERE p_tipo = 5) c ON c.id = x.id
   LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
 $$;
 

@@ -122,6 +122,40 @@ RETURNS TABLE ("CorreoCliente" varchar, "Total" double precision) LANGUAGE sql S
   WHERE r.idretencion = p_idretencion
 $$;
 
+-- Exec FactElectRetencion idRetencion, section (0..2) (the e-document batch, Funcion.Retencion, and FimaElectronica): the
+-- withholding's XML after infoTributaria, as rows (name, value, kind) of FactElectFactura, from the rows above that EgresoATNuevo
+-- writes: 0 infoCompRetencion (contribuyenteEspecial only when it has a value), 1 impuestos, 2 infoAdicional.
+CREATE OR REPLACE FUNCTION facturacion.factelectretencion(p_id integer, p_seccion integer)
+RETURNS TABLE ("Nombre" varchar, "Valor" varchar, "Tipo" integer) LANGUAGE plpgsql STABLE AS $$
+DECLARE t record;
+BEGIN
+  IF p_seccion = 0 THEN
+    RETURN QUERY VALUES ('infoCompRetencion'::varchar, ''::varchar, 1);
+    RETURN QUERY SELECT v.n::varchar, v.v, 2 FROM facturacion.factelectfacturaretencion(p_id, 1) f
+      CROSS JOIN LATERAL (VALUES (1, 'fechaEmision', f."fechaEmision"), (2, 'dirEstablecimiento', f."dirEstablecimiento"),
+        (3, 'contribuyenteEspecial', f."contribuyenteEspecial"), (4, 'obligadoContabilidad', f."obligadoContabilidad"),
+        (5, 'tipoIdentificacionSujetoRetenido', f."tipoIdentificacionSujetoRetenido"), (6, 'razonSocialSujetoRetenido', f."razonSocialSujetoRetenido"),
+        (7, 'identificacionSujetoRetenido', f."identificacionSujetoRetenido"), (8, 'periodoFiscal', f."periodoFiscal")) v(i, n, v)
+      WHERE v.i <> 3 OR v.v <> '' ORDER BY v.i;
+    RETURN QUERY VALUES ('infoCompRetencion'::varchar, ''::varchar, 0);
+  ELSIF p_seccion = 1 THEN
+    RETURN QUERY VALUES ('impuestos'::varchar, ''::varchar, 1);
+    FOR t IN SELECT * FROM facturacion.factelectfacturaretencion(p_id) LOOP
+      RETURN QUERY VALUES ('impuesto'::varchar, ''::varchar, 1), ('codigo', t.codigo, 2), ('codigoRetencion', t."codigoRetencion", 2),
+        ('baseImponible', t."baseImponible", 2), ('porcentajeRetener', t."porcentajeRetener", 2), ('valorRetenido', t."valorRetenido", 2),
+        ('codDocSustento', t."codDocSustento", 2), ('numDocSustento', t."numDocSustento", 2),
+        ('fechaEmisionDocSustento', t."fechaEmisionDocSustento", 2), ('impuesto', '', 0);
+    END LOOP;
+    RETURN QUERY VALUES ('impuestos'::varchar, ''::varchar, 0);
+  ELSIF p_seccion = 2 THEN
+    RETURN QUERY VALUES ('infoAdicional'::varchar, ''::varchar, 1);
+    RETURN QUERY SELECT v.n::varchar, v.v::varchar, 3 FROM facturacion.factelectfacturaadicional(p_id) a
+      CROSS JOIN LATERAL (VALUES (1, '"CorreoCliente"', a."CorreoCliente"), (2, '"TotalRetenida"', to_char(a."Total", 'FM999999990.00'))) v(i, n, v)
+      WHERE v.v <> '' ORDER BY v.i;
+    RETURN QUERY VALUES ('infoAdicional'::varchar, ''::varchar, 0);
+  END IF;
+END $$;
+
 -- ===== Identity numbers (Verifica Anexo Transaccional: Cédula and Repara)
 
 -- The kinds of id the SRI takes besides the RUC (28_Compra.sql): the identity card and the passport.

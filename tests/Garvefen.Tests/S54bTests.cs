@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -80,11 +81,22 @@ namespace Garvefen.Tests
             return Enumerable.Range(0, grv.DataRowCount).Select(i => Convert.ToInt32(grv.GetRowCellValue(i, "idCompra"))).ToList();
         }
 
-        /// <summary>A purchase's saved withholding: its Factura Electronica opens the batch for withholdings, which lists it.</summary>
+        /// <summary>
+        /// A purchase's saved withholding: its Factura Electronica opens the batch for withholdings, which lists it; Todo
+        /// generates, signs and sends it, and the SRI stand-in authorizes it (FactElectRetencion's rows in its XML).
+        /// </summary>
         [Fact]
-        public void EgresoATNuevo_FacturaElectronica_ListaLaRetencionEnElLote()
+        public void EgresoATNuevo_FacturaElectronica_ListaYAutorizaLaRetencionEnElLote()
         {
             string numero = Unico("RL");
+            string dir = Path.Combine(Path.GetTempPath(), numero);
+            Escalar("Contabilidad", "Update SeteoDirectorios Set DirGenerado = @v0, DirFirmado = @v1, DirAutorizado = @v2 Where idSeteoDirectorios = 5",
+                Path.Combine(dir, "generados"), Path.Combine(dir, "firmados"), Path.Combine(dir, "autorizados"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, "firma.p12"), Convert.FromBase64String((string)typeof(S4Tests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
+            Escalar("Contabilidad", "Update Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001'",
+                Path.Combine(dir, "firma.p12"), Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")));
+            var sri = SriStandIn();
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -93,18 +105,33 @@ namespace Garvefen.Tests
                 var mensajes = new List<string>();
                 int idRetencion;
                 var frm = RetencionDeUnaCompra(menu, numero, mensajes, out idRetencion, true);
-                Escalar("Facturacion", "Update Cliente Set EMail = 'proveedor@garvefen.ec' Where Codigo = @v0", numero);
+                Escalar("Facturacion", "Update Cliente Set EMail = 'proveedor@garvefen.ec', Ruc = '0990011223001' Where Codigo = @v0", numero);
                 DateTime dia = Convert.ToDateTime(Escalar("Contabilidad", "Select Fecha From Retencion Where idRetencion = @v0", idRetencion));
                 List<int> listados = null;
-                EnDialogo<FactElectComprobanteLote>(() => Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btFacturaElectronica").PerformClick(),
-                    f => listados = S54bListados(f, 5, dia), mensajes);
+                EnDialogo<FactElectComprobanteLote>(() => Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btFacturaElectronica").PerformClick(), f =>
+                {
+                    listados = S54bListados(f, 5, dia);
+                    Campo<DevExpress.XtraEditors.SimpleButton>(f, "btTodo").PerformClick();
+                }, mensajes);
 
                 Assert.True(listados != null && listados.Contains(idRetencion), string.Join("\n", mensajes));
+                string clave = Convert.ToString(Escalar("Contabilidad", "Select ClaveAcceso From Retencion Where idRetencion = @v0", idRetencion));
+                Assert.True(true.Equals(Escalar("Contabilidad", "Select fe_recibido From Retencion Where idRetencion = @v0", idRetencion)),
+                    Escalar("Contabilidad", "Select Mensaje1 From Retencion Where idRetencion = @v0", idRetencion) + "\n" + string.Join("\n", mensajes));
+                Assert.Equal(Path.Combine(dir, "autorizados") + "\\" + clave + ".xml", Escalar("Contabilidad", "Select RutaXml From Retencion Where idRetencion = @v0", idRetencion));
+                var autorizado = new System.Xml.XmlDocument();
+                autorizado.LoadXml(Convert.ToString(Escalar("Contabilidad", "Select xml_Doc From Retencion Where idRetencion = @v0", idRetencion)));
+                var retencion = new System.Xml.XmlDocument();
+                retencion.LoadXml(autorizado.SelectSingleNode("//comprobante").InnerText);
+                Assert.Equal("07", retencion.SelectSingleNode("/comprobanteRetencion/infoTributaria/codDoc")?.InnerText);
+                Assert.Equal("0990011223001", retencion.SelectSingleNode("//infoCompRetencion/identificacionSujetoRetenido")?.InnerText);
+                Assert.NotNull(retencion.SelectSingleNode("//impuestos/impuesto[codigo='2']/valorRetenido"));
             }
             finally
             {
                 Escalar("Contabilidad", "Delete From UsuarioFE Where Nombre = @v0", MenuGarvefen.stUsuario ?? "");
                 Cierra(menu);
+                if (sri != null) sri.Kill();
             }
         }
 
