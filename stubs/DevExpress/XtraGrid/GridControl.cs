@@ -55,6 +55,7 @@ namespace DevExpress.XtraGrid
             newItemRow.Layout += (s, e) => PlaceFilterBoxes();
             newItemRow.Click += (s, e) => NewItemRow_Click(null);
             Grid.KeyDown += (s, e) => OnKeyDown(e);
+            Grid.KeyUp += (s, e) => OnKeyUp(e);
             Grid.EditingControlShowing += (s, e) =>
             {
                 e.Control.KeyDown -= Editor_KeyDown;
@@ -358,22 +359,29 @@ namespace DevExpress.XtraGrid
             {
                 return;
             }
+            // Each box stands above the DataGridView's column of the same place (two columns may show one field).
             var typed = filterRow.Controls.OfType<TextBox>().Where(b => b.Text != "").Select(b => new
             {
                 Field = (string)b.Tag,
                 Text = b.Text,
-                Style = Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.DataPropertyName == (string)b.Tag)?.InheritedStyle ?? Grid.DefaultCellStyle
+                Column = Grid.Columns[filterRow.Controls.IndexOf(b)]
             }).ToList();
             CompareOptions compare = view.Table.CaseSensitive ? CompareOptions.None : CompareOptions.IgnoreCase;
             RowPredicate.SetValue(view, typed.Count == 0 ? null : (System.Predicate<DataRow>)(row =>
-                typed.All(t => CultureInfo.CurrentCulture.CompareInfo.IsPrefix(Shown(row, t.Field, t.Style), t.Text, compare))));
+                typed.All(t => CultureInfo.CurrentCulture.CompareInfo.IsPrefix(Shown(row, t.Field, t.Column), t.Text, compare))));
         }
 
-        // A field of a row as its column shows it: under the column's format, else as the value's type converter writes it (as the
-        // DataGridView does).
-        private static string Shown(DataRow row, string field, DataGridViewCellStyle style)
+        // A field of a row as its column shows it: a lookup column's display text, else under the column's format, else as the
+        // value's type converter writes it (as the DataGridView does).
+        private static string Shown(DataRow row, string field, DataGridViewColumn column)
         {
             object value = row.HasVersion(DataRowVersion.Current) && row.Table.Columns.Contains(field) ? row[field, DataRowVersion.Current] : System.DBNull.Value;
+            string text = ((column.Tag as GridColumn)?.ColumnEdit as RepositoryItemLookUpEditBase)?.GetDisplayText(value);
+            if (text != null)
+            {
+                return text;
+            }
+            DataGridViewCellStyle style = column.InheritedStyle;
             System.IFormattable formattable = value as System.IFormattable;
             return formattable != null && style.Format != "" ? formattable.ToString(style.Format, style.FormatProvider)
                 : TypeDescriptor.GetConverter(value).ConvertToString(null, style.FormatProvider as CultureInfo ?? CultureInfo.CurrentCulture, value);

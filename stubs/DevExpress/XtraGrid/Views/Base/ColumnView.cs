@@ -274,6 +274,14 @@ namespace DevExpress.XtraGrid.Views.Base
             CurrencyManager cm = Manager;
             if (cm != null && rowHandle >= 0 && rowHandle < cm.Count)
             {
+                // The editor of a cell of the row closes first, its edit dropped (the row that takes its place does not get its value),
+                // and the grid keeps the keyboard, as when an edit ends.
+                DataGridView grid = GridControl.Grid;
+                if (grid.IsCurrentCellInEditMode && grid.CurrentCell.RowIndex == rowHandle)
+                {
+                    grid.CancelEdit();
+                    grid.Focus();
+                }
                 cm.RemoveAt(rowHandle);
             }
         }
