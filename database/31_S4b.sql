@@ -129,12 +129,14 @@ RETURNS TABLE ("Adicionales" varchar) LANGUAGE sql STABLE AS $$
 $$;
 
 -- Exec CompraClienteComprobante idCliente, idTipoFactura, 'number': the invoice of that customer that a credit note modifies;
--- '-' and its id when there is one, else the message.
+-- '-' and its id when there is one, else 'T' and the id of the transfer whose Código it is, else the message.
 CREATE OR REPLACE FUNCTION facturacion.compraclientecomprobante(p_idcliente integer, p_idtipofactura integer, p_comprobante varchar)
 RETURNS TABLE ("Resultado" varchar) LANGUAGE sql STABLE AS $$
   SELECT coalesce((SELECT '-' || c.idcompra FROM facturacion.compra c
                    WHERE c.idcliente = p_idcliente AND replace(c.numero, '-', '') = replace(trim(p_comprobante), '-', '')
                      AND coalesce(c.borrar, false) = false LIMIT 1),
+                  (SELECT 'T' || t.idcompratransf FROM facturacion.compratransf t
+                   WHERE t.codigo = nullif(trim(p_comprobante), '') AND coalesce(t.borrar, false) = false LIMIT 1),
                   'No existe la factura ' || coalesce(p_comprobante, '') || ' del cliente')::varchar
 $$;
 

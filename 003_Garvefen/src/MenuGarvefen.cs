@@ -107,6 +107,24 @@ namespace Garvefen
             clientes.DropDownItems.Add("&Importar datos con procedimiento", null, (s, e) => Abre(new ImprtarDatosProcedimiento()));
             clientes.DropDownItems.Add("Asignación de cuentas de pro&yectos", null, (s, e) => Abre(new L_Asignacion()));
             clientes.DropDownItems.Add("Busca contratos de l&otes", null, (s, e) => { using (var f = new L_BuscaContrato()) f.ShowDialog(this); });
+            // A lot contract's settlement on the contract picked in its search; a transport contract's extra costs and its
+            // discounts on the contract of the customer picked (ContratoTransporte). A pick cancelled opens nothing.
+            clientes.DropDownItems.Add("Finiquito de contrato de lotes", null, (s, e) =>
+            {
+                using (var f = new L_BuscaContrato())
+                    if (f.ShowDialog(this) == DialogResult.OK && int.TryParse(f.idBusca.Text, out int idContrato))
+                        Abre(new L_Finiquito(idContrato));
+            });
+            clientes.DropDownItems.Add("Costos adicionales de contrato de transporte", null, (s, e) =>
+            {
+                int idContrato = ContratoTransporte();
+                if (idContrato > 0) using (var f = new T_ContratoAdicional(idContrato)) f.ShowDialog(this);
+            });
+            clientes.DropDownItems.Add("Descuentos de contrato de transporte", null, (s, e) =>
+            {
+                int idContrato = ContratoTransporte();
+                if (idContrato > 0) using (var f = new T_ContratoDescuento(idContrato)) f.ShowDialog(this);
+            });
             clientes.DropDownItems.Add("Busca a&gencias", null, (s, e) => { using (var f = new BI_AgenciaBusca()) f.ShowDialog(this); });
             clientes.DropDownItems.Add("Formulario &Superintendencia", null, (s, e) => Abre(new FormularioSuper()));
             clientes.DropDownItems.Add("Reportes de &viajes", null, (s, e) => Abre(new RepViaje()));
@@ -124,6 +142,7 @@ namespace Garvefen
                 ventas.DropDownItems.Add(Convert.ToString(drTipo["Nombre"]), null, (s, e) => Abre(new Compra(idTipoFactura)));
             }
             ventas.DropDownItems.Add("P&unto de venta", null, (s, e) => Abre(new CompraPosN(1)));
+            ventas.DropDownItems.Add("&Transferencias", null, (s, e) => Abre(new CompraTransf(0)));
             ventas.DropDownItems.Add("&Plazos", null, (s, e) => { using (var f = new CompraPlazo()) f.ShowDialog(this); });
             ventas.DropDownItems.Add("Busca &Importación", null, (s, e) => { using (var f = new BuscaImportacionN()) f.ShowDialog(this); });
             ventas.DropDownItems.Add("&Empresas del inventario consolidado", null, (s, e) => { using (var f = new Mot_Empresas()) f.ShowDialog(this); });
@@ -230,6 +249,18 @@ namespace Garvefen
         {
             frm.MdiParent = this;
             frm.Show();
+        }
+
+        // A customer's transport contract (TSP_Contrato), picked as Órdenes de despacho picks it: the customer in the customer
+        // search, then its contract; 0 when a pick is cancelled.
+        private int ContratoTransporte()
+        {
+            using (var f = new BuscaClientes("", 1))
+            {
+                if (f.ShowDialog(this) != DialogResult.OK || f.idCliente <= 0) return 0;
+                using (var c = new T_OrdenesContrato(f.idCliente, 0))
+                    return c.ShowDialog(this) == DialogResult.OK ? c.id : 0;
+            }
         }
 
         private void cdsRegion_BeforeFill(object sender, C1.Data.FillEventArgs e)

@@ -270,12 +270,10 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                // Compra opens the transfer of a document as new CompraTransf(0, id); with no id it shows the last one (as on a company's
-                // database there is one; a fresh one holds none until another test saves one).
+                // Ventas/Compras → Transferencias shows the last transfer (as on a company's database there is one; a fresh one holds
+                // none until another test saves one).
                 Escalar("Facturacion", "Insert Into CompraTransf (Codigo, Fecha, Bodega, Bodega1, Borrar) Select @v0, getdate(), @v1, @v2, 0 Where Not Exists (Select 1 From CompraTransf)", codigo + "P", bOrigen, bDestino);
-                var frm = new CompraTransf(0, 0) { MdiParent = menu };
-                frm.Show();
-                Application.DoEvents();
+                var frm = AbreDesdeMenu(menu, "Transferencias");
                 var bar = Campo<Control>(frm, "barraDato1");
                 ((Button)bar.Controls["sbtNuevo"]).PerformClick();
                 frm.Activate();

@@ -26,10 +26,11 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                // As Compra opens the transfer of a document.
-                var frm = new CompraTransf(0, idTransf) { MdiParent = menu };
-                frm.Show();
-                Application.DoEvents();
+                // Opened from a document's voucher: the transfer's Código typed in an invoice's Comprobante and its button pressed.
+                var doc = CompraTests.DetrasDeLaLicencia(menu, 1);
+                Escribe(doc, "txtComprobante", c => c.Text = codigo);
+                Responde(DialogResult.OK, Campo<SimpleButton>(doc, "btComprobante").PerformClick);
+                var frm = Assert.IsType<CompraTransf>(menu.MdiChildren.Last());
                 var mensajes = Responde(DialogResult.OK, Campo<SimpleButton>(frm, "btSaldo1").PerformClick);
                 Assert.Equal(new[] { codigo + "\n" + codigo + ": 10.00\n" + codigo + "B: 4.00\nTotal: 14.00" }, mensajes);
             }

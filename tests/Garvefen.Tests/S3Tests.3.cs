@@ -24,7 +24,7 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
-        /// A settlement of 55 paid, 10% penalty, 29.50 given back and 20 passed to another contract, opened from its contract: A
+        /// A settlement of 55 paid, 10% penalty, 29.50 given back and 20 passed to another contract, opened on its contract from the menu: A
         /// writes the settlement's entry, and A again (answered Yes to its warning) writes it over; A2 the entry of what is given back.
         /// </summary>
         [Fact]
@@ -41,8 +41,7 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                var frm = new L_Finiquito(contrato) { MdiParent = menu };
-                Responde(DialogResult.OK, () => { frm.Show(); Application.DoEvents(); });
+                var frm = FiniquitoDesdeMenu53a(menu, contrato, new System.Collections.Generic.List<string>());
                 var m1 = Responde(DialogResult.Yes, () => Campo<Button>(frm, "btA").PerformClick());
                 object idAsiento = Escalar("Select idAsiento From L_Finiquito Where idFiniquito = @v0", finiquito);
                 Assert.Equal(new[] { "Asiento de Pago Generado" }, m1);
@@ -83,8 +82,7 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                var frm = new L_Finiquito(contrato) { MdiParent = menu };
-                Responde(DialogResult.OK, () => { frm.Show(); Application.DoEvents(); });
+                var frm = FiniquitoDesdeMenu53a(menu, contrato, new System.Collections.Generic.List<string>());
                 var mensajes = Responde(DialogResult.Yes, () => Campo<Button>(frm, "btA").PerformClick());
 
                 Assert.Equal(new[] { "Asigne la cuenta Penalizaciones en Asignación de cuentas." }, mensajes);

@@ -402,9 +402,8 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                // The lot contract screen opens the settlement of its contract.
-                var frm = new L_Finiquito(contrato) { MdiParent = menu };
-                var m1 = Responde(DialogResult.OK, () => { frm.Show(); Application.DoEvents(); });
+                var m1 = new List<string>();
+                var frm = FiniquitoDesdeMenu53a(menu, contrato, m1);
                 var m2 = Responde(DialogResult.OK, () => { Campo<Button>(frm, "btAceptar").PerformClick(); Application.DoEvents(); });
                 Assert.Empty(m1);
                 Assert.Empty(m2);

@@ -240,38 +240,71 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
         }
 
+        // Clientes → stItem as the program starts it (issue 53): a new customer, given the transport contract idContrato, picked in
+        // the customer search by its name, then that contract in the list of its contracts; en runs on the dialog the item opens.
+        void ContratoDesdeMenu53a<T>(MenuGarvefen menu, string stItem, int idContrato, Action<T> en) where T : Form
+        {
+            string nombre = Unico("Contratante ");
+            int idCliente = Convert.ToInt32(Escalar("Insert Into Cliente (Codigo, Nombre, Proveedor, Ambos, Borrar) Values (@v0, @v0, 0, 0, 0) Select Scope_Identity()", nombre));
+            Escalar("Update TSP_Contrato Set idCliente = @v0 Where idContrato = @v1", idCliente, idContrato);
+            var vistos = new List<Form>();
+            var timer = new Timer { Interval = 100 };
+            relojes.Add(timer);
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Modal && !vistos.Contains(x));
+                if (f == null) return;
+                vistos.Add(f);
+                if (f is BuscaClientes)
+                {
+                    Campo<DevExpress.XtraEditors.TextEdit>(f, "txtArticulo").Text = nombre;
+                    Campo<DevExpress.XtraEditors.SimpleButton>(f, "btBuscar").PerformClick();
+                }
+                else if (f is T_OrdenesContrato) Campo<DevExpress.XtraEditors.SimpleButton>(f, "btAceptar").PerformClick();
+                else if (f is T) en((T)f);
+            };
+            timer.Start();
+            Application.DoEvents();
+            menu.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
+                .First(i => i.Text.Replace("&", "") == stItem).PerformClick();
+            timer.Stop();
+        }
+
         [Fact]
         public void TContratoDescuento_GrabaLosValoresDelContratoYSumaLosPositivos()
         {
             string flete = Unico("Flete "), peaje = Unico("Peaje ");
             int idContrato = Convert.ToInt32(Escalar("Insert Into TSP_Contrato (Referencia) Values ('Prueba') Select Scope_Identity()"));
             Escalar("Insert Into TSP_ContratoDescuentos (Descripcion) Values (@v0), (@v1)", flete, peaje);
-            using (var frm = new T_ContratoDescuento(idContrato))
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
             {
-                frm.Show();
-                Application.DoEvents();
-                var grv = Campo<GridView>(frm, "grvDescuento");
-                grv.SetRowCellValue(Fila(grv, "Descuento", flete), "Valor", 12.5);
-                grv.SetRowCellValue(Fila(grv, "Descuento", peaje), "Valor", -3.0);
-                Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGenerar").PerformClick();
-                Assert.Equal(12.5, frm.total);
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
-            }
-            Assert.Equal(12.5, Escalar("Select Valor From TSP_ContratoDescuento Where idContrato = @v0 And Descuento = @v1", idContrato, flete));
-            Assert.Equal(-3.0, Escalar("Select Valor From TSP_ContratoDescuento Where idContrato = @v0 And Descuento = @v1", idContrato, peaje));
+                double total = 0;
+                ContratoDesdeMenu53a<T_ContratoDescuento>(menu, "Descuentos de contrato de transporte", idContrato, frm =>
+                {
+                    var grv = Campo<GridView>(frm, "grvDescuento");
+                    grv.SetRowCellValue(Fila(grv, "Descuento", flete), "Valor", 12.5);
+                    grv.SetRowCellValue(Fila(grv, "Descuento", peaje), "Valor", -3.0);
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGenerar").PerformClick();
+                    total = frm.total;
+                });
+                Assert.Equal(12.5, total);
+                Assert.Equal(12.5, Escalar("Select Valor From TSP_ContratoDescuento Where idContrato = @v0 And Descuento = @v1", idContrato, flete));
+                Assert.Equal(-3.0, Escalar("Select Valor From TSP_ContratoDescuento Where idContrato = @v0 And Descuento = @v1", idContrato, peaje));
 
-            // A second save updates the rows it saved the first time.
-            object guardadas = Escalar("Select count(*) From TSP_ContratoDesc Where idContrato = @v0", idContrato);
-            using (var frm = new T_ContratoDescuento(idContrato))
-            {
-                frm.Show();
-                Application.DoEvents();
-                var grv = Campo<GridView>(frm, "grvDescuento");
-                grv.SetRowCellValue(Fila(grv, "Descuento", flete), "Valor", 20.0);
-                Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGenerar").PerformClick();
+                // A second save updates the rows it saved the first time.
+                object guardadas = Escalar("Select count(*) From TSP_ContratoDesc Where idContrato = @v0", idContrato);
+                ContratoDesdeMenu53a<T_ContratoDescuento>(menu, "Descuentos de contrato de transporte", idContrato, frm =>
+                {
+                    var grv = Campo<GridView>(frm, "grvDescuento");
+                    grv.SetRowCellValue(Fila(grv, "Descuento", flete), "Valor", 20.0);
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGenerar").PerformClick();
+                });
+                Assert.Equal(20.0, Escalar("Select Valor From TSP_ContratoDescuento Where idContrato = @v0 And Descuento = @v1", idContrato, flete));
+                Assert.Equal(guardadas, Escalar("Select count(*) From TSP_ContratoDesc Where idContrato = @v0", idContrato));
             }
-            Assert.Equal(20.0, Escalar("Select Valor From TSP_ContratoDescuento Where idContrato = @v0 And Descuento = @v1", idContrato, flete));
-            Assert.Equal(guardadas, Escalar("Select count(*) From TSP_ContratoDesc Where idContrato = @v0", idContrato));
+            finally { menu.Dispose(); }
         }
         [Fact]
         public void LAsignacion_EditaYGrabaLaCuentaDeCompraDelProyecto()
@@ -684,18 +717,17 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                using (var frm = new T_ContratoAdicional(idContrato))
+                object totalAlAbrir = null;
+                ContratoDesdeMenu53a<T_ContratoAdicional>(menu, "Costos adicionales de contrato de transporte", idContrato, frm =>
                 {
-                    frm.Show();
-                    Application.DoEvents();
-                    Assert.Equal(40.0, Convert.ToDouble(Campo<DevExpress.XtraEditors.SpinEdit>(frm, "txtTotal").EditValue));
+                    totalAlAbrir = Campo<DevExpress.XtraEditors.SpinEdit>(frm, "txtTotal").EditValue;
                     var grv = Campo<GridView>(frm, "grVContrato");
                     int h = Fila(grv, "Detalle", escolta);
                     grv.SetRowCellValue(h, "IncluyeContrato", true);
                     grv.SetRowCellValue(h, "CostoServicio", 30.0);
                     Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGenerar").PerformClick();
-                    Assert.Equal(DialogResult.OK, frm.DialogResult);
-                }
+                });
+                Assert.Equal(40.0, Convert.ToDouble(totalAlAbrir));
                 Assert.Equal(70.0, Escalar("Select CostoAdicional From TSP_Contrato Where idContrato = @v0", idContrato));
                 Assert.Equal(30.0, Escalar("Select a.ValorCobrado From TSP_ContratoAdicional a Join TSP_ContratoExtras e On e.idExtras = a.idExtra Where a.idContrato = @v0 And e.Descripcion = @v1", idContrato, escolta));
             }

@@ -7,14 +7,14 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>A transfer's lines and their serial numbers (issue 47), on CompraTransf as Compra opens it.</summary>
+    /// <summary>A transfer's lines and their serial numbers (issue 47), on CompraTransf as the menu opens it (Ventas/Compras → Transferencias).</summary>
     public partial class PosTests
     {
         const string SaldoBodega = "Select IsNull(Sum(d.Cantidad * d.Signo), 0) From DetCompra d Inner Join Compra c On c.idCompra = d.idCompra "
             + "Where d.idArticulo = @v0 And d.Bodega = @v1 And IsNull(c.Borrar, 0) = 0";
 
         // An item with 10 units in a new origin warehouse (bodega), brought by a document of type tipoIngreso, and a new transfer of
-        // 3 of them (on each of its lines) to the next warehouse, typed and saved on the screen (shown in menu); answers the
+        // 3 of them (on each of its lines) to the next warehouse, typed and saved on the screen (opened from menu); answers the
         // transfer's screen, its item and its first line.
         static CompraTransf TransferenciaGrabada(MenuGarvefen menu, string codigo, int bodega, out int idArticulo, out int idLinea,
             int lineas = 1, int tipoIngreso = 9, Action<CompraTransf> antesDeGrabar = null)
@@ -24,9 +24,7 @@ namespace Garvefen.Tests
             int idIngreso = Convert.ToInt32(Escalar("Facturacion", "Insert Into Compra (idTipoFactura, Fecha, Bodega, Numero, Borrar) Values (@v2, getdate(), @v0, @v1, 0) Select SCOPE_IDENTITY()", bodega, codigo, tipoIngreso));
             Escalar("Facturacion", "Insert Into DetCompra (idCompra, idArticulo, Cantidad, Bodega, Signo) Values (@v0, @v1, 10, @v2, 1)", idIngreso, idArticulo, bodega);
             Escalar("Facturacion", "Insert Into CompraTransf (Codigo, Fecha, Bodega, Bodega1, Borrar) Select @v0, getdate(), @v1, @v1 + 1, 0 Where Not Exists (Select 1 From CompraTransf)", codigo + "P", bodega);
-            var frm = new CompraTransf(0, 0) { MdiParent = menu };
-            frm.Show();
-            Application.DoEvents();
+            var frm = (CompraTransf)AbreDesdeMenu(menu, "Transferencias");
             var bar = Campo<Control>(frm, "barraDato1");
             ((Button)bar.Controls["sbtNuevo"]).PerformClick();
             frm.Activate();
@@ -352,9 +350,7 @@ namespace Garvefen.Tests
             menu.Show();
             try
             {
-                var frm = new CompraTransf(0, 0) { MdiParent = menu };
-                frm.Show();
-                Application.DoEvents();
+                var frm = AbreDesdeMenu(menu, "Transferencias");
                 Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbProyecto").EditValue = idProyecto;
                 Llama(frm, "cmbProyecto_Validating", frm, new System.ComponentModel.CancelEventArgs());
 
