@@ -680,10 +680,17 @@ namespace Garvefen
             // CompraTransf
             this.ClientSize = new System.Drawing.Size(940, 560);
             this.Controls.Add(this.barraDato1);
-            int y = Disposicion.EnFilas(this, this.barraDato1.Height, 940, cabecera.ToArray());
-            y = Disposicion.EnFilas(this, y, 940, botones.ToArray());
+            // The lines' place under FTFARMAT and VERCYSC (CompraTransf.2.cs: from y 151 or 173 down to 380) stays free: the
+            // header's rows above it; the order's and purchase's row, the note and the buttons below it, with its bottom edge.
+            int pie = cabecera.IndexOf(this.lbPedidoCliente);
+            int y = Disposicion.EnFilas(this, this.barraDato1.Height, 940, cabecera.GetRange(0, pie).ToArray());
+            var debajo = cabecera.GetRange(pie, cabecera.Count - pie);
+            Disposicion.EnFilas(this, Disposicion.EnFilas(this, 380, 940, debajo.ToArray()), 940, botones.ToArray());
+            debajo.AddRange(botones);
+            foreach (var c in debajo)
+                c.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.grdTransferencia.Location = new System.Drawing.Point(0, y);
-            this.grdTransferencia.Size = new System.Drawing.Size(940, 560 - y);
+            this.grdTransferencia.Size = new System.Drawing.Size(940, 380 - y);
             this.grdTransferencia.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.Controls.Add(this.grdTransferencia);
             this.Name = "CompraTransf";

@@ -24,7 +24,20 @@ namespace Garvefen
                     Environment.Exit(0);
                 }
             });
-            Application.Run(menu);
+            // Mono's message loop handles a key (Tab, Enter: the focus moves, a box is validated) outside the window's own
+            // handling, which catches: what escapes it there is shown as the others are and the loop runs on.
+            while (true)
+            {
+                try
+                {
+                    Application.Run(menu);
+                    return;
+                }
+                catch (Exception ex)
+                {
+                    Application.OnThreadException(ex);
+                }
+            }
         }
     }
 }
