@@ -517,7 +517,7 @@ BEGIN
          c.depart, c.otro, c.mensaje1, c.mensaje2, c.mensaje3, c.cif, c.idsucursal, c.idrecibe, c.idproyecto, c.idsubproyecto,
          c.idvendedor, c.bodega, c.subtotaliva, c.subtotalexcento, c.iva0, c.descuento, c.descuento0, c.desc1, c.desc2, c.desc3, c.desc4,
          c.descporciva, c.descporciva0, c.porciva, c.iva, c.ice, c.irbp, c.funda, c.icefunda, c.flete, c.interes, c.compensado,
-         c.bcompensado, c.retencion, c.valordolar, c.total, c.total, CASE WHEN NOT coalesce(n.fe, false) THEN c.autfactura END,
+         c.bcompensado, c.retencion, c.valordolar, c.total, NULL, CASE WHEN NOT coalesce(n.fe, false) THEN c.autfactura END,
          c.fechacaducidad, c.autimprenta, c.seriefactura, c.notas, c.usuario, false
   FROM facturacion.compra c WHERE c.idcompra = p_idcompra
   RETURNING idcompra INTO v_id;

@@ -3,14 +3,14 @@
 -- A customer's balances follow the collections screens (26_S5.sql): what is to collect are its invoices (types 1, 12, 99),
 -- what is to pay its suppliers' invoices (types 4, 11), each for its total less its payments (Pago) in force.
 
--- The balance still open of each document in force.
+-- The balance still open of each document in force on credit (ContadoCredito 2): one on cash owes nothing (49_S54.sql).
 CREATE OR REPLACE FUNCTION facturacion.docs1_saldos(p_idcliente integer, p_pagar boolean)
 RETURNS TABLE (idcompra integer, saldo double precision, fechavencimiento timestamp) LANGUAGE sql STABLE AS $$
   SELECT c.idcompra, coalesce(c.total, 0) - coalesce((SELECT sum(p.pago) FROM facturacion.pago p
                                                       WHERE p.idcompra = c.idcompra AND NOT coalesce(p.borrar, false)), 0),
          coalesce(c.fechavencimiento, c.fecha)
   FROM facturacion.compra c
-  WHERE c.idcliente = p_idcliente AND NOT coalesce(c.borrar, false)
+  WHERE c.idcliente = p_idcliente AND NOT coalesce(c.borrar, false) AND c.contadocredito = 2
     AND c.idtipofactura = ANY (CASE WHEN p_pagar THEN ARRAY[4, 11] ELSE ARRAY[1, 12, 99] END)
 $$;
 
