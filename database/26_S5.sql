@@ -128,7 +128,7 @@ END $$;
 INSERT INTO facturacion.seteos (notacorreo, puertocorreo, servidorcorreo, sslcorreo, usuariocorreo, usuariode, claveCorreo)
 SELECT '', '', '', false, '', '', '' WHERE NOT EXISTS (SELECT 1 FROM facturacion.seteos);
 
--- Exec ClienteAnalisisCartera idCliente, tipo: the customer's invoices (all customers for 0) with a balance still to collect.
+-- Exec ClienteAnalisisCartera idCliente, tipo: the customer's invoices on credit (all customers for 0) with a balance still to collect.
 CREATE OR REPLACE FUNCTION facturacion.clienteanalisiscartera(p_idcliente integer, p_tipo integer DEFAULT 0)
 RETURNS TABLE ("idCompra" integer, "idCliente" integer, "Cliente" varchar, "Documento" varchar, "Fecha" timestamp,
                "Vencimiento" timestamp, "Dias" integer, "Valor" double precision, "Pagado" double precision, "Saldo" double precision)
@@ -140,7 +140,7 @@ LANGUAGE sql STABLE AS $$
   LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
   LEFT JOIN (SELECT idcompra, sum(pago) AS pagado FROM facturacion.pago WHERE coalesce(borrar, false) = false GROUP BY idcompra) p
          ON p.idcompra = c.idcompra
-  WHERE coalesce(c.borrar, false) = false AND c.idtipofactura IN (1, 12, 99)
+  WHERE coalesce(c.borrar, false) = false AND c.idtipofactura IN (1, 12, 99) AND c.contadocredito = 2
     AND (p_idcliente = 0 OR c.idcliente = p_idcliente)
     AND coalesce(c.total, 0) - coalesce(p.pagado, 0) > 0.005
   ORDER BY c.fechavencimiento, c.numero

@@ -2,7 +2,7 @@
 -- missing-database.md (P_PresupuestoGeneraPagos to ZocaloImporta), as PostgreSQL functions written from their callers.
 -- Runs after the lower-numbered scripts, and again on top of itself.
 
--- A customer's balance still to collect on its sales documents (invoices: their total less their payments), and how many
+-- A customer's balance still to collect on its sales documents on credit (invoices: their total less their payments), and how many
 -- of those are overdue (due before today).
 CREATE OR REPLACE FUNCTION facturacion.docs3_cartera(p_idcliente integer, OUT saldo double precision, OUT vencidas integer)
 LANGUAGE sql STABLE AS $$
@@ -10,7 +10,8 @@ LANGUAGE sql STABLE AS $$
   FROM (SELECT c.fechavencimiento, coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
                  WHERE p.idcompra = c.idcompra AND NOT coalesce(p.borrar, false)), 0) AS saldo
         FROM facturacion.compra c
-        WHERE c.idcliente = p_idcliente AND c.idtipofactura IN (1, 12, 99) AND NOT coalesce(c.borrar, false)) s
+        WHERE c.idcliente = p_idcliente AND c.idtipofactura IN (1, 12, 99) AND NOT coalesce(c.borrar, false)
+          AND c.contadocredito = 2) s
   WHERE s.saldo > 0.005
 $$;
 
@@ -237,6 +238,7 @@ CREATE OR REPLACE FUNCTION facturacion.tv_controlsaldosventas(p_idcliente intege
 RETURNS integer LANGUAGE sql STABLE AS $$
   SELECT CASE WHEN p_modo = 3 THEN k.vencidas
               ELSE (SELECT count(*)::integer FROM facturacion.compra c WHERE c.idcliente = p_idcliente AND c.idtipofactura IN (1, 12, 99)
+                      AND c.contadocredito = 2
                       AND NOT coalesce(c.borrar, false) AND coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0))
                           FROM facturacion.pago p WHERE p.idcompra = c.idcompra AND NOT coalesce(p.borrar, false)), 0) > 0.005) END
   FROM facturacion.docs3_cartera(p_idcliente) k

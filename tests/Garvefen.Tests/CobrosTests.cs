@@ -280,8 +280,8 @@ namespace Garvefen.Tests
             string numero = Unico("GS");
             Escalar("Insert Into Cliente (Nombre, Codigo, Proveedor, Ambos, Borrar) Values (@v0, @v0, 0, 0, 0)", numero);
             int idCliente = Convert.ToInt32(Escalar("Select idCliente From Cliente Where Codigo = @v0", numero));
-            Escalar("Insert Into Compra (idCliente, Numero, Fecha, FechaVencimiento, Total, idTipoFactura, Borrar) " +
-                    "Select @v1, @v0 + n, '20261101', '20261130', t, 1, 0 From (Values ('A', 112), ('B', 80), ('C', 30)) v(n, t)", numero, idCliente);
+            Escalar("Insert Into Compra (idCliente, Numero, Fecha, FechaVencimiento, Total, ContadoCredito, idTipoFactura, Borrar) " +
+                    "Select @v1, @v0 + n, '20261101', '20261130', t, k, 1, 0 From (Values ('A', 112, 2), ('B', 80, 2), ('C', 30, 2), ('D', 45, 1)) v(n, t, k)", numero, idCliente);
             Escalar("Insert Into Pago (idCompra, Fecha, Pago, Concepto, Borrar) Select idCompra, '20261110', Case Numero When @v0 + 'A' Then 50 Else 30 End, 'Abono', 0 " +
                     "From Compra Where Numero In (@v0 + 'A', @v0 + 'C')", numero);
             var menu = new MenuGarvefen();

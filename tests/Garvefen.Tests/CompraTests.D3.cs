@@ -474,8 +474,8 @@ namespace Garvefen.Tests
         public void Factura_ClienteConFacturasVencidas_NoSeGraba()
         {
             int idCliente = ClienteNuevo(0, 1);
-            // An invoice of 50.00 due ten days ago, of which 20.00 was paid.
-            int idVencida = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, FechaVencimiento, Numero, idCliente, Total, Borrar) Values (1, getdate() - 40, getdate() - 10, 'VENCIDA', @v0, 50, 0) Returning idCompra", idCliente));
+            // An invoice on credit of 50.00 due ten days ago, of which 20.00 was paid.
+            int idVencida = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, FechaVencimiento, Numero, idCliente, Total, ContadoCredito, Borrar) Values (1, getdate() - 40, getdate() - 10, 'VENCIDA', @v0, 50, 2, 0) Returning idCompra", idCliente));
             Escalar("Insert Into Pago (idCompra, Pago, Borrar) Values (@v0, 20, 0)", idVencida);
             Enciende("AG_FVPG");
             var menu = MenuAbierto();
