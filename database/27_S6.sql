@@ -254,15 +254,17 @@ RETURNS void LANGUAGE sql AS $$
   WHERE d.idviajedetalle = p_idviajedetalle
 $$;
 
--- Exec ViajePrecio idViaje, idViajeDetalle, idTipoHabitacion, idCliente: the trip's price for that room type and the
--- passenger's age (from the customer's birth date; a price without age type when none fits); -1 when the trip has none.
+-- Exec ViajePrecio idViaje, idViajeDetalle, idTipoHabitacion, idCliente: the trip's price for that room type (a trip priced
+-- by age, Viaje.TipoPrecio not 1, asks no room) and the passenger's age (from the customer's birth date; a price without
+-- age type when none fits); -1 when the trip has none.
 CREATE OR REPLACE FUNCTION facturacion.viajeprecio(p_idviaje integer, p_idviajedetalle integer, p_idtipohabitacion integer, p_idcliente integer)
 RETURNS double precision LANGUAGE sql STABLE AS $$
   SELECT coalesce((
     SELECT pv.precio FROM facturacion.v_precioviaje pv
     LEFT JOIN facturacion.v_tipoedad e ON e.idtipoedad = pv.idtipoedad
     LEFT JOIN facturacion.cliente c ON c.idcliente = p_idcliente
-    WHERE pv.idviaje = p_idviaje AND pv.idtipohabitacion = p_idtipohabitacion
+    LEFT JOIN facturacion.viaje v ON v.idviaje = p_idviaje
+    WHERE pv.idviaje = p_idviaje AND (pv.idtipohabitacion = p_idtipohabitacion OR coalesce(v.tipoprecio, 0) <> 1)
       AND (pv.idtipoedad IS NULL OR c.fechanacimiento IS NOT NULL
            AND extract(year FROM age(c.fechanacimiento)) BETWEEN e.edadminima AND e.edadmaxima)
     ORDER BY pv.idtipoedad IS NULL, pv.idprecioviaje LIMIT 1), -1)

@@ -182,12 +182,12 @@ RETURNS void LANGUAGE sql AS $$
          facturaiva12, facturaiva0, ivatotal, totalfactura, total, porciva, ingresoegreso, contadocredito, idtipo,
          rentaretenida, ivaretenido, rentaretenida1, ivaretenido1, borrar, nuevo, fechaingreso, usuario,
          desciva, desciva0, desciva1, facturaiva01, facturaiva121, ivatotal1, renta0, porcedif, totalretenido,
-         incluiriva, confirmado, electronica, tarjeta, noaplica, editar, calculaporc, chequeefectivo, idretiva1, idretrenta1)
+         incluiriva, confirmado, electronica, tarjeta, noaplica, editar, calculaporc, chequeefectivo, idretiva, idretiva1, idretrenta1)
   SELECT c.idcompra, c.idcliente, c.idsucursal, c.fecha, c.fecha, c.numero, cl.nombre, cl.nombre,
          coalesce(c.subtotaliva, 0), coalesce(c.subtotalexcento, 0), coalesce(c.iva, 0), coalesce(c.total, 0), coalesce(c.total, 0),
          coalesce(c.porciva, (SELECT iva FROM contabilidad.seteoc LIMIT 1), 0), 1, 1, coalesce(c.idtipofactura, 0),
          0, 0, 0, 0, false, true, now(), current_setting('garvefen.login', true),
-         0, 0, 0, 0, 0, 0, 0, 0, 0, false, false, false, false, false, false, false, 0, 0, 0
+         0, 0, 0, 0, 0, 0, 0, 0, 0, false, false, false, false, false, false, false, 0, 0, 0, 0
   FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
   WHERE c.idcompra = p_idcompra AND NOT EXISTS (SELECT 1 FROM contabilidad.retencion r WHERE r.idcompra = p_idcompra)
 $$;
@@ -196,14 +196,14 @@ $$;
 CREATE OR REPLACE FUNCTION facturacion.retencioncrealote(p_idpagolote integer)
 RETURNS void LANGUAGE sql AS $$
   INSERT INTO contabilidad.retencion (idcompra, idpagolote, idcliente, fecha, fechacontable, numfactura, nombre, beneficiario,
-         facturaiva12, facturaiva0, ivatotal, totalfactura, total, ingresoegreso, contadocredito, rentaretenida, ivaretenido,
+         facturaiva12, facturaiva0, ivatotal, totalfactura, total, porciva, ingresoegreso, contadocredito, rentaretenida, ivaretenido,
          rentaretenida1, ivaretenido1, borrar, nuevo, fechaingreso,
          desciva, desciva0, desciva1, facturaiva01, facturaiva121, ivatotal1, renta0, porcedif, totalretenido,
-         incluiriva, confirmado, electronica, tarjeta, noaplica, editar, calculaporc, chequeefectivo, idretiva1, idretrenta1)
+         incluiriva, confirmado, electronica, tarjeta, noaplica, editar, calculaporc, chequeefectivo, idretiva, idretiva1, idretrenta1)
   SELECT min(c.idcompra), p_idpagolote, min(c.idcliente), max(c.fecha), max(c.fecha), string_agg(c.numero, ' '), min(cl.nombre), min(cl.nombre),
          sum(coalesce(c.subtotaliva, 0)), sum(coalesce(c.subtotalexcento, 0)), sum(coalesce(c.iva, 0)), sum(coalesce(c.total, 0)),
-         sum(coalesce(c.total, 0)), 1, 1, 0, 0, 0, 0, false, true, now(),
-         0, 0, 0, 0, 0, 0, 0, 0, 0, false, false, false, false, false, false, false, 0, 0, 0
+         sum(coalesce(c.total, 0)), coalesce(max(c.porciva), (SELECT iva FROM contabilidad.seteoc LIMIT 1), 0), 1, 1, 0, 0, 0, 0, false, true, now(),
+         0, 0, 0, 0, 0, 0, 0, 0, 0, false, false, false, false, false, false, false, 0, 0, 0, 0
   FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
   WHERE c.idpagolot = p_idpagolote
   HAVING count(*) > 0 AND NOT EXISTS (SELECT 1 FROM contabilidad.retencion r WHERE r.idpagolote = p_idpagolote)
