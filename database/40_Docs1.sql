@@ -345,12 +345,13 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
 $$;
 
 -- Exec CompraComprobanteDerecho idCompra: how the document picks the voucher it applies to: 'Listado' (among the other documents
--- of its customer, CompraListaAplica) for a document that names one (credit and debit notes, returns: CompraNumero code 04, 05
--- or a transforming type), else why not.
+-- of its customer, CompraListaAplica) for a document that names one (credit and debit notes, returns: CompraNumero code 04, 05,
+-- an invoice on voucher 5 as FactElectCodPropio codes it, or a transforming type), else why not.
 CREATE OR REPLACE FUNCTION facturacion.compracomprobantederecho(p_idcompra integer)
 RETURNS varchar LANGUAGE sql STABLE AS $$
   SELECT coalesce((SELECT CASE WHEN coalesce(c.idcliente, 0) = 0 THEN 'Ingrese el cliente del documento.'
-                               WHEN trim(coalesce(n.codigo, '')) IN ('04', '05') OR coalesce(n.transforma, 0) > 0 THEN 'Listado'
+                               WHEN trim(coalesce(n.codigo, '')) IN ('04', '05') OR coalesce(n.transforma, 0) > 0
+                                    OR facturacion.factelectcodpropio(c.idtipofactura, c.idcomprobante) = '05' THEN 'Listado'
                                ELSE 'El documento no se aplica a otro comprobante.' END
                    FROM facturacion.compra c LEFT JOIN facturacion.compranumero n ON n.idtipofactura = c.idtipofactura
                    WHERE c.idcompra = p_idcompra), 'Grabe el documento.')::varchar

@@ -88,12 +88,13 @@ RETURNS TABLE ("fechaEmision" varchar, "dirEstablecimiento" varchar, "contribuye
 $$;
 
 -- Exec FactElectFacturaRetencion idRetencion: its impuestos: each income tax line (codigo 1, its SRI code) and each VAT withheld
--- (codigo 2; SRI codes 1 to 3 for 30, 70 and 100%, else the code kept), on the purchase it supports (codDocSustento 01).
+-- (codigo 2; SRI codes 1 to 3 for 30, 70 and 100%, else the code kept), on the purchase it supports (codDocSustento 01): its
+-- number and date, or without a purchase the invoice number typed on the withholding (NumFactura) and its date.
 CREATE OR REPLACE FUNCTION facturacion.factelectfacturaretencion(p_idretencion integer)
 RETURNS TABLE ("codigo" varchar, "codigoRetencion" varchar, "baseImponible" varchar, "porcentajeRetener" varchar,
                "valorRetenido" varchar, "codDocSustento" varchar, "numDocSustento" varchar, "fechaEmisionDocSustento" varchar)
 LANGUAGE sql STABLE AS $$
-  WITH r AS (SELECT r.*, c.numero AS numdoc, c.fecha AS fechadoc FROM contabilidad.retencion r
+  WITH r AS (SELECT r.*, coalesce(c.numero, r.numfactura) AS numdoc, coalesce(c.fecha, r.fecha) AS fechadoc FROM contabilidad.retencion r
              LEFT JOIN facturacion.compra c ON c.idcompra = r.idcompra WHERE r.idretencion = p_idretencion),
   l AS (SELECT '1' AS codigo, coalesce(s.codigo, '') AS codret, coalesce(d.base, 0) AS base,
                coalesce(d.porcentaje, s.porcentaje, 0) AS porc, coalesce(d.retenido, 0) AS valor, d.idretdetalle AS orden

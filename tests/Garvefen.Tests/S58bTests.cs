@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    /// <summary>Issue 58 (b): a debit note names its invoice with the voucher picker (Compra behind the licence check).</summary>
+    public partial class CompraTests
+    {
+        /// <summary>
+        /// A saved debit note (an invoice on voucher 5), Editar: a right click on the voucher's "…" opens the picker, the customer's
+        /// invoice is picked and saved; the note's Factura Electrónica batch (Todo) has the SRI stand-in authorize it, and its XML
+        /// names the invoice as numDocModificado, with its date.
+        /// </summary>
+        [Fact]
+        public void NotaDeDebito_ElSelectorDaSuFacturaYSuDocumentoLaNombra()
+        {
+            int idCliente = IdCliente("CCOMPRA");
+            string dir = Path.Combine(Path.GetTempPath(), "s58b" + DateTime.Now.Ticks);
+            Directory.CreateDirectory(dir);
+            Escalar("Update Contabilidad.dbo.SeteoDirectorios Set DirGenerado = @v0, DirFirmado = @v0, DirAutorizado = @v0, DirNoAutorizado = @v0 Where idSeteoDirectorios = 3", dir);
+            File.WriteAllBytes(Path.Combine(dir, "firma.p12"), Convert.FromBase64String((string)typeof(S4Tests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
+            Escalar("Update Contabilidad.dbo.Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001', RutaReporteFE = @v2",
+                Path.Combine(dir, "firma.p12"), Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")), dir);
+            string factura = "002001" + (DateTime.Now.Ticks % 1000000000).ToString("000000000");
+            Escalar("Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, Total, Borrar) Values (@v0, @v1, @v2, 1, 50, 0)", factura, DateTime.Today.AddDays(-2), idCliente);
+            var sri = (System.Diagnostics.Process)typeof(ContaTests).GetMethod("SriStandIn", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            var menu = MenuAbierto();
+            try
+            {
+                Escalar("Insert Into Contabilidad.dbo.UsuarioFE (Nombre) Values (@v0)", MenuGarvefen.stUsuario);
+                var vistos = Responde();
+                var frm = DetrasDeLaLicencia(menu, 1);
+                Cabecera(frm, idCliente);
+                Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbComprobante1").EditValue = 5;
+                DosLineasYGraba(frm);
+                int idNota = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idComprobante = 5", idCliente));
+
+                Boton(frm, "sbtEditar");
+                bool elegida = false;
+                Cierra<CompraListaAplica>(lista =>
+                {
+                    var grd = Campo<DataGridView>(lista, "grd");
+                    var fila = grd.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(r.Cells["Numero"].Value, factura));
+                    if (fila == null) return;
+                    grd.CurrentCell = fila.Cells["Numero"];
+                    Campo<DevExpress.XtraEditors.SimpleButton>(lista, "btAceptar").PerformClick();
+                    elegida = true;
+                });
+                Dispara(Campo<Control>(frm, "btComprobante"), "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0));
+                Boton(frm, "sbtGrabar");
+                Cierra<FactElectComprobanteLote>(lote => Campo<DevExpress.XtraEditors.SimpleButton>(lote, "btTodo").PerformClick());
+                Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btFacturaElectronica").PerformClick();
+                Application.DoEvents();
+
+                Assert.True(elegida, string.Join("\n", vistos));
+                Assert.Equal(factura, Escalar("Select Comprobante From Compra Where idCompra = @v0", idNota));
+                Assert.True(true.Equals(Escalar("Select fe_recibido From Compra Where idCompra = @v0", idNota)), string.Join("\n", vistos));
+                var autorizado = new XmlDocument();
+                autorizado.LoadXml(Convert.ToString(Escalar("Select xml_Doc From Compra Where idCompra = @v0", idNota)));
+                var nota = new XmlDocument();
+                nota.LoadXml(autorizado.SelectSingleNode("//comprobante").InnerText);
+                Assert.Equal("002-001-" + factura.Substring(6), nota.SelectSingleNode("//infoNotaDebito/numDocModificado")?.InnerText);
+                Assert.Equal(DateTime.Today.AddDays(-2).ToString("dd/MM/yyyy"), nota.SelectSingleNode("//infoNotaDebito/fechaEmisionDocSustento")?.InnerText);
+            }
+            finally
+            {
+                Escalar("Delete From Contabilidad.dbo.UsuarioFE Where Nombre = @v0", MenuGarvefen.stUsuario ?? "");
+                menu.Dispose();
+                if (sri != null) sri.Kill();
+            }
+        }
+    }
+
+    /// <summary>Issue 58 (b): a withholding typed with Egreso A.T.'s Nuevo names its invoice in its e-document.</summary>
+    public partial class ContaTests
+    {
+        /// <summary>
+        /// On a purchase's withholding opened with Busca Retención, Nuevo: the supplier, the invoice's number, the day, its taxed
+        /// subtotal 80 and the VAT withheld at 100% typed, Grabar; the batch (Factura Electrónica) lists it with the purchase's and Todo has the SRI stand-in
+        /// authorize it: its XML names the invoice typed and the withholding's day as the document it supports.
+        /// </summary>
+        [Fact]
+        public void EgresoATNuevo_RetencionNueva_SuDocumentoNombraLaFacturaEscrita()
+        {
+            string numero = Unico("RN");
+            string dir = Path.Combine(Path.GetTempPath(), numero);
+            Escalar("Contabilidad", "Update SeteoDirectorios Set DirGenerado = @v0, DirFirmado = @v0, DirAutorizado = @v0 Where idSeteoDirectorios = 5", dir);
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, "firma.p12"), Convert.FromBase64String((string)typeof(S4Tests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
+            Escalar("Contabilidad", "Update Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001'",
+                Path.Combine(dir, "firma.p12"), Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")));
+            var sri = SriStandIn();
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Escalar("Contabilidad", "Insert Into UsuarioFE (Nombre) Values (@v0)", MenuGarvefen.stUsuario);
+                var mensajes = new List<string>();
+                var frm = RetencionDeUnaCompra(menu, numero, mensajes, out int idDeLaCompra, true);
+                Escalar("Facturacion", "Update Cliente Set EMail = 'proveedor@garvefen.ec', Ruc = '0990011223001' Where Codigo = @v0", numero);
+                DateTime dia = Convert.ToDateTime(Escalar("Contabilidad", "Select Fecha From Retencion Where idRetencion = @v0", idDeLaCompra));
+                var bar = Campo<Control>(frm, "barraDato1");
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
+                Escribe(frm, "cmbProveedor", Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", numero)));
+                Escribe(frm, "txtFactura", "002-001-000005577");
+                Escribe(frm, "dtFecha", dia);
+                Escribe(frm, "txtFactIva", 80);
+                Elige(frm, "cmbPorcIvaRet", "100");
+                Escribe(frm, "txtCodRet", numero.Substring(2) + "9");
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
+                int idNueva = Convert.ToInt32(Escalar("Contabilidad", "Select Max(idRetencion) From Retencion Where NumFactura = '002-001-000005577'"));
+                List<int> listados = null;
+                EnDialogo<FactElectComprobanteLote>(() => Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btFacturaElectronica").PerformClick(), f =>
+                {
+                    listados = S54bListados(f, 5, dia);
+                    Campo<DevExpress.XtraEditors.SimpleButton>(f, "btTodo").PerformClick();
+                }, mensajes);
+
+                Assert.True(listados != null && listados.Contains(idNueva) && listados.Contains(idDeLaCompra), string.Join("\n", mensajes) + Errores(frm));
+                Assert.True(true.Equals(Escalar("Contabilidad", "Select fe_recibido From Retencion Where idRetencion = @v0", idNueva)),
+                    Escalar("Contabilidad", "Select Mensaje1 From Retencion Where idRetencion = @v0", idNueva) + "\n" + string.Join("\n", mensajes));
+                var autorizado = new XmlDocument();
+                autorizado.LoadXml(Convert.ToString(Escalar("Contabilidad", "Select xml_Doc From Retencion Where idRetencion = @v0", idNueva)));
+                var retencion = new XmlDocument();
+                retencion.LoadXml(autorizado.SelectSingleNode("//comprobante").InnerText);
+                Assert.Equal("12.00", retencion.SelectSingleNode("//impuesto[codigo='2']/valorRetenido")?.InnerText);
+                Assert.Equal("002001000005577", retencion.SelectSingleNode("//impuesto[codigo='2']/numDocSustento")?.InnerText);
+                Assert.Equal(dia.ToString("dd/MM/yyyy"), retencion.SelectSingleNode("//impuesto[codigo='2']/fechaEmisionDocSustento")?.InnerText);
+            }
+            finally
+            {
+                Escalar("Contabilidad", "Delete From UsuarioFE Where Nombre = @v0", MenuGarvefen.stUsuario ?? "");
+                Cierra(menu);
+                if (sri != null) sri.Kill();
+            }
+        }
+    }
+}
