@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
+using DevExpress.XtraGrid.Views.Grid;
 using Garvefen;
 using Xunit;
 
@@ -140,6 +141,33 @@ namespace Garvefen.Tests
                 Cierra(menu);
                 if (sri != null) sri.Kill();
             }
+        }
+
+        /// <summary>
+        /// An income-tax line added in Egreso A.T.'s renta grid (its new row starts with the withholding's id and base 0, the
+        /// schema's default) takes its code, base and withheld amount, and is saved with the withholding.
+        /// </summary>
+        [Fact]
+        public void EgresoATNuevo_LineaDeRentaNueva_SeGraba()
+        {
+            string numero = Unico("RZ");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = RetencionDeUnaCompra(menu, numero, mensajes, out int idRetencion);
+                var bar = Campo<Control>(frm, "barraDato1");
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtEditar")));
+                Escribe(frm, "txtCodRet", numero.Substring(2));
+                var grv = Campo<GridView>(frm, "grvRenta");
+                grv.AddNewRow();
+                grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colDetalle"), 1);
+                grv.SetRowCellValue(grv.FocusedRowHandle, "Base", 80.0);
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
+                Assert.Equal("1 80 8", Escalar("Contabilidad", "Select Concat(idRetRenta, ' ', Base, ' ', Retenido) From RetDetalle Where idRetencion = @v0", idRetencion) + string.Join("\n", mensajes) + Errores(frm));
+            }
+            finally { Cierra(menu); }
         }
     }
 }
