@@ -44,6 +44,11 @@ namespace DevExpress.XtraEditors
                 {
                     ((RadioButton)Controls[i]).Checked = i == value;
                 }
+                // The item picked or set by code reaches the bound row at once, as a lookup's pick does (LookUpEditBase.WriteRow).
+                if (!TextEdit.FromBinding())
+                {
+                    TextEdit.WriteBinding(this);
+                }
                 try
                 {
                     SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
