@@ -208,8 +208,8 @@ SELECT 15, 'Factura', '18' WHERE NOT EXISTS (SELECT 1 FROM facturacion.compracom
 
 -- Exec CompraVerifica idTipoFactura, idComprobante, idCredTributario, idCliente, 'comprobante', 'comprob1', 'notas': the
 -- header's faults as "control|message|" pairs, '' when there is none: a voucher kind that does not exist, a customer
--- that does not exist (a document with none, 0, is CompraClienteVerifica's), a voucher number the customer already has on
--- another document of the type.
+-- that does not exist (a document with none, 0, is CompraClienteVerifica's). It is not told which document is saved, so it
+-- can't tell another document's voucher number from the one edited (the screens bind it): a repeated one is the screen's to check.
 DROP FUNCTION IF EXISTS facturacion.compraverifica(integer, integer, integer, integer, varchar, varchar, varchar);
 CREATE FUNCTION facturacion.compraverifica(p_idtipofactura integer, p_idcomprobante integer, p_idcredtributario integer,
                                            p_idcliente integer, p_comprobante varchar, p_comprob1 varchar, p_notas varchar)
@@ -218,10 +218,6 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
               THEN 'cmbComprobante1|Tipo de comprobante no existe|' ELSE '' END
       || CASE WHEN coalesce(p_idcliente, 0) <> 0 AND NOT EXISTS (SELECT 1 FROM facturacion.cliente c WHERE c.idcliente = p_idcliente)
               THEN 'utcTransaccion|Cliente no existe|' ELSE '' END
-      || CASE WHEN coalesce(p_comprobante, '') <> '' AND EXISTS (SELECT 1 FROM facturacion.compra c
-                   WHERE c.idtipofactura = p_idtipofactura AND c.idcliente = p_idcliente AND c.comprobante = p_comprobante
-                     AND NOT coalesce(c.borrar, false))
-              THEN 'txtComprobante|Comprobante ya ingresado|' ELSE '' END
 $$;
 
 -- Exec ArticuloCargaFue 1|2, idArticulo: the item's other tax shown on the electronic document (its ICE): 1 whether it

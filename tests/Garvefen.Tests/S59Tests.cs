@@ -33,7 +33,7 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
         }
 
-        /// <summary>A purchase's supplier invoice number, notes and seller typed are stored, and shown again when it is reopened.</summary>
+        /// <summary>A purchase's supplier invoice number, notes, seller and payment abroad given are stored, and shown again when it is reopened.</summary>
         [Fact]
         public void S59_FacturaDeCompra_ComprobanteNotasYVendedorSeGrabanYSeMuestran()
         {
@@ -47,20 +47,22 @@ namespace Garvefen.Tests
                 var frm = Nueva(menu, 4, idProveedor);
                 Campo<TextEdit>(frm, "txtComprobante").Text = "001-002-" + numero;
                 Campo<MemoEdit>(frm, "txtNotas").Text = "Nota " + numero;
+                Campo<CheckEdit>(frm, "chkExterior").Checked = true;
                 var cmbVendedor = Campo<LookUpEdit>(frm, "cmbVendedor");
                 cmbVendedor.SelectedIndex = cmbVendedor.Items.IndexOf("Vendedor " + numero);
                 LineasDeCompra(frm);
                 Boton(frm, "sbtGrabar");
 
                 int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0 And idTipoFactura = 4", idProveedor));
-                Assert.Equal("001-002-" + numero + "|Nota " + numero + "|" + idVendedor,
-                             Escalar("Select Concat(Comprobante, '|', Notas, '|', idVendedor) From Compra Where idCompra = @v0", idCompra));
+                Assert.Equal("001-002-" + numero + "|Nota " + numero + "|" + idVendedor + "|t",
+                             Escalar("Select Concat(Comprobante, '|', Notas, '|', idVendedor, '|', PagoExterior) From Compra Where idCompra = @v0", idCompra));
                 menu.Dispose();
                 menu = MenuAbierto();
                 var otra = DetrasDeLaLicencia(menu, -idCompra);
                 Assert.Equal("001-002-" + numero, Campo<TextEdit>(otra, "txtComprobante").Text);
                 Assert.Equal("Nota " + numero, Campo<MemoEdit>(otra, "txtNotas").Text);
                 Assert.Equal(idVendedor, Campo<LookUpEdit>(otra, "cmbVendedor").EditValue);
+                Assert.True(Campo<CheckEdit>(otra, "chkExterior").Checked);
             }
             finally { menu.Dispose(); }
         }

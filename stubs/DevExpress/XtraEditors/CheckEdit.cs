@@ -42,6 +42,11 @@ namespace DevExpress.XtraEditors
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
+            // Checked by the user or by code, the box's state reaches the bound row at once, as a text box's value does (TextEdit.WriteBinding).
+            if (!TextEdit.FromBinding())
+            {
+                TextEdit.WriteBinding(this);
+            }
             EditValueChanged?.Invoke(this, e);
         }
     }
