@@ -187,6 +187,8 @@ namespace Garvefen
             this.grdRetRenta.Size = new System.Drawing.Size(760, 220);
             this.grdRetRenta.DataSource = this.cdsRetDetalle;
             this.grdRetRenta.DataMember = "RetDetalle";
+            this.grdRetRenta.UseEmbeddedNavigator = true;
+            this.grvRenta.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.colidRetCREE.Name = "colidRetCREE";
             this.colidRetCREE.FieldName = "idRetCREE";
             this.colidRetCREE.Caption = "Ret. CREE";

@@ -144,7 +144,7 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
-        /// An income-tax line added in Egreso A.T.'s renta grid (its new row starts with the withholding's id and base 0, the
+        /// An income-tax line added from Egreso A.T.'s renta grid's new-item row (its new row starts with the withholding's id and base 0, the
         /// schema's default) takes its code, base and withheld amount, and is saved with the withholding.
         /// </summary>
         [Fact]
@@ -161,7 +161,9 @@ namespace Garvefen.Tests
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtEditar")));
                 Escribe(frm, "txtCodRet", numero.Substring(2));
                 var grv = Campo<GridView>(frm, "grvRenta");
-                grv.AddNewRow();
+                // A click on the new-item row (the strip of cells below the lines), as the sibling IngresoAT's grid shows it.
+                var celda = Campo<Control>(frm, "grdRetRenta").Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Label>()).First(l => l.Visible);
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(celda, new object[] { EventArgs.Empty });
                 grv.SetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colDetalle"), 1);
                 grv.SetRowCellValue(grv.FocusedRowHandle, "Base", 80.0);
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
