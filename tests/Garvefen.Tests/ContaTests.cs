@@ -167,7 +167,7 @@ namespace Garvefen.Tests
                     linea["Base"] = 0.0;
                     linea["Retenido"] = 0.0;
                     var grv = Campo<GridView>(f, "grvRenta");
-                    grv.SetRowCellValue(grv.RowCount - 1, "Base", 100.0);
+                    grv.SetRowCellValue(grv.DataRowCount - 1, "Base", 100.0);
                     Campo<Button>(f, "btAceptar").PerformClick();
                     errores = Errores(f);
                 }, mensajes);

@@ -104,7 +104,7 @@ namespace C1.Data
         }
 
         // Raises BeforeFill (where the screens set the connection), then loads each table view with
-        // SELECT <columns> FROM <view> WHERE <its conditions>; keepRows adds to the rows already there.
+        // SELECT <columns> FROM <view> WHERE <its conditions> ORDER BY <its key>; keepRows adds to the rows already there.
         public void Fill(FilterConditions filter, bool keepRows)
         {
             DataSet data = Data;
@@ -123,6 +123,9 @@ namespace C1.Data
                     string sql = "SELECT " + columns + " FROM " + table.TableName;
                     var conditions = args.Filter.Where(f => string.Equals(f.TableViewName, table.TableName, StringComparison.OrdinalIgnoreCase)).Select(f => "(" + f.Condition + ")").ToList();
                     if (conditions.Count > 0) sql += " WHERE " + string.Join(" AND ", conditions);
+                    // In its key's order, as SQL Server reads a table by its clustered key (PostgreSQL gives an updated row last);
+                    // the screens count on it (Compra's e-document folders are SeteoDirectorios' rows by position).
+                    if (view.Key != null) sql += " ORDER BY " + view.Key;
                     using (var command = new SqlCommand(sql, (SqlConnection)connection.DbConnection, (SqlTransaction)connection.DbTransaction))
                     using (SqlDataReader reader = command.ExecuteReader())
                     {
