@@ -69,6 +69,26 @@ namespace Garvefen.Tests
     /// <summary>Issue 54 (b): withholdings and debit notes in the e-document batch (Comprobantes Electrónicos).</summary>
     public partial class ContaTests
     {
+        // The folder dir, made, with the company's signing certificate in it (S4Tests' test certificate, key clave123), as the
+        // e-document batches sign with it.
+        internal static void ConCertificado(string dir)
+        {
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, "firma.p12"), Convert.FromBase64String((string)typeof(S4Tests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
+            Escalar("Contabilidad", "Update Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001'",
+                Path.Combine(dir, "firma.p12"), Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")));
+        }
+
+        // The document an authorized e-document (its stored xml_Doc) holds.
+        internal static System.Xml.XmlDocument Comprobante(object xmlDoc)
+        {
+            var autorizado = new System.Xml.XmlDocument();
+            autorizado.LoadXml(Convert.ToString(xmlDoc));
+            var comprobante = new System.Xml.XmlDocument();
+            comprobante.LoadXml(autorizado.SelectSingleNode("//comprobante").InnerText);
+            return comprobante;
+        }
+
         // The ids the batch screen lists for the document kind (cmbDocumento) on the day, after Refrescar.
         static List<int> S54bListados(Form lote, int tipo, DateTime dia)
         {
@@ -92,10 +112,7 @@ namespace Garvefen.Tests
             string dir = Path.Combine(Path.GetTempPath(), numero);
             Escalar("Contabilidad", "Update SeteoDirectorios Set DirGenerado = @v0, DirFirmado = @v1, DirAutorizado = @v2 Where idSeteoDirectorios = 5",
                 Path.Combine(dir, "generados"), Path.Combine(dir, "firmados"), Path.Combine(dir, "autorizados"));
-            Directory.CreateDirectory(dir);
-            File.WriteAllBytes(Path.Combine(dir, "firma.p12"), Convert.FromBase64String((string)typeof(S4Tests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
-            Escalar("Contabilidad", "Update Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001'",
-                Path.Combine(dir, "firma.p12"), Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")));
+            ConCertificado(dir);
             var sri = SriStandIn();
             var menu = new MenuGarvefen();
             menu.Show();
@@ -119,10 +136,7 @@ namespace Garvefen.Tests
                 Assert.True(true.Equals(Escalar("Contabilidad", "Select fe_recibido From Retencion Where idRetencion = @v0", idRetencion)),
                     Escalar("Contabilidad", "Select Mensaje1 From Retencion Where idRetencion = @v0", idRetencion) + "\n" + string.Join("\n", mensajes));
                 Assert.Equal(Path.Combine(dir, "autorizados") + "\\" + clave + ".xml", Escalar("Contabilidad", "Select RutaXml From Retencion Where idRetencion = @v0", idRetencion));
-                var autorizado = new System.Xml.XmlDocument();
-                autorizado.LoadXml(Convert.ToString(Escalar("Contabilidad", "Select xml_Doc From Retencion Where idRetencion = @v0", idRetencion)));
-                var retencion = new System.Xml.XmlDocument();
-                retencion.LoadXml(autorizado.SelectSingleNode("//comprobante").InnerText);
+                var retencion = Comprobante(Escalar("Contabilidad", "Select xml_Doc From Retencion Where idRetencion = @v0", idRetencion));
                 Assert.Equal("07", retencion.SelectSingleNode("/comprobanteRetencion/infoTributaria/codDoc")?.InnerText);
                 Assert.Equal("0990011223001", retencion.SelectSingleNode("//infoCompRetencion/identificacionSujetoRetenido")?.InnerText);
                 Assert.NotNull(retencion.SelectSingleNode("//impuestos/impuesto[codigo='2']/valorRetenido"));

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml;
 using DevExpress.XtraGrid.Views.Grid;
 using Garvefen;
 using Xunit;
@@ -24,11 +23,9 @@ namespace Garvefen.Tests
         {
             int idCliente = IdCliente("CCOMPRA");
             string dir = Path.Combine(Path.GetTempPath(), "s58b" + DateTime.Now.Ticks);
-            Directory.CreateDirectory(dir);
+            ContaTests.ConCertificado(dir);
             Escalar("Update Contabilidad.dbo.SeteoDirectorios Set DirGenerado = @v0, DirFirmado = @v0, DirAutorizado = @v0, DirNoAutorizado = @v0 Where idSeteoDirectorios = 3", dir);
-            File.WriteAllBytes(Path.Combine(dir, "firma.p12"), Convert.FromBase64String((string)typeof(S4Tests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
-            Escalar("Update Contabilidad.dbo.Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001', RutaReporteFE = @v2",
-                Path.Combine(dir, "firma.p12"), Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")), dir);
+            Escalar("Update Contabilidad.dbo.Seteo Set RutaReporteFE = @v0", dir);
             string factura = "002001" + (DateTime.Now.Ticks % 1000000000).ToString("000000000");
             Escalar("Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, Total, Borrar) Values (@v0, @v1, @v2, 1, 50, 0)", factura, DateTime.Today.AddDays(-2), idCliente);
             var sri = (System.Diagnostics.Process)typeof(ContaTests).GetMethod("SriStandIn", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
@@ -63,10 +60,7 @@ namespace Garvefen.Tests
                 Assert.True(elegida, string.Join("\n", vistos));
                 Assert.Equal(factura, Escalar("Select Comprobante From Compra Where idCompra = @v0", idNota));
                 Assert.True(true.Equals(Escalar("Select fe_recibido From Compra Where idCompra = @v0", idNota)), string.Join("\n", vistos));
-                var autorizado = new XmlDocument();
-                autorizado.LoadXml(Convert.ToString(Escalar("Select xml_Doc From Compra Where idCompra = @v0", idNota)));
-                var nota = new XmlDocument();
-                nota.LoadXml(autorizado.SelectSingleNode("//comprobante").InnerText);
+                var nota = ContaTests.Comprobante(Escalar("Select xml_Doc From Compra Where idCompra = @v0", idNota));
                 Assert.Equal("002-001-" + factura.Substring(6), nota.SelectSingleNode("//infoNotaDebito/numDocModificado")?.InnerText);
                 Assert.Equal(DateTime.Today.AddDays(-2).ToString("dd/MM/yyyy"), nota.SelectSingleNode("//infoNotaDebito/fechaEmisionDocSustento")?.InnerText);
             }
@@ -93,10 +87,7 @@ namespace Garvefen.Tests
             string numero = Unico("RN");
             string dir = Path.Combine(Path.GetTempPath(), numero);
             Escalar("Contabilidad", "Update SeteoDirectorios Set DirGenerado = @v0, DirFirmado = @v0, DirAutorizado = @v0 Where idSeteoDirectorios = 5", dir);
-            Directory.CreateDirectory(dir);
-            File.WriteAllBytes(Path.Combine(dir, "firma.p12"), Convert.FromBase64String((string)typeof(S4Tests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
-            Escalar("Contabilidad", "Update Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001'",
-                Path.Combine(dir, "firma.p12"), Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")));
+            ConCertificado(dir);
             var sri = SriStandIn();
             var menu = new MenuGarvefen();
             menu.Show();
@@ -127,10 +118,7 @@ namespace Garvefen.Tests
                 Assert.True(listados != null && listados.Contains(idNueva) && listados.Contains(idDeLaCompra), string.Join("\n", mensajes) + Errores(frm));
                 Assert.True(true.Equals(Escalar("Contabilidad", "Select fe_recibido From Retencion Where idRetencion = @v0", idNueva)),
                     Escalar("Contabilidad", "Select Mensaje1 From Retencion Where idRetencion = @v0", idNueva) + "\n" + string.Join("\n", mensajes));
-                var autorizado = new XmlDocument();
-                autorizado.LoadXml(Convert.ToString(Escalar("Contabilidad", "Select xml_Doc From Retencion Where idRetencion = @v0", idNueva)));
-                var retencion = new XmlDocument();
-                retencion.LoadXml(autorizado.SelectSingleNode("//comprobante").InnerText);
+                var retencion = Comprobante(Escalar("Contabilidad", "Select xml_Doc From Retencion Where idRetencion = @v0", idNueva));
                 Assert.Equal("12.00", retencion.SelectSingleNode("//impuesto[codigo='2']/valorRetenido")?.InnerText);
                 Assert.Equal("002001000005577", retencion.SelectSingleNode("//impuesto[codigo='2']/numDocSustento")?.InnerText);
                 Assert.Equal(dia.ToString("dd/MM/yyyy"), retencion.SelectSingleNode("//impuesto[codigo='2']/fechaEmisionDocSustento")?.InnerText);
