@@ -466,18 +466,22 @@ BEGIN
 END $$;
 
 -- Exec FactElectNotaCredito id, section (0..7): the credit note's XML after infoTributaria (rows as FactElectFactura): 0
--- infoNotaCredito with the invoice it modifies (Compra.Comprobante, its date), 1 detalles, 2 infoAdicional.
+-- infoNotaCredito with the invoice it modifies (the customer's invoice whose Numero Compra.Comprobante holds), 1 detalles, 2 infoAdicional.
 CREATE OR REPLACE FUNCTION facturacion.factelectnotacredito(p_id integer, p_seccion integer)
 RETURNS TABLE ("Nombre" varchar, "Valor" varchar, "Tipo" integer) LANGUAGE plpgsql STABLE AS $$
-DECLARE c record; v_sustento timestamp; v_num varchar;
+DECLARE c record; v_sustento timestamp; v_num varchar; v_doc varchar;
 BEGIN
   SELECT co.*, cl.nombre AS cliente, cl.ruc AS rucc, cl.email AS emailc, s.direccion AS direccione
   INTO c FROM facturacion.compra co LEFT JOIN facturacion.cliente cl ON cl.idcliente = co.idcliente
   CROSS JOIN (SELECT direccion FROM contabilidad.seteo ORDER BY idseteo LIMIT 1) s WHERE co.idcompra = p_id;
   v_num := regexp_replace(coalesce(c.comprobante, ''), '[^0-9]', '', 'g');
-  SELECT f.fecha INTO v_sustento FROM facturacion.compra f
+  -- The customer's invoice of that Numero: its date and the number its own e-document carries (series and sequential).
+  SELECT f.fecha, facturacion.factelectnumero(2, f.idcompra, 1) || facturacion.factelectnumero(1, f.idcompra, 1) INTO v_sustento, v_doc
+  FROM facturacion.compra f
   WHERE regexp_replace(coalesce(f.numero, ''), '[^0-9]', '', 'g') = v_num AND f.idcliente = c.idcliente AND f.idcompra <> p_id
+    AND facturacion.factelectcodpropio(f.idtipofactura, f.idcomprobante) = '01'
   ORDER BY f.fecha DESC LIMIT 1;
+  v_num := coalesce(v_doc, v_num);
   IF p_seccion = 0 THEN
     RETURN QUERY VALUES ('infoNotaCredito'::varchar, ''::varchar, 1), ('fechaEmision', to_char(c.fecha, 'DD/MM/YYYY'), 2),
       ('dirEstablecimiento', coalesce(c.direccione, ''), 2),
