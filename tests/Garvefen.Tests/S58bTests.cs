@@ -14,9 +14,10 @@ namespace Garvefen.Tests
     public partial class CompraTests
     {
         /// <summary>
-        /// A saved debit note (an invoice on voucher 5), Editar: a right click on the voucher's "…" opens the picker, the customer's
-        /// invoice is picked and saved; the note's Factura Electrónica batch (Todo) has the SRI stand-in authorize it, and its XML
-        /// names the invoice as numDocModificado, with its date.
+        /// An invoice saved on Compra (dated two days before), then a saved debit note (an invoice on voucher 5), Editar: a right click
+        /// on the voucher's "…" opens the picker, the customer's invoice is picked and saved; the note's Factura Electrónica batch (Todo)
+        /// has the SRI stand-in authorize it, and its XML names the invoice by its own e-document's number (001-001-and its nine-digit
+        /// sequential, issue 62), with its date.
         /// </summary>
         [Fact]
         public void NotaDeDebito_ElSelectorDaSuFacturaYSuDocumentoLaNombra()
@@ -26,8 +27,6 @@ namespace Garvefen.Tests
             ContaTests.ConCertificado(dir);
             Escalar("Update Contabilidad.dbo.SeteoDirectorios Set DirGenerado = @v0, DirFirmado = @v0, DirAutorizado = @v0, DirNoAutorizado = @v0 Where idSeteoDirectorios = 3", dir);
             Escalar("Update Contabilidad.dbo.Seteo Set RutaReporteFE = @v0", dir);
-            string factura = "002001" + (DateTime.Now.Ticks % 1000000000).ToString("000000000");
-            Escalar("Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, Total, Borrar) Values (@v0, @v1, @v2, 1, 50, 0)", factura, DateTime.Today.AddDays(-2), idCliente);
             var sri = (System.Diagnostics.Process)typeof(ContaTests).GetMethod("SriStandIn", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             var menu = MenuAbierto();
             try
@@ -35,6 +34,9 @@ namespace Garvefen.Tests
                 Escalar("Insert Into Contabilidad.dbo.UsuarioFE (Nombre) Values (@v0)", MenuGarvefen.stUsuario);
                 var vistos = Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
+                int idFactura = FacturaGrabada(frm, idCliente);
+                Escalar("Update Compra Set Fecha = @v0 Where idCompra = @v1", DateTime.Today.AddDays(-2), idFactura);
+                string factura = Convert.ToString(Escalar("Select Numero From Compra Where idCompra = @v0", idFactura));
                 Cabecera(frm, idCliente);
                 Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbComprobante1").EditValue = 5;
                 DosLineasYGraba(frm);
@@ -45,7 +47,7 @@ namespace Garvefen.Tests
                 Cierra<CompraListaAplica>(lista =>
                 {
                     var grd = Campo<DataGridView>(lista, "grd");
-                    var fila = grd.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(r.Cells["Numero"].Value, factura));
+                    var fila = grd.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(r.Cells["idCompra"].Value, idFactura));
                     if (fila == null) return;
                     grd.CurrentCell = fila.Cells["Numero"];
                     Campo<DevExpress.XtraEditors.SimpleButton>(lista, "btAceptar").PerformClick();
@@ -61,7 +63,7 @@ namespace Garvefen.Tests
                 Assert.Equal(factura, Escalar("Select Comprobante From Compra Where idCompra = @v0", idNota));
                 Assert.True(true.Equals(Escalar("Select fe_recibido From Compra Where idCompra = @v0", idNota)), string.Join("\n", vistos));
                 var nota = ContaTests.Comprobante(Escalar("Select xml_Doc From Compra Where idCompra = @v0", idNota));
-                Assert.Equal("002-001-" + factura.Substring(6), nota.SelectSingleNode("//infoNotaDebito/numDocModificado")?.InnerText);
+                Assert.Equal("001-001-" + factura.PadLeft(9, '0'), nota.SelectSingleNode("//infoNotaDebito/numDocModificado")?.InnerText);
                 Assert.Equal(DateTime.Today.AddDays(-2).ToString("dd/MM/yyyy"), nota.SelectSingleNode("//infoNotaDebito/fechaEmisionDocSustento")?.InnerText);
             }
             finally
