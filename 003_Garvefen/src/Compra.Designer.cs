@@ -1806,7 +1806,7 @@ base.Dispose(disposing);
             this.lblClaveAcceso.TabIndex = 188;
             this.lblClaveAcceso.Text = "Clave Acc.";
             this.gbImportacion.Location = new System.Drawing.Point(492, 834);
-            this.gbImportacion.Size = new System.Drawing.Size(560, 340);
+            this.gbImportacion.Size = new System.Drawing.Size(576, 674);
             this.gbImportacion.Name = "gbImportacion";
             this.gbImportacion.TabIndex = 189;
             this.gbImportacion.Text = "Importacion";
@@ -3413,7 +3413,7 @@ base.Dispose(disposing);
             this.cmbTipo1.View = this.repositoryItemSearchLookUpEdit1View;
             // the view of cmbTipo1
             this.groupBox2.Location = new System.Drawing.Point(124, 40);
-            this.groupBox2.Size = new System.Drawing.Size(560, 70);
+            this.groupBox2.Size = new System.Drawing.Size(576, 92);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.TabIndex = 433;
             this.groupBox2.Text = "groupBox2";
