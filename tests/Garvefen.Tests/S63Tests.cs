@@ -10,7 +10,7 @@ namespace Garvefen.Tests
     {
         /// <summary>An invoice with two lines: the header scrolled to its total shows it inside every box around it, and a discount typed in its box is stored with it.</summary>
         [Fact]
-        public void S63_FacturaConDosLineas_SuTotalSeVeYSuDescuentoSeGraba()
+        public void FacturaConDosLineas_SuTotalSeVeYSuDescuentoSeGraba()
         {
             int idCliente = IdCliente("CCOMPRA");
             var menu = MenuAbierto();
