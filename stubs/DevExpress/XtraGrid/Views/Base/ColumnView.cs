@@ -78,6 +78,12 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return GridControl?.Filtered == true; }
         }
 
+        // Whether a filter or a sort (a click on a column's header) places the rows by their values.
+        private bool Arranged
+        {
+            get { return Filtered || (Manager?.List as IBindingList)?.IsSorted == true; }
+        }
+
         internal object GetRow(int rowHandle)
         {
             CurrencyManager cm = Manager;
@@ -481,22 +487,22 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             };
             grid.MouseUp += (s, e) => MouseUp?.Invoke(this, e);
-            // Under a filter, the row whose cell the user edits is in edit until it is posted or left, as in DevExpress: the filter
-            // takes it in only then.
+            // Under a filter or a sort, the row whose cell the user edits is in edit until it is posted or left, as in DevExpress: the
+            // filter or the sort takes it in only then.
             grid.CellBeginEdit += (s, e) =>
             {
-                if (Filtered) (GetRow(e.RowIndex) as IEditableObject)?.BeginEdit();
+                if (Arranged) (GetRow(e.RowIndex) as IEditableObject)?.BeginEdit();
             };
             // The row the user leaves, once the move is over: a new row that nobody filled is dropped, and one whose edit the move
-            // ended shows once (see EndCurrentEdit). Under a filter, what was typed into an edited row is kept out of it until then:
-            // mono's DataGridView fails when a row goes while it moves its current cell (and raises RowLeave on a move within the
-            // row too, where the row stays in edit). A row that goes leaves the grid's current cell address behind until the list is
-            // refreshed.
+            // ended shows once (see EndCurrentEdit). Under a filter or a sort, what was typed into an edited row is kept out of it
+            // until then: mono's DataGridView fails when a row goes or moves while it moves its current cell (and raises RowLeave on
+            // a move within the row too, where the row stays in edit). A row that goes leaves the grid's current cell address behind
+            // until the list is refreshed.
             grid.RowLeave += (s, e) =>
             {
                 object row = GetRow(e.RowIndex);
                 bool dirty = grid.IsCurrentRowDirty;
-                DataRow edited = Filtered && (row as DataRowView)?.IsNew == false ? ((DataRowView)row).Row : null;
+                DataRow edited = Arranged && (row as DataRowView)?.IsNew == false ? ((DataRowView)row).Row : null;
                 if (edited != null && edited.HasVersion(DataRowVersion.Proposed) && grid.IsHandleCreated)
                 {
                     Dictionary<DataColumn, object> typed = edited.Table.Columns.Cast<DataColumn>()
