@@ -13,7 +13,7 @@ namespace Garvefen.Tests
         // Zona sorted by a click on the Nombre header; a row from the new-item row and one with "+", typed; Aceptar stores them
         // as typed and leaves the other rows as they were.
         [Fact]
-        public void S64_ZonaOrdenadaPorNombre_FilasDeLaFilaNuevaYElMas_SeGrabanComoSeTeclearon()
+        public void ZonaOrdenadaPorNombre_FilasDeLaFilaNuevaYElMas_SeGrabanComoSeTeclearon()
         {
             string p = "S" + DateTime.Now.Ticks % 10000000;
             foreach (var l in new[] { "A", "M" })
