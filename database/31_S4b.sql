@@ -295,7 +295,7 @@ RETURNS TABLE ("Cuenta" integer) LANGUAGE sql STABLE AS $$
 $$;
 
 -- Exec CompraGrabaPosteriorNuevoRet idCompra: the purchase's withholding as a payment of it (Pago marked PagoxRet), so that
--- its balance owes the withheld amount no more.
+-- on credit it owes the withheld amount no more (its balance given none: the balance rule of 49_S54.sql; on cash it owes 0).
 CREATE OR REPLACE FUNCTION facturacion.compragrabaposteriornuevoret(p_idcompra integer)
 RETURNS void LANGUAGE plpgsql AS $$
 BEGIN
@@ -305,8 +305,7 @@ BEGIN
   FROM contabilidad.retencion r
   CROSS JOIN LATERAL (SELECT coalesce(r.ivaretenido, 0) + coalesce(r.ivaretenido1, 0) + coalesce(r.rentaretenida, 0) + coalesce(r.rentaretenida1, 0) AS valor) t
   WHERE r.idcompra = p_idcompra AND r.ingresoegreso = 2 AND t.valor > 0;
-  UPDATE facturacion.compra c SET saldo = coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
-                                                WHERE p.idcompra = c.idcompra AND coalesce(p.borrar, false) = false), 0)
+  UPDATE facturacion.compra c SET saldo = NULL
   WHERE c.idcompra = p_idcompra;
 END $$;
 
@@ -468,8 +467,8 @@ END $$;
 
 -- Exec FactElectImportaSRI @ambiente = ..., @razonSocial = ..., ... (FactElectClave, "Subir factura"): the header of a received
 -- e-invoice that the SRI authorized, each element of its infoTributaria and infoFactura by its name (fechaEmision as yyyyMMdd),
--- with the authorization, the tax support and the branch and warehouse picked. Keeps it as a purchase of its supplier (by RUC,
--- added where missing) and answers its idCompra; 'Aviso: ...' when it is no invoice or its key was already imported.
+-- with the authorization, the tax support and the branch and warehouse picked. Keeps it as a purchase on credit of its supplier
+-- (by RUC, added where missing) and answers its idCompra; 'Aviso: ...' when it is no invoice or its key was already imported.
 -- totalConImpuestos comes as the text of its totalImpuesto elements run together (codigo, codigoPorcentaje, baseImponible,
 -- valor: '2420.003.00' + '2012.000.00'); the VAT bases of rate 0 (and of codes 6, 7: no VAT) go to SubTotalExcento, the others
 -- to SubTotalIva. Where it holds none, the whole base goes to one of them.
@@ -514,10 +513,10 @@ BEGIN
   FROM regexp_matches(coalesce(totalconimpuestos, ''), '(?:2(10|[02-8])|[35][0-9]{4})([0-9]+\.[0-9]{2})([0-9]+\.[0-9]{2})', 'g') m
   WHERE m[1] IS NOT NULL;
   INSERT INTO facturacion.compra (numero, comprobante, fecha, idcliente, idtipofactura, subtotal, subtotaliva, subtotalexcento, descuento,
-      descuento0, flete, iva, propina, total, saldo, claveacceso, autfactura, idcredtributario, idsucursal, bodega, xml_importado, borrar)
+      descuento0, flete, iva, propina, total, contadocredito, claveacceso, autfactura, idcredtributario, idsucursal, bodega, xml_importado, borrar)
   VALUES (estab || '-' || ptoemi || '-' || secuencial, estab || ptoemi || secuencial, to_date(fechaemision, 'YYYYMMDD'), v_idcliente, 4,
       v_sub, coalesce(v_base, CASE WHEN v_iva > 0 THEN v_sub ELSE 0 END), coalesce(v_base0, CASE WHEN v_iva > 0 THEN 0 ELSE v_sub END),
-      coalesce(nullif(totaldescuento, '')::double precision, 0), 0, 0, v_iva, coalesce(nullif(propina, '')::double precision, 0), v_total, v_total,
+      coalesce(nullif(totaldescuento, '')::double precision, 0), 0, 0, v_iva, coalesce(nullif(propina, '')::double precision, 0), v_total, 2,
       claveacceso, autorizacion, nullif(creditotributario, 0), nullif(idsucursal, 0), idbodega, true, false)
   RETURNING idcompra INTO v_idcompra;
   RETURN v_idcompra::varchar;

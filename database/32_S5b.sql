@@ -185,18 +185,18 @@ RETURNS void LANGUAGE sql AS $$
 $$;
 
 -- Exec BI_Facturar idCampaniaPago: invoices a payment of a campaign contract: a sales invoice (idTipoFactura 1) of the contract's
--- agency customer (Cliente named as the agency, else the contract's company) for the payment's value, tied to the payment.
+-- agency customer (Cliente named as the agency, else the contract's company) on credit for the payment's value, tied to the payment.
 CREATE OR REPLACE FUNCTION facturacion.bi_facturar(p_id integer)
 RETURNS void LANGUAGE plpgsql AS $$
 DECLARE v_idcompra integer;
 BEGIN
   IF EXISTS (SELECT 1 FROM facturacion.bi_campaniapago WHERE idcampaniapago = p_id AND idcompra IS NOT NULL) THEN RETURN; END IF;
-  INSERT INTO facturacion.compra (idtipofactura, idcliente, fecha, fechaingreso, subtotalexcento, total, saldo, notas, usuario, borrar)
+  INSERT INTO facturacion.compra (idtipofactura, idcliente, fecha, fechaingreso, subtotalexcento, total, contadocredito, notas, usuario, borrar)
   SELECT 1, coalesce((SELECT c.idcliente FROM facturacion.cliente c WHERE c.nombre IN (p.agencia, p.campania) ORDER BY c.idcliente LIMIT 1),
                      (SELECT c.idcliente FROM facturacion.cliente c JOIN facturacion.bi_empresa e ON e.empresa = c.nombre
                       JOIN facturacion.bi_empresacontacto ec ON ec.idempresa = e.idempresa
                       WHERE ec.idempresacontacto = p.idempresacontacto ORDER BY c.idcliente LIMIT 1)),
-         coalesce(g.fechaf, localtimestamp), localtimestamp, g.valor, g.valor, g.valor,
+         coalesce(g.fechaf, localtimestamp), localtimestamp, g.valor, g.valor, 2,
          'Campaña ' || coalesce(p.campania, '') || ' ' || coalesce(p.contrato, ''), 'BI', false
   FROM facturacion.bi_campaniapago g JOIN facturacion.bi_campaniapadre p ON p.idcampaniapadre = g.idcampaniapadre
   WHERE g.idcampaniapago = p_id
@@ -614,9 +614,9 @@ BEGIN
   IF coalesce(p_cantidad, 0) <= 0 OR coalesce(p_idarticulo, 0) = 0 THEN RETURN p_id; END IF;
   IF coalesce(p_id, 0) = 0 THEN
     INSERT INTO facturacion.compra (idtipofactura, numero, idcliente, nombre, fecha, fechaingreso, diascredito, fechavencimiento, bodega,
-                                    idproyecto, notas, borrar)
+                                    idproyecto, notas, contadocredito, borrar)
     SELECT 1, facturacion.facturanumeroestacion(1), p_idcliente, cl.nombre, localtimestamp, localtimestamp, coalesce(cl.diascredito, 0),
-           localtimestamp + coalesce(cl.diascredito, 0) * interval '1 day', p_bodega, p_idproyecto, nullif(p_texto, ''), false
+           localtimestamp + coalesce(cl.diascredito, 0) * interval '1 day', p_bodega, p_idproyecto, nullif(p_texto, ''), 2, false
     FROM (SELECT 1) x LEFT JOIN facturacion.cliente cl ON cl.idcliente = p_idcliente
     RETURNING idcompra INTO p_id;
   END IF;
@@ -632,7 +632,7 @@ BEGIN
   UPDATE facturacion.detcompra SET saldo = saldo - p_cantidad, idventa = p_id, facturado = saldo - p_cantidad <= 0
   WHERE iddetcompra = p_iddetcompra;
   UPDATE facturacion.compra c SET subtotal = t.subtotal, subtotaliva = t.base, subtotalexcento = t.subtotal - t.base, iva = t.iva,
-         total = t.subtotal + t.iva, saldo = t.subtotal + t.iva
+         total = t.subtotal + t.iva, saldo = NULL
   FROM (SELECT sum(subtotal) AS subtotal, sum(CASE WHEN impuesto > 0 THEN subtotal ELSE 0 END) AS base,
                round(sum(subtotal * impuesto / 100)::numeric, 2) AS iva
         FROM facturacion.detcompra WHERE idcompra = p_id) t

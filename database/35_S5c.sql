@@ -104,7 +104,7 @@ $$;
 
 -- Exec FacturaTotal idCompra: the document's totals from its lines: each line's subtotal (quantity by price less its discount
 -- percentage), the taxed and untaxed bases, the VAT at each line's rate (Impuesto, a percentage), the total and what is still
--- owed on it after its payments.
+-- owed on it on credit after its payments (the balance rule of 49_S54.sql).
 CREATE OR REPLACE FUNCTION facturacion.facturatotal(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
   UPDATE facturacion.detcompra SET subtotal = round((coalesce(cantidad, 0) * coalesce(precio, 0)
@@ -112,8 +112,7 @@ RETURNS void LANGUAGE sql AS $$
   WHERE idcompra = p_idcompra AND coalesce(borrar, false) = false;
   UPDATE facturacion.compra c SET subtotaliva = t.gravado, subtotalexcento = t.cero, subtotal = t.gravado + t.cero, iva = t.iva,
          total = t.gravado + t.cero + t.iva,
-         saldo = t.gravado + t.cero + t.iva - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
-                                                       WHERE p.idcompra = p_idcompra AND coalesce(p.borrar, false) = false), 0)
+         saldo = NULL
   FROM (SELECT coalesce(sum(subtotal) FILTER (WHERE coalesce(impuesto, 0) > 0), 0) AS gravado,
                coalesce(sum(subtotal) FILTER (WHERE coalesce(impuesto, 0) = 0), 0) AS cero,
                round(coalesce(sum(subtotal * coalesce(impuesto, 0) / 100), 0)::numeric, 2)::double precision AS iva

@@ -372,13 +372,12 @@ BEGIN
   RETURN facturacion.corp_tablaamortizacion(p_idcompra);
 END $$;
 
--- Exec AbonoCruzeVerificaR idCompra: the reserve's balance taken again from its payments (Total less what was paid on it), before
+-- Exec AbonoCruzeVerificaR idCompra: the reserve's balance taken again (on credit its Total less what was paid on it), before
 -- Exec AbonoCruzeVerifica idCompra: why the reserve can't pay the document its Comprobante names (AbonoCruzePago, 31_S4b.sql),
 -- or ''.
 CREATE OR REPLACE FUNCTION facturacion.abonocruzeverificar(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
-  UPDATE facturacion.compra c SET saldo = round((coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
-                                  WHERE p.idcompra = c.idcompra AND NOT coalesce(p.borrar, false)), 0))::numeric, 2)
+  UPDATE facturacion.compra c SET saldo = NULL
   WHERE c.idcompra = p_idcompra
 $$;
 CREATE OR REPLACE FUNCTION facturacion.abonocruzeverifica(p_idcompra integer)

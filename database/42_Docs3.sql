@@ -50,7 +50,7 @@ END $$;
 CREATE OR REPLACE FUNCTION facturacion.docs3_totales(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
   UPDATE facturacion.compra c SET subtotaliva = t.coniva, subtotalexcento = t.siniva, iva = t.iva, subtotal = t.coniva + t.siniva,
-         total = t.coniva + t.siniva + t.iva, saldo = t.coniva + t.siniva + t.iva
+         total = t.coniva + t.siniva + t.iva, saldo = NULL
   FROM (SELECT coalesce(sum(CASE WHEN coalesce(d.impuesto, 0) > 0 THEN d.cantidad * d.precio END), 0) AS coniva,
                coalesce(sum(CASE WHEN coalesce(d.impuesto, 0) = 0 THEN d.cantidad * d.precio END), 0) AS siniva,
                coalesce(sum(d.cantidad * d.precio * coalesce(d.impuesto, 0) / 100), 0) AS iva
@@ -186,7 +186,7 @@ $$;
 -- modo 1 (Verifica) why the advance may not be applied ('' when it may: not negative nor over the saved document's total);
 -- modo -1 (after Grabar) the advance (the amount the screen sends, its Anticipo total), the fines and the guarantee fund
 -- (Compra.P_MultasT, P_FondoGT: each its base value by its percentage) are the document's payments, made again each time,
--- and the document owes what they leave.
+-- and the document on credit owes what they leave.
 CREATE OR REPLACE FUNCTION facturacion.p_presupuestogenerapagos(p_idcompra integer, p_idcliente integer, p_anticipo double precision,
   p_modo integer)
 RETURNS varchar LANGUAGE plpgsql AS $$
@@ -209,8 +209,7 @@ BEGIN
   FROM (VALUES ('Anticipo', coalesce(p_anticipo, 0)), ('Multas', coalesce(c.p_multast, 0)),
                ('Fondo de garantía', coalesce(c.p_fondogt, 0))) v(concepto, valor)
   WHERE v.valor > 0;
-  UPDATE facturacion.compra SET saldo = coalesce(total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
-                                                                     WHERE p.idcompra = p_idcompra AND NOT coalesce(p.borrar, false)), 0)
+  UPDATE facturacion.compra SET saldo = NULL
   WHERE idcompra = p_idcompra;
   RETURN '';
 END $$;

@@ -6,7 +6,7 @@
 
 -- Exec AnulaRetencionAsiento idRetencion: voids the withholding and its entry; its lines go (the screen deletes the withholding next,
 -- as closing a new one deletes its lines first); the document withheld loses the withholding's payment (Pago marked PagoxRet, when
--- no other withholding of it is left) and owes what its other payments leave. Answers what was done.
+-- no other withholding of it is left) and, on credit, owes what its other payments leave (49_S54.sql). Answers what was done.
 CREATE OR REPLACE FUNCTION facturacion.anularetencionasiento(p_idretencion integer)
 RETURNS varchar LANGUAGE plpgsql AS $$
 DECLARE r contabilidad.retencion%ROWTYPE;
@@ -20,8 +20,7 @@ BEGIN
   IF NOT EXISTS (SELECT 1 FROM contabilidad.retencion o WHERE o.idcompra = r.idcompra AND coalesce(o.borrar, false) = false) THEN
     DELETE FROM facturacion.pago WHERE idcompra = r.idcompra AND coalesce(pagoxret, false);
   END IF;
-  UPDATE facturacion.compra c SET saldo = coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
-                                                WHERE p.idcompra = c.idcompra AND coalesce(p.borrar, false) = false), 0)
+  UPDATE facturacion.compra c SET saldo = NULL
   WHERE c.idcompra = r.idcompra;
   RETURN 'Retención ' || coalesce(r.codigo, '') || CASE WHEN r.idasiento > 0 THEN ' y su asiento anulados' ELSE ' anulada' END;
 END $$;

@@ -822,8 +822,8 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
-        /// A contractor's purchase with an advance (SeteoG FVCPV, the Anticipo tab's total): saved, the advance is a payment of the
-        /// document, which owes the rest (P_PresupuestoGeneraPagos -1); edited with an advance over its total, it is refused (1).
+        /// A contractor's purchase on credit with an advance (SeteoG FVCPV, the Anticipo tab's total): saved, the advance is a payment
+        /// of the document, which owes the rest (P_PresupuestoGeneraPagos -1); edited with an advance over its total, it is refused (1).
         /// </summary>
         [Fact]
         public void Compra_ConAnticipo_LoTomaComoPagoYNoMasQueSuTotal()
@@ -837,6 +837,7 @@ namespace Garvefen.Tests
                 var frm = DetrasDeLaLicencia(menu, 4);
                 var barra = Campo<TelriZo.TelriZo>(frm, "barraDato1");
                 Cabecera(frm, idProveedor);
+                Campo<RadioGroup>(frm, "rdgContadoCred").EditValue = 2;
                 LineasDeCompra(frm);
                 Campo<TextEdit>(frm, "txtAnticipoT").EditValue = 5.0;
                 Boton(barra, "sbtGrabar");

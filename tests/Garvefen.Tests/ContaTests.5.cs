@@ -44,7 +44,7 @@ namespace Garvefen.Tests
             int idCompra = Documento(numero, 1, false);
             RetencionRecibida(idCompra, 0);
             Escalar("Facturacion", "Exec AsientoRetencionC 0, @v0, 1", -idCompra);
-            Escalar("Facturacion", "Insert Into Pago (idCompra, Fecha, Pago, Retenido, PagoxRet, Borrar) Values (@v0, getdate(), 14.5, 14.5, 1, 0); Update Compra Set Saldo = 100.5 Where idCompra = @v0", idCompra);
+            Escalar("Facturacion", "Insert Into Pago (idCompra, Fecha, Pago, Retenido, PagoxRet, Borrar) Values (@v0, getdate(), 14.5, 14.5, 1, 0); Update Compra Set Saldo = 100.5, ContadoCredito = 2 Where idCompra = @v0", idCompra);
             object idAsiento = Escalar("Contabilidad", "Select idAsiento From Retencion Where idCompra = @v0", idCompra);
             var menu = new MenuGarvefen();
             menu.Show();
