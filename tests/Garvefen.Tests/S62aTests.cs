@@ -14,7 +14,7 @@ namespace Garvefen.Tests
     {
         /// <summary>A cash purchase's withholding opened with Busca Retención, its proposed Total, Grabar: the purchase still owes nothing.</summary>
         [Fact]
-        public void S62a_BuscaRetencion_CompraAlContadoNoQuedaDebiendo()
+        public void BuscaRetencion_CompraAlContadoNoQuedaDebiendo()
         {
             string numero = Unico("RC");
             var menu = new MenuGarvefen();
@@ -43,7 +43,7 @@ namespace Garvefen.Tests
     {
         /// <summary>A campaign's payment of 100 invoiced with Facturar on Forma Pago: the right click on the customer of a new invoice owes it.</summary>
         [Fact]
-        public void S62a_BICampaniaPago_Facturar_CuentaEnElSaldoPorCobrar()
+        public void BICampaniaPago_Facturar_CuentaEnElSaldoPorCobrar()
         {
             string u = Unico("CS");
             int[] ids = DatosDeCampania(u);
