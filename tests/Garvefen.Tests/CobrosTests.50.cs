@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Garvefen;
@@ -12,7 +13,8 @@ namespace Garvefen.Tests
     {
         /// <summary>
         /// A campaign saved on Campañas whose agency (Observaciones) no customer is named as; its payment of the whole campaign
-        /// invoiced with Facturar on Forma Pago: the invoice is the customer's named as the contract's company.
+        /// invoiced with Facturar on Forma Pago: the invoice is the customer's named as the contract's company, and is in that
+        /// customer's balance.
         /// </summary>
         [Fact]
         public void BICampaniaPago_Facturar_FacturaAlClienteDeLaEmpresa()
@@ -36,6 +38,12 @@ namespace Garvefen.Tests
 
                 Assert.True(mensajes.SequenceEqual(new[] { "Información: Factura Generada" }), string.Join("\n", mensajes));
                 Assert.Equal(idCliente, Convert.ToInt32(Escalar("Select c.idCliente From Compra c Join BI_CampaniaPago g On g.idCompra = c.idCompra Where g.idCampaniaPadre = @v0", idPadre)));
+                // The invoice owes its value on credit: the right click on its customer in a new invoice counts it (issue 62).
+                var compra = CompraTests.DetrasDeLaLicencia(menu, 1);
+                CompraTests.Cabecera(compra, idCliente);
+                mensajes = Responde(() => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Campo<Control>(compra, "btCliente"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0) }));
+                Assert.Contains(mensajes, m => m.StartsWith("Información de Saldos: Saldo por cobrar: 100.00\n"));
             }
             finally { menu.Dispose(); }
         }

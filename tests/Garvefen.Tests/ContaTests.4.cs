@@ -58,7 +58,8 @@ namespace Garvefen.Tests
 
         /// <summary>
         /// A purchase's withholding opened with Busca Retención: Total shows what the screen proposes (30% of the VAT, as a
-        /// withholding it makes itself); a percentage picked from each VAT list, the number typed, Grabar; the withholding read back.
+        /// withholding it makes itself); a percentage picked from each VAT list, the number typed, Grabar; the withholding read back,
+        /// and the purchase, on cash, owes nothing.
         /// </summary>
         [Fact]
         public void BuscaRetencion_RetencionDeUnaCompra_ConSusPorcentajesSeGraba()
@@ -71,6 +72,7 @@ namespace Garvefen.Tests
                 var mensajes = new List<string>();
                 int idRetencion;
                 var frm = RetencionDeUnaCompra(menu, numero, mensajes, out idRetencion);
+                Escalar("Facturacion", "Update Compra Set ContadoCredito = 1 Where Numero = @v0", numero);
                 mensajes.AddRange(Responde(() => Pulsa(Campo<Control>(frm, "barraDato1"), "sbtEditar")));
                 mensajes.AddRange(Responde(() => Campo<Button>(frm, "btTotal").PerformClick()));
                 Assert.Equal(4.5, Convert.ToDouble(Valor(frm, "txtIvaRet")));
@@ -82,6 +84,8 @@ namespace Garvefen.Tests
                 Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
                 Assert.Equal(numero.Substring(2) + ":2:3:10.5:0:10.5:104.5", Convert.ToString(Escalar("Contabilidad",
                     "Select Codigo + ':' + Cast(idRetIva As varchar) + ':' + Cast(idRetIva1 As varchar) + ':' + Cast(IvaRetenido As varchar) + ':' + Cast(IvaRetenido1 As varchar) + ':' + Cast(TotalRetenido As varchar) + ':' + Cast(Total As varchar) From Retencion Where idRetencion = @v0", idRetencion)));
+                // The purchase is on cash: its withholding's payment leaves it owing nothing (issue 62).
+                Assert.Equal(0.0, Convert.ToDouble(Escalar("Facturacion", "Select Saldo From Compra Where Numero = @v0", numero)));
             }
             finally { Cierra(menu); }
         }
