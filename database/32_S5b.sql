@@ -185,19 +185,20 @@ RETURNS void LANGUAGE sql AS $$
 $$;
 
 -- Exec BI_Facturar idCampaniaPago: invoices a payment of a campaign contract: a sales invoice (idTipoFactura 1) of the contract's
--- agency customer (Cliente named as the agency, else the contract's company) on credit for the payment's value, tied to the payment.
+-- agency customer (Cliente named as the agency, else the contract's company) on credit for the payment's value, numbered by its
+-- counter, tied to the payment.
 CREATE OR REPLACE FUNCTION facturacion.bi_facturar(p_id integer)
 RETURNS void LANGUAGE plpgsql AS $$
 DECLARE v_idcompra integer;
 BEGIN
   IF EXISTS (SELECT 1 FROM facturacion.bi_campaniapago WHERE idcampaniapago = p_id AND idcompra IS NOT NULL) THEN RETURN; END IF;
-  INSERT INTO facturacion.compra (idtipofactura, idcliente, fecha, fechaingreso, subtotalexcento, total, contadocredito, notas, usuario, borrar)
+  INSERT INTO facturacion.compra (idtipofactura, idcliente, fecha, fechaingreso, subtotalexcento, total, contadocredito, notas, usuario, borrar, numero)
   SELECT 1, coalesce((SELECT c.idcliente FROM facturacion.cliente c WHERE c.nombre IN (p.agencia, p.campania) ORDER BY c.idcliente LIMIT 1),
                      (SELECT c.idcliente FROM facturacion.cliente c JOIN facturacion.bi_empresa e ON e.empresa = c.nombre
                       JOIN facturacion.bi_empresacontacto ec ON ec.idempresa = e.idempresa
                       WHERE ec.idempresacontacto = p.idempresacontacto ORDER BY c.idcliente LIMIT 1)),
          coalesce(g.fechaf, localtimestamp), localtimestamp, g.valor, g.valor, 2,
-         'Campaña ' || coalesce(p.campania, '') || ' ' || coalesce(p.contrato, ''), 'BI', false
+         'Campaña ' || coalesce(p.campania, '') || ' ' || coalesce(p.contrato, ''), 'BI', false, facturacion.facturanumeroestacion(1)
   FROM facturacion.bi_campaniapago g JOIN facturacion.bi_campaniapadre p ON p.idcampaniapadre = g.idcampaniapadre
   WHERE g.idcampaniapago = p_id
   RETURNING idcompra INTO v_idcompra;

@@ -38,6 +38,8 @@ namespace Garvefen.Tests
 
                 Assert.True(mensajes.SequenceEqual(new[] { "Información: Factura Generada" }), string.Join("\n", mensajes));
                 Assert.Equal(idCliente, Convert.ToInt32(Escalar("Select c.idCliente From Compra c Join BI_CampaniaPago g On g.idCompra = c.idCompra Where g.idCampaniaPadre = @v0", idPadre)));
+                // Numbered by the invoice's counter, as the other invoices a procedure makes (issue 67).
+                Assert.NotEqual("", Convert.ToString(Escalar("Select c.Numero From Compra c Join BI_CampaniaPago g On g.idCompra = c.idCompra Where g.idCampaniaPadre = @v0", idPadre)));
                 // The invoice owes its value on credit: the right click on its customer in a new invoice counts it (issue 62).
                 var compra = CompraTests.DetrasDeLaLicencia(menu, 1);
                 CompraTests.Cabecera(compra, idCliente);
