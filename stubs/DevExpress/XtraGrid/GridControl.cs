@@ -70,15 +70,20 @@ namespace DevExpress.XtraGrid
             };
             // A click in the grid gives it the keyboard, so what the user types then goes to its cell (mono's DataGridView may leave
             // the keyboard where it was). A click on a row's header focuses that row (the DataGridView only selects it), so a
-            // double-click there is on it.
+            // double-click there is on it. A ctrl+click on a row of a multi-select view adds it to the selection or takes it out:
+            // the rows selected before are selected again once the row is focused (which selects it alone), and the DataGridView
+            // then switches the pressed row.
             Grid.MouseDown += (s, e) =>
             {
                 if (!Grid.ContainsFocus) Grid.Focus();
                 pressed = Grid.HitTest(e.X, e.Y);
                 clicked = null;
+                kept = Grid.MultiSelect && (ModifierKeys & Keys.Control) != 0 ? Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToList() : null;
                 if (pressed.Type == DataGridViewHitTestType.RowHeader && pressed.RowIndex >= 0 && FirstColumn != null)
                     Grid.CurrentCell = Grid.Rows[pressed.RowIndex].Cells[FirstColumn.Index];
+                KeepSelection();
             };
+            Grid.CellMouseDown += (s, e) => KeepSelection();
             Grid.DoubleClick += (s, e) => OnDoubleClick(e);
             // A click that the cell's editor takes (a check box it toggles, a cell it opens) stays in the cell, as in DevExpress: the
             // grid's Click comes once the DataGridView is done with the press, and only when the clicked cell shows no editor.
@@ -107,6 +112,15 @@ namespace DevExpress.XtraGrid
         // The cell a press of the mouse fell on, and the DataGridView's click of that press until it is over.
         private DataGridView.HitTestInfo pressed;
         private System.EventArgs clicked;
+        // The rows selected when a ctrl+click on a multi-select view began (else null).
+        private List<int> kept;
+
+        private void KeepSelection()
+        {
+            if (kept == null) return;
+            foreach (DataGridViewRow row in Grid.Rows)
+                row.Selected = kept.Contains(row.Index);
+        }
 
         public ControlNavigator EmbeddedNavigator { get; }
 
