@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -141,6 +142,43 @@ namespace Garvefen.Tests
                 Assert.Equal(idArticulo, grv.GetRowCellValue(h, "idArticulo"));
                 Assert.Equal(6.0, Convert.ToDouble(grv.GetRowCellValue(h, "Saldo")));
             }
+        }
+
+        /// <summary>
+        /// Issue 68: with its price grid shown (ArtVerTipoPrecios), a saved item's price typed outside Editar (the keys as the window
+        /// system hands them on, then Enter) is not taken, and Editar → Grabar stores the price unchanged.
+        /// </summary>
+        [Fact]
+        public void Articulo_PrecioTecleadoFueraDeEditar_NoSeTomaNiSeGraba()
+        {
+            string codigo = Unico("AP");
+            int idGrupo = Convert.ToInt32(Escalar("Insert Into ArticuloGrupo (Codigo, Grupo) Values (@p0, @p1) Select SCOPE_IDENTITY()", codigo, "Grupo " + codigo));
+            int idArticulo = Convert.ToInt32(Escalar("Insert Into Articulo (Codigo, Articulo, idGrupoArticulo, Gramos) Values (@p0, @p0, @p1, 1) Select SCOPE_IDENTITY()", codigo, idGrupo));
+            Escalar("Insert Into Articulo_Precio (idArticulo, Precio) Values (@p0, 1.1), (@p0, 2.2)", idArticulo);
+            Escalar("Update SeteoF Set ArtVerTipoPrecios = 1");
+            try
+            {
+                using (var menu = new MenuGarvefen())
+                {
+                    menu.Show();
+                    var frm = AbreDesdeMenu(menu, "Artículos");
+                    frm.GetType().GetMethod("Busqueda", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { idArticulo });
+                    var pagina = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "xtpPrecios");
+                    ((DevExpress.XtraTab.XtraTabControl)pagina.Parent).SelectedTabPage = pagina;
+                    Application.DoEvents();
+                    var dgv = Campo<Control>(frm, "grdPrecios").Controls.OfType<DataGridView>().Single();
+                    dgv.CurrentCell = dgv.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Precio");
+                    foreach (int mensaje in new[] { 0x100, 0x102 })
+                        typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { Message.Create(dgv.Handle, mensaje, (IntPtr)'7', IntPtr.Zero) });
+                    typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { Keys.Enter });
+                    Assert.Equal(1.1, Convert.ToDouble(Campo<GridView>(frm, "grvPrecios").GetRowCellValue(0, "Precio")));
+                    Pulsa(frm, "barraDato1_Editar");
+                    Pulsa(frm, "barraDato1_Grabar");
+                }
+                Assert.Equal(true, Escalar("Select Editar From Articulo Where idArticulo = @p0", idArticulo));
+                Assert.Equal(3.3, Convert.ToDouble(Escalar("Select Sum(Precio) From Articulo_Precio Where idArticulo = @p0", idArticulo)), 9);
+            }
+            finally { Escalar("Update SeteoF Set ArtVerTipoPrecios = 0"); }
         }
 
         [Fact]

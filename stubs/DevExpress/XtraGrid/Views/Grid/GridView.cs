@@ -125,7 +125,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void ApplyOptions()
         {
             GridControl.Grid.MultiSelect = OptionsSelection.MultiSelect;
-            GridControl.Grid.ReadOnly = !OptionsBehavior.Editable;
+            GridControl.Grid.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
             if (RowHeight > 0)
                 GridControl.Grid.RowTemplate.Height = RowHeight;
             GridControl.LayoutFilterRow(OptionsView.ShowAutoFilterRow);
