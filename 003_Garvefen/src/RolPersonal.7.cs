@@ -599,6 +599,13 @@ namespace Garvefen
         private void telriZo1_Refresca(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                drPersonal = cdsPersonal.TableViews["Personal"].Rows[0];
+            }
+            catch
+            {
+            }
 
             Int32 iId = -1;
             if (txtIdPersonal.EditValue != DBNull.Value && txtIdPersonal.EditValue != null)

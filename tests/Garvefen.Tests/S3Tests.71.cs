@@ -1,0 +1,39 @@
+using System;
+using System.Windows.Forms;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    /// <summary>Personal (RolPersonal): a person the bar moved to is edited and saved.</summary>
+    public partial class S3Tests
+    {
+        // Personal opens on the last of two persons; the bar's previous, Editar, the names changed, Grabar: stored on the first only.
+        [Fact]
+        public void RolPersonal_ElQueLaBarraMuestraSeGraba()
+        {
+            string codigo = Unico("M");
+            string stInsert = "Insert Into Personal (Codigo, Apellido, Nombres, Nombre, Cedula, FechaIngreso, RegEntrada, idRolGrupo, idCargo, idDepartamento, idRolSucursal) " +
+                "Values (@v0, 'D', @v1, @v2, @v3, '20200106', 'R1', 1, 1, 1, (Select Min(idRolSucursal) From RolSucursal)); Select Scope_Identity()";
+            int primero = Convert.ToInt32(Escalar(stInsert, codigo + "A", "Ana", "D Ana", "1710034065"));
+            int segundo = Convert.ToInt32(Escalar(stInsert, codigo + "B", "Luis", "D Luis", "0926687856"));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Personal");
+                var bar = Campo<Control>(frm, "barraDato1");
+                frm.Activate();
+                Pulsa(bar, "sbtAnterior");
+                Pulsa(bar, "sbtEditar");
+                Escribe(frm, "txtnombres", c => c.Text = "Ana Maria");
+                Escribe(frm, "txtApellidos", c => { }); // leaves the box, as a click on Grabar does
+                Pulsa(bar, "sbtGrabar");
+
+                Assert.Equal("D Ana Maria", Escalar("Select Nombre From Personal Where idPersonal = @v0", primero));
+                Assert.Equal("D Luis", Escalar("Select Nombre From Personal Where idPersonal = @v0", segundo));
+            }
+            finally { menu.Close(); }
+        }
+    }
+}
