@@ -1,6 +1,7 @@
 // Stands in for DevExpress.XtraEditors.DateEdit: a Windows Forms date picker whose EditValue is its date, or, when it holds none
 // (the box unchecked), DBNull if it is bound to a data column and null if not; a date typed in the order the box shows it is taken.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -90,9 +91,9 @@ namespace DevExpress.XtraEditors
             TextEdit.WriteBinding(this);
         }
 
-        // Digits and separators typed make a date in the order the box shows it; once they read as a whole date
-        // (a four-digit year last), or as a year alone, it is the value. Delete empties the box. (The picker itself
-        // takes only arrow keys.)
+        // Digits typed fill the parts of the date in the order the box shows them, a part full at its two digits (four
+        // for the year) or ended by a separator; once the year is full, the date is the value. Four digits alone are
+        // the year of the date shown. Delete empties the box. (The picker itself takes only arrow keys.)
         protected override void OnKeyDown(KeyEventArgs e)
         {
             char c = KeyChar(e);
@@ -113,17 +114,33 @@ namespace DevExpress.XtraEditors
             }
             typed += c;
             DateTime date = Value;
-            if (!Regex.IsMatch(typed, @"\d{4}$"))
+            string pattern = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            char[] order = "Mdy".OrderBy(p => pattern.IndexOf(p)).ToArray();
+            var parts = new List<string> { "" };
+            foreach (char t in typed)
             {
-                return;
+                if (char.IsDigit(t))
+                {
+                    parts[parts.Count - 1] += t;
+                }
+                if (char.IsDigit(t) ? parts[parts.Count - 1].Length == (order[parts.Count - 1] == 'y' ? 4 : 2) : parts[parts.Count - 1] != "")
+                {
+                    parts.Add("");
+                }
             }
             // Four digits alone are the year of the date shown.
             bool year = Regex.IsMatch(typed, @"^\d{4}$") && int.Parse(typed) >= MinDate.Year && int.Parse(typed) <= MaxDate.Year;
+            if (!year && parts.Count <= 3)
+            {
+                return;
+            }
             if (year)
             {
                 date = new DateTime(int.Parse(typed), date.Month, Math.Min(date.Day, DateTime.DaysInMonth(int.Parse(typed), date.Month)));
             }
-            if ((year || DateTime.TryParse(typed, CultureInfo.CurrentCulture, DateTimeStyles.None, out date)) && date >= MinDate && date <= MaxDate)
+            typed = "";
+            if ((year || DateTime.TryParseExact(string.Join("/", parts.Take(3)), string.Join("/", order.Select(p => p == 'y' ? "yyyy" : p + "")),
+                CultureInfo.InvariantCulture, DateTimeStyles.None, out date)) && date >= MinDate && date <= MaxDate)
             {
                 setting = true;
                 Checked = true;
@@ -131,7 +148,6 @@ namespace DevExpress.XtraEditors
                 setting = false;
                 UserChanged();
             }
-            typed = "";
         }
 
         private static char KeyChar(KeyEventArgs e)
