@@ -87,6 +87,14 @@ namespace Garvefen
             };
         }
 
+        // Tab in a cell being edited commits its value first: typed into the new-item row, the next one is then there for Tab to
+        // go to (else Tab leaves the grid from the last cell, and mono's grid loses the keyboard).
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Tab && grd.IsCurrentCellInEditMode) grd.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void AgregaFilaNueva()
         {
             drNueva = dt.NewRow();
