@@ -65,7 +65,7 @@ namespace Garvefen
             grd.ReadOnly = false;
             grd.AllowUserToAddRows = true;
             grd.AllowUserToDeleteRows = true;
-            grd.SelectionMode = DataGridViewSelectionMode.CellSelect;
+            grd.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
             if (dt.Columns.Contains(stClave)) dt.Columns[stClave].ReadOnly = true;
             // Once the dialog's constructor is over, a grid that still takes new rows gets its new-item row.
             Load += (s, e) =>

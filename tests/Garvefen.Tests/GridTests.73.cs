@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Garvefen;
 using Xunit;
@@ -6,7 +7,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// Grids as a user works them (issue 73): a list dialog's second new row, typed after a Tab and a click on it.
+    /// Grids as a user works them (issue 73): a list dialog's second new row, typed after a Tab and a click on it; a row deleted.
     /// </summary>
     public partial class GridTests
     {
@@ -41,6 +42,28 @@ namespace Garvefen.Tests
                     Campo<DevExpress.XtraEditors.SimpleButton>(departamentos, "btAceptar").PerformClick();
                 }));
                 Assert.Equal(new[] { p + "A", p + "B" }, Escalar("Personal", "Select string_agg(Coalesce(Descripcion, ''), '|' Order By idDepartamento) From RolDepartamento Where idDepartamento > @v0", ultimo).ToString().Split('|'));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        // The same dialog: a department picked by a click on its row's header and removed with Delete; Aceptar deletes it.
+        [Fact]
+        public void RolDepartamento_FilaElegidaPorSuCabeceraYSuprimir_SeBorra()
+        {
+            object id = Escalar("Personal", "Insert Into RolDepartamento (Descripcion) Values ('Departamento a borrar'); Select Scope_Identity()");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Personal");
+                Assert.Empty(EnDialogo<RolDepartamento>(Ve<Button>(frm, "btDepartamento").PerformClick, departamentos =>
+                {
+                    var dgv = Campo<DataGridView>(departamentos, "grd");
+                    Clic(dgv, -1, dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["idDepartamento"].Value) == id.ToString()).Index);
+                    Raise(dgv, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                    Campo<DevExpress.XtraEditors.SimpleButton>(departamentos, "btAceptar").PerformClick();
+                }));
+                Assert.Equal(0L, Convert.ToInt64(Escalar("Personal", "Select Count(*) From RolDepartamento Where idDepartamento = @v0", id)));
             }
             finally { menu.Dispose(); }
         }
