@@ -65,7 +65,7 @@ namespace Garvefen
             grd.ReadOnly = false;
             grd.AllowUserToAddRows = true;
             grd.AllowUserToDeleteRows = true;
-            grd.SelectionMode = DataGridViewSelectionMode.CellSelect;
+            grd.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
             if (dt.Columns.Contains(stClave)) dt.Columns[stClave].ReadOnly = true;
             // Once the dialog's constructor is over, a grid that still takes new rows gets its new-item row.
             Load += (s, e) =>
@@ -85,6 +85,14 @@ namespace Garvefen
                 };
                 grd.UserDeletedRow += (s2, e2) => { if (drNueva.RowState == DataRowState.Detached) AgregaFilaNueva(); };
             };
+        }
+
+        // Tab in a cell being edited commits its value first: typed into the new-item row, the next one is then there for Tab to
+        // go to (else Tab leaves the grid from the last cell, and mono's grid loses the keyboard).
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Tab && grd.IsCurrentCellInEditMode) grd.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void AgregaFilaNueva()
