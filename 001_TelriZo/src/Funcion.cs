@@ -112,6 +112,7 @@ namespace TelriZo
                 }
                 else
                 {
+                    ds.Schema.Connections[0].Close();
                     return false;
                 }
             }
