@@ -63,6 +63,7 @@ namespace TelriZo
         private bool bHabilitadoBorrar = true;
         private bool bHabilitadoImprimir = true;
         private DevExpress.XtraEditors.SimpleButton btImprime;
+        private bool bErrorSQL = false;
 
         // Constructor.
         public TelriZo()
@@ -862,10 +863,12 @@ namespace TelriZo
             command.Transaction = (SqlTransaction)connection.DbTransaction;
             try
             {
+                bErrorSQL = false;
                 command.ExecuteNonQuery();
             }
             catch (Exception e)
             {
+                bErrorSQL = true;
                 DevExpress.XtraEditors.XtraMessageBox.Show(e.Message, "EjecutaSQL");
             }
             dsDatos.Schema.Connections[0].Close();
@@ -878,6 +881,10 @@ namespace TelriZo
                 {
                     string stDelete = "DELETE " + dtTabla + " WHERE " + stIdRegistro + " = " + IdRegistro.ToString();
                     EjecutaSQL(stDelete);
+                    if (bErrorSQL)
+                    {
+                        return;
+                    }
 
                     ProximoId(2);
                     Parent.BindingContext[dsDatos, strTabla].EndCurrentEdit();
