@@ -109,17 +109,19 @@ namespace Garvefen
             this.Cursor = Cursors.WaitCursor;
             // FormatoExcel reads stTitulo for the header, so the company line must be added before
             // CreateDocument runs.
+            String stTituloBase = stTitulo;
             stTitulo = MenuGarvefen.stEmpresa + "\n" + stTitulo;
             DevExpress.XtraPrinting.PrintingSystem ps = new DevExpress.XtraPrinting.PrintingSystem();
             DevExpress.XtraPrinting.PrintableComponentLink pcl = new DevExpress.XtraPrinting.PrintableComponentLink(ps);
             pcl.Component = grdResponsable;
             pcl.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(FormatoExcel);
             pcl.CreateDocument();
+            stTitulo = stTituloBase;
 
             String ruta;
             // When IdArticulo is not above zero, stCodigo stays empty and the file name becomes
-            // "Responsables_.xls".
-            ruta = MenuGarvefen.stDirExcel + String.Format("Responsables_{0}.xls", stCodigo);
+            // "Responsables_.xlsx".
+            ruta = MenuGarvefen.stDirExcel + String.Format("Responsables_{0}.xlsx", stCodigo);
             ps.ExportToXlsx(ruta);
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado?  \n" + ruta,
