@@ -55,9 +55,11 @@ namespace Garvefen
 
         private void BtAceptar_Click(object sender, EventArgs e)
         {
-            // Reads idSubArea from the focused row; with no rows, or a null cell, the unboxing
-            // cast throws, so the dialog only closes with a selected sub-area.
-            int l = (int)grvSubAreas.GetRowCellValue(this.grvSubAreas.FocusedRowHandle, "idSubArea");
+            // Reads idSubArea from the focused row; with no rows, or a null cell, it returns
+            // without closing, so the dialog only closes with a selected sub-area.
+            object v = grvSubAreas.GetRowCellValue(this.grvSubAreas.FocusedRowHandle, "idSubArea");
+            if (!(v is int)) return;
+            int l = (int)v;
             // The caller reads the chosen id back from this public textbox after OK.
             this.idBusca.Text = l.ToString();
             this.DialogResult = DialogResult.OK;
