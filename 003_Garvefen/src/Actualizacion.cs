@@ -301,12 +301,14 @@ namespace Garvefen
                 stError = "Crear ";
                 System.Net.WebRequest webRequest = System.Net.WebRequest.Create(stMensaje.Replace("http://actualizaciones.example", Funcion.ServidorActualizacion));
                 stError = "Respuesta ";
-                System.Net.WebResponse webResponse = webRequest.GetResponse();
-                stError = "Lectura de Datos ";
-                System.IO.StreamReader sr = new System.IO.StreamReader(webResponse.GetResponseStream());
-                stMensaje = sr.ReadToEnd();
-                sr.Close();
-                webResponse.Close();
+                using (System.Net.WebResponse webResponse = webRequest.GetResponse())
+                {
+                    stError = "Lectura de Datos ";
+                    using (System.IO.StreamReader sr = new System.IO.StreamReader(webResponse.GetResponseStream()))
+                    {
+                        stMensaje = sr.ReadToEnd();
+                    }
+                }
             }
             catch (Exception Ex)
             {
@@ -420,11 +422,11 @@ namespace Garvefen
                         }
                         catch { }
                         string scmdFinal = stMensaje;
-                        Funcion.EjecutaSQL(cdsRegion, "Use [" + MenuGarvefen.stDirFacturacion + "]");
+                        Funcion.EjecutaSQL(cdsRegion, "Use [" + (chkTodaBase.Checked ? dvBases[bas][0].ToString() : MenuGarvefen.stDirFacturacion) + "]");
                         if (stMensaje.ToLower().Trim().Contains("alter procedure"))
                         {
                             Int64 x1 = scmdFinal.ToLower().IndexOf("alter procedure");
-                            Int64 x2 = scmdFinal.ToLower().IndexOf(" ", (int)x1 + 16);
+                            Int64 x2 = scmdFinal.ToLower().IndexOfAny(new char[] { ' ', '\t', '\r', '\n' }, (int)x1 + 16);
                             string procedimiento = scmdFinal.Substring((int)x1 + 16, (int)x2 - (int)x1 - 16);
                             procedimiento = procedimiento.Replace("[dbo].", ""); procedimiento = procedimiento.Replace("[", ""); procedimiento = procedimiento.Replace("]", "");
                             string procedimientoSql = procedimiento.Replace("'", "''");
@@ -456,14 +458,15 @@ namespace Garvefen
                                 sError = "Base: " + dvBases[bas][0].ToString() + ". Error: " + sError;
                             }
 
-                            lstVersiones.Add(scmdFinal.Trim(), sError);
+                            string stClaveVersion = scmdFinal.Trim();
+                            lstVersiones[stClaveVersion] = lstVersiones.ContainsKey(stClaveVersion) ? lstVersiones[stClaveVersion] + "\n" + sError : sError;
 
                         }
                     }
                 }
             }
             Cursor = Cursors.WaitCursor;
-            for (int iBase = 0; iBase < numbase; iBase++)
+            for (int iBase = 0; iBase < numbase && stMensajes.Trim().Length > 0; iBase++)
             {
                 if (chkTodaBase.Checked)
                 {
@@ -498,7 +501,7 @@ namespace Garvefen
 
         private void Client_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
-            progressBar1.Maximum = (int)e.TotalBytesToReceive;
+            progressBar1.Maximum = (int)Math.Max(e.TotalBytesToReceive, e.BytesReceived);
             progressBar1.Value = (int)e.BytesReceived;
         }
 
@@ -612,7 +615,7 @@ namespace Garvefen
             progressBar1.Maximum = 100;
             progressBar1.Step = 1;
             progressBar1.Value = 0;
-            IVersionUsa = IVersionUsa - 1;
+            IVersionUsa = (int)spnIdActual.Value - 1;
             Cursor = Cursors.WaitCursor;
             string sDatos = LeeCambios(IVersionUsa, iTipoActualizacion);
             EjecutarMensaje(sDatos);
@@ -622,6 +625,7 @@ namespace Garvefen
                 btProcedimientos.Enabled = true;
                 btEstructura.Enabled = true;
                 XtraMessageBox.Show("Su empresa no esta registrada para actualizaciones.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                EjecutaEstructura = false;
                 return;
             }
             if (existe_tabla)
@@ -698,7 +702,7 @@ namespace Garvefen
             progressBar1.Value = 0;
             iTipoActualizacion = 3;
             btProcedimientos.Enabled = false;
-            IVersionUsa = IVersionUsa - 1;
+            IVersionUsa = (int)spnIdActual.Value - 1;
             Cursor = Cursors.WaitCursor;
             string sDatos = LeeCambios(IVersionUsa, iTipoActualizacion);
             EjecutarMensaje(sDatos);
@@ -708,6 +712,7 @@ namespace Garvefen
                 btProcedimientos.Enabled = true;
                 btEstructura.Enabled = true;
                 XtraMessageBox.Show("Su empresa no esta registrada para actualizaciones.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                EjecutaEstructura = false;
                 return;
 
             }
@@ -778,7 +783,7 @@ namespace Garvefen
             }
             Cursor = Cursors.WaitCursor;
             EjecutaEstructura = true;
-            IVersionUsa = IVersionUsa - 1;
+            IVersionUsa = (int)spnIdActual.Value - 1;
             string sDatos = LeeCambios(IVersionUsa, 4);
             List<string> lstArchivos = System.Text.RegularExpressions.Regex.Split(sDatos, "<br>").Where(d => d.Trim().Length > 0).Select(d => d.Trim()).Distinct().ToList();
             string stArchivosExistentes = "";
@@ -810,12 +815,14 @@ namespace Garvefen
             {
                 Cursor = Cursors.Default;
                 XtraMessageBox.Show("No hay archivos para descargar.\n" + stMensajeExistentes, "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                EjecutaEstructura = false;
                 return;
             }
             Cursor = Cursors.Default;
             if (System.Windows.Forms.DialogResult.No ==
                 XtraMessageBox.Show("Al terminar la descarga saldrá del programa.\n" + stMensajeExistentes + "¿Desea descargar " + lstArchivos.Count.ToString() + " archivos?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
+                EjecutaEstructura = false;
                 return;
             }
             Cursor = Cursors.WaitCursor;

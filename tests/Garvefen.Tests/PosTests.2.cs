@@ -86,7 +86,7 @@ namespace Garvefen.Tests
                 Directory.CreateDirectory("C:/Garvefen/ProcTriggers");
                 Campo<DevExpress.XtraEditors.CheckEdit>(frm, "chkTodaBase").Checked = true;
                 Campo<DevExpress.XtraEditors.SpinEdit>(frm, "spnIdDisponible").Value = 9;
-                var mensajes = Responde(DialogResult.OK, () => frm.GetType().GetMethod("EjecutarMensaje", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { "" }));
+                var mensajes = Responde(DialogResult.OK, () => frm.GetType().GetMethod("EjecutarMensaje", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { "Select 1" }));
 
                 Assert.Empty(mensajes);
                 Assert.Equal(9, Convert.ToInt32(Escalar("Contabilidad", "Select Version From Seteo")));
