@@ -107,10 +107,12 @@ namespace Garvefen
             // read.
             Funcion.EjecutaSQL(cdsRegion, "Delete from TmpFactElect", true);
             StreamReader Lector = new StreamReader(txtArchivo.Text);
+            try
+            {
             string input = Lector.ReadToEnd();
-            // Splitting on "\n" alone leaves a trailing "\r" on each line of a CRLF file. That
-            // "\r" is removed from every value when it is quoted below.
-            string[] lineas = Regex.Split(input, @"\n");
+            // Lines are split on "\n" with an optional preceding "\r", so CRLF files give clean
+            // lines. Any remaining "\r" is removed from every value when it is quoted below.
+            string[] lineas = Regex.Split(input, @"\r?\n");
             foreach (var l in lineas)
             {
                 // COMPROBANTE SERIE_COMPROBANTE RUC_EMISOR RAZON_SOCIAL_EMISOR FECHA_EMISION 
@@ -195,6 +197,8 @@ namespace Garvefen
                             if (i < columnas.Length - 1)
                                 stSql += ", ";
                         }
+                        if (stSql.EndsWith(", "))
+                            stSql = stSql.Substring(0, stSql.Length - 2);
                         Funcion.EjecutaSQL(cdsRegion, stSql, true);
                     }
             }
@@ -205,7 +209,12 @@ namespace Garvefen
             grdProcesado.DataSource = Funcion.DvProcedimiento(cdsRegion, "select * from TmpFactElect");
             FormatoGrilla();
             Funcion.FormatoGrilla(grvProcesado);
-            this.Cursor = Cursors.Default;
+            }
+            finally
+            {
+                Lector.Close();
+                this.Cursor = Cursors.Default;
+            }
         }
         private void FormatoGrilla()
         {
@@ -293,7 +302,8 @@ namespace Garvefen
         private void BtExcel_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            StTitulo = MenuGarvefen.stEmpresa + "\n" + StTitulo;
+            if (!StTitulo.StartsWith(MenuGarvefen.stEmpresa + "\n"))
+                StTitulo = MenuGarvefen.stEmpresa + "\n" + StTitulo;
             PrintingSystem ps = new PrintingSystem();
             PrintableComponentLink pcl = new PrintableComponentLink(ps);
             pcl.Component = grdProcesado;                
@@ -301,7 +311,7 @@ namespace Garvefen
             pcl.CreateDocument();
             // The export name is fixed, so each export overwrites the previous file in the Excel
             // folder.
-            string fileName = MenuGarvefen.stDirExcel + "ComparaSRIFE.xls";
+            string fileName = MenuGarvefen.stDirExcel + "ComparaSRIFE.xlsx";
             ps.ExportToXlsx(fileName);
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show("¿Desea Ver Archivo en Excel? \n" + fileName, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
@@ -477,7 +487,7 @@ namespace Garvefen
             this.btExcel.Size = new System.Drawing.Size(63, 27);
             this.btExcel.TabIndex = 17;
             this.btExcel.Text = "&Excel";
-            this.btExcel.ToolTip = "Exporta a un archivo de excel llamado ComparaSRIFE.xls";
+            this.btExcel.ToolTip = "Exporta a un archivo de excel llamado ComparaSRIFE.xlsx";
             this.btExcel.Click += new System.EventHandler(this.BtExcel_Click);
             // 
             // btBuscar
