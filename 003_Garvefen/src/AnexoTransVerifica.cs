@@ -619,7 +619,8 @@ namespace Garvefen
                          "dbo.funClienteVerificaCedula(Max(IsNull(Cliente.Ruc, '')), Max(IsNull(Cliente.idtiporuc, '')) ) as Mensaje, " +
                          "Max(Cliente.idCliente) As idCliente From Compra " +
                          "Inner Join Cliente On Compra.idCliente = Cliente.idCliente " +
-                         "Left Join ClienteTipoRuc ct On Cliente.idTipoRuc = ct.idTipoRuc And ct.idTipoRuc In (1, 2, 4, 5)";
+                         "Left Join ClienteTipoRuc ct On Cliente.idTipoRuc = ct.idTipoRuc And ct.idTipoRuc In (1, 2, 4, 5) " +
+                         "Group By Cliente.idCliente";
 
             this.grdVerifica.DataSource = Funcion.DvProcedimiento(this.cdsRegion, Sql);
             this.Cursor = Cursors.Default;
@@ -902,7 +903,7 @@ namespace Garvefen
             link.CreateDocument();
             // The file name carries both period ends in yyyy-MMM-dd form and goes in the
             // configured Excel folder, so exporting the same period again reuses the name.
-            string stArchivo= MenuGarvefen.stDirExcel + string.Format("ATS_Correcciones_{0}_{1}.xls", periodo1.Desde.ToString("yyyy-MMM-dd"), periodo1.Hasta.ToString("yyyy-MMM-dd"));
+            string stArchivo= MenuGarvefen.stDirExcel + string.Format("ATS_Correcciones_{0}_{1}.xlsx", periodo1.Desde.ToString("yyyy-MMM-dd"), periodo1.Hasta.ToString("yyyy-MMM-dd"));
 
             ps.ExportToXlsx(stArchivo);
             this.Cursor = Cursors.Default;
