@@ -170,7 +170,7 @@ namespace Garvefen {
 			XtraMessageBox.Show("Cálculos de: consumo, tiempo de reposición y cantidad mínima realizados.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 		private void GrvCodAlterno_InitNewRow(object sender, InitNewRowEventArgs e) {
-			grvPrecios.SetRowCellValue(e.RowHandle, colidArticuloCA, idArticulo);
+			grvCodAlterno.SetRowCellValue(e.RowHandle, colidArticuloCA, idArticulo);
 		}
 		private void GrdCodAlterno_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e) {
 			if (! barraDato1.bEditar) {
@@ -390,7 +390,7 @@ namespace Garvefen {
 			// The form title is cleaned of symbols and slashes so it can be used in the file name,
 			// and it is capped at 50 characters.
 			if (stFecha.Length > 50) {
-				stFecha = stFecha.Substring(1,50);
+				stFecha = stFecha.Substring(0,50);
 			}
 			StTitulo = MenuGarvefen.stEmpresa + "\nArticulo " + cmbReporte.Text + "\n" + stFecha;
 			PrintingSystem psExcel = new PrintingSystem();
@@ -400,13 +400,14 @@ namespace Garvefen {
 			// runs.
 			pclExcel.CreateReportHeaderArea += FormatoExcel;
 			pclExcel.CreateDocument();
-			string stArchivo = MenuGarvefen.stDirExcel + this.cmbReporte.Text + "_" + stFecha + ".xls";
+			string stArchivo = MenuGarvefen.stDirExcel + this.cmbReporte.Text + "_" + stFecha + ".xlsx";
 			// The export fails when the target file is already open in another program. The user
 			// is told to close it and nothing else is done.
 			try {
 				psExcel.ExportToXlsx(stArchivo);
 			} catch {
 				XtraMessageBox.Show("El documento " + stArchivo + " esta abierto. Cierre primero", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				Cursor = Cursors.Default;
 				return;
 			}
 			Cursor = Cursors.Default;
