@@ -312,7 +312,6 @@ namespace Garvefen
             this.cmbGrupo.Properties.NullText = "";
             this.cmbGrupo.Properties.PopupWidth = 500;
             this.cmbGrupo.Properties.ValueMember = "idGrupoArticulo";
-            this.cmbGrupo.Properties.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CmbGrupo_Properties_MouseDown);
             this.cmbGrupo.Size = new System.Drawing.Size(192, 20);
             this.cmbGrupo.TabIndex = 1;
             this.cmbGrupo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CmbGrupo_Properties_MouseDown);
