@@ -348,7 +348,7 @@ namespace Garvefen
             // 
             // txtCostoAct
             // 
-            this.txtCostoAct.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsArticulo, "Articulo.CostoPromedio", true));
+            this.txtCostoAct.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsArticulo, "Articulo.CostoUltimo", true));
             this.txtCostoAct.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.txtCostoAct.Location = new System.Drawing.Point(492, 180);
             this.txtCostoAct.Name = "txtCostoAct";
