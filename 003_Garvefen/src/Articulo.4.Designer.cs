@@ -67,7 +67,7 @@ namespace Garvefen
             this.gridView1.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
             this.gridView1.Name = "gridView1";
             ((DevExpress.XtraGrid.Views.Base.ColumnViewOptionsFilter)(this.gridView1.OptionsFilter)).ShowAllTableValuesInFilterPopup = true;
-            ((DevExpress.XtraGrid.Views.Base.ColumnViewOptionsFind)(this.gridView1.OptionsFind)).FindFilterColumns = "Concepto";
+            ((DevExpress.XtraGrid.Views.Base.ColumnViewOptionsFind)(this.gridView1.OptionsFind)).FindFilterColumns = "Detalle";
             this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
             this.gridView1.OptionsView.ShowAutoFilterRow = true;
             this.gridView1.OptionsView.ShowGroupPanel = false;
