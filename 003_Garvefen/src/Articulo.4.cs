@@ -183,7 +183,7 @@ namespace Garvefen
 			//
 			this.colBodega.Caption = "Bodega";
 			this.colBodega.ColumnEdit = this.cmbBodegaMin;
-			this.colBodega.FieldName = "Nombre";
+			this.colBodega.FieldName = "Bodega";
 			this.colBodega.Name = "colBodega";
 			this.colBodega.Visible = true;
 			this.colBodega.VisibleIndex = 1;
