@@ -52,11 +52,12 @@ namespace Garvefen
             this.Cursor = Cursors.Default;
             // When permission "58" is missing, Close is queued with BeginInvoke instead of being
             // called here. Closing a form inside its own Load handler does not work reliably.
-            // Because of this, the rest of Load still runs before the form closes.
+            // Load returns right after queuing the close, so nothing else is loaded.
             if (!Funcion.Permiso("58", cdsRegion)) 
             {
                 XtraMessageBox.Show("No puede ingresar a Artículos.", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.BeginInvoke(new MethodInvoker(UnloadMe));
+                return;
             }
             if (tabla != "") { Funcion.EjecutaSQL(cdsRegion, String.Format(" Insert into auditoriatiempo (mensaje, tiempo, Pantalla) values('Load Permisos','{0}','{1}')", Funcion.Tiempo(""), tabla)); Funcion.TiempoInicia(); }
             Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Artículo");
@@ -85,22 +86,22 @@ namespace Garvefen
             periodo1.cmbDesde.EditValue = new DateTime(DateTime.Today.Year, 1, 1);
 
 
-            // These blocks write only when AUDITATIEMPO is not set, which is the opposite of the
-            // test at the top of Load. Each of them logs the same message text.
-            if (!Funcion.FSeteoG(MenuGarvefen.dvSeteog, "AUDITATIEMPO")) { Funcion.EjecutaSQL(cdsRegion, String.Format(" Insert into auditoriatiempo (mensaje) values('{0}')", Funcion.Tiempo("Load ConfigurcaionDecimales"))); }
+            // These blocks write only when the timing audit is on, like the ones above. Each of
+            // them logs its own step name.
+            if (tabla != "") { Funcion.EjecutaSQL(cdsRegion, String.Format(" Insert into auditoriatiempo (mensaje, tiempo, Pantalla) values('Load Periodo','{0}','{1}')", Funcion.Tiempo(""), tabla)); }
             Funcion.TiempoInicia(); 
             // An id passed to the constructor opens that article. With no id, or an id of 0 or
             // less, the form moves to the last record instead.
             if (idArticulo > 0) { Busqueda(idArticulo); } else { barraDato1.PosUltima(); }
 
             HabilitaTab();
-            if (!Funcion.FSeteoG(MenuGarvefen.dvSeteog, "AUDITATIEMPO")) { Funcion.EjecutaSQL(cdsRegion, String.Format(" Insert into auditoriatiempo (mensaje) values('{0}')", Funcion.Tiempo("Load ConfigurcaionDecimales"))); }
+            if (tabla != "") { Funcion.EjecutaSQL(cdsRegion, String.Format(" Insert into auditoriatiempo (mensaje, tiempo, Pantalla) values('Load Busqueda','{0}','{1}')", Funcion.Tiempo(""), tabla)); }
             Funcion.TiempoInicia(); 
             HabilitaControles(false);
-            if (!Funcion.FSeteoG(MenuGarvefen.dvSeteog, "AUDITATIEMPO")) { Funcion.EjecutaSQL(cdsRegion, String.Format(" Insert into auditoriatiempo (mensaje) values('{0}')", Funcion.Tiempo("Load ConfigurcaionDecimales"))); }
+            if (tabla != "") { Funcion.EjecutaSQL(cdsRegion, String.Format(" Insert into auditoriatiempo (mensaje, tiempo, Pantalla) values('Load HabilitaControles','{0}','{1}')", Funcion.Tiempo(""), tabla)); }
             Funcion.TiempoInicia(); 
             ModificaGrilla(false);
-            if (!Funcion.FSeteoG(MenuGarvefen.dvSeteog, "AUDITATIEMPO")) { Funcion.EjecutaSQL(cdsRegion, String.Format(" Insert into auditoriatiempo (mensaje) values('{0}')", Funcion.Tiempo("Load ConfigurcaionDecimales"))); }
+            if (tabla != "") { Funcion.EjecutaSQL(cdsRegion, String.Format(" Insert into auditoriatiempo (mensaje, tiempo, Pantalla) values('Load ModificaGrilla','{0}','{1}')", Funcion.Tiempo(""), tabla)); }
             Funcion.TiempoInicia(); 
 
         }
