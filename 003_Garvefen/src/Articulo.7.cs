@@ -475,7 +475,7 @@ namespace Garvefen
         private void cdsArticuloEqui_BeforeFill(object sender, FillEventArgs e)
         {
             Funcion funcion = new Funcion();
-            cdsRegion.Schema.Connections[0].ConnectionString = funcion.AccesoBase(MenuGarvefen.stDirFacturacion);
+            cdsArticuloEqui.Schema.Connections[0].ConnectionString = funcion.AccesoBase(MenuGarvefen.stDirFacturacion);
         }
 
         #region Barra de Datos
