@@ -84,9 +84,9 @@ namespace Garvefen
 
             if (drSeteoF["IncluyeIva"] != System.DBNull.Value && (bool)drSeteoF["IncluyeIva"])
             {
-                // This cast expects txtPrecio2 to hold a double whenever prices include VAT.
-                double dblPrecio = (double)txtPrecio2.EditValue;
-                string stSql = "Exec ArticuloIncluyeIva 1," + dblPrecio.ToString();
+                // An empty or null txtPrecio2 counts as 0.
+                double dblPrecio = (txtPrecio2.EditValue == System.DBNull.Value ? 0 : (txtPrecio2.EditValue == null ? 0 : (double)txtPrecio2.EditValue));
+                string stSql = "Exec ArticuloIncluyeIva 1," + dblPrecio.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 // A non-zero result from ArticuloIncluyeIva is what triggers the rounding warning
                 // below.
                 double dblIva = Funcion.DEscalarSQL(cdsRegion, stSql);
@@ -100,6 +100,7 @@ namespace Garvefen
                     // No is the default button, so pressing Enter cancels the save.
                     if (DevExpress.XtraEditors.XtraMessageBox.Show("El precio de este artículo incluye iva y pueden ocurrir descuadres al facturar:\nPrecio: " + dblPrecio.ToString() + "\nSin Iva: " + dblSinIva.ToString() + "\nIva: " + dblValIva.ToString() + "\n Precio - Sin Iva + Iva = " + dblIva.ToString() + "\n¿Está seguro(a) que desea grabar?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.No)
                     {
+                        Cursor = Cursors.Default;
                         return;
                     }
                 }
@@ -159,12 +160,13 @@ namespace Garvefen
             {
                 grvEquivalente.SetRowCellValue(i, colidArticulo, int.Parse(txtIdArticulo.Text));
             }
-            // Both grids use colidArticulo, but only cdsArticuloEqui is updated here.
+            // Each grid is stamped through its own idArticulo field and its own dataset is updated.
             for (int i = 0; i < grvCorresp.RowCount; i++)
             {
-                grvCorresp.SetRowCellValue(i, colidArticulo, int.Parse(txtIdArticulo.Text));
+                grvCorresp.SetRowCellValue(i, colidArticulo1, int.Parse(txtIdArticulo.Text));
             }
             cdsArticuloEqui.Update();
+            cdsArticuloCorresp.Update();
             for (int i = 0; i < grvArticuloDesc.RowCount; i++)
             {
                 grvArticuloDesc.SetRowCellValue(i, colIdArticuloD, int.Parse(txtIdArticulo.Text));
@@ -457,9 +459,11 @@ namespace Garvefen
         private void BtSaldo_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            CompraSaldoArt Custom = new CompraSaldoArt(int.Parse(txtIdArticulo.Text));
-            Cursor = Cursors.Default;
-            Custom.ShowDialog();
+            using (CompraSaldoArt Custom = new CompraSaldoArt(int.Parse(txtIdArticulo.Text)))
+            {
+                Cursor = Cursors.Default;
+                Custom.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -552,9 +556,8 @@ namespace Garvefen
             int iCuenta = 0;
             foreach (string stFile in Directory.GetFiles(stRuta, "*.jpg"))
             {
-                // The code is cut from a fixed slice of the full path, so this only works when the
-                // folder path has the expected length.
-                string var = stFile.Substring(17, stFile.Length - 21);
+                // The code is the file name without its extension.
+                string var = Path.GetFileNameWithoutExtension(stFile);
 
                 string stSql = "Select IdArticulo From Articulo Where Codigo = '" + var.Trim().Replace("'", "''") + "'";
                 int idArticulo = Funcion.IEscalarSQL(cdsRegion, stSql, false);
@@ -584,6 +587,7 @@ namespace Garvefen
                     fs.Close();
                 }
             }
+            c.Close();
             DevExpress.XtraEditors.XtraMessageBox.Show(iCuenta.ToString() + " Imagenes importadas.", "Información");
         }
 
