@@ -36,17 +36,20 @@ namespace Garvefen
                     // literal, so a code such as O'Neil is matched as typed. The query returns 0
                     // instead of an empty result when no item has that code.
                     string strConsulta = string.Format("if exists(Select 1 From Articulo where codigo  = '{0}') select idArticulo from articulo where codigo = '{0}' else select 0 ", strBusqueda.Replace("'", "''"));
-                    // If the lookup throws, the exception is swallowed and idArtLector stays 0,
-                    // which leads to the offer to create a new item with the scanned text.
+                    // If the lookup throws, the error is shown and no new item is offered.
                     idArtLector = Funcion.IEscalarSQL(cdsRegion, strConsulta);
                 }
-                catch (Exception) { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
 
                 if (idArtLector > 0)
                 {
                     Busqueda(idArtLector);
                 }
-                else
+                else if (idArtLector == 0)
                 {
                     if (System.Windows.Forms.DialogResult.No == XtraMessageBox.Show("¿Desea crear el ítem: " + strBusqueda + " ?", "Confirmación",MessageBoxButtons.YesNo,MessageBoxIcon.Question))
                     {
@@ -514,9 +517,9 @@ namespace Garvefen
             {
                 return;
             }
-            // The item id and the cost are concatenated into the command text. The cost comes from
-            // its double ToString, so the decimal separator follows the current culture.
-            string strSql = "Exec ArticuloPrecioUtilidad " + txtIdArticulo.Text + ", " + ((double)txtCostoCalculo.EditValue).ToString();
+            // The item id and the cost are concatenated into the command text. The cost is
+            // formatted with the invariant culture, so the decimal separator is always a point.
+            string strSql = "Exec ArticuloPrecioUtilidad " + txtIdArticulo.Text + ", " + ((double)txtCostoCalculo.EditValue).ToString(System.Globalization.CultureInfo.InvariantCulture);
             Funcion.EjecutaSQL(cdsRegion, strSql);
             // The record is reloaded after the procedure so that the form shows the prices it
             // wrote.
