@@ -542,7 +542,7 @@ namespace Garvefen
             // 
             // helpProvider1
             // 
-            this.helpProvider1.HelpNamespace = "C:\\Users\\user001\\Desktop\\Erp\\SisERP.ArchivoAyuda.chm";
+            this.helpProvider1.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "SisERP.ArchivoAyuda.chm");
             // 
             // btGraficos
             // 
