@@ -169,8 +169,10 @@ namespace Garvefen
             link.Component = grdKardex;
             link.CreateReportHeaderArea += FormatoExcel;
             link.CreateDocument();
-            var stArchivoExcel = MenuGarvefen.stDirExcel + "KardexLote.xls";
+            var stArchivoExcel = MenuGarvefen.stDirExcel + "KardexLote.xlsx";
             printingSystem.ExportToXlsx(stArchivoExcel);
+            link.Dispose();
+            printingSystem.Dispose();
             if (DialogResult.Yes ==
                 XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivoExcel, "Confirmación",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question))
@@ -266,9 +268,8 @@ namespace Garvefen
                 return;
             }
             Cursor = Cursors.WaitCursor;
-            // Unlike the double-click handler, this casts the cell directly with no null or DBNull
-            // check.
-            var idTran = (int)grvKardex.GetRowCellValue(row, "idCompra");
+            // Like the double-click handler, a null or DBNull idCompra becomes 0.
+            var idTran = grvKardex.GetRowCellValue(row, "idCompra") == DBNull.Value ? 0 : grvKardex.GetRowCellValue(row, "idCompra") == null ? 0 : (int)grvKardex.GetRowCellValue(row, "idCompra");
             if (idTran == 0)
             {
                 XtraMessageBox.Show("Fila no contiene Transaccion.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -307,6 +308,8 @@ namespace Garvefen
             link.CreateDocument();
             var stArchivoExcel = MenuGarvefen.stDirExcel + "KardexLoteOrigen.xls";
             printingSystem.ExportToXlsx(stArchivoExcel);
+            link.Dispose();
+            printingSystem.Dispose();
             if (DialogResult.Yes ==
                 XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivoExcel, "Confirmación",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question))
@@ -329,7 +332,7 @@ namespace Garvefen
             }
 
             Cursor = Cursors.WaitCursor;
-            var idTran = (int)grvKardex.GetRowCellValue(row, "idCompra");
+            var idTran = grvKardex.GetRowCellValue(row, "idCompra") == DBNull.Value ? 0 : grvKardex.GetRowCellValue(row, "idCompra") == null ? 0 : (int)grvKardex.GetRowCellValue(row, "idCompra");
             if (idTran == 0)
             {
                 XtraMessageBox.Show("Fila no contiene Transaccion.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraPrinting
 {
-    public class PrintableComponentLink
+    public class PrintableComponentLink : Component
     {
         public PrintableComponentLink()
         {

@@ -7,7 +7,7 @@ using NPOI.XSSF.UserModel;
 
 namespace DevExpress.XtraPrinting
 {
-    public class PrintingSystem
+    public class PrintingSystem : System.ComponentModel.Component
     {
         internal List<object[]> Rows = new List<object[]>();
 
