@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
@@ -320,9 +321,8 @@ namespace Garvefen
             else
                 cmbBodega.Width = 0;
 
-            // This cast has no DBNull check, so a null ArtCodAlternoU value throws while the form
-            // loads.
-            bCodAlternoUnico = (bool)drSeteoF["ArtCodAlternoU"];
+            // A null ArtCodAlternoU value is treated as false.
+            bCodAlternoUnico = drSeteoF["ArtCodAlternoU"] != DBNull.Value && (bool)drSeteoF["ArtCodAlternoU"];
             
         }
 
@@ -619,7 +619,7 @@ namespace Garvefen
                 // This cast assumes txtPrecio2 holds a boxed double. A null or differently typed
                 // EditValue throws here before anything is saved.
                 double p= (double)txtPrecio2.EditValue;
-                string sql1 = "Exec ArticuloIncluyeIva 1," + p;
+                string sql1 = "Exec ArticuloIncluyeIva 1," + p.ToString(CultureInfo.InvariantCulture);
                 double c = Funcion.DEscalarSQL(cdsRegion, sql1);
                 if (c != 0)
                 {
