@@ -72,7 +72,7 @@ namespace Garvefen
       // Clears the previous error marks first, so a field that has been corrected is no longer
       // flagged.
       this.BorrarErrores();
-      if (this.cmbGrupo.EditValue == DBNull.Value || (int) this.cmbGrupo.EditValue == 0)
+      if (this.cmbGrupo.EditValue == null || this.cmbGrupo.EditValue == DBNull.Value || (int) this.cmbGrupo.EditValue == 0)
       {
         this.errorProvider.SetError((Control) this.cmbGrupo, "Grupo de artículo no puede estar vacio.");
         flag = false;
@@ -331,6 +331,7 @@ namespace Garvefen
               input.Close();
           }
         }
+        connection.Close();
         int num5 = (int) XtraMessageBox.Show(num2.ToString() + " Imagenes importadas.", "Información");
       }
     }
