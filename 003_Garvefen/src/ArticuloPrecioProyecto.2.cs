@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Diagnostics;
+using System.Globalization;
 using System.Resources;
 using System.Windows.Forms;
 using C1.Data;
@@ -124,7 +125,7 @@ namespace Garvefen {
             pcl.Component = grdArticulo;
             pcl.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
             pcl.CreateDocument();
-            string stArchivo = MenuGarvefen.stDirExcel + "PrecioArticulo.xls";
+            string stArchivo = MenuGarvefen.stDirExcel + "PrecioArticulo.xlsx";
             ps.ExportToXlsx(stArchivo);
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado?  \n" + stArchivo, "Confirmación",
@@ -165,7 +166,7 @@ namespace Garvefen {
             pcl.Component = grdProyecto;
             pcl.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
             pcl.CreateDocument();
-            string stArchivo = MenuGarvefen.stDirExcel + "PrecioCentroCosto.xls";
+            string stArchivo = MenuGarvefen.stDirExcel + "PrecioCentroCosto.xlsx";
             ps.ExportToXlsx(stArchivo);
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado?  \n" + stArchivo, "Confirmación",
@@ -182,7 +183,7 @@ namespace Garvefen {
             pcl.Component = grdTodos;
             pcl.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
             pcl.CreateDocument();
-            string stArchivo = MenuGarvefen.stDirExcel + "PrecioTodos.xls";
+            string stArchivo = MenuGarvefen.stDirExcel + "PrecioTodos.xlsx";
             ps.ExportToXlsx(stArchivo);
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado?  \n" + stArchivo, "Confirmación",
@@ -237,7 +238,7 @@ namespace Garvefen {
             if (iddetalle.Length > 0) {
                 stFiltro = " idArticuloPrecioProyecto in ( " + iddetalle + ")";
             } else {
-                stFiltro = " ";
+                stFiltro = " 1 = 0 ";
             }
             FilterCondition fc = new FilterCondition(cdsTodos, "ArticuloPrecioProyecto", stFiltro);
             FilterConditions fcs = new FilterConditions { fc };
@@ -388,7 +389,7 @@ namespace Garvefen {
                         ? 0.00
                         : (double)grvArticuloProyecto.GetRowCellValue(i, colPrecioG);
 
-                mensaje = mensaje + "\n" + Funcion.SEscalarSQL(cdsRegion, "Exec ArticuloPrecioVerifica " + idproyecto.ToString() + " , " + id.ToString()+ " , " + precio.ToString(), true);
+                mensaje = mensaje + "\n" + Funcion.SEscalarSQL(cdsRegion, "Exec ArticuloPrecioVerifica " + idproyecto.ToString() + " , " + id.ToString()+ " , " + precio.ToString(CultureInfo.InvariantCulture), true);
             }
 
             if (mensaje.Replace("\n", "").Length > 0) {
