@@ -55,8 +55,9 @@ namespace Garvefen
                         return;
                     }
 
-                    string Valor = grvImporta.GetRowCellValue(fil, grvImporta.Columns[col].FieldName).ToString();
-                    if (Valor.GetType().Name == "DBNull")
+                    object oValor = grvImporta.GetRowCellValue(fil, grvImporta.Columns[col].FieldName);
+                    string Valor = oValor == null ? "" : oValor.ToString();
+                    if (oValor == null || oValor is DBNull)
                     {
                         break;
                     }
@@ -152,13 +153,13 @@ namespace Garvefen
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
             }
-            if (grvImporta.Columns[1].FieldName.ToUpper() != "NOMBRE")
+            if (grvImporta.Columns.Count < 2 || grvImporta.Columns[1].FieldName.ToUpper() != "NOMBRE")
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Segunda Columna debe ser Nombre (nombre de centro de costo)","Información",
                     MessageBoxButtons.OK,MessageBoxIcon.Information);
                 return false;
             }
-            if (grvImporta.Columns[2].FieldName.ToUpper() != "PRECIO")
+            if (grvImporta.Columns.Count < 3 || grvImporta.Columns[2].FieldName.ToUpper() != "PRECIO")
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Tercera Columna debe ser Precio ","Información",
                     MessageBoxButtons.OK,MessageBoxIcon.Information);
