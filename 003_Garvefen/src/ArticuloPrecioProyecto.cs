@@ -376,12 +376,15 @@ public partial class ArticuloPrecioProyecto : DevExpress.XtraEditors.XtraForm
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             string fSQLP;
             fSQLP = " select count(*) from Proyecto where isnull( Visible,1) = 1  ";
-            // Number of visible cost centers. The item's row count is compared against it to
-            // decide whether rows must be added or removed.
+            // Number of visible cost centers. The number of visible cost centers the item has
+            // rows for is compared against it to decide whether rows must be added.
             int RegistrosP = Funcion.IEscalarSQL(cdsRegion, fSQLP);
+            var cmdA = new System.Data.SqlClient.SqlCommand(" select count(distinct a.idProyecto) from ArticuloPrecioProyecto a inner join Proyecto p on p.idProyecto = a.idProyecto where isnull( p.Visible,1) = 1 and isnull(a.idArticulo,0) = @idArticulo ");
+            cmdA.Parameters.AddWithValue("@idArticulo", intidArticulo);
+            int RegistrosA = Convert.ToInt32(Funcion.Consulta(cdsRegion, cmdA).Rows[0][0]);
             // Cursor Normal de la aplicación
             this.Cursor = System.Windows.Forms.Cursors.Default;
-            if (cdvArticuloProyecto.Count < RegistrosP)
+            if (RegistrosA < RegistrosP)
             {
                 if (miAcceso.Nuevo)
                 {
@@ -407,9 +410,12 @@ public partial class ArticuloPrecioProyecto : DevExpress.XtraEditors.XtraForm
                     DevExpress.XtraEditors.XtraMessageBox.Show("Existen Centro de Costos no Asignados.\n No tiene acceso a crearlos.", "Seguridad", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
             }
-            // Runs after any insert above and compares the reloaded count. More rows than visible
-            // cost centers brings up the delete prompt.
-            if (cdvArticuloProyecto.Count > RegistrosP)
+            // Runs after any insert above. Rows whose cost center no longer exists in Proyecto
+            // bring up the delete prompt.
+            var cmdE = new System.Data.SqlClient.SqlCommand(" select count(*) from ArticuloPrecioProyecto where idArticulo = @idArticulo and idProyecto not in (select idProyecto from Proyecto ) ");
+            cmdE.Parameters.AddWithValue("@idArticulo", intidArticulo);
+            int RegistrosE = Convert.ToInt32(Funcion.Consulta(cdsRegion, cmdE).Rows[0][0]);
+            if (RegistrosE > 0)
             {
                 if (miAcceso.Eliminar)
                 {
@@ -547,8 +553,16 @@ public partial class ArticuloPrecioProyecto : DevExpress.XtraEditors.XtraForm
             int intidArticulo;
             intidArticulo = grvFiltro.GetRowCellValue(intFila, "idArticulo") == DBNull.Value ? 0 : Convert.ToInt32(grvFiltro.GetRowCellValue(intFila, "idArticulo"));
 
-            // EditValue must not be null and must parse in the current culture, or this throws
-            // before any row changes.
+            // An empty price shows a message. Otherwise EditValue must parse in the current
+            // culture, or this throws before any row changes.
+            if (string.IsNullOrEmpty(Convert.ToString(txtPrecio.EditValue)))
+            {
+                // Cursor normal
+                this.Cursor = System.Windows.Forms.Cursors.Default;
+
+                DevExpress.XtraEditors.XtraMessageBox.Show("Ingrese Precio.", "Información", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                return;
+            }
             Double Precio = Double.Parse(txtPrecio.EditValue.ToString());
 
             // Cursor normal
