@@ -27,7 +27,7 @@ namespace Garvefen
 	public partial class AsientoNuevo : DevExpress.XtraEditors.XtraForm
 	{
     	/// <summary>
-    	/// Holds up to 200 current-account ids. LlenaListaCuentasC fills it.
+    	/// Holds the current-account ids, starting with room for 200. LlenaListaCuentasC fills it and grows it as needed.
     	/// </summary>
     	int[] ListaCuentasC = new int[200];
 		string controlW = "";
@@ -176,6 +176,7 @@ namespace Garvefen
 			SqlDataReader dr1 = Funcion.REscalarSQL(cdsRegion, stSql1, true);
 			int i = 0;
 			while (dr1.Read()) {
+				if (i == ListaCuentasC.Length) Array.Resize(ref ListaCuentasC, i * 2);
 				ListaCuentasC[i++] = dr1.GetInt32(0);
 			}
 			dr1.Close();
@@ -379,9 +380,10 @@ namespace Garvefen
 			// The first row that breaks this stops the save and shows the account's code and
 			// description.
 			for (int i=0; i < grvAsiento.DataRowCount; i++) {
-			    if (grvAsiento.GetRowCellValue(i, "idproyecto") == null || ((int)grvAsiento.GetRowCellValue(i, "idProyecto") == 0)
-			        || grvAsiento.GetRowCellValue(i, "idSubProyecto") == null
-			        || ((int)grvAsiento.GetRowCellValue(i, "idSubProyecto") == 0 && grvAsiento.GetRowCellValue(i, "idCuenta") == null)) {
+			    if (!(grvAsiento.GetRowCellValue(i, "idCuenta") is int)) continue;
+			    if (!(grvAsiento.GetRowCellValue(i, "idProyecto") is int) || ((int)grvAsiento.GetRowCellValue(i, "idProyecto") == 0)
+			        || !(grvAsiento.GetRowCellValue(i, "idSubProyecto") is int)
+			        || ((int)grvAsiento.GetRowCellValue(i, "idSubProyecto") == 0)) {
 			        
 			            int iCuen = (int)grvAsiento.GetRowCellValue(i, "idCuenta");
 				    int iCuentaO = Funcion.IEscalarSQL(cdsRegion, "Select Count(*) From CuentaObliga where idCuenta = " + iCuen);
@@ -430,7 +432,7 @@ namespace Garvefen
 		private void barraDato1_Editar(object sender, EventArgs e)
 		{
 			// Editing always works on the first row of the Asiento view.
-			drAsi = cdsAsiento.TableViews["Asiento"].Rows[0];
+			drAsi = cdsAsiento.TableViews["Asiento"].Rows.Count > 0 ? cdsAsiento.TableViews["Asiento"].Rows[0] : null;
             if (drAsi == null) {
                 DevExpress.XtraEditors.XtraMessageBox.Show("No existe un registro para editar", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -564,11 +566,14 @@ namespace Garvefen
 			stRpt = MenuGarvefen.stDirReportes + stRpt;
 			if (File.Exists(stRpt) == false) {
 				DevExpress.XtraEditors.XtraMessageBox.Show("No existe Archivo " + stRpt, "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				this.Cursor = Cursors.Default;
+				return;
 			}
 			// idTipo 1 opens the viewer and returns. Any other value renders a PDF to Correo.pdf
 			// in the start folder, replacing any earlier file; idTipo 2 also confirms it.
 			if (idTipo == 1) {
     			Garvefen.ReporteT reporte1 = new Garvefen.ReporteT(stRpt, idAsiento);
+    			this.Cursor = Cursors.Default;
     			reporte1.Show();
     			return;
     		}
@@ -610,6 +615,7 @@ namespace Garvefen
     		catch (Exception ex) {
     			DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
     		}
+    		this.Cursor = Cursors.Default;
 		}
 		
 		private void Imprimir(int iTipoImp)
