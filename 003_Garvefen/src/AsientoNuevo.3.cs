@@ -104,7 +104,7 @@ namespace Garvefen
                     MessageBoxIcon.Stop);
                 return;
             }
-            if ((bool)drAsi["Borrar"] == false)
+            if (drAsi["Borrar"] == DBNull.Value || (bool)drAsi["Borrar"] == false)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Acción solo es permitida cuando el registro esta anulado",
                     "Información",
@@ -128,14 +128,14 @@ namespace Garvefen
             try
             {
                 drAsi = cdsAsiento.TableViews["Asiento"].Rows[0];
-                if ((bool)drAsi["Borrar"])
+                if (drAsi["Borrar"] != DBNull.Value && (bool)drAsi["Borrar"])
       
                     lblAnulado.Visible = true;
                 else
                     lblAnulado.Visible = false;
             }
          
-            catch { }
+            catch { lblAnulado.Visible = false; }
         }
 
         #endregion
@@ -523,8 +523,8 @@ namespace Garvefen
             double dbTotalH = 0;
             for (int i = 0; i < grvAsiento.DataRowCount; i++)
             {
-                dbTotal = dbTotal + (grvAsiento.GetRowCellValue(i, colDebe) == null ? 0 : (double)grvAsiento.GetRowCellValue(i, colDebe));
-                dbTotalH = dbTotalH + (grvAsiento.GetRowCellValue(i, colHaber) == null ? 0 : (double)grvAsiento.GetRowCellValue(i, colHaber));
+                dbTotal = dbTotal + ((grvAsiento.GetRowCellValue(i, colDebe) == null || grvAsiento.GetRowCellValue(i, colDebe) == DBNull.Value) ? 0 : (double)grvAsiento.GetRowCellValue(i, colDebe));
+                dbTotalH = dbTotalH + ((grvAsiento.GetRowCellValue(i, colHaber) == null || grvAsiento.GetRowCellValue(i, colHaber) == DBNull.Value) ? 0 : (double)grvAsiento.GetRowCellValue(i, colHaber));
             }
             // The rounded totals go both to the header row and to the display boxes, so the saved
             // values match what the user sees.
@@ -563,7 +563,7 @@ namespace Garvefen
             else if (e.Button == MouseButtons.Right)
             {
                 int iRow = grvAsiento.FocusedRowHandle;
-                if (iRow > 0)
+                if (iRow >= 0)
                 {
                     grvAsiento.SetRowCellValue(grvAsiento.FocusedRowHandle, "idProyecto", DBNull.Value);
                 }
@@ -593,7 +593,7 @@ namespace Garvefen
             else if (e.Button == MouseButtons.Right)
             {
                 int iRow = grvAsiento.FocusedRowHandle;
-                if (iRow > 0)
+                if (iRow >= 0)
                 {
                     grvAsiento.SetRowCellValue(grvAsiento.FocusedRowHandle, "idSubProyecto", DBNull.Value);
                 }
