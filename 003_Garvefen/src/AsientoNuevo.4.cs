@@ -54,7 +54,7 @@ namespace Garvefen
             int iDCuentaCorr = 0;
             for (int i = 0; i < grvAsiento.DataRowCount; i++)
             {
-                if (grvAsiento.GetRowCellValue(i, "Haber") == null && (int)grvAsiento.GetRowCellValue(i, "Haber") > 0 && grvAsiento.GetRowCellValue(i, "idCuenta") == null && (int)grvAsiento.GetRowCellValue(i, "idCuenta") > 0)
+                if (grvAsiento.GetRowCellValue(i, "Haber") is double && (double)grvAsiento.GetRowCellValue(i, "Haber") > 0 && grvAsiento.GetRowCellValue(i, "idCuenta") is int && (int)grvAsiento.GetRowCellValue(i, "idCuenta") > 0)
                 {
                     iDCuentaCorr = (int)grvAsiento.GetRowCellValue(i, "idCuenta");
                     for (int j = 0; j < iCuentaCuentasC; j++)
@@ -252,7 +252,9 @@ namespace Garvefen
                     string qCC = "SELECT CentroCosto FROM PROYECTO WHERE IdProyecto = " + cod;
                     string CC = Funcion.SEscalarSQL(cdsRegion, qCC, true);
 
-                    string cc = CC.Substring(0, 5);
+                    if (CC == null)
+                        CC = "";
+                    string cc = CC.Length >= 5 ? CC.Substring(0, 5) : CC;
                     string ccLiteral = CC.Replace("'", "''");
                     string ssubproy = "select idSubProyecto , Nombre, CodSubProyecto From SubProyecto where Visible = 1 " + " and ";
                     cmbSubProyecto.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, ssubproy + "CodSubProyecto like '" + ccLiteral + "%'");
@@ -275,7 +277,7 @@ namespace Garvefen
         void controlCCP()
         {
             int cod1 = 0;
-            string cod = (string)grvAsiento.GetRowCellValue(grvAsiento.FocusedRowHandle, colidDetAsiento);
+            string cod = (string)grvAsiento.GetRowCellValue(grvAsiento.FocusedRowHandle, "CentroCostoBR");
             if (cod.Length > 0)
             {
                 try
