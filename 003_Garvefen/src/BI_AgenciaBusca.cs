@@ -321,6 +321,7 @@ namespace Garvefen
             {
                 // Setting DialogResult during Load closes the modal dialog as soon as it is shown,
                 // without waiting for the user.
+                IdBuscado();
                 this.DialogResult = DialogResult.OK;
                 return;
             }
@@ -430,7 +431,12 @@ namespace Garvefen
 
         private void btAceptar_Click_1(object sender, EventArgs e)
         {
+            Int32 m = grvPrecios.FocusedRowHandle;
             IdBuscado();
+            if (m < 0 || (Int32)grvPrecios.GetRowCellValue(m, "idAgencia") == 0)
+            {
+                return;
+            }
 
             DialogResult = DialogResult.OK;
 
