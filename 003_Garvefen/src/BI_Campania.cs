@@ -1779,7 +1779,7 @@ namespace Garvefen
                     try
                     {
                         // The try block covers a CampaniaCreada value that cannot be cast to bool,
-                        // such as DBNull. In that case the label keeps its last visibility.
+                        // such as DBNull. In that case the label is hidden.
                         if ((bool)drCampania["CampaniaCreada"])
                         {
                             lblLiquidada.Visible = true;
@@ -1789,7 +1789,7 @@ namespace Garvefen
                             lblLiquidada.Visible = false;
                         }
                     }
-                    catch { }
+                    catch { lblLiquidada.Visible = false; }
 		}
 
 #region Enlaces de las Grillas
@@ -1994,8 +1994,10 @@ namespace Garvefen
 
         private void btCiudad_Click(object sender, EventArgs e)
         {
-            ClienteCiudad CC = new ClienteCiudad();
-            CC.ShowDialog();
+            using (ClienteCiudad CC = new ClienteCiudad())
+            {
+                CC.ShowDialog();
+            }
             // The grid's city list is reloaded after the city dialog closes, so cities added there
             // can be chosen at once.
             this.cmbCiudad.DataSource = Funcion.DvProcedimiento(cdsFCampaniaPadre, "select idCiudad ,Ciudad from clienteciudad order by ciudad");
@@ -2011,7 +2013,6 @@ namespace Garvefen
 
         private void barraDato1_Imprimir(object sender, EventArgs e)
         {
-            this.Cursor = Cursors.WaitCursor;
             // The print handlers return early when no child line is bound.
             if (this.txtIdCampania.EditValue == null)
             {
@@ -2023,6 +2024,7 @@ namespace Garvefen
                 DevExpress.XtraEditors.XtraMessageBox.Show("No tiene acceso a Imprimir", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            this.Cursor = Cursors.WaitCursor;
             // Printing is allowed only when the saved TotalCampania and TotalPago differ by less
             // than 0.01. For example, 1500.004 against 1500.00 passes, while 1500.02 against
             // 1500.00 is refused. The count is 1 only when that parent row exists and balances.
