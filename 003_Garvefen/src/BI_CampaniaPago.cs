@@ -515,16 +515,16 @@ namespace Garvefen
 
         private void barraDato1_Refresca(object sender, System.EventArgs e)
         {
-            // This takes row 0 of the installment view without checking it. On a contract with no
-            // installments the indexer throws, and the header text is not refreshed.
-            drCampaniaPago = cdsFCampaniaPago.TableViews["BI_CampaniaPago"].Rows[0];
+            // This takes row 0 of the installment view. On a contract with no installments the row
+            // is null.
+            drCampaniaPago = cdsFCampaniaPago.TableViews["BI_CampaniaPago"].Rows.Count > 0 ? cdsFCampaniaPago.TableViews["BI_CampaniaPago"].Rows[0] : null;
 
             try
             {
                 string stTexto;
                 // The header is one concatenated string. Every part is joined with '+' after left
                 // joins, so a missing marca, agencia or empresa can make the whole result null.
-                // Any failure is swallowed, and the text box then keeps its previous text.
+                // Any failure is swallowed, and the text box is then cleared.
                 stTexto = Funcion.SEscalarSQL(cdsFCampaniaPago, "select 'Numero Contrato: ' + cast(cp.idCampaniaPadre as varchar) + " + 
                                                                    "' Campaña: '+ cp.Campania + " +
                                                                    "' Marca: ' + m.Marca + " +
@@ -542,7 +542,9 @@ namespace Garvefen
                 txtNotas.Text = stTexto;
             }
             catch
-            {}
+            {
+                txtNotas.Text = "";
+            }
         }
 
         private void barraDato1_Grabar(object sender, System.EventArgs e)
@@ -603,9 +605,13 @@ namespace Garvefen
             {
                 {
                     // A right click opens the purchase linked to the current installment.
-                    // int.Parse throws when the bound idCompra is empty, which happens for
+                    // Nothing opens when the bound idCompra is empty, which happens for
                     // installments not yet invoiced.
-                    int iId = int.Parse(txtidCompra.Text);
+                    int iId;
+                    if (!int.TryParse(txtidCompra.Text, out iId))
+                    {
+                        return;
+                    }
                     // The invoice type is read from Compra first because the Compra form needs it
                     // along with the id.
                     int idTipoFactura = Funcion.IEscalarSQL(cdsFCampaniaPago, "Select idTipoFactura From Compra Where idcompra = "+ iId.ToString() , true);
