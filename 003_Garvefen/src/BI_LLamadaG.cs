@@ -146,7 +146,7 @@ namespace Garvefen
             this.gridControl2.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
             this.gridControl2.EmbeddedNavigator.Buttons.Edit.Visible = false;
             this.gridControl2.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
-            this.gridControl2.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.grdPrecios_EmbeddedNavigator_ButtonClick);
+            this.gridControl2.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.grdActivo_EmbeddedNavigator_ButtonClick);
             this.gridControl2.Location = new System.Drawing.Point(12, 12);
             this.gridControl2.MainView = this.gridView2;
             this.gridControl2.Name = "gridControl2";
@@ -342,6 +342,7 @@ namespace Garvefen
             this.colidMarcaAEC1.ColumnEdit = this.cmbCAContacto;
             this.colidMarcaAEC1.FieldName = "idMarcaAEC";
             this.colidMarcaAEC1.Name = "colidMarcaAEC1";
+            this.colidMarcaAEC1.OptionsColumn.AllowEdit = false;
             this.colidMarcaAEC1.Visible = true;
             this.colidMarcaAEC1.VisibleIndex = 7;
             this.colidMarcaAEC1.Width = 63;
@@ -357,6 +358,7 @@ namespace Garvefen
             this.colidMarcaAEC2.ColumnEdit = this.cmbCACargo;
             this.colidMarcaAEC2.FieldName = "idMarcaAEC";
             this.colidMarcaAEC2.Name = "colidMarcaAEC2";
+            this.colidMarcaAEC2.OptionsColumn.AllowEdit = false;
             this.colidMarcaAEC2.Visible = true;
             this.colidMarcaAEC2.VisibleIndex = 8;
             this.colidMarcaAEC2.Width = 63;
@@ -372,6 +374,7 @@ namespace Garvefen
             this.colidMarcaAEC3.ColumnEdit = this.cmbCATelefono;
             this.colidMarcaAEC3.FieldName = "idMarcaAEC";
             this.colidMarcaAEC3.Name = "colidMarcaAEC3";
+            this.colidMarcaAEC3.OptionsColumn.AllowEdit = false;
             this.colidMarcaAEC3.Visible = true;
             this.colidMarcaAEC3.VisibleIndex = 9;
             this.colidMarcaAEC3.Width = 63;
@@ -387,6 +390,7 @@ namespace Garvefen
             this.colidMarcaAEC4.ColumnEdit = this.cmbCACelular;
             this.colidMarcaAEC4.FieldName = "idMarcaAEC";
             this.colidMarcaAEC4.Name = "colidMarcaAEC4";
+            this.colidMarcaAEC4.OptionsColumn.AllowEdit = false;
             this.colidMarcaAEC4.Visible = true;
             this.colidMarcaAEC4.VisibleIndex = 10;
             this.colidMarcaAEC4.Width = 63;
@@ -402,6 +406,7 @@ namespace Garvefen
             this.colidMarcaAEC5.ColumnEdit = this.cmbCACorreo;
             this.colidMarcaAEC5.FieldName = "idMarcaAEC";
             this.colidMarcaAEC5.Name = "colidMarcaAEC5";
+            this.colidMarcaAEC5.OptionsColumn.AllowEdit = false;
             this.colidMarcaAEC5.Visible = true;
             this.colidMarcaAEC5.VisibleIndex = 11;
             this.colidMarcaAEC5.Width = 63;
@@ -459,6 +464,7 @@ namespace Garvefen
             this.colidMarcaAEC6.ColumnEdit = this.cmbCEContacto;
             this.colidMarcaAEC6.FieldName = "idMarcaAEC";
             this.colidMarcaAEC6.Name = "colidMarcaAEC6";
+            this.colidMarcaAEC6.OptionsColumn.AllowEdit = false;
             this.colidMarcaAEC6.Visible = true;
             this.colidMarcaAEC6.VisibleIndex = 12;
             this.colidMarcaAEC6.Width = 63;
@@ -474,6 +480,7 @@ namespace Garvefen
             this.colidMarcaAEC7.ColumnEdit = this.cmbCECargo;
             this.colidMarcaAEC7.FieldName = "idMarcaAEC";
             this.colidMarcaAEC7.Name = "colidMarcaAEC7";
+            this.colidMarcaAEC7.OptionsColumn.AllowEdit = false;
             this.colidMarcaAEC7.Visible = true;
             this.colidMarcaAEC7.VisibleIndex = 13;
             this.colidMarcaAEC7.Width = 63;
@@ -489,6 +496,7 @@ namespace Garvefen
             this.colidMarcaAEC8.ColumnEdit = this.cmbCETelefono;
             this.colidMarcaAEC8.FieldName = "idMarcaAEC";
             this.colidMarcaAEC8.Name = "colidMarcaAEC8";
+            this.colidMarcaAEC8.OptionsColumn.AllowEdit = false;
             this.colidMarcaAEC8.Visible = true;
             this.colidMarcaAEC8.VisibleIndex = 14;
             this.colidMarcaAEC8.Width = 63;
@@ -504,6 +512,7 @@ namespace Garvefen
             this.colidMarcaAEC9.ColumnEdit = this.cmbCECelular;
             this.colidMarcaAEC9.FieldName = "idMarcaAEC";
             this.colidMarcaAEC9.Name = "colidMarcaAEC9";
+            this.colidMarcaAEC9.OptionsColumn.AllowEdit = false;
             this.colidMarcaAEC9.Visible = true;
             this.colidMarcaAEC9.VisibleIndex = 15;
             this.colidMarcaAEC9.Width = 63;
@@ -519,6 +528,7 @@ namespace Garvefen
             this.colidMarcaAEC10.ColumnEdit = this.cmbCECorreo;
             this.colidMarcaAEC10.FieldName = "idMarcaAEC";
             this.colidMarcaAEC10.Name = "colidMarcaAEC10";
+            this.colidMarcaAEC10.OptionsColumn.AllowEdit = false;
             this.colidMarcaAEC10.Visible = true;
             this.colidMarcaAEC10.VisibleIndex = 16;
             this.colidMarcaAEC10.Width = 74;
@@ -600,7 +610,7 @@ namespace Garvefen
         {
             // All ten contact lookups are keyed on idMarcaAEC, the same field as the Marca column.
             // Each grid column reads the call's idMarcaAEC and shows a different field of the
-            // matching row, so choosing a value in any of them changes the call's brand link. The
+            // matching row. These columns are read-only, so only Marca changes the call's brand link. The
             // inner joins keep only links that have an agency contact, a company contact, a season
             // and an executive. For any other link these cells stay blank. The season join can
             // repeat one idMarcaAEC once per season.
