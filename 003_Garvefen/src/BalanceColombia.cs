@@ -85,7 +85,7 @@ namespace Garvefen
 			{
 				// TargetSite can be null, and the null-conditional then adds an empty line instead
 				// of throwing inside the handler.
-				XtraMessageBox.Show("Error", ex.Message + "\n" + ex.TargetSite?.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				XtraMessageBox.Show(ex.Message + "\n" + ex.TargetSite?.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace Garvefen
 			printableComponentLink.CreateReportHeaderArea += FormatoExcel;
 			printableComponentLink.CreateDocument();
 			// The name is fixed, so each export replaces the file from the one before.
-			string nombre = MenuGarvefen.stDirExcel + "BalanceColombia.xls";
+			string nombre = MenuGarvefen.stDirExcel + "BalanceColombia.xlsx";
 			printingSystem.ExportToXlsx(nombre);
 			if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + nombre, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
 			{
