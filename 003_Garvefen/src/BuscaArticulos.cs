@@ -123,6 +123,7 @@ namespace Garvefen
                 txtArticulo.SelectAll();
                 return;
             }
+            if (grvBusca.GetRowCellValue(fila, "idArticulo") == DBNull.Value) return;
             idArticulo = (Int32)grvBusca.GetRowCellValue(fila, "idArticulo");
             DialogResult = DialogResult.OK;
         }
@@ -152,7 +153,7 @@ namespace Garvefen
             link.Component = grdBusca;
             link.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(FormatoExcel);
             link.CreateDocument();
-            var stArchivo = MenuGarvefen.stDirExcel + @"BuscaArticulo.xls";
+            var stArchivo = MenuGarvefen.stDirExcel + @"BuscaArticulo.xlsx";
             ps.ExportToXlsx(stArchivo);
             if (XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
@@ -225,7 +226,7 @@ namespace Garvefen
 
         private void cmbProyecto_MouseUp(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right) { cmbProyecto.EditValue = null; cmbProyecto.Select(); cmbProyecto.Refresh(); }
+            if (e.Button == MouseButtons.Right) { cmbProyecto.EditValue = null; IdProyecto = 0; cmbProyecto.Select(); cmbProyecto.Refresh(); }
         }
     }
 }

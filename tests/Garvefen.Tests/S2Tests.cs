@@ -375,7 +375,7 @@ namespace Garvefen.Tests
                 }
             }
             finally { MenuGarvefen.stDirExcel = antes; }
-            var libro = new NPOI.XSSF.UserModel.XSSFWorkbook(dir + "BuscaArticulo.xls");
+            var libro = new NPOI.XSSF.UserModel.XSSFWorkbook(dir + "BuscaArticulo.xlsx");
             var hoja = libro.GetSheetAt(0);
             var textos = new System.Collections.Generic.List<string>();
             for (int r = 0; r <= hoja.LastRowNum; r++)
