@@ -111,7 +111,8 @@ namespace Garvefen
         private void btAceptar_Click(object sender, EventArgs e)
         {
             IdBuscado();
-            DialogResult = DialogResult.OK;
+            if (grvBusca.FocusedRowHandle >= 0)
+                DialogResult = DialogResult.OK;
         }
 
         private void btCancelar_Click(object sender, EventArgs e)
@@ -170,13 +171,15 @@ namespace Garvefen
         private void grdBusca_DoubleClick(object sender, EventArgs e)
         {
             IdBuscado();
-            DialogResult = DialogResult.OK;
+            if (grvBusca.FocusedRowHandle >= 0)
+                DialogResult = DialogResult.OK;
         }
 
         private void grvBusca_DoubleClick(object sender, EventArgs e)
         {
             IdBuscado();
-            DialogResult = DialogResult.OK;
+            if (grvBusca.FocusedRowHandle >= 0)
+                DialogResult = DialogResult.OK;
         }
     }
 }
