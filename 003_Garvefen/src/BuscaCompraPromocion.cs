@@ -61,6 +61,7 @@ namespace Garvefen
         }
         public void IdBuscado()
         {
+            this.idBusca.Text = "";
             int n = this.grvBusca.FocusedRowHandle;
             if (n < 0)
             {
@@ -79,6 +80,7 @@ namespace Garvefen
         private void btAceptar_Click(object sender, EventArgs e)
         {
             this.IdBuscado();
+            if (this.idBusca.Text.Length == 0) return;
             this.DialogResult = DialogResult.OK;
         }
         private void btCancelar_Click(object sender, EventArgs e)
@@ -143,7 +145,7 @@ namespace Garvefen
             }
             IdBuscado();
 
-            if (grvBusca.RowCount == 1)
+            if (grvBusca.RowCount == 1 && idBusca.Text.Length > 0)
             {
                 this.DialogResult = DialogResult.OK;
                 return;
@@ -154,6 +156,7 @@ namespace Garvefen
         private bool Verifica()
         {
             errorProvider.SetError(this.txtCodigo, ""); errorProvider.SetError(this.txtNombre, "");errorProvider.SetError(this.cmbCentroCosto, "");
+            errorProvider.SetError(this.txtFechaIni, ""); errorProvider.SetError(this.txtFechaFin, "");
             bool bdevuelve = true;
             int n = (int)rdgOpcion.EditValue;
             if (n == 0 && txtNombre.Text.Length == 0)
@@ -164,6 +167,16 @@ namespace Garvefen
             if (n == 1 && txtCodigo.Text.Length == 0)
             {
                 this.errorProvider.SetError(this.txtCodigo, "Ingrese Código.");
+                bdevuelve = false;
+            }
+            if (n == 2 && !(txtFechaIni.EditValue is DateTime))
+            {
+                this.errorProvider.SetError(this.txtFechaIni, "Ingrese Fecha.");
+                bdevuelve = false;
+            }
+            if (n == 3 && !(txtFechaFin.EditValue is DateTime))
+            {
+                this.errorProvider.SetError(this.txtFechaFin, "Ingrese Fecha.");
                 bdevuelve = false;
             }
             if (n == 4 && null == cmbCentroCosto.EditValue)
