@@ -60,7 +60,7 @@ namespace Garvefen
             switch ((int)rdgOpcion.EditValue)
             {
                 case 0: // Keys.Detalle
-                    string stDetalle = txtDetalle.EditValue.ToString().Trim();
+                    string stDetalle = Convert.ToString(txtDetalle.EditValue).Trim();
                     stDetalle = stDetalle.Replace("'", "''");
                     strFechaLogico += " And c.Detalle LIKE '" + signo + stDetalle + final;
                     break;
@@ -100,7 +100,7 @@ namespace Garvefen
                 }
 
                 IdBuscado();
-                if (grvBusca.RowCount == 1)
+                if (grvBusca.RowCount == 1 && !string.IsNullOrEmpty(idBusca.Text))
                     DialogResult = DialogResult.OK;
                 else
                 {
@@ -117,6 +117,8 @@ namespace Garvefen
         private void btAceptar_Click(object sender, EventArgs e)
         {
             IdBuscado();
+            if (string.IsNullOrEmpty(idBusca.Text))
+                return;
             DialogResult = DialogResult.OK;
         }
 
@@ -139,8 +141,10 @@ namespace Garvefen
 
             link1.CreateDocument();
 
-            string filename = MenuGarvefen.stDirExcel + "BuscaEstadoCuentaA.xls";
+            string filename = MenuGarvefen.stDirExcel + "BuscaEstadoCuentaA.xlsx";
             ps1.ExportToXlsx(filename);
+            link1.Dispose();
+            ps1.Dispose();
 
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + filename,
                                                "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
@@ -176,12 +180,23 @@ namespace Garvefen
                 errorProvider.SetError(txtCheque, "Ingrese Cheque");
                 isValid = false;
             }
+            if ((int) rdgOpcion.EditValue == 2 && !(txtFechaConfir.EditValue is DateTime))
+            {
+                errorProvider.SetError(txtFechaConfir, "Ingrese Fecha");
+                isValid = false;
+            }
+            if ((int) rdgOpcion.EditValue == 3 && !(txtFechaGen.EditValue is DateTime))
+            {
+                errorProvider.SetError(txtFechaGen, "Ingrese Fecha");
+                isValid = false;
+            }
 
             return isValid;
         }
 
         public void IdBuscado()
         {
+            idBusca.Text = "";
             int selectedRowHandle = grvBusca.FocusedRowHandle;
             if (selectedRowHandle < 0)
             {
