@@ -150,6 +150,8 @@ namespace Garvefen
         private void btAceptar_Click(object sender, EventArgs e)
         {
             IdBuscado();
+            int row = grvBusca.FocusedRowHandle;
+            if (row < 0 || (int)grvBusca.GetRowCellValue(row, "idCompra") == 0) return;
             // Retornar un valor al Form Principal
             DialogResult = DialogResult.OK;
         }
