@@ -266,7 +266,7 @@ namespace Garvefen
             this.grvPresupuesto.OptionsView.EnableAppearanceEvenRow = true;
             this.grvPresupuesto.OptionsView.EnableAppearanceOddRow = true;
             this.grvPresupuesto.OptionsView.ShowAutoFilterRow = true;
-            this.grvPresupuesto.DoubleClick += this.txtBuscar_TextChanged;
+            this.grvPresupuesto.DoubleClick += new EventHandler(this.ultraGrid1_DoubleClick);
             this.cdsRegion.DataLibrary = "LibFacturacion";
             this.cdsRegion.DataLibraryUrl = "";
             this.cdsRegion.DataSetDef = "dsRegion";
