@@ -75,7 +75,9 @@ namespace Garvefen
                 // Reads idAsiento from the database rather than the bound field, so an entry
                 // posted by the procedure after saving is found. A null id maps to 0, meaning no
                 // entry.
-                int codi =  Funcion.IEscalarSQL(cdsCCaja, "select isnull(idAsiento,0) from ccajagasto where idccajagasto="+
+                int codi = 0;
+                if (txtidCCaja.EditValue != null && txtidCCaja.EditValue != DBNull.Value)
+                    codi =  Funcion.IEscalarSQL(cdsCCaja, "select isnull(idAsiento,0) from ccajagasto where idccajagasto="+
                          ((int)txtidCCaja.EditValue).ToString()); 
                 if (codi==0)
                 {
