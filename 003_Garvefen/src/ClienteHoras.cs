@@ -304,6 +304,8 @@ namespace Garvefen
             // replaces the previous file.
             string stArchivo = MenuGarvefen.stDirExcel + @"ContratoyHoras.xls";
             ps.ExportToXlsx(stArchivo);
+            printableComponentLink1.Dispose();
+            ps.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 Process.Start(stArchivo);
@@ -332,8 +334,10 @@ namespace Garvefen
                     new Articulo(idArt) { MdiParent = base.MdiParent }.Show();
                     this.Cursor = Cursors.Default;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    this.Cursor = Cursors.Default;
+                    XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }
