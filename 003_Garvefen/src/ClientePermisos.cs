@@ -270,6 +270,7 @@ namespace Garvefen
                 this.Cursor = Cursors.Default;
 
                 XtraMessageBox.Show(ex.Message, "Error al grabar Banco", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
 			}
 
             Close();
