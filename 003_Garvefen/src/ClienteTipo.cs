@@ -338,10 +338,11 @@ namespace Garvefen
             // The selected row handles are read once, before any deletion, and are not refreshed
             // as rows are removed.
             int[] selectedRows = this.grvClienteTipo.GetSelectedRows();
+            Array.Sort(selectedRows);
             int indice = 0;
             while (indice < selectedRows.Length)
             {
-                int fila = selectedRows[indice];
+                int fila = selectedRows[selectedRows.Length - 1 - indice];
                 // A null or DBNull id, as on a row not yet saved, counts as 0, so the usage check
                 // runs against idClienteTipo 0.
                 int idTipoCliente = this.grvClienteTipo.GetRowCellValue(fila, this.colidTipoCliente) == DBNull.Value ? 0 : this.grvClienteTipo.GetRowCellValue(fila, this.colidTipoCliente) == null ? 0 : (int)this.grvClienteTipo.GetRowCellValue(fila, this.colidTipoCliente);
@@ -350,7 +351,7 @@ namespace Garvefen
                 if (cantidad <= 0)
                 {
                     // Only a row with no customers is deleted. The first type still in use stops
-                    // the loop, so rows earlier in the selection are already gone and later ones
+                    // the loop, so rows later in the selection are already gone and earlier ones
                     // are kept.
                     this.grvClienteTipo.DeleteRow(fila);
                     ++indice;
