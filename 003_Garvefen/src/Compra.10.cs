@@ -79,7 +79,7 @@ namespace Garvefen
 
                 // The number is written straight to the stored Compra row only when Valida is 1;
                 // otherwise it stays on the in-memory row until that row is saved.
-                if (Valida == 1)
+                if (Valida == 1 && Numero.Trim().Length > 0)
                 {
                     Funcion.EjecutaSQL(cdsRegion, "update Compra set numero ='" + Numero.Replace("'", "''") + "' where idCompra = " + drCompra["idCompra"]);
                     this.errorProvider.SetError(txtNumero, "");
