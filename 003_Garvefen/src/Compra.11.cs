@@ -307,7 +307,7 @@ namespace Garvefen
                                     XtraMessageBox.Show(sItem, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 									return false;
 								}
-								return true;
+								continue;
 
 							} else {
 								sItem = "Select 'Cod: ' + Codigo + ' Item: ' + Articulo From Articulo Where idArticulo = " + idArticulo.ToString();
