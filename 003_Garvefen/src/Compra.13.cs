@@ -101,17 +101,18 @@ namespace Garvefen {
                     }
                 }
 
-                if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVAGENCIA") && this.IdTipoFactura == 3)
-                {
-                    Funcion.EjecutaSQL(cdsRegion, string.Format("Exec S_AnulaCotizacion " + this.IdCompraSQL() + "," + 1.ToString()));
-                }
                 
                 // The confirmation shows the text returned by Prov_AnulaFactura when DESPROV is
                 // on, and otherwise the text from CompraBorrarVerifica. Only a "No" answer stops
-                // the void here. S_ValidaTransformacion and S_AnulaCotizacion have already run by
-                // this point.
+                // the void here. S_ValidaTransformacion has already run by this point, and
+                // S_AnulaCotizacion runs only after the user confirms.
                 if (DialogResult.No == DevExpress.XtraEditors.XtraMessageBox.Show(smensaje, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button2)) {
                     return;
+                }
+
+                if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVAGENCIA") && this.IdTipoFactura == 3)
+                {
+                    Funcion.EjecutaSQL(cdsRegion, string.Format("Exec S_AnulaCotizacion " + this.IdCompraSQL() + "," + 1.ToString()));
                 }
                 Funcion.TiempoInicia();
 
@@ -189,10 +190,10 @@ namespace Garvefen {
                 string spSQL = "Exec CompraBorrar " + this.IdCompraSQL() + ", 1";
                 string smensaje = Funcion.SEscalarSQL(this.cdsRegion, spSQL, true);
                 
-                // These negotiation links are cleared even when CompraBorrar returned an error.
+                // These negotiation links are cleared only when CompraBorrar returned no error.
                 // Type 1 clears the invoice link, type 11 clears the reservation, and type 27
                 // clears the sales debit link.
-                if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "DESPROV")) {
+                if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "DESPROV") && smensaje.Length == 0) {
                     if (this.IdTipoFactura == 1) {
                         spSQL = "Update Negociacion Set idCompra=NULL, NumFactura=NULL Where idCompra=" + this.drCompra["idCompra"].ToString();
                         Funcion.EjecutaSQL(cdsRegion, spSQL);
@@ -235,9 +236,9 @@ namespace Garvefen {
         #region Restaurar
 
         private void barraDato1_Restaurar(object sender, System.EventArgs e) {
-            // Only records whose Borrar flag is set can be restored. The cast throws if drCompra
-            // is null or Borrar is DBNull.
-            if (!(bool)this.drCompra["Borrar"]) {
+            // Only records whose Borrar flag is set can be restored. The cast throws if Borrar
+            // is DBNull.
+            if (this.drCompra == null || !(bool)this.drCompra["Borrar"]) {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Solo puede Restaurar registros Anulados", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
@@ -318,9 +319,9 @@ namespace Garvefen {
                 else {
                     this.lblAnulado.Visible = false;
                 }
-                // Any condition in this OR that holds makes the whole test true. As written,
-                // idTipoFactura is therefore always overwritten with this screen's IdTipoFactura.
-                if (this.drCompra["idTipoFactura"] != System.DBNull.Value || this.drCompra["idTipoFactura"] != null || (int)this.drCompra["idTipoFactura"] < 1) {
+                // idTipoFactura is set to this screen's IdTipoFactura only when it is missing or
+                // below 1.
+                if (this.drCompra["idTipoFactura"] == System.DBNull.Value || this.drCompra["idTipoFactura"] == null || (int)this.drCompra["idTipoFactura"] < 1) {
                     this.drCompra["idTipoFactura"] = this.IdTipoFactura;
                 }
                 // The "in transit" label is shown only for type 9 documents that have impTransito
@@ -524,7 +525,7 @@ namespace Garvefen {
             // FactElectListaDocumentos returns exactly 1. A null customer is sent as 0.
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FEINFA") && this.txtIdCompra.Text.Length > 0) {
                 int idcli;
-                if (this.cmbCliente.EditValue == System.DBNull.Value) {
+                if (this.cmbCliente.EditValue == System.DBNull.Value || this.cmbCliente.EditValue == null) {
                     idcli = 0;
                 }
                 else {
