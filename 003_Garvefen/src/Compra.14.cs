@@ -138,6 +138,7 @@ namespace Garvefen
             // Checks only the folder; the XML file itself is not checked here.
             if (!System.IO.Directory.Exists(dir))
             {
+                this.Cursor = Cursors.Default;
                 XtraMessageBox.Show("Verifique Directorios " + dir, "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
@@ -437,7 +438,7 @@ namespace Garvefen
                 }
                 // Starts the tool without waiting, so the audit row below marks the launch, not
                 // the tool's completion.
-                System.Diagnostics.Process.Start(sDirExePrincipal, stargs);
+                System.Diagnostics.Process.Start(sDirExePrincipal, stargs)?.Dispose();
              
 
             }
@@ -492,9 +493,11 @@ namespace Garvefen
             // before the ArticuloSaldo call.
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FPVCNSP"))
             {
-                CompraSaldoArt frm = new CompraSaldoArt(idArticulo);
-                this.Cursor = Cursors.Default;
-                frm.ShowDialog();
+                using (CompraSaldoArt frm = new CompraSaldoArt(idArticulo))
+                {
+                    this.Cursor = Cursors.Default;
+                    frm.ShowDialog();
+                }
                 return;
             }
             if (this.tabla != "")
