@@ -95,8 +95,8 @@ namespace Garvefen
                 // Orden de Compra Q1 2020
                 int iIdTransforma = 0;
                 // If OrdenCIngreso is set but no CompraNumero row has Transforma = 2, no list is
-                // shown. In that case iIdTransforma stays 0 and the confirmation shows the text
-                // returned by CompraTransformaV.
+                // shown. In that case the user is told to define the transformations and the
+                // method stops.
                 if (IdTipoFactura == 2 && drSeteoF["OrdenCIngreso"] != DBNull.Value && (bool)drSeteoF["OrdenCIngreso"])
                 {
                     string sSql = "Select Count(*) From CompraNumero Where IsNull(Transforma, 0) = 2";
@@ -113,6 +113,13 @@ namespace Garvefen
                         // not from a fixed code.
                         iIdTransforma = (int)ltr.txtIdFactura.EditValue;
                         ltr.Dispose();
+                    }
+                    else
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("Defina las transformaciones en Archivo - Propiedades - Facturacion - Numeracion \n ingresando en la Columna Transforma el valor 2 en las filas a transformar.", "Información",
+                        System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation,
+                        System.Windows.Forms.MessageBoxDefaultButton.Button1);
+                        return;
                     }
                 }
                 else
@@ -547,6 +554,7 @@ namespace Garvefen
         {
             int iCantidad = 0;
             string sArticulo = "";
+            System.Collections.Generic.Dictionary<int, double> dPedidos = new System.Collections.Generic.Dictionary<int, double>();
             for (int i = 0; i < grvCompra.DataRowCount; i++)
             {
                 // A null or DBNull article becomes 0, and such lines are skipped. A null or DBNull
@@ -559,7 +567,12 @@ namespace Garvefen
                 if (iIdArticulo > 0)
                 {
                     // The balance is per article, not per line. Two lines of the same article are
-                    // each compared against the full balance.
+                    // compared together against the full balance.
+                    double dAcumulado;
+                    dPedidos.TryGetValue(iIdArticulo, out dAcumulado);
+                    dAcumulado += dCantidad;
+                    dPedidos[iIdArticulo] = dAcumulado;
+                    dCantidad = dAcumulado;
                     string sSql = "Select IsNull(Saldo, 0) From Articulo Where idArticulo = " + iIdArticulo;
                     double saldoB = Funcion.DEscalarSQL(cdsRegion, sSql, true);
                     // The comparison is strict. For example, saldo 3 with pedido 5 is listed as
