@@ -24,7 +24,7 @@ namespace Garvefen
             string stUsuario = drSeteo["UsuarioCorreo"].ToString();
             if (stUsuario.Trim().Length == 0)
             {
-                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico./nEjemplo: usuario@correo.example",
+                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico.\nEjemplo: usuario@correo.example",
                     "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
@@ -38,7 +38,7 @@ namespace Garvefen
             string stUsuarioCorreo = drSeteo["UsuarioCorreo"].ToString();
             if (stUsuarioCorreo.Trim().Length == 0)
             {
-                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales en la Pestaña: Correo Electrónico./nEjemplo: usuario",
+                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales en la Pestaña: Correo Electrónico.\nEjemplo: usuario",
                     "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
@@ -84,8 +84,9 @@ namespace Garvefen
             Imprimir(-1);
             try
             {
-                MailMessage mensaje = new MailMessage();
-                SmtpClient smtp = new SmtpClient(stServidor);
+                using (MailMessage mensaje = new MailMessage())
+                using (SmtpClient smtp = new SmtpClient(stServidor))
+                {
 
                 mensaje.From = new MailAddress(stUsuario);
 
@@ -225,6 +226,7 @@ namespace Garvefen
                     IdTipoFactura == 3 && System.IO.File.Exists(stDir + "INVOICE " + txtNumero.Text + ".pdf"))
                 {
                     System.IO.File.Delete(stDir + "INVOICE " + txtNumero.Text + ".pdf");
+                }
                 }
             }
             catch (Exception ex)
@@ -523,8 +525,8 @@ namespace Garvefen
                 {
                     egreso.IdFactura = (int)(txtIdCompra.EditValue);
                     egreso.drFactura = drCompra;
-                    egreso.ShowDialog();
                     egreso.bDesdeFactura = true;
+                    egreso.ShowDialog();
                 }
                 barraDato1.ProximoId(5);
             }
