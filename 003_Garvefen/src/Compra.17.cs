@@ -346,8 +346,10 @@ namespace Garvefen
                 }
                 catch (Exception ex)
                 {
-                    // Any failure while reading the focused line ends the click without further
-                    // messages.
+                    // Any failure while reading the focused line ends the click after showing
+                    // the error.
+                    this.Cursor = Cursors.Default;
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
