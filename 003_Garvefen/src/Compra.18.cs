@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Globalization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 
@@ -207,15 +208,16 @@ namespace Garvefen
                         {
                             // In this mode ValorIva is replaced on every taxed row with the
                             // running total, not added to. Iva12 and IvaDiferenciado, by contrast,
-                            // add the whole running sum each row.
+                            // add the change in that running total for the row.
+                            double ValorIvaAnterior = ValorIva;
                             TotalIvaN += ((IvaLinea) - PorDescuento) * IvaPorc / 100;
                             ValorIva = Math.Round(IvaIce + TotalIvaN + 0.000000001, DecT);
                             if (sqlIva == "2")
                             {
-                                Iva12 += Math.Round(IvaIce + TotalIvaN + 0.000000001, DecT);
+                                Iva12 += ValorIva - ValorIvaAnterior;
                             } else if (sqlIva == "8")
                             {
-                                IvaDiferenciado += Math.Round(IvaIce + TotalIvaN + 0.000000001, DecT);
+                                IvaDiferenciado += ValorIva - ValorIvaAnterior;
                             }
                         } else
                         { 
@@ -291,9 +293,9 @@ namespace Garvefen
                                     {
                                         int xTipoIva = 2;
                                         // Amounts are formatted into the command text with the
-                                        // current culture, so a comma decimal separator changes
-                                        // the arguments the procedure receives.
-                                        retencion03 += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + xTipoIva.ToString() + " ," + (Precio * Cantidad - PorDescuento).ToString() + " ," + cmbCliente.EditValue?.ToString() + " ," + idArticulo.ToString());
+                                        // invariant culture, so the decimal separator is always a
+                                        // point.
+                                        retencion03 += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + xTipoIva.ToString() + " ," + (Precio * Cantidad - PorDescuento).ToString(CultureInfo.InvariantCulture) + " ," + cmbCliente.EditValue?.ToString() + " ," + idArticulo.ToString());
                                     }
 
                                     totalPresuntivo = ivaporcentaje + retencion03;
@@ -305,11 +307,11 @@ namespace Garvefen
                                     // passes the cumulative SubTotalImp as the base. The two calls
                                     // that follow repeat the procedure with the line base, so on a
                                     // match it runs three times per row.
-                                    if (Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + xTipoIva.ToString() + " ," + (SubTotalImp - PorDescuento).ToString() + " ," + cmbCliente.EditValue?.ToString() + " ," + idArticulo.ToString()) > 0)
+                                    if (Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + xTipoIva.ToString() + " ," + (SubTotalImp - PorDescuento).ToString(CultureInfo.InvariantCulture) + " ," + cmbCliente.EditValue?.ToString() + " ," + idArticulo.ToString()) > 0)
                                     {
-                                        ivaporcentaje += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + xTipoIva.ToString() + " ," + (Precio * Cantidad - PorDescuento).ToString() + " ," + cmbCliente.EditValue?.ToString() + " ," + idArticulo.ToString());
+                                        ivaporcentaje += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + xTipoIva.ToString() + " ," + (Precio * Cantidad - PorDescuento).ToString(CultureInfo.InvariantCulture) + " ," + cmbCliente.EditValue?.ToString() + " ," + idArticulo.ToString());
                                         xTipoIva += 1;
-                                        retencion03 += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + xTipoIva.ToString() + " ," + (Precio * Cantidad - PorDescuento).ToString() + " ," + cmbCliente.EditValue?.ToString() + " ," + idArticulo.ToString());
+                                        retencion03 += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + xTipoIva.ToString() + " ," + (Precio * Cantidad - PorDescuento).ToString(CultureInfo.InvariantCulture) + " ," + cmbCliente.EditValue?.ToString() + " ," + idArticulo.ToString());
                                         totalPresuntivo = ivaporcentaje + retencion03;
                                     }
                                 }
@@ -324,14 +326,15 @@ namespace Garvefen
 
                         if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTCTCG") || MostrarIce)
                         {
+                            double ValorIvaAnterior = ValorIva;
                             TotalIvaN += ((TemporalPrecio) - PorDescuento) * IvaPorc / 100;
                             ValorIva = IvaIce + TotalIvaN;
                             if (sqlIva == "2")
                             {
-                                Iva12 += IvaIce + TotalIvaN;
+                                Iva12 += ValorIva - ValorIvaAnterior;
                             } else if (sqlIva == "8")
                             {
-                                IvaDiferenciado += IvaIce + TotalIvaN;
+                                IvaDiferenciado += ValorIva - ValorIvaAnterior;
                             }
                         }
                         else
@@ -395,18 +398,17 @@ namespace Garvefen
                     {
                         DateTime fecha = (DateTime)dtFecha.EditValue;
                         string sqlVerificarFecha = string.Format("exec VerificaFecha '{0:yyyyMMdd}'", fecha);
-                        // For dates that pass VerificaFecha, the running discount is re-added into
-                        // the class total on each taxed row. This is on top of the plain addition
-                        // just above.
+                        // For dates that pass VerificaFecha, the running discount and the class
+                        // total are rounded on each taxed row.
                         if( Funcion.IEscalarSQL(cdsRegion, sqlVerificarFecha) == 1)
                           {
                             TotalDesc = Math.Round(TotalDesc, DecT);
                             if (sqlIva == "2")
                             {
-                                DescuentoIvaN += Math.Round(TotalDesc, DecT);
+                                DescuentoIvaN = Math.Round(DescuentoIvaN, DecT);
                             } else if (sqlIva == "8")
                             {
-                                DescuentoIvaDiff += Math.Round(TotalDesc, DecT);
+                                DescuentoIvaDiff = Math.Round(DescuentoIvaDiff, DecT);
                             }
                            }
                     }
@@ -549,8 +551,8 @@ namespace Garvefen
                         if (drCompra["IceFunda"] != DBNull.Value && drCompra["IceFunda"] != null && (double)drCompra["IceFunda"] > 0)
                         {
                             TotalIce = TotalIce + (double)drCompra["IceFunda"];
-                            // The bag tax is charged VAT at a fixed 12 rather than PorcIva.
-                            ValorIva = ValorIva + ((double)drCompra["IceFunda"] * 12 / 100);
+                            // The bag tax is charged VAT at the document rate PorcIva.
+                            ValorIva = ValorIva + ((double)drCompra["IceFunda"] * PorcIva / 100);
                         }
                     }
                 }
@@ -731,9 +733,9 @@ namespace Garvefen
                 TemporalIce = (double)txtIceTotal.EditValue;
             }
 
-            // The bag tax stands in for ICE only when the typed ICE total is exactly zero. A null
-            // typed value here would make the cast throw.
-            if (drCompra["IceFunda"] != DBNull.Value && drCompra["IceFunda"] != null && (double)drCompra["IceFunda"] > 0 && (double)txtIceTotal.EditValue == 0)
+            // The bag tax stands in for ICE only when the typed ICE total is exactly zero. An
+            // empty typed value counts as zero.
+            if (drCompra["IceFunda"] != DBNull.Value && drCompra["IceFunda"] != null && (double)drCompra["IceFunda"] > 0 && (txtIceTotal.EditValue == null || txtIceTotal.EditValue == DBNull.Value || (double)txtIceTotal.EditValue == 0))
             {
                 TemporalIce = (double)drCompra["IceFunda"];
                 drCompra["Ice"] = (double)TemporalIce;
