@@ -169,10 +169,9 @@ namespace Garvefen
             drCompra["DescuentoIva0"] = Math.Round(dbDescuentoIva0 + 0.000000001,2);
             drCompra["DescuentoExento"] = Math.Round(dbDescuentoIvaExcento + 0.000000001,2);
             drCompra["DescuentoNoObjeto"] = Math.Round(dbDescuentoIvaNo + 0.000000001,2);
-            // The Iva field is computed with a fixed 0.12 factor on (Ice + taxed subtotal - taxed
-            // discount), not with the PorcIva rate stored above; e.g. Ice 0, subtotal 100,
-            // discount 10 gives 10.80.
-            drCompra["Iva"] = (((double)drCompra["Ice"] == 0 ? 0 : (double)drCompra["Ice"]) + (dbSubtotalIva - dbDescuentoIva)) * 0.12;
+            // The Iva field is computed with the PorcIva rate stored above on (Ice + taxed subtotal
+            // - taxed discount); e.g. rate 12, Ice 0, subtotal 100, discount 10 gives 10.80.
+            drCompra["Iva"] = (((double)drCompra["Ice"] == 0 ? 0 : (double)drCompra["Ice"]) + (dbSubtotalIva - dbDescuentoIva)) * dbIva / 100;
             drCompra["Iva12"] = dbIva12N;
             drCompra["IvaDiferenciado"] = dbIvaDifN;
             // Total reads back the values just stored in drCompra, so those assignments must come
@@ -198,6 +197,7 @@ namespace Garvefen
                 IdCliente = Convert.ToInt32(cmbCliente.EditValue);
             ClientePedido pedido = new ClientePedido(IdCliente);
             pedido.ShowDialog();
+            pedido.Dispose();
         }
 
         private void btCompraPromocion_MouseUp(object sender, MouseEventArgs e)
@@ -246,6 +246,7 @@ namespace Garvefen
                     if ((bool)drCompra["AutPrincipal"] == false)
                     {
                         XtraMessageBox.Show("No puede hacer recepcion porque no esta autorizado", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.Cursor = Cursors.Default;
                         return;
                     }
                 }
@@ -259,7 +260,7 @@ namespace Garvefen
                 pagina.MdiParent = this.MdiParent;
                 pagina.Show();
             }
-            // The early return above leaves the cursor as WaitCursor.
+            // The early return above also restores the default cursor.
             this.Cursor = Cursors.Default;
         }
 
@@ -503,6 +504,7 @@ namespace Garvefen
                 CompraListaAplica CompraLista = new CompraListaAplica((int)drCompra["idCompra"]);
                 if(System.Windows.Forms.DialogResult.OK == CompraLista.ShowDialog())
                     drCompra["Comprobante"] = CompraLista.stComprobante;
+                CompraLista.Dispose();
             }
             else if (stRetorno == "Reporte")
             {
@@ -531,6 +533,7 @@ namespace Garvefen
                 IdPersonal = Convert.ToInt32(cmbVendedor.EditValue);
             RolPersonal rol = new RolPersonal(IdPersonal);
             rol.ShowDialog();
+            rol.Dispose();
             string stSql = "Exec PersonalVendedor " + IdTipoFactura.ToString();
             cmbVendedor.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
             FormatoCombos(cmbVendedor);
@@ -617,6 +620,7 @@ namespace Garvefen
         {
             CompraFormaPago FormasPago = new CompraFormaPago();
             FormasPago.ShowDialog();
+            FormasPago.Dispose();
             // The payment method list is reloaded with the branch filter after the catalog dialog
             // closes.
             string stSql = string.Format("Exec CompraFormaPagoCarga {0},'{1}'", IdTipoFactura, stfiltroSuc);
