@@ -343,7 +343,7 @@ namespace Garvefen
             {
                 colPrecio.OptionsColumn.AllowEdit = false;
 
-                if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FV_PLMP") && (IdTipoFactura == 1) || IdTipoFactura == 3 || IdTipoFactura == 5)
+                if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FV_PLMP") && (IdTipoFactura == 1 || IdTipoFactura == 3 || IdTipoFactura == 5))
                 {
                     cmbPrecio.Visible = true;
                     btCambiarPrecio.Visible = true;
@@ -371,7 +371,7 @@ namespace Garvefen
                 if (IdTipoFactura == 1 || IdTipoFactura == 3 || IdTipoFactura == 8 || IdTipoFactura == 13)
                 {
                     colPrecio.OptionsColumn.AllowEdit = false;
-                    if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FV_PLMP") && (IdTipoFactura == 1) || IdTipoFactura == 3 || IdTipoFactura == 5)
+                    if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FV_PLMP") && (IdTipoFactura == 1 || IdTipoFactura == 3 || IdTipoFactura == 5))
                     {
                         cmbPrecio.Visible = true;
                         btCambiarPrecio.Visible = true;
@@ -525,7 +525,7 @@ namespace Garvefen
             sMascara = sMascaraMoneda + Convert.ToInt32(drSeteoF["decImpuesto"]).ToString();
             txtImpuestoG.Mask.EditMask = sMascara;
 
-            sFormateo = sFormatoMonedaC1 + sceros.Substring(0, Convert.ToInt32(drSeteoF["decPorcDesc"]));
+            sFormateo = sFormatoMonedaC1 + sceros.Substring(0, drSeteoF["decPorcDesc"] == DBNull.Value ? 0 : Convert.ToInt32(drSeteoF["decPorcDesc"]));
             colDescuentoPorc.DisplayFormat.FormatString = sFormateo;
             txtDescPorcIva.Properties.DisplayFormat.FormatString = sFormateo;
             txtDescPorcIva0.Properties.DisplayFormat.FormatString = sFormateo;
