@@ -167,9 +167,9 @@ namespace Garvefen
 			for(int i = 0; i < grvCompra.DataRowCount; i++)
 			{
 				int iidArticulo = grvCompra.GetRowCellValue(i, colidArticulo) == DBNull.Value? 0 : grvCompra.GetRowCellValue(i, colidArticulo) == null ? 0 : (int)grvCompra.GetRowCellValue(i, colidArticulo);
-				// The loop stops at the first line with no article. Later lines keep their old
-				// prices and the totals below are not recalculated.
-				if(iidArticulo < 1)return;
+				// Lines with no article are skipped. Later lines are still updated and the totals
+				// below are recalculated.
+				if(iidArticulo < 1)continue;
 				// Unlike the single-line path, there is no isnull here, so the null handling
 				// depends on DEscalarSQL.
 				string sqlPrecio = "Select " + iid  + " From Articulo Where idArticulo = " + iidArticulo	 ;
