@@ -521,7 +521,7 @@ namespace Garvefen
         {
             StTitulo = this.Text + "  " + txtIdCompra.EditValue.ToString();
             Cursor = Cursors.WaitCursor;
-            string sLocal = "C:\\Garvefen\\Factura" + txtIdCompra.EditValue.ToString() + ".xls";
+            string sLocal = "C:\\Garvefen\\Factura" + txtIdCompra.EditValue.ToString() + ".xlsx";
             grdCompra.ExportToXlsx(sLocal);
             Cursor = Cursors.Default;
             if (DialogResult.Yes == XtraMessageBox.Show("¿Desea Ver Archivo Generado?\n" + sLocal, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
