@@ -226,7 +226,7 @@ namespace Garvefen
 
                     if (sRetorno.Length > 0)
                     {
-                        sSql = "Select idCapitulo from P_PresupuestoCapitulo where Capitulo = '" + sRetorno.Replace("'", "''") + "'";
+                        sSql = "Select idCapitulo from P_PresupuestoCapitulo where Capitulo = '" + sRetorno.Replace("'", "''") + "' and idPresupuestoC = " + id.ToString();
                         grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colidCapitulo, Funcion.IEscalarSQL(cdsRegion, sSql));
                     }
                     bActualiza = true;
@@ -255,7 +255,7 @@ namespace Garvefen
 
                     if (sRetorno.Length > 0)
                     {
-                        sSql = "Select idSubCapitulo from P_PresupuestoSubCapitulo where SubCapitulo = '" + sRetorno.Replace("'", "''") + "'";
+                        sSql = "Select idSubCapitulo from P_PresupuestoSubCapitulo where SubCapitulo = '" + sRetorno.Replace("'", "''") + "' and idCapitulo = " + id.ToString();
                         grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colidSubCapitulo, Funcion.IEscalarSQL(cdsRegion, sSql));
                     }
                     bActualiza = true;
@@ -355,7 +355,7 @@ namespace Garvefen
                                 }
                                 else
                                 {
-                                    sSql = "Select idPresupuestoCDet from P_PresupuestoDetalle where Rubro = '" + sRetorno.Replace("'", "''") + "'";
+                                    sSql = "Select idPresupuestoCDet from P_PresupuestoDetalle where Rubro = '" + sRetorno.Replace("'", "''") + "' and idSubCapitulo in (select idSubCapitulo from p_presupuestoSubCapitulo where idCapitulo in (select idCapitulo from p_presupuestoCapitulo where idPresupuestoC = " + id.ToString() + "))";
                                     id = Funcion.IEscalarSQL(cdsRegion, sSql);
                                     grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colidPresupuestoCDet, id);
 
@@ -425,10 +425,11 @@ namespace Garvefen
                 }
 
                 // Subproject search is scoped by the row's project key. A DBNull project gives an
-                // empty string and int.Parse then throws, which is not caught here.
+                // empty string and then no search is made.
                 if (grvCompra.FocusedColumn == colProyectoBR && barraDato1.bEditar)
                 {
                     string sIdProyecto = (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidProyecto) == DBNull.Value) ? "" : grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidProyecto).ToString();
+                    if (sIdProyecto.Length <= 0) return;
                     string sRetorno = BuscaPresupuestosCompra(5, int.Parse(sIdProyecto));
                     grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colProyectoBR, sRetorno);
                     if (sRetorno.Length > 0)
@@ -441,6 +442,7 @@ namespace Garvefen
                 else if (grvCompra.FocusedColumn == colidSubProyecto && barraDato1.bEditar)
                 {
                     string sIdProyecto = (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidProyecto) == DBNull.Value) ? "" : grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidProyecto).ToString();
+                    if (sIdProyecto.Length <= 0) return;
                     string sRetorno = BuscaPresupuestosCompra(5, int.Parse(sIdProyecto));
                     grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colProyectoBR, sRetorno);
                     if (sRetorno.Length > 0)
