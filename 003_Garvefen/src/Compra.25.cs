@@ -151,8 +151,10 @@ namespace Garvefen
                             }
                             intEnlace = 4;
                         }
-                        CompraSerie frmCompraSerie = new CompraSerie(idArticulo, idCompra, idBodega, intEnlace, idDetCompra, e.Shift);
-                        frmCompraSerie.ShowDialog();
+                        using (CompraSerie frmCompraSerie = new CompraSerie(idArticulo, idCompra, idBodega, intEnlace, idDetCompra, e.Shift))
+                        {
+                            frmCompraSerie.ShowDialog();
+                        }
                         // With the FSVCF setting on, the cell shows the number of series stored
                         // for this detail row after the dialog closes, whatever the user did in
                         // it.
@@ -172,8 +174,10 @@ namespace Garvefen
                             return;
                         }
 
-                        CompraArt frmCompraArt = new CompraArt(idArticulo);
-                        frmCompraArt.ShowDialog();
+                        using (CompraArt frmCompraArt = new CompraArt(idArticulo))
+                        {
+                            frmCompraArt.ShowDialog();
+                        }
                     }
                     // This column is matched by its caption text, not by reference, so renaming
                     // the caption disables the discount helper.
@@ -281,11 +285,17 @@ namespace Garvefen
                 if (int_codigoT == 118)//F7 -- Refrescar Precios
                 {
                     // bActualiza is cleared while the budgets reload, which lets handlers checking
-                    // it skip work during the refresh. It is set back afterwards; if
-                    // llenaPresupuestos throws, it stays false.
+                    // it skip work during the refresh. It is set back afterwards, even if
+                    // llenaPresupuestos throws.
                     bActualiza = false;
-                    llenaPresupuestos();
-                    bActualiza = true;
+                    try
+                    {
+                        llenaPresupuestos();
+                    }
+                    finally
+                    {
+                        bActualiza = true;
+                    }
                 }
             }
             catch (Exception ea)
