@@ -29,7 +29,7 @@ namespace Garvefen
             DateTime fecha = drCompra["Fecha"] == DBNull.Value ? DateTime.Today : drCompra["Fecha"] == null ? DateTime.Today : Convert.ToDateTime(drCompra["Fecha"].ToString());
             // The budget is only looked up once the line has both an article and a quantity.
             // Otherwise the balance column keeps whatever value it already holds.
-            if (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo) != null && grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colCantidad) != null)
+            if (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo) != null && grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo) != DBNull.Value && grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colCantidad) != null)
             {
                 int CodArticulo1 = (int)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo);
                 // The date goes in as a quoted yyyyMMdd literal so the server reads it the same
@@ -86,8 +86,9 @@ namespace Garvefen
                                     controlW = nomCentroC;
                                     grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colCentroCostoBR, nomCentroC);
                                 }
-                                catch
+                                catch (Exception ex1)
                                 {
+                                    XtraMessageBox.Show(ex1.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                             }
                         }
@@ -96,6 +97,7 @@ namespace Garvefen
                 catch (Exception ex)
                 {
                     Console.Write(ex);
+                    XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -153,6 +155,7 @@ namespace Garvefen
                 catch (Exception ex)
                 {
                     Console.Write(ex);
+                    XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -275,6 +278,8 @@ namespace Garvefen
             }
             string sql1 = "Exec UnidadCambio " + idArticulo.ToString();
             SqlDataReader Rds = Funcion.REscalarSQL(cdsRegion, sql1, false);
+            try
+            {
             // The reader is used without checking Read's result, so an article with no
             // UnidadCambio row fails when GetInt32 runs.
             Rds.Read();
@@ -311,8 +316,12 @@ namespace Garvefen
                     grvCompra.SetRowCellValue(i, colCantidad, u);
                 }
             }
-            // If any earlier step throws, this Close is skipped and the reader stays open.
+            }
+            finally
+            {
+            // The reader is closed even when an earlier step throws.
             Rds.Close();
+            }
 
         }
 
