@@ -62,7 +62,7 @@ namespace Garvefen
 						
 			if (grvCompra.FocusedRowHandle < 0 &&  CantidadArtTotal >= 0 )
 			 	dcant = dcant + CantidadArtTotal;
-			else dcant = CantidadArtTotal;
+			else if (Funcion.FSeteoG(MenuGarvefen.dvSeteog,"FVSNARG")) dcant = CantidadArtTotal;
 			string cadena = "Exec DetCompraVerifNegValida " + idArt.ToString() +", " + dcant.ToString("0.000000", us) + ", " + IdTipoFactura.ToString();		
 			if (!Funcion.BEjecutaSQL(cdsRegion, cadena))  return true;
 			if (drCompra ["Bodega"] == System.DBNull.Value ) return false;
@@ -85,7 +85,7 @@ namespace Garvefen
 				 	grvCompra.SetRowCellValue (grvCompra.FocusedRowHandle , colCantidadPed,dcant);
 					double anterior = (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colStock) == DBNull.Value ? 0 : (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colStock) == null ? 0 : (double)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colStock)));					                
 					int Bod1 = (int)cmbBodega.EditValue ;														  
-				    double Resta = Funcion.DEscalarSQL(cdsRegion,  "exec corp_CantidadNueva " + idArt.ToString() + "," + anterior.ToString() + "," + dcant.ToString() + "," + Bod1.ToString());                           
+				    double Resta = Funcion.DEscalarSQL(cdsRegion,  "exec corp_CantidadNueva " + idArt.ToString() + "," + anterior.ToString(us) + "," + dcant.ToString(us) + "," + Bod1.ToString());                           
  					grvCompra.SetRowCellValue (grvCompra.FocusedRowHandle , colCantidad,Resta);
 					}
 					else
@@ -190,11 +190,11 @@ namespace Garvefen
 				double infoPrecio = 0 ;
 				double infoValorUnitario=0.00;
 				double infoOtroImpuesto = Funcion.DEscalarSQL(cdsRegion, "Exec ArticuloCargaFue 2," + idArt);
-				for (i=0;i<grvCompra.DataRowCount-1;i++)
+				for (int x=0;x<grvCompra.DataRowCount-1;x++)
 				{
-					double p_Precio = (grvCompra.GetRowCellValue(i, colPrecio) == DBNull.Value ? 0 : (grvCompra.GetRowCellValue(i, colPrecio) == null ? 0 : (double)grvCompra.GetRowCellValue(i, colPrecio)));	
-					double cant = (grvCompra.GetRowCellValue(i, colCantidad) == DBNull.Value ? 0 : (grvCompra.GetRowCellValue(i, colCantidad) == null ? 0 : (double)grvCompra.GetRowCellValue(i, colCantidad)));	
-					double p_i = (grvCompra.GetRowCellValue(i, colImpuesto) == DBNull.Value ? 0 : (grvCompra.GetRowCellValue(i, colImpuesto) == null ? 0 : (double)grvCompra.GetRowCellValue(i, colImpuesto)));	
+					double p_Precio = (grvCompra.GetRowCellValue(x, colPrecio) == DBNull.Value ? 0 : (grvCompra.GetRowCellValue(x, colPrecio) == null ? 0 : (double)grvCompra.GetRowCellValue(x, colPrecio)));	
+					double cant = (grvCompra.GetRowCellValue(x, colCantidad) == DBNull.Value ? 0 : (grvCompra.GetRowCellValue(x, colCantidad) == null ? 0 : (double)grvCompra.GetRowCellValue(x, colCantidad)));	
+					double p_i = (grvCompra.GetRowCellValue(x, colImpuesto) == DBNull.Value ? 0 : (grvCompra.GetRowCellValue(x, colImpuesto) == null ? 0 : (double)grvCompra.GetRowCellValue(x, colImpuesto)));	
 					if (p_i>0)
 					{
 						infoPrecio = infoPrecio + (p_Precio*cant*infoOtroImpuesto);
