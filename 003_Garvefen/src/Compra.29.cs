@@ -65,9 +65,9 @@ namespace Garvefen
    int idProyecto = (int)grvCompra.GetRowCellValue(i,colidProyecto ); 
    int idSubProyecto = (int)grvCompra.GetRowCellValue(i,colidSubProyecto ); 
    // The date is sent as yyyyMMdd so the server reads it the same way under any culture. Quantity
-   // and price use the current culture's ToString, unlike the "us" format that Promocion uses.
+   // and price use the "us" format, as Promocion does, so the decimal separator never follows the user's culture.
    string strSQL=string.Format("Exec H_PresupuestoVerificaCom '{0}', {1}, {2}, {3}, {4}, {5}, {6}", fecha.ToString("yyyyMMdd"),idArticulo.ToString(), idProyecto.ToString(),
-    idSubProyecto.ToString(),cantidad.ToString() ,precio.ToString(), System.Convert.ToInt32(txtIdCompra.EditValue).ToString());
+    idSubProyecto.ToString(),cantidad.ToString("0.000000", us) ,precio.ToString("0.000000", us), System.Convert.ToInt32(txtIdCompra.EditValue).ToString());
    string str= Funcion.SEscalarSQL(cdsRegion,strSQL); 
    // A non-empty result is a budget message. The line's quantity and price are reset to 0 so it
    // cannot be kept over budget.
@@ -119,7 +119,7 @@ namespace Garvefen
     if ( pidArticulo == idArticulo && idDetCompra <1 && iFocus!=i)
     {
      // Single quotes in the lot are doubled so the text stays inside its SQL literal.
-     strSQL=string.Format("insert into TmpLoteGrilla (cantidad, idArticulo, Lote, idUbicacion) values({0},{1},'{2}',{3})",cantidad.ToString(),
+     strSQL=string.Format("insert into TmpLoteGrilla (cantidad, idArticulo, Lote, idUbicacion) values({0},{1},'{2}',{3})",cantidad.ToString("0.000000", us),
       idArticulo.ToString(), lote.Replace("'", "''"), idUbicacion.ToString());
      Funcion.EjecutaSQL(cdsRegion, strSQL);
     }
@@ -162,7 +162,7 @@ namespace Garvefen
    // line that already has a lot is left as it is.
    if (cantidad > 0 && idArticulo >0 && lote.Trim()=="")
    {
-    string strSQL = string.Format("exec LoteCreaVenta {0},{1},{2},'{3}'",idArticulo.ToString(),cantidad.ToString(),idBodega.ToString(),fecha.ToString("yyyyMMdd"));
+    string strSQL = string.Format("exec LoteCreaVenta {0},{1},{2},'{3}'",idArticulo.ToString(),cantidad.ToString("0.000000", us),idBodega.ToString(),fecha.ToString("yyyyMMdd"));
     System.Data.DataView dv = Funcion.DvProcedimiento(cdsRegion,strSQL);
     // No lot has stock. Lot-related cells are cleared, and the quantity is left as typed.
     if (dv.Count == 0)
@@ -244,7 +244,11 @@ namespace Garvefen
 
    double cantidad=(double)grvCompra.GetRowCellValue(i,colCantidad );  
    int idArticulo = (int)grvCompra.GetRowCellValue(i,colidArticulo ); 
-   double precio = (double)grvCompra.GetRowCellValue(i,colPrecio);
+   double precio = 0;
+   if (grvCompra.GetRowCellValue(i,colPrecio)!=DBNull.Value && grvCompra.GetRowCellValue(i,colPrecio)!=null)
+   {
+    precio = (double)grvCompra.GetRowCellValue(i,colPrecio);
+   }
    this.Cursor=Cursors.WaitCursor;
    string strSQL="Select TipoPromocion From Articulo Where idArticulo = "+idArticulo.ToString();
    int tipoPromocion = Funcion.IEscalarSQL(cdsRegion,strSQL);
@@ -385,7 +389,7 @@ namespace Garvefen
       if (IdTipoFactura == 1 ||  IdTipoFactura ==3)
       {
        int iPoteNumerolineas=(int)drSeteoF["NumeroLineas"];
-       int iActualLineas = grvCompra.DataRowCount; 
+       int iActualLineas = grvCompra.DataRowCount - selection.Length; 
        if (iPoteNumerolineas > iActualLineas)
        {
         grvCompra.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom ; 
@@ -407,7 +411,7 @@ namespace Garvefen
     {
      int PoteNumerolineas=(int)drSeteoF["NumeroLineas"];
      int iActualLineas = grvCompra.DataRowCount; 
-     if (PoteNumerolineas> iActualLineas)
+     if (PoteNumerolineas <= iActualLineas)
      {
       e.Handled=true;
       return;
