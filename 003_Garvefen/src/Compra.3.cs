@@ -233,6 +233,8 @@ namespace Garvefen
                     // This line assigns stFiltroExt outright, so anything appended to it before
                     // this point is replaced. Filters that must survive are appended after it.
                     barraDato1.stFiltroExt = " And idTipoFactura = " + IdTipoFactura + " and idSucursal in (" + iSuc + ")";
+                    if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FCVCC") && IdTipoFactura == 13 && idProyectoPBJ > 0)
+                        barraDato1.stFiltroExt += " and idProyecto = " + idProyectoPBJ;
 
 
                     string FiltroSuc = " and idSucursal in (" + iSuc + ")";
