@@ -203,7 +203,7 @@ namespace Garvefen
                             }
 
                             bool soloConsulta = e.Shift;
-                            CompraSerie serie = new CompraSerie(idArticulo, idCompra, SignoSer, IdSerieTipo, idDetCompra, soloConsulta);
+                            using (CompraSerie serie = new CompraSerie(idArticulo, idCompra, SignoSer, IdSerieTipo, idDetCompra, soloConsulta))
                             serie.ShowDialog();
 
 
@@ -231,7 +231,7 @@ namespace Garvefen
                                                         MessageBoxIcon.Warning);
                                 break;
                             }
-                            CompraArt arti = new CompraArt(idArticulo);
+                            using (CompraArt arti = new CompraArt(idArticulo))
                             arti.ShowDialog();
                         }
                         #endregion
@@ -402,9 +402,9 @@ namespace Garvefen
                             if (iSuc != "")
                             {
 
-                                // Only the first character is parsed as the branch, so "3,5"
+                                // Only the first id in the list is parsed as the branch, so "3,5"
                                 // selects branch 3.
-                                int ids = Convert.ToInt32(iSuc.Substring(0, 1));
+                                int ids = Convert.ToInt32(iSuc.Split(',')[0]);
                                 cmbSucursal.EditValue = ids;
                                 drCompra["idSucursal"] = Convert.ToInt32(cmbSucursal.EditValue);
                                 stfiltroSuc = " and idSucursal in (" + iSuc + ")";
@@ -543,6 +543,7 @@ namespace Garvefen
                 else
                 {
                     XtraMessageBox.Show("Seleccione línea de la factura que desea ver la Receta Medica.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
                 }
             }
             catch
@@ -674,6 +675,11 @@ namespace Garvefen
                 this.Cursor = Cursors.Default;
                 return;
             }
+            if (drCompra == null)
+            {
+                this.Cursor = Cursors.Default;
+                return;
+            }
             string sq;
             
             sq = string.Format("Exec S_ActualizarFactura {0}, '{1}', {2}", idTipoFact, stComprobanteSql, (int)drCompra["idCompra"]);
@@ -759,6 +765,8 @@ namespace Garvefen
         /// </summary>
         private void dtFecha_Validated(object sender, EventArgs e)
         {
+            if (dtFecha.EditValue == null || dtFecha.EditValue == DBNull.Value)
+                return;
             CargaCentroCostoExp();
 
             DateTime fecha = (DateTime)dtFecha.EditValue;
