@@ -77,8 +77,8 @@ namespace Garvefen
 						this.grvCompra.SetRowCellValue(this.grvCompra.FocusedRowHandle, this.colNotas, nota);
 
 					}
-					 // Reached only when no exception is thrown before it, including the
-					 // not-editing return above, which leaves the socket open.
+					 // Reached only when no exception is thrown before it and no return is taken
+					 // above; the finally below closes the socket in every case.
 					 server.Shutdown(SocketShutdown.Both);
             server.Close();
 				}
@@ -98,6 +98,10 @@ namespace Garvefen
 				catch (System.Exception  ex)
 				{
 					DevExpress.XtraEditors.XtraMessageBox.Show("Unexpected exception : " + ex.ToString() , "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				}
+				finally
+				{
+					server.Close();
 				}
 			}
 			catch (System.Exception  ex)
