@@ -83,14 +83,14 @@ namespace Garvefen {
 
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FCVB") || Funcion.FSeteoG(MenuGarvefen.dvSeteog, "M_FVL"))
             {
-                // When FCVB is set and the document type is 4, this return leaves the method. None
-                // of the blocks after this one run for that combination, including the budget, tab
-                // and label settings further down.
+                // When FCVB is set and the document type is 4, the salesperson column is hidden and
+                // the rest of this block is skipped.
                 if (IdTipoFactura == 4 && Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FCVB"))
                 {
                     colidVendedor.Visible = false;
-                    return;
                 }
+                else
+                {
                 // With M_FVL the salesperson column is shown for types 4 and 1. The block just
                 // below shows it anyway for every type that reaches it.
                 if (IdTipoFactura == 4 || IdTipoFactura == 1)
@@ -112,6 +112,7 @@ namespace Garvefen {
                 // VisibleIndex 23 assumes at least that many visible columns. Otherwise the grid
                 // places the column last.
                 colidVendedor.VisibleIndex = 23;
+                }
             }
 
             if(Funcion.FSeteoG(MenuGarvefen.dvSeteog,"FTRPBP"))
