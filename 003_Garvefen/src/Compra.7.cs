@@ -404,7 +404,7 @@ namespace Garvefen
                 btFacturaElectronica.Visible = true;
                 txtClave.Properties.ReadOnly = true;
             }
-            if (IdTipoFactura == (int)Variables.idFacturaTipo.FacturaVenta && ssFE.Contains("ND"))
+            if (IdTipoFactura == (int)Variables.idFacturaTipo.NotaDebito && ssFE.Contains("ND"))
             {
                 btFacturaElectronica.Visible = true;
                 txtClave.Properties.ReadOnly = true;
@@ -576,12 +576,13 @@ namespace Garvefen
                         }
 
                         // An id that does not parse, or any failure while loading the record, is
-                        // swallowed by the empty catch. The search then ends with no message.
+                        // caught below and its message is shown to the user.
                         int idBuscar = int.Parse(verDatos.idBusca.Text);
                         BuscarCompra(idBuscar);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        XtraMessageBox.Show(ex.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
                     }
                 }
                 if (tabla != "")
@@ -602,15 +603,16 @@ namespace Garvefen
 
         private void barraDato1_Imprimir(object sender, EventArgs e)
         {
-            // The print button is disabled for the whole run. It is turned back on only at the end
+            // The print button is disabled for the whole run. It is turned back on at the end
             // of the method. Each early return, whether the user declines after the total check or
-            // the number is missing, leaves it disabled.
+            // the number is missing, turns it back on first.
             barraDato1.sbtImprimir.Enabled = false;
 
             string st3 = "EXEC FacturaTotalVerifica  1 ," + txtIdCompra.EditValue.ToString();
             string stError3 = Funcion.SEscalarSQL(cdsRegion, st3);
             if (stError3.Length > 0 && System.Windows.Forms.DialogResult.No == XtraMessageBox.Show(stError3 + "\n¿Desea imprimirla de todas maneras?", "Confirmación", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
             {
+                barraDato1.sbtImprimir.Enabled = true;
                 return;
             }
 
@@ -627,6 +629,7 @@ namespace Garvefen
                 if (txtNumero.Text == "")
                 {
                     XtraMessageBox.Show("No hay Número de Documento", "Información", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                    barraDato1.sbtImprimir.Enabled = true;
                     return;
                 }
                 Imprimir(0);
@@ -679,12 +682,12 @@ namespace Garvefen
             stRep = stRep.Replace(".rpt", ".trdx");
             stRep = stRep.Replace(".Rpt", ".trdx");
             stRep = MenuGarvefen.stDirReportes + stRep;
-            // The message does not stop execution. With a missing file, the viewer or the XML
-            // reader below still receives the path; in the second case, the catch reports the
-            // error.
+            // With a missing file, the message is shown and the method stops before the viewer
+            // or the XML reader below receives the path.
             if (!File.Exists(stRep))
             {
                 XtraMessageBox.Show("No existe Archivo " + stRep, "Información", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                return;
             }
             // idTipo 1 shows the report on screen. Any other value renders it to PDF as Correo.pdf
             // in the start folder, overwriting the previous file. Only idTipo 2 tells the user the
