@@ -149,8 +149,8 @@ namespace Garvefen
                 if (iTipo >= 1)
                 {
                     // The global printer name is swapped only while this report prints and
-                    // restored right after, so other reports keep the user's printer; if
-                    // ImprimeRep throws, the swapped name stays in place.
+                    // restored right after, so other reports keep the user's printer; this
+                    // holds even if ImprimeRep throws.
                     string stImpresoraTemporal;
                     stImpresoraTemporal = MenuGarvefen.ImpresoraNombre;
                     // Ve si hay una impresora asociada al reporte.
@@ -158,9 +158,12 @@ namespace Garvefen
                     if(stValorImpresora.Length>0){
                         MenuGarvefen.ImpresoraNombre = stValorImpresora;
                     };
-                    f.ImprimeRep(1,"C:\\Garvefen\\correo.pdf");
-                    if(stValorImpresora.Length>0){
-                        MenuGarvefen.ImpresoraNombre = stImpresoraTemporal;
+                    try{
+                        f.ImprimeRep(1,"C:\\Garvefen\\correo.pdf");
+                    }finally{
+                        if(stValorImpresora.Length>0){
+                            MenuGarvefen.ImpresoraNombre = stImpresoraTemporal;
+                        }
                     }
                 }
 
