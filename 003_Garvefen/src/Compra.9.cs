@@ -328,7 +328,7 @@ namespace Garvefen
                     {
                         if (DialogResult.OK == MiAuto.ShowDialog())
                         {
-                            cmbVendedor.EditValue = MiAuto.idBusca;
+                            cmbVendedor.EditValue = int.Parse(MiAuto.idBusca.Text);
                             // This parses the text of the returned control. Non-numeric text
                             // throws here, after the checks have passed.
                             drCompra["IdVendedor"] = int.Parse(MiAuto.idBusca.Text);
@@ -382,10 +382,10 @@ namespace Garvefen
                     }
                     for (int i = 0; i < grvCompra.DataRowCount; i++)
                     {
-                        int IdArticulo = grvCompra.GetRowCellValue(i, colidArticulo) == DBNull.Value ? 0 : grvCompra.GetRowCellValue(i, colidProyecto) == null ? 0 : (int)grvCompra.GetRowCellValue(i, colidArticulo);
+                        int IdArticulo = grvCompra.GetRowCellValue(i, colidArticulo) == DBNull.Value ? 0 : grvCompra.GetRowCellValue(i, colidArticulo) == null ? 0 : (int)grvCompra.GetRowCellValue(i, colidArticulo);
                         double cantidad = grvCompra.GetRowCellValue(i, colCantidad) == DBNull.Value ? 0 : grvCompra.GetRowCellValue(i, colCantidad) == null ? 0 : (double)grvCompra.GetRowCellValue(i, colCantidad);
                         double puni = grvCompra.GetRowCellValue(i, colPrecio) == DBNull.Value ? 0 : grvCompra.GetRowCellValue(i, colPrecio) == null ? 0 : (double)grvCompra.GetRowCellValue(i, colPrecio);
-                        comando1 = string.Format("Exec Corp_VerificaDev {0},{1},{2},'{3}',{4}", IdArticulo.ToString(), cantidad.ToString(), puni.ToString(), compro.Replace("'", "''"), idcompra);
+                        comando1 = string.Format("Exec Corp_VerificaDev {0},{1},{2},'{3}',{4}", IdArticulo.ToString(), cantidad.ToString(CultureInfo.InvariantCulture), puni.ToString(CultureInfo.InvariantCulture), compro.Replace("'", "''"), idcompra);
                         mensaje = Funcion.SEscalarSQL(cdsRegion, comando1);
                         if (mensaje.Length > 0)
                         {
@@ -585,9 +585,9 @@ namespace Garvefen
                         totAntPago = (double)txtAnticipoT.EditValue;
                     }
 
-                    // The advance amount is sent as text in the current culture, together with -1.
+                    // The advance amount is sent as text in invariant format, together with -1.
                     // Errors are shown, and the save is not undone.
-                    Funcion.EjecutaSQL(cdsRegion, "exec P_PresupuestoGeneraPagos " + txtIdCompra.EditValue.ToString() + ", " + cmbCliente.EditValue.ToString() + ", " + totAntPago.ToString() + ", -1"); 
+                    Funcion.EjecutaSQL(cdsRegion, "exec P_PresupuestoGeneraPagos " + txtIdCompra.EditValue.ToString() + ", " + cmbCliente.EditValue.ToString() + ", " + totAntPago.ToString(CultureInfo.InvariantCulture) + ", -1"); 
                 }
                 catch (Exception ex)
                 {
@@ -691,6 +691,7 @@ namespace Garvefen
                         }
                         catch
                         {
+                            Cursor = Cursors.Default;
                             DevExpress.XtraEditors.XtraMessageBox.Show("No se puede enviar electronicamente.", "Verifique", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         }
                     }
@@ -789,6 +790,7 @@ namespace Garvefen
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Verifique Datos", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
+            Cursor = Cursors.Default;
         }
 
 
