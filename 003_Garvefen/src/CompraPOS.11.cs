@@ -61,8 +61,10 @@ namespace Garvefen
         private void btFormaPago_Click(object sender, EventArgs e)
         {
             //--------------------------------------------------------------------
-            CompraFormaPago miNota = new CompraFormaPago();
-            miNota.ShowDialog();
+            using (CompraFormaPago miNota = new CompraFormaPago())
+            {
+                miNota.ShowDialog();
+            }
             string stSQL = "Exec CompraFormaPagoCarga " + IdTipoFactura + ",'" + stfiltroSuc + "'";
             cmbFormaPago.Properties.DataSource = Funcion.dvProcedimiento(cdsRegion, stSQL);
             cmbFormaPago.Refresh();
@@ -113,7 +115,7 @@ namespace Garvefen
             //--------------------------------------------------------------------
             UltraGridRow rt = ultraGrid1.ActiveRow;
             //--------------------------------------------------------------------
-            if (rt.Cells["idArticulo"].Value == DBNull.Value || (int)rt.Cells["idArticulo"].Value < 1)
+            if (rt == null || rt.Cells["idArticulo"].Value == DBNull.Value || (int)rt.Cells["idArticulo"].Value < 1)
             {
                 return; 
             }
@@ -182,7 +184,7 @@ namespace Garvefen
                 if (rt.Cells["idArticulo"].Value != DBNull.Value)
                 {
                     idArticulo = (int)rt.Cells["idArticulo"].Value;
-                    if (idArticulo < 1) return; 
+                    if (idArticulo < 1) continue; 
                     //--------------------------------------------------------------------
                     string stSQL = "Select " + stCol + " From Articulo Where idArticulo = " + idArticulo;
                     rt.Cells["Precio"].Value = Funcion.dEscalarSQL(cdsRegion, stSQL, true);
@@ -381,7 +383,7 @@ namespace Garvefen
             double dDescLin0 = (double)txtDescLinea0.Value;
             //--------------------------------------------------------------------
             double dDesc0 = 0;
-            if (dBaseImp0 != 0) { dDesc0 = dDescIva0 / (dBaseImp0 - dDescLin0) * 100; }
+            if (dBaseImp0 - dDescLin0 != 0) { dDesc0 = dDescIva0 / (dBaseImp0 - dDescLin0) * 100; }
             drCompra["DescPorcIva0"] = dDesc0;
             //--------------------------------------------------------------------
         }//btRefrescaD_Click
@@ -471,6 +473,7 @@ namespace Garvefen
             if (txtComprob1.Text.Trim().Length == 0)
             {
                 XtraMessageBox.Show("Ingrese Comprobante.", "Información");
+                return;
             }
             CompraComprobanteBusca(txtComprob1.Text.Trim());
         }//btComprob1_Click
