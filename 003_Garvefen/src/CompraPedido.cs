@@ -1356,7 +1356,7 @@ namespace Garvefen
 				// Quotes are doubled so the text stays inside the SQL literal, for example a'b is
 				// sent as a''b.
 				sqlIn=string.Format("Update DetCompra set Cantidad = {0}, Notas = '{1}' where idDetCompra = {2}",
-					Cantidad.ToString(), Notas.Replace("'", "''"), idDetCompra.ToString());
+					Cantidad.ToString(CultureInfo.InvariantCulture), Notas.Replace("'", "''"), idDetCompra.ToString());
 				Funcion.EjecutaSQL(cdsRegion, sqlIn);
 			}
 			sqlIn=string.Format("Update Compra set NotaEstado = '{0}' where idCompra = {1}",
@@ -1547,8 +1547,10 @@ namespace Garvefen
 			pcl.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(FormatoExcel);
 			pcl.CreateDocument();
 			//Archivo en data
-			string stArchivo =  MenuGarvefen.stDirExcel + "Pedidos.xls";
+			string stArchivo =  MenuGarvefen.stDirExcel + "Pedidos.xlsx";
 			ps.ExportToXlsx(stArchivo);
+			pcl.Dispose();
+			ps.Dispose();
 			if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" 
 				+ stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
 			{
