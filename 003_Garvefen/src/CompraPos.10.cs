@@ -73,7 +73,7 @@ namespace Garvefen
         private void cmbCliente_Validated(object sender, EventArgs e)
         {
             if (!barraDato1.bEditar) return;
-            if (drCompra["idCliente"] != null && (int)drCompra["idCliente"] > 0)
+            if (drCompra["idCliente"] != System.DBNull.Value && (int)drCompra["idCliente"] > 0)
             {
                 miProveedor = new Proveedor(cdsRegion, (int)drCompra["idCliente"]);
             }
@@ -660,10 +660,12 @@ namespace Garvefen
             if (stR == "Listado")
             {
                 //Busca las transacciones de pr0f0rma Activas   
-                CompraListaAplica frm = new CompraListaAplica((int)drCompra["idCompra"]);
-                if (System.Windows.Forms.DialogResult.OK == frm.ShowDialog())
+                using (CompraListaAplica frm = new CompraListaAplica((int)drCompra["idCompra"]))
                 {
-                    drCompra["Comprobante"] = frm.stComprobante;
+                    if (System.Windows.Forms.DialogResult.OK == frm.ShowDialog())
+                    {
+                        drCompra["Comprobante"] = frm.stComprobante;
+                    }
                 }
             }
             else if (stR == "Reporte")
@@ -691,8 +693,10 @@ namespace Garvefen
         {
             //Buscar Vendedor   
             int iIdCargo = 0;
-            RolPersonal frm= new RolPersonal(iIdCargo);
-            frm.ShowDialog();
+            using (RolPersonal frm = new RolPersonal(iIdCargo))
+            {
+                frm.ShowDialog();
+            }
             // Sellers are reloaded so people added in the dialog appear.
             string stSQL = "Exec PersonalVendedor " + IdTipoFactura;
             ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)cmbVendedor.Properties).DataSource = Funcion.dvProcedimiento(cdsRegion, stSQL);
