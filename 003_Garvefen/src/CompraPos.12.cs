@@ -136,7 +136,7 @@ namespace Garvefen
             if (IdTipoFactura != 4)   //Nota de credito
                 return;
 
-            if (drCompra["idCliente"] == null || (int)drCompra["idCliente"] == 0)
+            if (drCompra["idCliente"] == null || drCompra["idCliente"] == System.DBNull.Value || (int)drCompra["idCliente"] == 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Selecione el Proveedor.", "Información");
                 return;
