@@ -206,7 +206,7 @@ namespace Garvefen
                                 // Returning inside the using block still disposes the dialog.
                                 bActualiza = true; return;
                             }
-                            catch { }
+                            catch (Exception ex) { XtraMessageBox.Show(ex.Message, "Información", MessageBoxButtons.OK, MessageBoxIcon.Information); }
                         }
                     }
                 }
@@ -330,13 +330,13 @@ namespace Garvefen
             // message saying where to enter it.
             string sCorreo = drSeteo["UsuarioCorreo"].ToString();
             if (sCorreo.Trim().Length == 0)
-            { XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico./nEjemplo: usuario@correo.example", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+            { XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico.\nEjemplo: usuario@correo.example", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             string sClaveCorreo = drSeteo["ClaveCorreo"].ToString();
             if (sClaveCorreo.Trim().Length == 0)
             { XtraMessageBox.Show("Ingrese Contraseña, en Archivo - Propiedades - Generales Pestaña: Correo Electrónico", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             string sUsuarioCorreo = drSeteo["UsuarioCorreo"].ToString();
             if (sUsuarioCorreo.Trim().Length == 0)
-            { XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales en la Pestaña: Correo Electrónico./nEjemplo: usuario", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+            { XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales en la Pestaña: Correo Electrónico.\nEjemplo: usuario", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             string sPuertoCorreo = drSeteo["PuertoCorreo"].ToString();
             if (sPuertoCorreo.Trim().Length == 0)
             { XtraMessageBox.Show("Ingrese Puerto de Correo, en Archivo - Propiedades - Generales en la Pestaña: Correo Electrónico. Ej. 465", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
@@ -349,7 +349,7 @@ namespace Garvefen
             { XtraMessageBox.Show("Ingrese Servidor de Correo Saliente Ej. smtp.correo.yahoo.es, en Archivo - Propiedades - Generales en la Pestaña: Correo Electrónico.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             // The DBNull test must come first so the int cast only sees a real value. A client id
             // of 0 counts as no client.
-            if (cmbCliente.EditValue == DBNull.Value || (int)cmbCliente.EditValue == 0)
+            if (cmbCliente.EditValue == null || cmbCliente.EditValue == DBNull.Value || (int)cmbCliente.EditValue == 0)
             { XtraMessageBox.Show("Ingrese Cliente.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
 
             // IsNull turns a null EMail into an empty string, so a client without an address is
@@ -364,8 +364,9 @@ namespace Garvefen
             Imprimir(-1);
             try
             {
-                MailMessage correo = new MailMessage();
-                SmtpClient smtpClient = new SmtpClient(sServidorCorreo);
+                using (MailMessage correo = new MailMessage())
+                using (SmtpClient smtpClient = new SmtpClient(sServidorCorreo))
+                {
                 // Configuración del remitente
                 correo.From = new MailAddress(sCorreo);
                 // Configuración del destinatario
@@ -390,6 +391,7 @@ namespace Garvefen
                 // server all surface here as exceptions shown in full.
                 smtpClient.Send(correo);
                 XtraMessageBox.Show("Correo Electrónico Enviado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
             }
             catch (Exception ex)
             {
