@@ -217,6 +217,7 @@ namespace Garvefen
         #region Eventos KeyDown...
         private void CompraPos_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if(!char.IsControl(e.KeyChar)){ return; }
             // Any exception from the toolbar actions is shown in a box titled "Tecla" rather than
             // propagated.
             try{
