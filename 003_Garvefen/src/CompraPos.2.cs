@@ -717,9 +717,9 @@ namespace Garvefen
                         int idBusca = int.Parse(f.idBusca.Text);
                         BuscarCompra(idBusca);
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }            
