@@ -101,6 +101,7 @@ namespace Garvefen
                 if (!File.Exists(stToComando))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("No existe Archivo " + stToComando);
+                    return;
                 }
                 // idTipo 1 opens the viewer. Any other value renders a PDF, and 2 also confirms
                 // that the file was written.
@@ -772,6 +773,7 @@ namespace Garvefen
             {
                 foreach (UltraGridRow row in this.ultraGrid1.Rows.All)
                 {
+                    num2 = 0;
                     if (row.Cells["idProyecto"].Value != DBNull.Value)
                     {
                         num2 = (int) row.Cells["idProyecto"].Value;
