@@ -34,7 +34,7 @@ namespace Garvefen
             string sTipoError = "";
             int iCliente = 0;
 
-            if (drCompra["idCliente"] != null) { iCliente = (int)drCompra["idCliente"]; }
+            if (drCompra["idCliente"] != System.DBNull.Value) { iCliente = (int)drCompra["idCliente"]; }
 
             string sSQL = string.Format("Exec CompraVerifica {0}, {1}, {2}, {3}, '{4}', '{5}', '{6}'",
                                          IdTipoFactura, cmbComprobante1.EditValue, cmbCredTribut.EditValue,
@@ -53,8 +53,8 @@ namespace Garvefen
             }
 
             string sCodigo = "";
-            if (cmbComprobante1.GetColumnValue("Comprobante").ToString() != null &&
-                cmbComprobante1.GetColumnValue("Codigo").ToString() != null &&
+            if (cmbComprobante1.GetColumnValue("Comprobante") != null &&
+                cmbComprobante1.GetColumnValue("Codigo") != null &&
                 cmbComprobante1.GetColumnValue("Comprobante") != System.DBNull.Value)
             { sCodigo = cmbComprobante1.GetColumnValue("Codigo").ToString().Trim(); }
 
@@ -187,7 +187,7 @@ namespace Garvefen
                  (IdTipoFactura == 4 || IdTipoFactura == 6 || IdTipoFactura == 26 || IdTipoFactura == 28) &&
                  (drSeteoF["PagoNegativo"] == System.DBNull.Value || !(bool)drSeteoF["PagoNegativo"]))
             {
-                if ((int)rdgContadoCred.EditValue == 2 && Math.Round(dSaldo, 2) > Math.Round(dTotal, 2) + 0.001)
+                if (rdgContadoCred.EditValue != null && (int)rdgContadoCred.EditValue == 2 && Math.Round(dSaldo, 2) > Math.Round(dTotal, 2) + 0.001)
                 { errorProvider.SetError(txtTotal, "Valor Total de Factura " + dTotal.ToString("#,##0.00", us) + " es menor que lo cancelado " + dSaldo.ToString("#,##0.00", us)); Valida = false; }
             }
 
@@ -481,7 +481,7 @@ namespace Garvefen
             if (drCompra["idCompra"] != null) { IdCompra = (int)(drCompra["idCompra"]); }
 
             int IdCliente = 0;
-            if ((int)cmbCliente.EditValue != 0) { IdCliente = (int)(drCompra["idCliente"]); }
+            if (cmbCliente.EditValue != System.DBNull.Value && (int)cmbCliente.EditValue != 0) { IdCliente = (int)(drCompra["idCliente"]); }
 
             int IdComprobante = (int)(drCompra["idComprobante"]);
 
