@@ -359,6 +359,7 @@ namespace Garvefen
                     barraDato1.ToolTipBorrar(Funcion.Tiempo("Anular"));
                     return;
                 } else {
+                    lblAnulado.Visible = false;
                     DevExpress.XtraEditors.XtraMessageBox.Show(sSql, "Error al Anular.",
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                     return;
