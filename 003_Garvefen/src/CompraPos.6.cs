@@ -131,7 +131,8 @@ namespace Garvefen
                     // The file is named after the access key. With a null encoding, XmlTextWriter
                     // writes UTF-8, and the declaration with standalone="yes" is written by hand
                     // on the next lines.
-                    System.Xml.XmlTextWriter textWritter = new System.Xml.XmlTextWriter(stRutaArchivo + stClaveAcceso + ".xml", null);
+                    using (System.Xml.XmlTextWriter textWritter = new System.Xml.XmlTextWriter(stRutaArchivo + stClaveAcceso + ".xml", null))
+                    {
 
                     textWritter.Formatting = System.Xml.Formatting.Indented;
                     textWritter.WriteProcessingInstruction("xml", "version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"");
@@ -277,6 +278,7 @@ namespace Garvefen
                     stTipoDoc = "1";
                     textWritter.Flush();
                     textWritter.Close();
+                    }
                 }
                 // This is a separate if rather than an else. Type 1 with comprobante 5 did not
                 // match the invoice test above, so it is handled here as a debit note.
@@ -300,7 +302,8 @@ namespace Garvefen
                             XtraMessageBox.Show("Verifique Directorios." + stRutaArchivo, "Información");
                             return;
                         }
-                        System.Xml.XmlTextWriter textWritter = new System.Xml.XmlTextWriter(stRutaArchivo + stClaveAcceso + ".xml", null);
+                        using (System.Xml.XmlTextWriter textWritter = new System.Xml.XmlTextWriter(stRutaArchivo + stClaveAcceso + ".xml", null))
+                        {
 
                         textWritter.Formatting = System.Xml.Formatting.Indented;
                         textWritter.WriteProcessingInstruction("xml", "version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"");
@@ -385,6 +388,7 @@ namespace Garvefen
                         stTipoDoc = "3";
                         textWritter.Flush();
                         textWritter.Close();
+                        }
                     }
                 }
                 // Credit note branch. Before any file is written, CompraClienteComprobante is run
@@ -430,7 +434,8 @@ namespace Garvefen
                         return;
                     }
 
-                    System.Xml.XmlTextWriter textWritter = new System.Xml.XmlTextWriter(stRutaArchivo + stClaveAcceso + ".xml", null);
+                    using (System.Xml.XmlTextWriter textWritter = new System.Xml.XmlTextWriter(stRutaArchivo + stClaveAcceso + ".xml", null))
+                    {
 
                     textWritter.Formatting = System.Xml.Formatting.Indented;
                     textWritter.WriteProcessingInstruction("xml", "version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"");
@@ -539,16 +544,17 @@ namespace Garvefen
                     stTipoDoc = "2";
                     textWritter.Flush();
                     textWritter.Close();
+                    }
                 }
                 // Makes sure the path ends with a separator before the file name is appended for
                 // the FTP upload.
-                if (!stRutaArchivo.EndsWith("\\")) stRutaArchivo += "\\";
+                if (stRutaArchivo.Length > 0 && !stRutaArchivo.EndsWith("\\")) stRutaArchivo += "\\";
                 string stTipo;
                 // Tipo is read from whichever directory row the branch above selected.
-                stTipo = drSeteoDirectorio["Tipo"].ToString();
+                stTipo = stRutaArchivo.Length > 0 ? drSeteoDirectorio["Tipo"].ToString() : "";
                 // The upload runs only when the ESFTP setting passes and exactly one SeteoG row
                 // has codigo 'ESFTP' with valor 0.
-                if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "ESFTP"))
+                if (stRutaArchivo.Length > 0 && Funcion.FSeteoG(MenuGarvefen.dvSeteog, "ESFTP"))
                 {
                     int iSFTP;
                     iSFTP = Funcion.iEscalarSQL(this.cdsRegion, "Select count(*) From SeteoG where codigo = 'ESFTP' and valor = 0");
@@ -640,9 +646,9 @@ namespace Garvefen
                 // ComprobantesElectronicos.exe reads. Spaces in the user name become "**" so the
                 // name stays one argument, so "CAJA UNO" is sent as CAJA**UNO.
                 sselect =
-                    stRutaArchivo + stClaveAcceso + ".xml " +
-                    stRuta + " " +
-                    ruta_principal + " " +
+                    EntreComillas(stRutaArchivo + stClaveAcceso + ".xml") + " " +
+                    EntreComillas(stRuta) + " " +
+                    EntreComillas(ruta_principal) + " " +
                     stTipoDoc + " " +
                     iId + " " +
                     MenuGarvefen.stUsuario.Replace(" ", "**") + " " +
@@ -681,6 +687,13 @@ namespace Garvefen
                 barraDato1.ProximoId(5);
                 this.Cursor = Cursors.Default;
             }
+        }
+
+        private static string EntreComillas(string stValor)
+        {
+            stValor = stValor ?? "";
+            int iBarras = stValor.Length - stValor.TrimEnd('\\').Length;
+            return "\"" + stValor + new string('\\', iBarras) + "\"";
         }
 
 
