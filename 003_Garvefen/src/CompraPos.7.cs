@@ -66,7 +66,7 @@ namespace Garvefen
                 else
                 {
                     int id = 0;
-                    if (this.ultraGrid1.ActiveRow.Cells["idArticulo"].Value != null && this.ultraGrid1.ActiveRow.Cells["idArticulo"].Value != System.DBNull.Value)
+                    if (this.ultraGrid1.ActiveRow != null && this.ultraGrid1.ActiveRow.Cells["idArticulo"].Value != null && this.ultraGrid1.ActiveRow.Cells["idArticulo"].Value != System.DBNull.Value)
                     {
                         id = (int)this.ultraGrid1.ActiveRow.Cells["idArticulo"].Value;
                         string Query = "Exec ArticuloSaldoCosto " + id;
@@ -133,7 +133,7 @@ namespace Garvefen
             this.Cursor = Cursors.WaitCursor;
             string condicion = "";
             string Filtro = "";
-            if (this.ultraGrid1.ActiveRow.Cells["idArticulo"].Value != null && this.ultraGrid1.ActiveRow.Cells["idArticulo"].Value != System.DBNull.Value)
+            if (this.ultraGrid1.ActiveRow != null && this.ultraGrid1.ActiveRow.Cells["idArticulo"].Value != null && this.ultraGrid1.ActiveRow.Cells["idArticulo"].Value != System.DBNull.Value)
             {
                 condicion = "{Articulo.idArticulo} = " + this.ultraGrid1.ActiveRow.Cells["idArticulo"].Value; 
             }
