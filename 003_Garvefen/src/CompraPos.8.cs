@@ -128,6 +128,7 @@ namespace Garvefen
                         DevExpress.XtraEditors.XtraMessageBox.Show("Seleccione línea de la factura que desea ver la auditoría.", "Información");
                     }
                 } catch {
+                    this.Cursor = System.Windows.Forms.Cursors.Default; 
                     return;
                 }
             }else Funcion.AuditoriaImprime(IdTipoFactura, (int)txtIdCompra.Value, true);
@@ -378,8 +379,10 @@ namespace Garvefen
             }
 
             if (e.Cell.Column.ToString() == "idUnidad" || e.Cell.Column.ToString() == "Unidades") {
-                if (e.Cell.OriginalValue == e.Cell.Value)
+                if (e.Cell.OriginalValue == e.Cell.Value) {
+                    bActualiza = true;
                     return;
+                }
                 CambiaCantidad(e);
                 Orden = 1;
             }
@@ -400,13 +403,13 @@ namespace Garvefen
                         dCambio = (double)e.Cell.Row.Cells["Cambio"].Value;
                     }
                     iUnidadesCambio = (int)e.Cell.Row.Cells["idUnidadCambio"].Value;
-                    string sql = string.Format("Exec VentaBrinobex 1, {0},{1},{2},{3},{4}", dCantidad.ToString(), iUnidadesCambio.ToString(), iUnidadesCambio.ToString(), dCambio.ToString(), dPrecioCambio.ToString());
+                    string sql = string.Format("Exec VentaBrinobex 1, {0},{1},{2},{3},{4}", dCantidad.ToString(us), iUnidadesCambio.ToString(), iUnidadesCambio.ToString(), dCambio.ToString(us), dPrecioCambio.ToString(us));
                     e.Cell.Row.Cells["SubTotalCambio"].Value = Funcion.dEscalarSQL(cdsRegion, sql);
-                    sql = string.Format("Exec VentaBrinobex 2, {0},{1},{2},{3},{4}", dCantidad.ToString(), iUnidadesCambio.ToString(), iUnidadesCambio.ToString(), dCambio.ToString(), dPrecioCambio.ToString());
+                    sql = string.Format("Exec VentaBrinobex 2, {0},{1},{2},{3},{4}", dCantidad.ToString(us), iUnidadesCambio.ToString(), iUnidadesCambio.ToString(), dCambio.ToString(us), dPrecioCambio.ToString(us));
                     e.Cell.Row.Cells["Precio"].Value = Funcion.dEscalarSQL(cdsRegion, sql);
                 }
             }
-            if (e.Cell.Column.ToString() == "Cantidad") {
+            if (e.Cell.Column.ToString() == "Cantidad" || e.Cell.Column.ToString() == "Estampado" || e.Cell.Column.ToString() == "Bordado" || e.Cell.Column.ToString() == "Otros") {
                 Orden = 1;
             }
             if (e.Cell.Column.ToString() == "Unidad") {
@@ -608,7 +611,7 @@ namespace Garvefen
             // The UnidadCambio row is read by position: column 0 is the default unit, 1 the
             // factor, 4 the factor for the default unit, and 5 whether the price is divided.
             string controlSql = "Exec UnidadCambio " + idart;
-            SqlDataReader rd = Funcion.rEscalarSQL(cdsRegion, controlSql, false);
+            using (SqlDataReader rd = Funcion.rEscalarSQL(cdsRegion, controlSql, false)) {
             rd.Read();
             int idUDef = rd.GetInt32(0);
             if (iUnidad == idUDef) {
@@ -632,6 +635,7 @@ namespace Garvefen
                     e.Cell.Row.Cells["Cantidad"].Value = (double)e.Cell.Row.Cells["Unidades"].Value;
             }
             rd.Close();
+            }
         }
 
         private bool Limites(CellEventArgs e)
