@@ -121,7 +121,7 @@ namespace Garvefen
                 if (iNumero > 20) { iNumero = 20; }
                 // Single quotes are doubled because the name is placed inside a quoted SQL
                 // literal.
-                string stInsert = "Exec AuditaCrear 53, 7, '" + stNombre.Replace("'", "''") + "'";
+                string stInsert = "Exec AuditaCrear 53, 7, '" + stNombre.Substring(0, iNumero).Replace("'", "''") + "'";
                 Funcion.EjecutaSQL(cdsRegion, stInsert, true);
 
                 DevExpress.XtraEditors.XtraMessageBox.Show("Valor: " + stValor + " no valido en columna: " + stCol + "\n" +
@@ -548,8 +548,10 @@ namespace Garvefen
 
                             bool bShift = e.Shift;
 
-                            CompraSerie f = new CompraSerie(iIdArticulo, iIdCompra, iCantidad2, iIdSigno, iIdDetCompra, bShift);
-                            f.ShowDialog();
+                            using (CompraSerie f = new CompraSerie(iIdArticulo, iIdCompra, iCantidad2, iIdSigno, iIdDetCompra, bShift))
+                            {
+                                f.ShowDialog();
+                            }
                         }
                         if (ultraGrid1.ActiveCell.Column.Key.ToString().ToUpper() == "PRECIO")
                         {
@@ -560,8 +562,10 @@ namespace Garvefen
                                 break;
                             }
 
-                            CompraArt f = new CompraArt(iIdArticulo);
-                            f.ShowDialog();
+                            using (CompraArt f = new CompraArt(iIdArticulo))
+                            {
+                                f.ShowDialog();
+                            }
                         }
                         break;
 
