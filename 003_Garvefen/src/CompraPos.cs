@@ -341,12 +341,16 @@ namespace Garvefen
 
         #region " Metodos "
         /// <summary>
-        /// Only forwards to the base form. Disposing a form also disposes every control in its
+        /// Disposes the components container, then forwards to the base form. Disposing a form also disposes every control in its
         /// Controls collection, so the editors, grids and buttons placed on the form are released
         /// there.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
             base.Dispose(disposing);
         }
 
