@@ -229,8 +229,10 @@ namespace Garvefen
 			startInfo.Arguments = "/c " + stPar;
 
 			process.StartInfo = startInfo;
-			// Start does not wait, so the copy can still be running when the next one is launched.
+			// Waits for the copy to finish before the next one is launched.
 			process.Start();
+			process.WaitForExit();
+			process.Dispose();
 		}
 		private void barraDato1_Impresora(object sender, System.EventArgs e)
 		{
@@ -507,10 +509,10 @@ namespace Garvefen
 				iSuc = Funcion.SEscalarSQL(cdsRegion, "Exec VerificaUsuarioRol");
 				if(iSuc != "")
 				{
-					// Only the first character of the list picks the branch, while the whole list
+					// Only the first id of the list picks the branch, while the whole list
 					// goes into the filter. For example, "3,5" selects branch 3 and filters on
 					// branches 3 and 5.
-					int idSucursal = Convert.ToInt32(iSuc.Substring(0, 1));
+					int idSucursal = Convert.ToInt32(iSuc.Split(',')[0]);
 					cmbSucursal.EditValue = idSucursal;
 					drCompra["idSucursal"] = Convert.ToInt32(cmbSucursal.EditValue);
 					stfiltroSuc = " and idSucursal in (" + iSuc + ")";
