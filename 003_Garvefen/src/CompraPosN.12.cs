@@ -94,7 +94,7 @@ namespace Garvefen
                     errorProvider.SetError(cmbComprobante1, strError);
                     Retorno = false;
                 }
-                Sql = string.Format("Exec CompraComprobTipoRuc {0}, '{1}', '{2}'", IdTipoFactura, cmbComprobante1.EditValue, (int)drCompra["idCliente"]);
+                Sql = string.Format("Exec CompraComprobTipoRuc {0}, '{1}', '{2}'", IdTipoFactura, cmbComprobante1.EditValue, idCliente);
                 string strError2 = Funcion.SEscalarSQL(cdsRegion, Sql);
                 if (strError2.Length > 0)
                 {
@@ -355,7 +355,7 @@ namespace Garvefen
                 // document type as its value. If two such settings match, nothing is required. The
                 // FTVPY and FTVVen checks below follow the same rule.
                 string JSql = string.Format("Select count(*) from seteog where codigo like 'FTVCC%' and activado = 1 and valor= {0}", IdTipoFactura.ToString());
-                if ((Funcion.IEscalarSQL(cdsRegion, JSql) == 1) && ((int)cmbProyecto.EditValue == 0))
+                if ((Funcion.IEscalarSQL(cdsRegion, JSql) == 1) && ((cmbProyecto.EditValue == null) || (cmbProyecto.EditValue == DBNull.Value) || ((int)cmbProyecto.EditValue == 0)))
                 {
                     this.errorProvider.SetError(cmbProyecto, "Ingrese Centro de Costo.");
                     sError += "Verifique pestaña Nota. Centro de Costo\n";
@@ -482,7 +482,7 @@ namespace Garvefen
 
             if ((IdTipoFactura == 1) && (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "CVVFPCS")))
             {
-                mySql = string.Format("Exec CompraVerificaValoresConsumidor {0}, {1}, {2}", IdTipoFactura, (int)drCompra["idCliente"], ((double)drCompra["Total"]).ToString("0.0000", us));
+                mySql = string.Format("Exec CompraVerificaValoresConsumidor {0}, {1}, {2}", IdTipoFactura, idCliente, ((double)drCompra["Total"]).ToString("0.0000", us));
                 mySql = Funcion.SEscalarSQL(cdsRegion, mySql);
                 if (mySql.Length > 0)
                 {
@@ -525,7 +525,7 @@ namespace Garvefen
 
 
             // Valida el precio de venta contra el costo a la fecha de la factura
-            if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVNGPMC") && (IdTipoFactura == 1))
+            if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVNGPMC") && (IdTipoFactura == 1) && (drCompra["Fecha"] != DBNull.Value))
             {
                 double dPrecio;
                 int idArticulo;
