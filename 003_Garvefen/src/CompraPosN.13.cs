@@ -239,10 +239,13 @@ namespace Garvefen
                             // Verifica Usar tabla de bodega por articulo
                             if (bUsarBodega && !(grvCompra.GetRowCellValue(iNfila, colBodega) == DBNull.Value) && !(grvCompra.GetRowCellValue(iNfila, colBodega) == null))
                             {
-                                // idBodega is not reset for each row, so a later row with no
-                                // warehouse of its own uses the last row's warehouse rather than
+                                // A row with a warehouse of its own uses it. Any other row uses
                                 // the header's.
                                 idBodega = (int)grvCompra.GetRowCellValue(iNfila, colBodega);
+                            }
+                            else
+                            {
+                                idBodega = (int)drCompra["Bodega"];
                             }
 
                             double dCantidad = (double)grvCompra.GetRowCellValue(iNfila, colCantidad);
@@ -620,6 +623,7 @@ namespace Garvefen
                     return;
                 }
 
+                this.lblAnulado.Visible = false;
                 DevExpress.XtraEditors.XtraMessageBox.Show(strSql, "Error al Anular",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -656,6 +660,13 @@ namespace Garvefen
 
         private void barraDato1_Restaurar(Object sender, EventArgs e)
         {
+            if (drCompra == null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("No existe un registro para restaurar.", "Información",
+                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
             // Only voided records, with Borrar true, can be restored.
             if (!(bool)drCompra["Borrar"])
             {
