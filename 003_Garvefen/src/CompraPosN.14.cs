@@ -77,7 +77,7 @@ namespace Garvefen
             }
 
             // The DBNull test must come first; casting DBNull to int would throw.
-            if (cmbCliente.EditValue == DBNull.Value || (int) cmbCliente.EditValue == 0)
+            if (cmbCliente.EditValue == null || cmbCliente.EditValue == DBNull.Value || (int) cmbCliente.EditValue == 0)
             {
                 XtraMessageBox.Show("Ingrese Cliente", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -174,6 +174,8 @@ namespace Garvefen
                     // by hand so it can carry standalone="yes". An existing file with the same key
                     // name is overwritten.
                     var stWriter = new XmlTextWriter(rutaexa + clave + ".xml", null);
+                    try
+                    {
                     stWriter.Formatting = Formatting.Indented;
                     stWriter.WriteProcessingInstruction("xml", "version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"");
 
@@ -343,6 +345,11 @@ namespace Garvefen
                     com = "1";
                     stWriter.Flush();
                     stWriter.Close();
+                    }
+                    finally
+                    {
+                        stWriter.Close();
+                    }
                 }
 
                 #endregion
@@ -677,14 +684,14 @@ namespace Garvefen
                     #endregion
                 }
 
-                if (!rutaexa.EndsWith("\\")) rutaexa = rutaexa + "\\";
+                if (rutaexa.Length > 0 && !rutaexa.EndsWith("\\")) rutaexa = rutaexa + "\\";
 
 
-                var ftpt = drSeteoDirectorio["Tipo"].ToString();
-                // FTP is used only when the ESFTP flag is on and SeteoG also holds the ESFTP row
-                // with valor = 0. This path returns after the upload, so neither the external
-                // tool, the dialog nor ProximoId runs.
-                if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "ESFTP") &&
+                var ftpt = rutaexa.Length > 0 ? drSeteoDirectorio["Tipo"].ToString() : "";
+                // FTP is used only when an XML was written here, the ESFTP flag is on and SeteoG
+                // also holds the ESFTP row with valor = 0. This path returns after the upload, so
+                // neither the external tool, the dialog nor ProximoId runs.
+                if (rutaexa.Length > 0 && Funcion.FSeteoG(MenuGarvefen.dvSeteog, "ESFTP") &&
                     Funcion.IEscalarSQL(cdsRegion, "Select count(*) From SeteoG where codigo = 'ESFTP' and valor = 0") ==
                     1)
                 {
@@ -724,7 +731,7 @@ namespace Garvefen
             var dirSif = MenuGarvefen.stDirFacturacion;
             var dirSiserver = MenuGarvefen.stDirServidor;
 
-            // The path is empty only when FEDLat is off and no XML was written here. The directory
+            // The path is empty only when no XML was written here. The directory
             // is then rebuilt from the document type alone, using the same type tests as the XML
             // branches.
             if (rutaexa.Length == 0)
@@ -768,7 +775,7 @@ namespace Garvefen
                     // Arguments are separated by spaces. Spaces in the user name are replaced with
                     // "**" so it stays a single argument. The argument order is path, billing dir,
                     // server dir, com, idCompra, user, 0.
-                    var args = rutaexa + clave + ".xml " + dirSif + " " + dirSiserver + " " + com + " " + idc + " " +
+                    var args = ArgCitado(rutaexa + clave + ".xml") + " " + ArgCitado(dirSif) + " " + ArgCitado(dirSiserver) + " " + com + " " + idc + " " +
                                MenuGarvefen.stUsuario.Replace(" ", "**") + " " + 0;
                     // With FEMMen on, the full command line is shown before launch.
                     if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FEMMen"))
@@ -809,6 +816,13 @@ namespace Garvefen
             barraDato1.ProximoId(5);
 
             Cursor = Cursors.Default;
+        }
+
+        internal static string ArgCitado(string s)
+        {
+            s = s ?? "";
+            var n = s.Length - s.TrimEnd('\\').Length;
+            return "\"" + s + new string('\\', n) + "\"";
         }
 
         #endregion
