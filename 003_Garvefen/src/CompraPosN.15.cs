@@ -30,6 +30,7 @@ namespace Garvefen
             {
                 CompraSaldoArt frmSac = new CompraSaldoArt(iId); Cursor = Cursors.Default;
                 frmSac.ShowDialog();
+                frmSac.Dispose();
                 return;
             }
 
@@ -258,6 +259,11 @@ namespace Garvefen
                         strf = "¿Desea crear un " + frmTra.txtNombre.Text + " con esta orden de compra?";
                         iIdFactura = (int)frmTra.txtIdFactura.EditValue;
                         frmTra.Dispose();
+                    }
+                    else
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("Defina las transformaciones en Archivo - Propiedades - Facturacion - Numeracion \n ingresando en la Columna Transforma el valor 2 en las filas a transformar.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
                 }
                 else
@@ -702,6 +708,9 @@ namespace Garvefen
         private void btNotaEntrega_Click(object sender, EventArgs e)
         {
             if (barraDato1.bEditar)
+                return;
+
+            if (drCompra == null)
                 return;
 
             // Payment forms are filled on the cdsSeteo connection before the note prints, so
