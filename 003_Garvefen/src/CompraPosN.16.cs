@@ -199,14 +199,15 @@ namespace Garvefen
                         if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTCTCG") || MostrarIce)
                         {
                             dIvaAcumulado += ((dPrecio2 - descuentoArt) * iva / 100);
+                            double dIvaAnterior = dIva;
                             dIva = Math.Round(nICE + dIvaAcumulado + 0.000000001, decSubTotal2);
                             if (codigoIva == "2")
                             {
-                                dIva12 += Math.Round(nICE + dIvaAcumulado + 0.000000001, decSubTotal2);
+                                dIva12 += dIva - dIvaAnterior;
                             }
                             else if (codigoIva == "8")
                             {
-                                dIvaDif += Math.Round(nICE + dIvaAcumulado + 0.000000001, decSubTotal2);
+                                dIvaDif += dIva - dIvaAnterior;
                             }
 
                         }
@@ -325,14 +326,15 @@ namespace Garvefen
                         if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTCTCG") || MostrarIce)
                         {
                             dIvaAcumulado += ((dPrecio - descuentoArt) * iva / 100);
+                            double dIvaAnterior = dIva;
                             dIva = nICE + dIvaAcumulado;
                             if (codigoIva == "2")
                             {
-                                dIva12 += nICE + dIvaAcumulado;
+                                dIva12 += dIva - dIvaAnterior;
                             }
                             else if (codigoIva == "8")
                             {
-                                dIvaDif += nICE + dIvaAcumulado;
+                                dIvaDif += dIva - dIvaAnterior;
                             }
                         }
                         else if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FCENTAVOS"))
@@ -403,11 +405,11 @@ namespace Garvefen
                             dDesc1 = Math.Round(dDesc1, decSubTotal2);
                             if (codigoIva == "2")
                             {
-                                descuentoIvaG12 += Math.Round(dDesc1, decSubTotal2);
+                                descuentoIvaG12 = Math.Round(descuentoIvaG12, decSubTotal2);
                             }
                             else if (codigoIva == "8")
                             {
-                                descuentoIvaDifG += Math.Round(dDesc1, decSubTotal2);
+                                descuentoIvaDifG = Math.Round(descuentoIvaDifG, decSubTotal2);
                             }                                        
                         }
                     }
@@ -486,7 +488,7 @@ namespace Garvefen
             {
                 // Desc3 here is the value stored by the previous run, because this run writes it
                 // further down.
-                drCompra["Descuento"] = (object)((double)drCompra["Desc1"] - (double)drCompra["Desc3"] - Math.Round((double)drCompra["DescuentoAd"], decSubTotal2));
+                drCompra["Descuento"] = (object)((drCompra["Desc1"] == System.DBNull.Value ? 0 : (double)drCompra["Desc1"]) - (double)drCompra["Desc3"] - Math.Round((double)drCompra["DescuentoAd"], decSubTotal2));
             }           
 
             if ((object)drCompra["DescPorcIva0"] != (object)System.DBNull.Value && (object)drCompra["DescPorcIva0"] != null && (double)(object)drCompra["DescPorcIva0"] > 0)
@@ -557,6 +559,8 @@ namespace Garvefen
                     }
                 }
                 drCompra["Ice"] = Math.Round(dIceFinal + 0.000000001, decSubTotal2);
+                if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVIRBPNR") && IdTipoFactura == 4)
+                    drCompra["IRBP"] = Math.Round(nIrbp + 0.000000001, decSubTotal2);
             }
 
             // Desc3 and Desc4 hold the summed line discounts for the taxed and zero-rate sides.
@@ -732,7 +736,7 @@ namespace Garvefen
             }
             // IceFunda counts as the ICE in the total only when the manual ICE total is 0, and it
             // then overwrites Ice.
-            if ((object)drCompra["IceFunda"] != (object)System.DBNull.Value && (object)drCompra["IceFunda"] != null && (double)(object)drCompra["IceFunda"] > 0 && (double)(object)txtIceTotal.EditValue == 0)
+            if ((object)drCompra["IceFunda"] != (object)System.DBNull.Value && (object)drCompra["IceFunda"] != null && (double)(object)drCompra["IceFunda"] > 0 && ((object)txtIceTotal.EditValue == null || (object)txtIceTotal.EditValue == System.DBNull.Value || (double)(object)txtIceTotal.EditValue == 0))
             {
                 dICE2 = (double)(object)drCompra["IceFunda"];
                 drCompra["Ice"] = (double)(dICE2);
@@ -820,7 +824,7 @@ namespace Garvefen
                             {
                                 drCompra["Retencion03Porc"] = dIvaPresuntivoBienes;
                                 drCompra["ivaPresuntivo"] = dIvaPresuntivoMuebles;
-                                dTotal = dTotal + dIvaPresuntivoMuebles + dIvaPresuntivoBienes;
+                                dTotal = dTotal - dIvaPresuntivoTotal + dIvaPresuntivoMuebles + dIvaPresuntivoBienes;
                                 drCompra["Total"] = dTotal;
                             }
                         }
