@@ -46,11 +46,10 @@ namespace Garvefen
                             iSuc = Funcion.SEscalarSQL(cdsRegion, "Exec VerificaUsuarioRol");
                             if (iSuc != "")
                             {
-                                // Only the first character of the procedure's result becomes the
+                                // Only the first id in the procedure's result becomes the
                                 // branch id, while the whole text goes into the filter. For
-                                // example, "3,7" selects branch 3 and filters on "in (3,7)". A
-                                // branch id of two or more digits would be cut to its first digit.
-                                int idSuc = Convert.ToInt32(iSuc.Substring(0, 1));
+                                // example, "3,7" selects branch 3 and filters on "in (3,7)".
+                                int idSuc = Convert.ToInt32(iSuc.Split(',')[0]);
                                 cmbSucursal.EditValue = idSuc;
                                 drCompra["idSucursal"] = Convert.ToInt32(cmbSucursal.EditValue);
                                 if (!MenuGarvefen.bFiltroSucursalesAvanzado)
@@ -69,7 +68,10 @@ namespace Garvefen
                         // found among the refreshed rows.
                         cmbCliente.EditValue = frClientesWS.idCliente;
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }
@@ -133,7 +135,8 @@ namespace Garvefen
         private void cmbProyecto_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // The cast runs only when FTRPBP is set, because && short-circuits.
-            if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTRPBP") && (int)cmbProyecto.EditValue > 0)
+            if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTRPBP") && cmbProyecto.EditValue != null && cmbProyecto.EditValue != DBNull.Value
+                && (int)cmbProyecto.EditValue > 0)
             {
                 string stQ = "Exec SubProyectoFiltro " + cmbProyecto.EditValue?.ToString();
                 cmbSubProyecto.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stQ);
@@ -268,6 +271,7 @@ namespace Garvefen
                 {
                     drCompra["Comprobante"] = fr.stComprobante;
                 }
+                fr.Dispose();
             }
             else if (stDato == "Reporte")
             {
@@ -300,6 +304,7 @@ namespace Garvefen
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FPVAUP")) idVendedor = 0;
             RolPersonal frVend = new RolPersonal(idVendedor);
             frVend.ShowDialog();
+            frVend.Dispose();
             string stQ = "Exec PersonalVendedor " + IdTipoFactura.ToString();
             cmbVendedor.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stQ);
             FormatoCombos(cmbVendedor);
@@ -386,6 +391,7 @@ namespace Garvefen
         {
             CompraFormaPago frFP = new CompraFormaPago();
             frFP.ShowDialog();
+            frFP.Dispose();
             // The same branch filter as the client list limits the payment terms.
             string stQ ="Exec CompraFormaPagoCarga " + IdTipoFactura.ToString() + ",'" + stfiltroSuc + "'";
             cmbFormaPago.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stQ);
@@ -511,7 +517,7 @@ namespace Garvefen
                     idCliente = (int)drCompra["idCliente"];
                 double dCant = grvCompra.GetRowCellValue(ic, colCantidad) == DBNull.Value ? 0 :
                     grvCompra.GetRowCellValue(ic, colCantidad) == null ? 0 : (double)grvCompra.GetRowCellValue(ic, colCantidad);
-                int idFormaPago = (int)cmbFormaPago.EditValue;
+                int idFormaPago = cmbFormaPago.EditValue == null || cmbFormaPago.EditValue == DBNull.Value ? 0 : (int)cmbFormaPago.EditValue;
 
                 string stQ = "";
                 // With FCPCPG the price depends on client, quantity, payment term and document
