@@ -181,7 +181,7 @@ namespace Garvefen
                 stAut = txtAutFactura.Text.Trim().Replace("'", "''");
             }
 
-            if (txtClave.Text.Trim().Length > 0)
+            if (cmbCliente.EditValue != null && cmbCliente.EditValue != System.DBNull.Value)
             {
                 idCliente = (int)cmbCliente.EditValue;
             }
@@ -431,7 +431,7 @@ namespace Garvefen
                             break;
                         }
                     }
-                    if (!bEsta)
+                    if (!bEsta && dvComprobante.Count > 0)
                     {
                         drCompra["idComprobante"] = (int)dvComprobante[0]["idComprobante"];
                     }
