@@ -151,9 +151,10 @@ namespace Garvefen
                         }
 
                         bool bVisto = e.Shift;
-                        CompraSerie f = new CompraSerie(idArticulo, idCompra, CantidadR, iTrans, idDetCompra, bVisto);
-
-                        f.ShowDialog();
+                        using (CompraSerie f = new CompraSerie(idArticulo, idCompra, CantidadR, iTrans, idDetCompra, bVisto))
+                        {
+                            f.ShowDialog();
+                        }
 
                         // With setting FSVCF on, the cell is overwritten with the serial count
                         // that SerieCantidad returns once the dialog closes.
@@ -174,8 +175,10 @@ namespace Garvefen
                             return;
 
                         }
-                        CompraArt f = new CompraArt(iIdArticulo);
-                        f.ShowDialog();
+                        using (CompraArt f = new CompraArt(iIdArticulo))
+                        {
+                            f.ShowDialog();
+                        }
 
                     }
 
@@ -275,8 +278,8 @@ namespace Garvefen
                     else
                     {
                         // Leaving Handled false lets the grid remove the rows itself after this
-                        // handler returns. DataRowCount below therefore still includes the rows
-                        // about to go.
+                        // handler returns. DataRowCount below still includes the rows about to
+                        // go, so the selected rows are taken off it.
                         e.Handled = false;
 
                         // For types 1 and 3 the new-item row is shown only while the row count is
@@ -286,7 +289,7 @@ namespace Garvefen
                         {
                             int NumeroLineas = (int)drSeteoF["NumeroLineas"];
 
-                            int iRecord = grvCompra.DataRowCount;
+                            int iRecord = grvCompra.DataRowCount - selectedRowHandles.Length;
                             if (NumeroLineas > iRecord)
                             {
                                 grvCompra.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
@@ -521,9 +524,10 @@ namespace Garvefen
                             }
 
                             bool bVisto = e.Shift;
-                            CompraSerie f = new CompraSerie(idArticulo, idCompra, CantidadR, iTrans, idDetCompra, bVisto);
-                            
-                            f.ShowDialog();
+                            using (CompraSerie f = new CompraSerie(idArticulo, idCompra, CantidadR, iTrans, idDetCompra, bVisto))
+                            {
+                                f.ShowDialog();
+                            }
 
                             // With FSVCF on, the cell receives the count from SerieCantidad.
                             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FSVCF"))
@@ -548,8 +552,10 @@ namespace Garvefen
 
                             }
 
-                            CompraArt f = new CompraArt(iIdArticulo);
-                            f.ShowDialog();
+                            using (CompraArt f = new CompraArt(iIdArticulo))
+                            {
+                                f.ShowDialog();
+                            }
 
                         }
 
