@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -183,6 +184,7 @@ namespace Garvefen
                         catch
                         {
                             bActualiza = true;
+                            return;
                         }
                     }
 
@@ -197,7 +199,7 @@ namespace Garvefen
 
                 if (e.Column == colIvaDetalle)
                 {
-                    if (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colIvaDetalle) != null && grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colIvaDetalle) != null)
+                    if (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colIvaDetalle) != null && grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colIvaDetalle) != DBNull.Value)
                     {
                         int idArticulo_iva_det = (int)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colIvaDetalle);
 
@@ -374,7 +376,7 @@ namespace Garvefen
                         if (bRastreo) Rastreo("Un codigo de Articulo Encontrado");
 
                         {
-                            sSQL = String.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0,{2}", sCodSQL, IdTipoFactura, cmbProyecto.EditValue.ToString());
+                            sSQL = String.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0,{2}", sCodSQL, IdTipoFactura, iIdSucursal);
                         }
 
                         fidArticulo = Funcion.IEscalarSQL(cdsRegion, sSQL, true);
@@ -395,19 +397,25 @@ namespace Garvefen
                     // GetDouble never meets DBNull.
                     sSQL = "Select Codigo, Articulo, idUnidad, isnull(Subsidio,0) as Subsidio, Iva From Articulo Where idArticulo =" + fidArticulo.ToString();
                     SqlDataReader drArt = Funcion.REscalarSQL(cdsRegion, sSQL, true);
-                    drArt.Read();
+                    try
+                    {
+                        drArt.Read();
 
-                    grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colCodigo, drArt.GetString(0));
-                    grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colArticulo, drArt.GetString(1));
-                    grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colidUnidad, drArt.GetInt32(2));
-                    grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colSubsidio, drArt.GetDouble(3));
-                    grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colImpuesto, drArt.GetDouble(4));
-                    // These writes happen while the guard is off, so they raise no nested event.
-                    // The Precio region below still handles the new article, because colCodigo and
-                    // colArticulo are in its column test.
-                    grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo, fidArticulo);
-                    grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo1, fidArticulo);
-                    drArt.Close();
+                        grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colCodigo, drArt.GetString(0));
+                        grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colArticulo, drArt.GetString(1));
+                        grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colidUnidad, drArt.GetInt32(2));
+                        grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colSubsidio, drArt.GetDouble(3));
+                        grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colImpuesto, drArt.GetDouble(4));
+                        // These writes happen while the guard is off, so they raise no nested event.
+                        // The Precio region below still handles the new article, because colCodigo and
+                        // colArticulo are in its column test.
+                        grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo, fidArticulo);
+                        grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo1, fidArticulo);
+                    }
+                    finally
+                    {
+                        drArt.Close();
+                    }
                     CambiaCantidad(grvCompra.FocusedRowHandle);
                     bTraeImpuesto = 2;
                 }
@@ -445,11 +453,17 @@ namespace Garvefen
                             // lookup.
                             sql = "Select Codigo, Articulo, isnull( idArticulo_Iva,1) From Articulo Where idArticulo = " + idArticulo.ToString();
                             SqlDataReader drArt = Funcion.REscalarSQL(cdsRegion, sql, true);
-                            drArt.Read();
-                            grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colCodigo, drArt.GetString(0));
-                            grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colArticulo, drArt.GetString(1));
-                            grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colIvaDetalle, drArt.GetInt32(2));
-                            drArt.Close();
+                            try
+                            {
+                                drArt.Read();
+                                grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colCodigo, drArt.GetString(0));
+                                grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colArticulo, drArt.GetString(1));
+                                grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colIvaDetalle, drArt.GetInt32(2));
+                            }
+                            finally
+                            {
+                                drArt.Close();
+                            }
 
                             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVCCA"))
                             {
@@ -576,15 +590,15 @@ namespace Garvefen
                         }
                         iUnidadesCambio = (int)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidUnidadCambio);
 
-                        // Numbers are turned to text with the current culture. The argument list
-                        // relies on a culture whose decimal separator is not a comma.
+                        // Numbers are turned to text with the invariant culture, so the decimal
+                        // separator is always a dot and never splits the argument list.
                         string pSQL = String.Format("Exec VentaBrinobex 1, {0},{1},{2},{3},{4}",
-                            dCantidad.ToString(), iUnidadesCambio.ToString(), iUnidadesCambio.ToString(), dCambio.ToString(), dPrecio.ToString());
+                            dCantidad.ToString(CultureInfo.InvariantCulture), iUnidadesCambio.ToString(), iUnidadesCambio.ToString(), dCambio.ToString(CultureInfo.InvariantCulture), dPrecio.ToString(CultureInfo.InvariantCulture));
                         grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colSubTotalCambio,
                             Funcion.DEscalarSQL(cdsRegion, pSQL, true));
 
                         pSQL = String.Format("Exec VentaBrinobex 2, {0},{1},{2},{3},{4}",
-                            dCantidad.ToString(), iUnidadesCambio.ToString(), iUnidadesCambio.ToString(), dCambio.ToString(), dPrecio.ToString());
+                            dCantidad.ToString(CultureInfo.InvariantCulture), iUnidadesCambio.ToString(), iUnidadesCambio.ToString(), dCambio.ToString(CultureInfo.InvariantCulture), dPrecio.ToString(CultureInfo.InvariantCulture));
                         grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colPrecio,
                             Funcion.DEscalarSQL(cdsRegion, pSQL, true));
                     }
@@ -649,7 +663,7 @@ namespace Garvefen
                                 // A code already present on another row makes the focused line be
                                 // removed with DeleteSelectedRows. The guard is restored before
                                 // returning.
-                                for (int i = 0; i < (grvCompra.RowCount - 1); i++)
+                                for (int i = 0; i < grvCompra.DataRowCount; i++)
                                 {
                                     if (i != grvCompra.FocusedRowHandle)
                                     {
@@ -712,7 +726,7 @@ namespace Garvefen
                             DateTime fechaTrabajo = (DateTime)drCompra["Fecha"];
                             // A stock figure needs a warehouse. Without one the line is removed
                             // and the handler stops.
-                            if (cmbBodega.EditValue == DBNull.Value || cmbBodega.EditValue.ToString() == "" || cmbBodega.EditValue == null)
+                            if (cmbBodega.EditValue == null || cmbBodega.EditValue == DBNull.Value || cmbBodega.EditValue.ToString() == "")
                             {
                                 XtraMessageBox.Show("Verifique Bodega", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 grvCompra.DeleteSelectedRows();
@@ -763,19 +777,20 @@ namespace Garvefen
                         }
                         // The line price is the reference price divided by the unit content.
                         // Example: PrecioR 12 with a unit of 6 gives a price of 2.
-                        grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colPrecio, (prePR / dContenidoDeUnidad));
+                        if (dContenidoDeUnidad != 0)
+                            grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colPrecio, (prePR / dContenidoDeUnidad));
                     }
                 }
                 #region Manejo de kilos trabajos de publicidad
                 if (Funcion.FSeteoG(MenuGarvefen.dvSeteog,"DPFCPC") )
                 {
-                    int idArticulo = (int)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo);
-                    string pSQL="Select isnull(Espesor,0) From Articulo Where idArticulo = " + idArticulo.ToString();
-                    double dEspesor = Funcion.DEscalarSQL(cdsRegion,pSQL);
-                    pSQL = "Select isnull(Constante,0) From Articulo Where idArticulo = " + idArticulo.ToString();
-                    double dConstante = Funcion.DEscalarSQL(cdsRegion, pSQL);
                     if(grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo) != null && grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo) != null && grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo) != DBNull.Value)    
                     {
+                        int idArticulo = (int)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo);
+                        string pSQL="Select isnull(Espesor,0) From Articulo Where idArticulo = " + idArticulo.ToString();
+                        double dEspesor = Funcion.DEscalarSQL(cdsRegion,pSQL);
+                        pSQL = "Select isnull(Constante,0) From Articulo Where idArticulo = " + idArticulo.ToString();
+                        double dConstante = Funcion.DEscalarSQL(cdsRegion, pSQL);
                         if (e.Column == colLargo || e.Column == colAncho || e.Column == colCantidadP)
                         {
                             double dLargo = (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colLargo) == DBNull.Value ? 0 : grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colLargo) == null ? 0 : (double)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colLargo));
@@ -965,7 +980,7 @@ namespace Garvefen
                         int idSuc = (int)(drCompra["idSucursal"] == DBNull.Value ? 0 : drCompra["idSucursal"] == null ? 0 : drCompra["idSucursal"]);
                         // A missing header date falls back to today's date for the budget query.
                         DateTime dFechaD = (drCompra["Fecha"] == DBNull.Value ? DateTime.Today : drCompra["Fecha"] == null ? DateTime.Today : Convert.ToDateTime(drCompra["Fecha"].ToString()));
-                        if (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo) != null && grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colCantidad) != null)
+                        if (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo) != null && grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo) != DBNull.Value && grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colCantidad) != null)
                         {
                             int idArticulo = (int)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colidArticulo);
                             // The returned budget balance is shown on the line. The line is not
