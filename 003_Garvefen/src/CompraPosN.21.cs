@@ -117,7 +117,7 @@ namespace Garvefen
             int pProyecto = (int)grvCompra.GetRowCellValue(i, colidProyecto);
             int pSubProyecto = (int)grvCompra.GetRowCellValue(i, colidSubProyecto);
             String pSQL = string.Format("Exec H_PresupuestoVerificaCom '{0}', {1}, {2}, {3}, {4}, {5}, {6}",
-                pFecha.ToString("yyyyMMdd"), pArticulo, pProyecto, pSubProyecto, pCantidad, pPrecio, ((txtIdCompra.EditValue)).ToString());
+                pFecha.ToString("yyyyMMdd"), pArticulo, pProyecto, pSubProyecto, pCantidad.ToString("0.000000", us), pPrecio.ToString("0.000000", us), ((txtIdCompra.EditValue)).ToString());
             String Resultado = Funcion.SEscalarSQL(cdsRegion, pSQL);
             // Any text returned means the line fails the budget, so quantity and price are cleared
             // before the message is shown.
@@ -272,13 +272,13 @@ namespace Garvefen
             #endregion
             // A negative handle is the new-item row, which DataRowCount does not cover, so its own
             // quantity is added on top of the matching rows. For example, existing rows of 5 and 3
-            // plus a new row of 2 give 10. A data row is already inside the sum, so the sum
-            // replaces its quantity.
+            // plus a new row of 2 give 10. With FVSNARG a data row is already inside the sum, so
+            // the sum replaces its quantity.
             if (grvCompra.FocusedRowHandle < 0 && _sumaCantidad >= 0)
             {
                 _cantidad = _cantidad + _sumaCantidad;
             }
-            else
+            else if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVSNARG"))
             {
                 _cantidad = _sumaCantidad;
             }
@@ -390,12 +390,12 @@ namespace Garvefen
                 // Accumulates price × quantity × the article factor over rows whose tax is above
                 // 0, then rounds the running total to 2 decimals. For example, 10 × 3 × 0.12 gives
                 // 3.6.
-                for (i = 0; i < grvCompra.DataRowCount - 1; i++)
+                for (int j = 0; j < grvCompra.DataRowCount; j++)
                 {
-                    _Precio = (grvCompra.GetRowCellValue(i, colPrecio) == DBNull.Value) ? (double)0 : (grvCompra.GetRowCellValue(i, colPrecio) == null) ? (double)0 : (double)grvCompra.GetRowCellValue(i, colPrecio);
-                    _TotalF = (grvCompra.GetRowCellValue(i, colCantidad) == DBNull.Value) ? (double)0 : (grvCompra.GetRowCellValue(i, colCantidad) == null) ? (double)0 : (double)grvCompra.GetRowCellValue(i, colCantidad);
+                    _Precio = (grvCompra.GetRowCellValue(j, colPrecio) == DBNull.Value) ? (double)0 : (grvCompra.GetRowCellValue(j, colPrecio) == null) ? (double)0 : (double)grvCompra.GetRowCellValue(j, colPrecio);
+                    _TotalF = (grvCompra.GetRowCellValue(j, colCantidad) == DBNull.Value) ? (double)0 : (grvCompra.GetRowCellValue(j, colCantidad) == null) ? (double)0 : (double)grvCompra.GetRowCellValue(j, colCantidad);
 
-                    if (((grvCompra.GetRowCellValue(i, colImpuesto) == DBNull.Value) ? (double)0 : (grvCompra.GetRowCellValue(i, colImpuesto) == null) ? (double)0 : (double)grvCompra.GetRowCellValue(i, colImpuesto)) > 0)
+                    if (((grvCompra.GetRowCellValue(j, colImpuesto) == DBNull.Value) ? (double)0 : (grvCompra.GetRowCellValue(j, colImpuesto) == null) ? (double)0 : (double)grvCompra.GetRowCellValue(j, colImpuesto)) > 0)
                     {
                         _TotalI = _TotalI + (_Precio * _TotalF * _ArticuloIva);
                         _Iva1 = System.Math.Round(_TotalI, 2);
