@@ -121,7 +121,11 @@ namespace Garvefen
             if (tipoPromocion == 3)
             {
                 grvCompra.SetRowCellValue(i, colDescuentoPorc, valor);
-                double precio = (double)grvCompra.GetRowCellValue(i, colPrecio);
+                double precio = 0;
+                if (grvCompra.GetRowCellValue(i, colPrecio) != DBNull.Value && grvCompra.GetRowCellValue(i, colPrecio) != null)
+                {
+                    precio = (double)grvCompra.GetRowCellValue(i, colPrecio);
+                }
                 sSql = "Select IVA From Articulo Where idArticulo = " + idArticulo.ToString();
                 double iva = Funcion.DEscalarSQL(cdsRegion, sSql);
                 // When prices include tax, tax is removed first. Example: value 10, price 112, IVA
