@@ -215,13 +215,13 @@ namespace Garvefen {
                 drCompra["DescPorcIva"] = auxPorcDescuento;
             }
 
-            double auxSubde = (double)(txtIva0.EditValue);
-            double auxDescuento2 = (double)(txtDescIva0.EditValue);
-            double auxDescLin2 = (double)(txtDescLinea0.EditValue);
+            double auxSubde = (txtIva0.EditValue == System.DBNull.Value || txtIva0.EditValue == null) ? 0 : (double)(txtIva0.EditValue);
+            double auxDescuento2 = (txtDescIva0.EditValue == System.DBNull.Value || txtDescIva0.EditValue == null) ? 0 : (double)(txtDescIva0.EditValue);
+            double auxDescLin2 = (txtDescLinea0.EditValue == System.DBNull.Value || txtDescLinea0.EditValue == null) ? 0 : (double)(txtDescLinea0.EditValue);
 
             double auxPorcDescuento2 = 0;
 
-            if (auxSubde != 0) {
+            if ((auxSubde - auxDescLin2) != 0) {
                 auxPorcDescuento2 = auxDescuento2 / (auxSubde - auxDescLin2) * 100;
             }
             if ((double)(drSeteoF["LimiteDescuento"]) >= 0.01 && auxPorcDescuento2 > (double)(drSeteoF["LimiteDescuento"])) {
@@ -305,9 +305,9 @@ namespace Garvefen {
                 return;
             }
 
-            EscogerUnico escoger = new EscogerUnico("Exec CompraCostoValores " + txtIdCompra.EditValue?.ToString(), "Detalle de Costo", "idCompra");
-
-            escoger.ShowDialog();
+            using (EscogerUnico escoger = new EscogerUnico("Exec CompraCostoValores " + txtIdCompra.EditValue?.ToString(), "Detalle de Costo", "idCompra")) {
+                escoger.ShowDialog();
+            }
         }
 
         private void txtFacturaAfectaCosto_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
@@ -354,7 +354,7 @@ namespace Garvefen {
 
             Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
-            string auxFormula = string.Format("{{Compra.Departamento}} = '{0}' And {{Compra.idTipoFactura}} = {1}", auxDoc, IdTipoFactura);
+            string auxFormula = string.Format("{{Compra.Departamento}} = '{0}' And {{Compra.idTipoFactura}} = {1}", auxDoc.Replace("'", "''"), IdTipoFactura);
             if (IdTipoFactura == 14) {
                 new Reporte("ImportacionArancel", auxFormula).Show();
             } else {
@@ -380,6 +380,7 @@ namespace Garvefen {
         private void btComprob1_Click(object sender, System.EventArgs e) {
             if (txtComprob1.Text.Trim().Length == 0) {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Ingrese Comprobante.", "Información", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                return;
             }
 
             CompraComprobanteBusca(txtComprob1.Text.Trim());
