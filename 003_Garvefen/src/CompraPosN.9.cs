@@ -386,7 +386,7 @@ namespace Garvefen
 			_strEditMask = _strEditFormat + ((Int32)this.drSeteoF["decImpuesto"]).ToString();
 			this.txtImpuestoG.Mask.EditMask = _strEditMask;
 
-			_strFormato = _strDecimales + _strCadena.Substring(0, (Int32)this.drSeteoF["decPorcDesc"]);
+			_strFormato = _strDecimales + _strCadena.Substring(0, this.drSeteoF["decPorcDesc"] != System.DBNull.Value ? (Int32)this.drSeteoF["decPorcDesc"] : 0);
 			this.colDescuentoPorc.DisplayFormat.FormatString = _strFormato;
 			this.txtDescPorcIva.Properties.DisplayFormat.FormatString = _strFormato;
 			this.txtDescPorcIva0.Properties.DisplayFormat.FormatString = _strFormato;
