@@ -129,10 +129,10 @@ namespace Garvefen
 			stRef = stRef.Replace(".Rpt", ".trdx");
 
 			stRef = MenuGarvefen.stDirReportes + stRef;
-			// This is only a warning; the method still goes on with the same path.
 			if(!File.Exists(stRef))
 			{
 				DevExpress.XtraEditors.XtraMessageBox.Show("No existe Archivo " + stRef, "Información", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+				return;
 			}
 
 			if(idTipo == 1)
