@@ -378,6 +378,8 @@ namespace Garvefen
                         }
 
                         var stWriter = new XmlTextWriter(rutaexa + clave + ".xml", null);
+                        try
+                        {
                         stWriter.Formatting = Formatting.Indented;
                         stWriter.WriteProcessingInstruction("xml", "version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"");
 
@@ -481,6 +483,11 @@ namespace Garvefen
                         com = "3";
                         stWriter.Flush();
                         stWriter.Close();
+                        }
+                        finally
+                        {
+                            stWriter.Close();
+                        }
 
 
                         #endregion
@@ -527,6 +534,8 @@ namespace Garvefen
                     }
 
                     var stWriter = new XmlTextWriter(rutaexa + clave + ".xml", null);
+                    try
+                    {
                     stWriter.Formatting = Formatting.Indented;
                     stWriter.WriteProcessingInstruction("xml", "version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"");
 
@@ -680,6 +689,11 @@ namespace Garvefen
                     com = "2";
                     stWriter.Flush();
                     stWriter.Close();
+                    }
+                    finally
+                    {
+                        stWriter.Close();
+                    }
 
                     #endregion
                 }
