@@ -391,8 +391,10 @@ namespace Garvefen
             // SubTotalCambio and mode 2 returns Precio.
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVBRINOBEX")) {
                 if (e.Cell.Column.ToString() == "Cambio" || e.Cell.Column.ToString() == "PrecioCambio" || e.Cell.Column.ToString() == "Cantidad") {
-                    if (e.Cell.OriginalValue == e.Cell.Value)
+                    if (e.Cell.OriginalValue == e.Cell.Value) {
+                        bActualiza = true;
                         return;
+                    }
                     double dCantidad = (double)e.Cell.Row.Cells["Cantidad"].Value;
                     // dPrecioCambio and dCambio are fields. Each is refreshed only when the other
                     // of the pair is non-empty, otherwise the last stored value is sent.
