@@ -428,9 +428,9 @@ namespace Garvefen
                     return;
                 }
                 // Arguments are split on spaces, so spaces in the user name become "**"; the
-                // directory settings are passed unquoted and must not contain spaces. The final 0
+                // file and directory settings are quoted. The final 0
                 // matches the last argument of the in-process dialog on this path.
-                string stargs = dir + strClaveAcceso + ".xml " + dirFacturacion + " " + dirServidor + " " + tipodir + " " + IdCompra.ToString() + " " + stUsuario.Replace(" ", "**") + " " + 0.ToString();
+                string stargs = CompraPosN.ArgCitado(dir + strClaveAcceso + ".xml") + " " + CompraPosN.ArgCitado(dirFacturacion) + " " + CompraPosN.ArgCitado(dirServidor) + " " + tipodir + " " + IdCompra.ToString() + " " + stUsuario.Replace(" ", "**") + " " + 0.ToString();
                 // FEMMen shows the full command line before launching, to let the user inspect it.
                 if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FEMMen"))
                 {
