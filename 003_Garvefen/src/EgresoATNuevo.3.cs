@@ -322,7 +322,7 @@ namespace Garvefen
                 }
                 // The arguments are separated by spaces. Spaces in the user name become "**" so
                 // the name stays one argument. The last argument is always 0.
-                string stArgumento = stDirGenerado.ToString() + stClave + ".xml " + stDirFacturacion + " " + stPath + " " + stBd + " " + iIdVenta + " " + MenuGarvefen.stUsuario.Replace(" ", "**") + " " + 0;
+                string stArgumento = CompraPosN.ArgCitado(stDirGenerado.ToString() + stClave + ".xml") + " " + CompraPosN.ArgCitado(stDirFacturacion) + " " + CompraPosN.ArgCitado(stPath) + " " + stBd + " " + iIdVenta + " " + MenuGarvefen.stUsuario.Replace(" ", "**") + " " + 0;
                 // With FEMMen set, the full command line is shown before the process starts.
                 if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FEMMen"))
                 {
