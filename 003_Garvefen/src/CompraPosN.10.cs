@@ -48,9 +48,9 @@ namespace Garvefen
 						int iR = int.Parse(Buscar.idBusca.Text);
 						this.BuscarCompra(iR);
 					}
-					catch
+					catch(Exception ex)
 					{
-						;
+						XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 				}
 			}
