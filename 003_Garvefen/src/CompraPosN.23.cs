@@ -905,7 +905,7 @@ namespace Garvefen
             string stUsuario = drSeteo["UsuarioCorreo"].ToString();
             if (stUsuario.Trim().Length == 0)
             {
-                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico./nEjemplo: usuario@correo.example",
+                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico.\nEjemplo: usuario@correo.example",
                     "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
@@ -919,7 +919,7 @@ namespace Garvefen
             string stUsuarioCorreo = drSeteo["UsuarioCorreo"].ToString();
             if (stUsuarioCorreo.Trim().Length == 0)
             {
-                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales en la Pestaña: Correo Electrónico./nEjemplo: usuario",
+                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales en la Pestaña: Correo Electrónico.\nEjemplo: usuario",
                     "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
@@ -945,7 +945,7 @@ namespace Garvefen
             }
             // A client id of 0 is treated the same as no client, because the lookup below would
             // find no e-mail for it.
-            if (cmbCliente.EditValue == System.DBNull.Value || (int)cmbCliente.EditValue == 0)
+            if (cmbCliente.EditValue == null || cmbCliente.EditValue == System.DBNull.Value || (int)cmbCliente.EditValue == 0)
             {
                 XtraMessageBox.Show("Ingrese Cliente.",
                     "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -965,8 +965,9 @@ namespace Garvefen
             Imprimir(-1);
             try
             {
-                MailMessage mensaje = new MailMessage();
-                SmtpClient smtp = new SmtpClient(stServidor);
+                using (MailMessage mensaje = new MailMessage())
+                using (SmtpClient smtp = new SmtpClient(stServidor))
+                {
 
                 mensaje.From = new MailAddress(stUsuario);
 
@@ -1106,6 +1107,7 @@ namespace Garvefen
                     IdTipoFactura == 3 && System.IO.File.Exists(stDir + "INVOICE " + txtNumero.Text + ".pdf"))
                 {
                     System.IO.File.Delete(stDir + "INVOICE " + txtNumero.Text + ".pdf");
+                }
                 }
             }
             catch (Exception ex)
