@@ -420,7 +420,7 @@ namespace Garvefen
             string sUsuarioE = drSeteo["UsuarioCorreo"].ToString();
             if (sUsuarioE.Trim().Length == 0)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico./nEjemplo: usuario@correo.example", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DevExpress.XtraEditors.XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico.\nEjemplo: usuario@correo.example", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             string sPwrE = drSeteo["ClaveCorreo"].ToString();
@@ -432,7 +432,7 @@ namespace Garvefen
             string sUsuarioD = drSeteo["UsuarioDe"].ToString();
             if (sUsuarioD.Trim().Length == 0)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show("Ingrese Usuario, en Archivo Propiedades Generales en la Pestaña con Correo Electronico./nEjemplo: usuario", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DevExpress.XtraEditors.XtraMessageBox.Show("Ingrese Usuario, en Archivo Propiedades Generales en la Pestaña con Correo Electronico.\nEjemplo: usuario", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             string puertocorreo = drSeteo["PuertoCorreo"].ToString();
