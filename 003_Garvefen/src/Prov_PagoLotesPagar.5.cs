@@ -322,7 +322,7 @@ namespace Garvefen
             // and sends nothing, and the message appears again for every row in the calling loop.
             if (email.Trim().Length == 0)
             {
-                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico./nEjemplo: usuario@correo.example", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico.\nEjemplo: usuario@correo.example", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             String clave = drSeteo["ClaveCorreo"].ToString();
@@ -334,7 +334,7 @@ namespace Garvefen
             String UsuarioDe = drSeteo["UsuarioDe"].ToString();
             if (UsuarioDe.Trim().Length == 0)
             {
-                XtraMessageBox.Show("Ingrese Usuario, en Archivo Propiedades Generales en la Pestaña con Correo Electronico./nEjemplo: usuario", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("Ingrese Usuario, en Archivo Propiedades Generales en la Pestaña con Correo Electronico.\nEjemplo: usuario", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             String PuertoCorreo = drSeteo["PuertoCorreo"].ToString();
