@@ -294,7 +294,7 @@ namespace Garvefen
                                     // presumptive goods VAT.
                                     if (Funcion.IEscalarSQL(cdsRegion, "select isnull(idtipogrupo,0) from articulo where idArticulo = " + idarticulo.ToString()) == 1)
                                     {
-                                        dIvaPresuntivoBienes += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + 2 + " ," + ((precio * cantidad) - descuentoArt) + " ," + cmbCliente.EditValue + " ," + idarticulo);
+                                        dIvaPresuntivoBienes += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + 2 + " ," + ((precio * cantidad) - descuentoArt).ToString(us) + " ," + cmbCliente.EditValue + " ," + idarticulo);
                                     }
 
                                     // The presumptive total is rebuilt from both parts each time
@@ -307,11 +307,11 @@ namespace Garvefen
                                     // For type 1, a first call with the running taxed subtotal
                                     // decides whether the line gets both the movables and the
                                     // goods amount.
-                                    if (Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + indiceBM + " ," + (dSubTotalIva - descuentoArt) + " ," + cmbCliente.EditValue + " ," + idarticulo) > 0)
+                                    if (Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + indiceBM + " ," + (dSubTotalIva - descuentoArt).ToString(us) + " ," + cmbCliente.EditValue + " ," + idarticulo) > 0)
                                     {
-                                        dIvaPresuntivoMuebles += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + indiceBM + " ," + ((precio * cantidad) - descuentoArt) + " ," + cmbCliente.EditValue + " ," + idarticulo);
+                                        dIvaPresuntivoMuebles += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + indiceBM + " ," + ((precio * cantidad) - descuentoArt).ToString(us) + " ," + cmbCliente.EditValue + " ," + idarticulo);
                                         indiceBM += 1;
-                                        dIvaPresuntivoBienes += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + indiceBM + " ," + ((precio * cantidad) - descuentoArt) + " ," + cmbCliente.EditValue + " ," + idarticulo);
+                                        dIvaPresuntivoBienes += Funcion.DEscalarSQL(cdsRegion, "Exec actualizaPresuntivo " + indiceBM + " ," + ((precio * cantidad) - descuentoArt).ToString(us) + " ," + cmbCliente.EditValue + " ," + idarticulo);
                                         dIvaPresuntivoTotal = dIvaPresuntivoBienes + dIvaPresuntivoMuebles;
                                     }
 
