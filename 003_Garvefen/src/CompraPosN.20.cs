@@ -704,7 +704,7 @@ namespace Garvefen
                                 // Corp_VerificaMultiplo returns the quantity adjusted for the
                                 // article and warehouse. The result is always written back. The
                                 // user is told only when it differs from what was typed.
-                                string pSQL = string.Format("Exec Corp_VerificaMultiplo {0},{1},{2}", idArticulo.ToString(), cantidad.ToString(), idBodega);
+                                string pSQL = string.Format("Exec Corp_VerificaMultiplo {0},{1},{2}", idArticulo.ToString(), cantidad.ToString(CultureInfo.InvariantCulture), idBodega);
                                 double dCantidadCorregida = Funcion.DEscalarSQL(cdsRegion, pSQL);
                                 if (dCantidadCorregida != cantidad)
                                 {
