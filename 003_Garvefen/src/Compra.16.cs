@@ -244,6 +244,8 @@ namespace Garvefen
         {
             if (barraDato1.bEditar)
                 return;
+            if (drCompra == null)
+                return;
 
             string stSQL = "Exec CompraLlenaFormasPago " + ((string)drCompra["idCompra"].ToString());
             Funcion.EjecutaSQL(cdsSeteo, stSQL);
