@@ -305,8 +305,7 @@ namespace Garvefen
 
         private void cmbProyecto_Validating(object sender, CancelEventArgs e)
         {
-            // The cast assumes EditValue holds an int; a null or DBNull value would throw here.
-            if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTRPBP") && (int)cmbProyecto.EditValue > 0)
+            if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTRPBP") && cmbProyecto.EditValue != null && cmbProyecto.EditValue != DBNull.Value && (int)cmbProyecto.EditValue > 0)
             {
                 cmbSubProyecto.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "Exec SubProyectoFiltro " + cmbProyecto.EditValue);
                 FormatoCombos(cmbSubProyecto);
