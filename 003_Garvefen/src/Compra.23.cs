@@ -610,9 +610,8 @@ namespace Garvefen
                         break;
                     }
                 }
-                // A voucher outside the filtered list is replaced by the first one. This expects
-                // the filter to leave at least one row.
-                if (!bcomp)
+                // A voucher outside the filtered list is replaced by the first one, if any.
+                if (!bcomp && dvComprobante.Count > 0)
                     drCompra["idComprobante"] = (int)dvComprobante[0]["idComprobante"];
             }
 
