@@ -484,7 +484,7 @@ namespace Garvefen
 
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTVDESADD"))
             {
-                drCompra["Descuento"] = (double)drCompra["Desc1"] - (double)drCompra["Desc3"] - Math.Round((double)drCompra["DescuentoAd"], DecT);
+                drCompra["Descuento"] = (drCompra["Desc1"] == DBNull.Value ? 0 : (double)drCompra["Desc1"]) - (double)drCompra["Desc3"] - Math.Round((double)drCompra["DescuentoAd"], DecT);
             }
 
             if (drCompra["DescPorcIva0"] != DBNull.Value && drCompra["DescPorcIva0"] != null && (double)drCompra["DescPorcIva0"] > 0)
@@ -558,6 +558,8 @@ namespace Garvefen
                 }
 
                 drCompra["Ice"] = Math.Round(TotalDescPrima + 0.000000001, DecT);
+                if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVIRBPNR") && IdTipoFactura == 4)
+                    drCompra["IRBP"] = Math.Round(TotalIRBP + 0.000000001, DecT);
             }
 
             // Desc3 and Desc4 hold the summed line discounts for taxed and untaxed lines. Desc1
@@ -816,7 +818,7 @@ namespace Garvefen
                 {
                     drCompra["Retencion03Porc"] = retencion03;
                     drCompra["ivaPresuntivo"] = ivaporcentaje;
-                    PTotal = PTotal + ivaporcentaje + retencion03;
+                    PTotal = PTotal - totalPresuntivo + ivaporcentaje + retencion03;
                     drCompra["Total"] = PTotal;
                 }
             }
