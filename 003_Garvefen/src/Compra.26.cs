@@ -422,10 +422,10 @@ namespace Garvefen
 						// the local unit price. The unit-change value is passed twice in both
 						// modes.
 						string cCon =string.Format("Exec VentaBrinobex 1, {0},{1},{2},{3},{4}", 
-							new string[] {dCantidad.ToString(),iUnidadesCambio.ToString(),iUnidadesCambio.ToString(),this.dCambio.ToString(),dPrecio.ToString()});
+							new string[] {dCantidad.ToString(us),iUnidadesCambio.ToString(),iUnidadesCambio.ToString(),this.dCambio.ToString(us),dPrecio.ToString(us)});
 						grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colSubTotalCambio, Funcion.DEscalarSQL(cdsRegion, cCon, true));
 						cCon =string.Format("Exec VentaBrinobex 2, {0},{1},{2},{3},{4}", 
-							new string[] {dCantidad.ToString(),iUnidadesCambio.ToString(),iUnidadesCambio.ToString(),this.dCambio.ToString(),dPrecio.ToString()});
+							new string[] {dCantidad.ToString(us),iUnidadesCambio.ToString(),iUnidadesCambio.ToString(),this.dCambio.ToString(us),dPrecio.ToString(us)});
 						grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colPrecio, Funcion.DEscalarSQL(cdsRegion, cCon, true));
 					}
 				}
