@@ -306,7 +306,7 @@ namespace Garvefen
             link.Component = grdDetalleLote;
             link.CreateReportHeaderArea += FormatoExcel;
             link.CreateDocument();
-            var stArchivoExcel = MenuGarvefen.stDirExcel + "KardexLoteOrigen.xls";
+            var stArchivoExcel = MenuGarvefen.stDirExcel + "KardexLoteOrigen.xlsx";
             printingSystem.ExportToXlsx(stArchivoExcel);
             link.Dispose();
             printingSystem.Dispose();
