@@ -79,13 +79,13 @@ RETURNS TABLE ("Valor" double precision) LANGUAGE sql STABLE AS $$
   WHERE d.idasiento = p_idasiento
 $$;
 
--- Exec VerificaCheque 'number', idCuentaCorriente, idAsiento: how many other entries carry that cheque of that account.
+-- Exec VerificaCheque 'number', idCuenta, idAsiento: how many other entries carry that cheque of that current account (its idCuenta).
 CREATE OR REPLACE FUNCTION contabilidad.verificacheque(p_cheque varchar, p_idcuentacorriente integer, p_idasiento integer)
 RETURNS TABLE ("Cuenta" integer) LANGUAGE sql STABLE AS $$
   SELECT count(*)::integer FROM contabilidad.asiento a
   WHERE trim(a.cheque) = trim(p_cheque) AND a.idasiento <> p_idasiento AND coalesce(a.borrar, false) = false
     AND EXISTS (SELECT 1 FROM contabilidad.asientodetalle d JOIN contabilidad.cuentacorriente c ON c.idcuenta = d.idcuenta
-                WHERE d.idasiento = a.idasiento AND c.idcuentacorriente = p_idcuentacorriente)
+                WHERE d.idasiento = a.idasiento AND c.idcuenta = p_idcuentacorriente)
 $$;
 
 -- Exec CuentaSaldo idCuenta: the account's balance, as text to show.
