@@ -2053,7 +2053,6 @@ namespace Garvefen
                 DevExpress.XtraEditors.XtraMessageBox.Show("No tiene acceso a Imprimir", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            this.Cursor = Cursors.WaitCursor;
             if (this.txtIdCampania.EditValue == null)
             {
                 return;
@@ -2064,6 +2063,7 @@ namespace Garvefen
                 DevExpress.XtraEditors.XtraMessageBox.Show("No tiene acceso a Imprimir", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            this.Cursor = Cursors.WaitCursor;
             // This uses the same 0.01 balance rule between campaign total and payment total as the
             // contract print.
             if (Funcion.IEscalarSQL(this.cdsFEstado, "select count(*) from bi_campaniapadre where abs(totalcampania-totalpago)<0.01 and idcampaniapadre=" + this.barraDato1.IdRegistro.ToString()) == 1)
