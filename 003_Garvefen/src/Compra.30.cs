@@ -31,8 +31,14 @@ namespace Garvefen
                         // Auditing is suspended only while the budgets are loaded, and restored
                         // right after.
                         bActualiza = false; //Para que no afecte la auditoria
-                        llenaPresupuestos();
-                        bActualiza = true;
+                        try
+                        {
+                            llenaPresupuestos();
+                        }
+                        finally
+                        {
+                            bActualiza = true;
+                        }
                         break;
                     case 114: //F3 LOTES
                         if (grvCompra.FocusedColumn == colRefCodigo)
