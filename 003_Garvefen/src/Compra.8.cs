@@ -213,10 +213,10 @@ namespace Garvefen
             if (MenuGarvefen.bFiltroSucursales){
                 iSuc = Funcion.SEscalarSQL(cdsRegion, "Exec VerificaUsuarioRol");
                 if(iSuc!=""){
-                    // The first two characters of the role result are taken as the branch id,
+                    // The first id of the role result is taken as the branch id,
                     // while the whole string becomes the IN list for branch filters; for example
                     // "03,07" selects branch 3 and filters on branches 3 and 7.
-                    int iSucursal=Convert.ToInt32(iSuc.Substring(0,2));
+                    int iSucursal=Convert.ToInt32(iSuc.Split(',')[0]);
                     cmbSucursal.EditValue=iSucursal;
                     drCompra["idSucursal"] = Convert.ToInt32(cmbSucursal.EditValue);
                     stfiltroSuc=" and idSucursal in ("+iSuc+")";
