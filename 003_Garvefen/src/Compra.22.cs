@@ -238,7 +238,7 @@ namespace Garvefen
                 grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colidPresupuestoCDet, 0);
                 // Subchapter search is scoped by the chapter key, found from the chapter name in
                 // the row.
-                string sSql = "select idCapitulo from p_presupuestoCapitulo where Capitulo = '" + Convert.ToString(grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colCapitulo)).Replace("'", "''") + "'";
+                string sSql = "select idCapitulo from p_presupuestoCapitulo where Capitulo = '" + Convert.ToString(grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colCapitulo)).Replace("'", "''") + "' and idPresupuestoC in (select idPresupuestoC from p_presupuesto where obra = '" + Convert.ToString(grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colPresupuestoC)).Replace("'", "''") + "')";
                 if (grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colCapitulo).ToString().Length <= 0)
                 {
                     grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colCapitulo, "");
@@ -386,7 +386,7 @@ namespace Garvefen
                         {
                             String SubCapitulo = grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colSubCapitulo).ToString();
 
-                            string sSql = "select idSubCapitulo from p_presupuestoSubCapitulo where SubCapitulo = '" + SubCapitulo.Replace("'", "''") + "'";
+                            string sSql = "select idSubCapitulo from p_presupuestoSubCapitulo where SubCapitulo = '" + SubCapitulo.Replace("'", "''") + "' and idCapitulo in (select idCapitulo from p_presupuestoCapitulo where Capitulo = '" + Convert.ToString(grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colCapitulo)).Replace("'", "''") + "')";
                             if (SubCapitulo.Length <= 0)
                             {
                                 bActualiza = true;
