@@ -628,6 +628,13 @@ namespace Garvefen
                 EjecutaEstructura = false;
                 return;
             }
+            if (sDatos.Trim().Length == 0)
+            {
+                btProcedimientos.Enabled = true;
+                btEstructura.Enabled = true;
+                EjecutaEstructura = false;
+                return;
+            }
             if (existe_tabla)
             {
                 Funcion.EjecutaSQL(cdsRegion, string.Format("Update Seteo Set VEstructura=" + spnIdDisponible.Value.ToString()));
@@ -717,6 +724,13 @@ namespace Garvefen
 
             }
             Cursor = Cursors.Default;
+            if (sDatos.Trim().Length == 0)
+            {
+                btProcedimientos.Enabled = true;
+                btEstructura.Enabled = true;
+                EjecutaEstructura = false;
+                return;
+            }
             if (spnIdDisponible.Value == 0 && !existe_tabla)
             {
                 Funcion.EjecutaSQL(cdsRegion, string.Format("Update Seteo Set VEstructura=" + spnIdDisponible.Value.ToString()));
