@@ -1333,10 +1333,9 @@ namespace Garvefen
             drCompra["DescuentoIva0"] = Math.Round(dbDescuentoIva0 + 0.000000001,2);
             drCompra["DescuentoExento"] = Math.Round(dbDescuentoIvaExcento + 0.000000001,2);
             drCompra["DescuentoNoObjeto"] = Math.Round(dbDescuentoIvaNo + 0.000000001,2);
-            // The Iva field is computed with a fixed 0.12 factor on (Ice + taxed subtotal - taxed
-            // discount), not with the PorcIva rate stored above; e.g. Ice 0, subtotal 100,
-            // discount 10 gives 10.80.
-            drCompra["Iva"] = (((double)drCompra["Ice"] == 0 ? 0 : (double)drCompra["Ice"]) + (dbSubtotalIva - dbDescuentoIva)) * 0.12;
+            // The Iva field is computed with the PorcIva rate stored above on (Ice + taxed subtotal
+            // - taxed discount); e.g. rate 12, Ice 0, subtotal 100, discount 10 gives 10.80.
+            drCompra["Iva"] = (((double)drCompra["Ice"] == 0 ? 0 : (double)drCompra["Ice"]) + (dbSubtotalIva - dbDescuentoIva)) * dbIva / 100;
             drCompra["Iva12"] = dbIva12N;
             drCompra["IvaDiferenciado"] = dbIvaDifN;
             // Total reads back the values just stored in drCompra, so those assignments must come
