@@ -551,9 +551,9 @@ namespace Garvefen
                         if ((object)drCompra["IceFunda"] != (object)System.DBNull.Value && (object)drCompra["IceFunda"] != null && (double)(object)drCompra["IceFunda"] > 0)
                         {
                             dICE = dICE + (double)(object)drCompra["IceFunda"];
-                            // The VAT on IceFunda uses a fixed 12 percent, not PorcIva. For
-                            // example, 0.50 adds 0.06.
-                            dIva = dIva + (double)(object)drCompra["IceFunda"] * 12 / 100;
+                            // The VAT on IceFunda uses the document rate PorcIva. For
+                            // example, 0.50 at 12 percent adds 0.06.
+                            dIva = dIva + (double)(object)drCompra["IceFunda"] * auxIva / 100;
 
                         }
                     }
