@@ -646,6 +646,7 @@ namespace Garvefen
         {
             int iLista = 0;
             string strLista = "";
+            System.Collections.Generic.Dictionary<int, double> dPedidos = new System.Collections.Generic.Dictionary<int, double>();
             for (int i = 0; i < grvCompra.DataRowCount; i++)
             {
                 int iId = grvCompra.GetRowCellValue(i, colidArticulo) == DBNull.Value ? 0 : grvCompra.GetRowCellValue(i, colidArticulo) == null ? 0 : (int)grvCompra.GetRowCellValue(i, colidArticulo);
@@ -653,11 +654,14 @@ namespace Garvefen
 
                 if (iId > 0)
                 {
+                    double dAcumulado;
+                    dPedidos.TryGetValue(iId, out dAcumulado);
+                    dCantidad = dPedidos[iId] = dAcumulado + dCantidad;
                     string strSql = "Select IsNull(Saldo, 0) From Articulo Where idArticulo = " + iId.ToString();
                     double dSaldo = Funcion.DEscalarSQL(cdsRegion, strSql, true);
                     // Equal stock passes. Example: Saldo 3, quantity 5 is listed as "Saldo 3.00
-                    // Pedido 5.00". An article repeated on several lines is checked line by line
-                    // against its full stock, not against the summed quantity.
+                    // Pedido 5.00". An article repeated on several lines is checked against its
+                    // full stock with the quantities of its lines so far summed.
                     if (dSaldo < dCantidad)
                     {
                         iLista++;
