@@ -635,9 +635,8 @@ namespace Garvefen
         {
             Cursor = Cursors.WaitCursor;
             // Exportar la grilla a Excel
-            string stCodigo = MenuGarvefen.stDirExcel + "Kardex.xls";
-            // The file name ends in .xls but the content is written in xlsx format. The file is
-            // overwritten on each export.
+            string stCodigo = MenuGarvefen.stDirExcel + "Kardex.xlsx";
+            // The file is overwritten on each export.
             grdKardex.ExportToXlsx(stCodigo);
             Cursor = Cursors.Default;
             if (DialogResult.Yes == XtraMessageBox.Show("¿Desea Ver el Archivo Generado?  \n" + stCodigo, "Confirmación",

@@ -302,7 +302,7 @@ namespace Garvefen
             printableComponentLink1.CreateDocument();
             // The path is joined without a separator, so stDirExcel must end with one; each export
             // replaces the previous file.
-            string stArchivo = MenuGarvefen.stDirExcel + @"ContratoyHoras.xls";
+            string stArchivo = MenuGarvefen.stDirExcel + @"ContratoyHoras.xlsx";
             ps.ExportToXlsx(stArchivo);
             printableComponentLink1.Dispose();
             ps.Dispose();

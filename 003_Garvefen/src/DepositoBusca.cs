@@ -135,7 +135,7 @@ namespace Garvefen
             link1.CreateReportHeaderArea += new CreateAreaEventHandler(FormatoExcel);
             link1.CreateDocument();
             // Each export overwrites the same file in the configured directory.
-            string rutaReporte = MenuGarvefen.stDirExcel + "DepositosBuscar.xls";
+            string rutaReporte = MenuGarvefen.stDirExcel + "DepositosBuscar.xlsx";
             printer1.ExportToXlsx(rutaReporte);
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show("¿Desea Ver Archivo en Excel?" + "\n" + rutaReporte, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))

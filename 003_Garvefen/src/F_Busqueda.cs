@@ -308,7 +308,7 @@ namespace Garvefen
             link.CreateReportHeaderArea += FormatoExcel;
             link.CreateDocument();
 
-            var str = MenuGarvefen.stDirExcel + "F_Reporte2.xls";
+            var str = MenuGarvefen.stDirExcel + "F_Reporte2.xlsx";
             ps.ExportToXlsx(str);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + str, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

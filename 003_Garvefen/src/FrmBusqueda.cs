@@ -1352,7 +1352,7 @@ namespace Garvefen
             printableComponentLink1.CreateReportHeaderArea += FormatoExcel;
             printableComponentLink1.CreateDocument();
 
-            string stFile = MenuGarvefen.stDirExcel + "ArticuloBusca.xls";
+            string stFile = MenuGarvefen.stDirExcel + "ArticuloBusca.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
 
@@ -1422,7 +1422,7 @@ namespace Garvefen
             printableComponentLink1.CreateReportHeaderArea += FormatoExcel;
             printableComponentLink1.CreateDocument();
 
-            string stFile = MenuGarvefen.stDirExcel + "Cliente Busca.xls";
+            string stFile = MenuGarvefen.stDirExcel + "Cliente Busca.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
 
@@ -1492,7 +1492,7 @@ namespace Garvefen
             printableComponentLink1.CreateReportHeaderArea += FormatoExcel;
             printableComponentLink1.CreateDocument();
 
-            string stFile = MenuGarvefen.stDirExcel + "ProveedorBusca.xls";
+            string stFile = MenuGarvefen.stDirExcel + "ProveedorBusca.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
 
@@ -1593,7 +1593,7 @@ namespace Garvefen
             printableComponentLink1.CreateReportHeaderArea += FormatoExcel;
             printableComponentLink1.CreateDocument();
 
-            string stFile = MenuGarvefen.stDirExcel + "Kardex.xls";
+            string stFile = MenuGarvefen.stDirExcel + "Kardex.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
 

@@ -124,7 +124,7 @@ namespace Garvefen
             link.CreateReportHeaderArea += new CreateAreaEventHandler(FormatoExcel);
             link.CreateDocument();
             // A fixed file name is used, so each export overwrites the previous one.
-            string Nomarchivo = MenuGarvefen.stDirExcel + "SaldoFacturas.xls";
+            string Nomarchivo = MenuGarvefen.stDirExcel + "SaldoFacturas.xlsx";
             ps.ExportToXlsx(Nomarchivo);
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + Nomarchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
@@ -309,7 +309,7 @@ namespace Garvefen
                 }
                 // This path must match the one Imprimir writes to, since Imprimir creates the file
                 // just before it is attached.
-                string stFileName = MenuGarvefen.stDirInicio + "\\SaldoFacturas" + IdCliente.ToString() + ".xls";
+                string stFileName = MenuGarvefen.stDirInicio + "\\SaldoFacturas" + IdCliente.ToString() + ".xlsx";
                 message.Subject = stTitulo;
                 message.Body = drSeteo["NotaCorreo"].ToString();
                 System.Net.Mail.Attachment attachment = new System.Net.Mail.Attachment(stFileName);
@@ -356,7 +356,7 @@ namespace Garvefen
             link.Component = this.grdCompraSaldo;
             link.CreateReportHeaderArea += new CreateAreaEventHandler(FormatoExcel);
             link.CreateDocument();
-            string Nomarchivo = MenuGarvefen.stDirInicio + "\\SaldoFacturas" + IdCliente.ToString() + ".xls";
+            string Nomarchivo = MenuGarvefen.stDirInicio + "\\SaldoFacturas" + IdCliente.ToString() + ".xlsx";
             ps.ExportToXlsx(Nomarchivo);
         }
 

@@ -149,7 +149,7 @@ namespace Garvefen
             };
             link.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
             link.CreateDocument();
-            string filePath = MenuGarvefen.stDirExcel + "BuscaSeguimientoVenta.xls";
+            string filePath = MenuGarvefen.stDirExcel + "BuscaSeguimientoVenta.xlsx";
             ps.ExportToXlsx(filePath);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + filePath, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

@@ -337,7 +337,7 @@ namespace Garvefen
             printableComponentLink.CreateReportHeaderArea += FormatoExcel;
             printableComponentLink.CreateDocument();
             // The file name is fixed, so each export overwrites the previous file in stDirExcel.
-            var text = MenuGarvefen.stDirExcel + "SeguimientosFactura.xls";
+            var text = MenuGarvefen.stDirExcel + "SeguimientosFactura.xlsx";
             printingSystem.ExportToXlsx(text);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + text, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

@@ -185,7 +185,7 @@ namespace Garvefen
             link.CreateDocument();
             // The name is fixed, so each export overwrites the last one. stDirExcel must end with
             // a path separator.
-            string filePath = MenuGarvefen.stDirExcel + @"BuscaPacking.xls";
+            string filePath = MenuGarvefen.stDirExcel + @"BuscaPacking.xlsx";
             ps.ExportToXlsx(filePath);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + filePath, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

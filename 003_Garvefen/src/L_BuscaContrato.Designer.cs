@@ -145,7 +145,7 @@ namespace Garvefen
             link.Component = this.grdBusca;
             link.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.FormatoExcel);
             link.CreateDocument();
-            string str = MenuGarvefen.stDirExcel + @"BuscaPacking.xls";
+            string str = MenuGarvefen.stDirExcel + @"BuscaPacking.xlsx";
             system.ExportToXlsx(str);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + str, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

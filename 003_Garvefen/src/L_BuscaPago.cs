@@ -596,7 +596,7 @@ namespace Garvefen {
             link.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
             link.CreateDocument();
             // Each export writes the same file name and replaces the previous export.
-            string stArchivo = MenuGarvefen.stDirExcel + "BuscaPacking.xls";
+            string stArchivo = MenuGarvefen.stDirExcel + "BuscaPacking.xlsx";
             ps.ExportToXlsx(stArchivo);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) {
                 System.Diagnostics.Process.Start(stArchivo);

@@ -30,7 +30,7 @@ namespace Garvefen {
             pcl.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(FormatoExcel);
             pcl.CreateDocument();
             // The file name is fixed, so each export replaces the previous file in that folder.
-            string stArchivo = MenuGarvefen.stDirExcel + "LoteGlobal.xls";
+            string stArchivo = MenuGarvefen.stDirExcel + "LoteGlobal.xlsx";
             ps.ExportToXlsx(stArchivo);
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) {
                 System.Diagnostics.Process.Start(stArchivo);

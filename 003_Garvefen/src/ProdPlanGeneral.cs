@@ -132,9 +132,8 @@ namespace Garvefen
             // CreateDocument.
             link.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
             link.CreateDocument();
-            // The name ends in .xls but ExportToXlsx writes the XLSX format, so the extension does
-            // not match the contents. The file is overwritten on each export.
-            string path = MenuGarvefen.stDirExcel + @"PlanCronograma.xls";
+            // The file is overwritten on each export.
+            string path = MenuGarvefen.stDirExcel + @"PlanCronograma.xlsx";
             printingSystem.ExportToXlsx(path);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + path, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
@@ -454,7 +453,7 @@ namespace Garvefen
             // the same grid.
             link.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
             link.CreateDocument();
-            string path = MenuGarvefen.stDirExcel + @"PlanResumenOcupacion.xls";
+            string path = MenuGarvefen.stDirExcel + @"PlanResumenOcupacion.xlsx";
             printingSystem.ExportToXlsx(path);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + path, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

@@ -125,7 +125,7 @@ namespace Garvefen
             printableComponentLink1.CreateDocument();
             // The file name uses the MMM pattern, so the month abbreviation follows the current
             // culture. Exporting twice for the same range overwrites the same file.
-            string stArchivo = MenuGarvefen.stDirExcel + string.Format("Comisiones_{0}_{1}.xls", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
+            string stArchivo = MenuGarvefen.stDirExcel + string.Format("Comisiones_{0}_{1}.xlsx", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
 
             printingSystem1.ExportToXlsx(stArchivo);
             this.Cursor = Cursors.Default;
@@ -417,7 +417,7 @@ namespace Garvefen
             printableComponentLink1.Component = grdComision;
             printableComponentLink1.CreateReportHeaderArea += FormatoExcel;
             printableComponentLink1.CreateDocument();
-            string stArchivo = MenuGarvefen.stDirExcel + string.Format("RepComisiones_{0}_{1}.xls", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
+            string stArchivo = MenuGarvefen.stDirExcel + string.Format("RepComisiones_{0}_{1}.xlsx", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
 
             printingSystem1.ExportToXlsx(stArchivo);
             this.Cursor = Cursors.Default;
@@ -444,7 +444,7 @@ namespace Garvefen
             printableComponentLink1.Component = grdComision;
             printableComponentLink1.CreateReportHeaderArea += FormatoExcel;
             printableComponentLink1.CreateDocument();
-            string stArchivo = MenuGarvefen.stDirExcel + string.Format("RepArticulo_{0}_{1}.xls", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
+            string stArchivo = MenuGarvefen.stDirExcel + string.Format("RepArticulo_{0}_{1}.xlsx", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
 
             printingSystem1.ExportToXlsx(stArchivo);
             this.Cursor = Cursors.Default;

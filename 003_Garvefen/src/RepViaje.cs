@@ -271,7 +271,7 @@ namespace Garvefen
             link1.CreateDocument();
             // The file name is the export directory plus the procedure's display name. A second
             // export of the same procedure writes to the same path.
-            string file = MenuGarvefen.stDirExcel + cmbProcedimiento.Text + ".xls";
+            string file = MenuGarvefen.stDirExcel + cmbProcedimiento.Text + ".xlsx";
             printingSystem1.ExportToXlsx(file);
 
             if (System.Windows.Forms.DialogResult.Yes == XtraMessageBox.Show("¿Desea Ver el Archivo Generado? \n" + file, "Confirmación",
@@ -297,7 +297,7 @@ namespace Garvefen
             link1.Component = grdViaje;
             link1.CreateReportHeaderArea += new CreateAreaEventHandler(FormatoExcel);
             link1.CreateDocument();
-            string file = MenuGarvefen.stDirExcel + cmbProcedimiento.Text + ".xls";
+            string file = MenuGarvefen.stDirExcel + cmbProcedimiento.Text + ".xlsx";
             // Printing also writes the spreadsheet file before showing the preview.
             printingSystem1.ExportToXlsx(file);
             link1.ShowPreview();

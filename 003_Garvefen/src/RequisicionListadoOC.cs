@@ -185,7 +185,7 @@ namespace Garvefen
 
             // Plain concatenation, so stDirExcel must end with a path separator. The fixed name
             // means each export replaces the last one.
-            string fileName = MenuGarvefen.stDirExcel + "OCNoAprobadas.xls";
+            string fileName = MenuGarvefen.stDirExcel + "OCNoAprobadas.xlsx";
             ps.ExportToXlsx(fileName);
 
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + fileName, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))

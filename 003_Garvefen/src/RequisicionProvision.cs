@@ -93,7 +93,7 @@ namespace Garvefen
 
 
             // The file name is fixed, so each export overwrites the previous file.
-            string archivo = MenuGarvefen.stDirExcel + "PlanResumenOcupacion.xls";
+            string archivo = MenuGarvefen.stDirExcel + "PlanResumenOcupacion.xlsx";
             PS.ExportToXlsx(archivo);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + archivo, "Confirmación",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question))

@@ -113,7 +113,7 @@ namespace Garvefen
             link.CreateReportHeaderArea += FormatoExcel;
             link.CreateDocument();
 
-            string stFileName = MenuGarvefen.stDirExcel + String.Format("RolGenera_Datos_{0}_{1}.xls", fFecha.Year.ToString(), fFecha.Month.ToString());
+            string stFileName = MenuGarvefen.stDirExcel + String.Format("RolGenera_Datos_{0}_{1}.xlsx", fFecha.Year.ToString(), fFecha.Month.ToString());
             printingSystem.ExportToXlsx(stFileName);
             Cursor = Cursors.Default;
 

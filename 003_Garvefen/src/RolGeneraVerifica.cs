@@ -345,8 +345,8 @@ namespace Garvefen
             link.CreateReportHeaderArea += FormatoExcel;
             link.CreateDocument();
 
-            // August 2015 gives "RolGenera_Correcciones_2015_8.xls" inside stDirExcel.
-            string stFileName = MenuGarvefen.stDirExcel + String.Format("RolGenera_Correcciones_{0}_{1}.xls", fFecha.Year.ToString(), fFecha.Month.ToString());
+            // August 2015 gives "RolGenera_Correcciones_2015_8.xlsx" inside stDirExcel.
+            string stFileName = MenuGarvefen.stDirExcel + String.Format("RolGenera_Correcciones_{0}_{1}.xlsx", fFecha.Year.ToString(), fFecha.Month.ToString());
             printingSystem.ExportToXlsx(stFileName);
 
             Cursor = Cursors.Default;

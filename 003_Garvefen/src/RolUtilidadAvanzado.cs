@@ -119,7 +119,7 @@ namespace Garvefen
             link.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(FormatoExcel); link.CreateDocument();
             // The file is named after the year, so exporting the same year again targets the same
             // path.
-            string sy_NombreArchivo = MenuGarvefen.stDirExcel + "Utilidades"+ dtFecha.ToString("yyyy") +".xls";
+            string sy_NombreArchivo = MenuGarvefen.stDirExcel + "Utilidades"+ dtFecha.ToString("yyyy") +".xlsx";
             ps.ExportToXlsx(sy_NombreArchivo);
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" +

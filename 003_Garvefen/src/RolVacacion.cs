@@ -203,7 +203,7 @@ namespace Garvefen
 
            // The export always uses the same file name in the Excel folder, so each export
            // overwrites the previous one.
-           string stFichero = MenuGarvefen.stDirExcel + "Vacaciones.xls";
+           string stFichero = MenuGarvefen.stDirExcel + "Vacaciones.xlsx";
            Impreso.ExportToXlsx(stFichero);
 
           

@@ -237,9 +237,9 @@ namespace Garvefen
                         DateTime.Today.ToString("yyyyMMdd")
                     });
                     stTab = this.txtReferencia.Text + "-" + stTab;
-                    // With reference R1 on account 123, the file is CashR1-123-yyyyMMdd.xls under
+                    // With reference R1 on account 123, the file is CashR1-123-yyyyMMdd.xlsx under
                     // the Cash folder of stDirInicio, stamped with today's date.
-                    stTab = MenuGarvefen.stDirInicio + "\\Cash\\Cash" + stTab + ".xls";
+                    stTab = MenuGarvefen.stDirInicio + "\\Cash\\Cash" + stTab + ".xlsx";
 
                     this.grdExcelExporta.ExportToXlsx(stTab);
                     if (DialogResult.No == XtraMessageBox.Show("¿Desea abrir archivo " + stTab + "?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))

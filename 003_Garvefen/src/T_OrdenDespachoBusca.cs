@@ -48,7 +48,7 @@ namespace Garvefen
 			link.CreateDocument();			
 			
 			// Exportar a Excel
-			var stNombreCarpeta = MenuGarvefen.stDirExcel + "OrdenDespacho.xls";
+			var stNombreCarpeta = MenuGarvefen.stDirExcel + "OrdenDespacho.xlsx";
 			// The fixed file name means each export overwrites the last.
 			printingSystem1.ExportToXlsx(stNombreCarpeta);
 

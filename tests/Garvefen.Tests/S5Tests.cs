@@ -354,7 +354,7 @@ namespace Garvefen.Tests
             Escalar("Insert Into L_PagoLote (Numero, Fecha, Total) Values (@v0, '20261205', 300), (@v1, '20261206', 200)", numero + "A", numero + "B");
             string directorio = MenuGarvefen.stDirExcel;
             MenuGarvefen.stDirExcel = System.IO.Path.GetTempPath();
-            string archivo = System.IO.Path.Combine(MenuGarvefen.stDirExcel, "BuscaPacking.xls");
+            string archivo = System.IO.Path.Combine(MenuGarvefen.stDirExcel, "BuscaPacking.xlsx");
             System.IO.File.Delete(archivo);
             try
             {
