@@ -51,8 +51,10 @@ namespace Garvefen
 
         private void btAceptar_Click(object sender, EventArgs e)
         {
+            this.idBusca.Text = "";
             this.IdBuscado();
-            base.DialogResult = DialogResult.OK;
+            if (this.idBusca.Text.Length > 0)
+                base.DialogResult = DialogResult.OK;
         }
 
         private void btBuscar_Click(object sender, EventArgs e)

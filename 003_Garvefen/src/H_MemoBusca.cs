@@ -211,8 +211,10 @@ namespace Garvefen
 
         private void btAceptar_Click(object sender, EventArgs e)
         {
+            idBusca.Text = "";
             IdBuscado();
-            DialogResult = DialogResult.OK;
+            if (idBusca.Text.Length > 0)
+                DialogResult = DialogResult.OK;
         }
 
         private void btCancelar_Click(object sender, EventArgs e)

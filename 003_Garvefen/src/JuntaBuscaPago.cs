@@ -75,6 +75,7 @@ namespace Garvefen
 
         private void btAceptar_Click(object sender, EventArgs e)
         {
+            this.idBusca.Text = "";
             this.IdBuscado();
             // stOrden survives only when "keep order" is ticked. Otherwise the caller gets an
             // empty string.
@@ -82,7 +83,8 @@ namespace Garvefen
             {
                 this.stOrden = "";
             }
-            base.DialogResult = DialogResult.OK;
+            if (this.idBusca.Text.Length > 0)
+                base.DialogResult = DialogResult.OK;
         }
 
         private void btBuscar_Click(object sender, EventArgs e)

@@ -581,13 +581,15 @@ namespace Garvefen {
             GrillaFormato();
         }
         private void btAceptar_Click(object sender, EventArgs e) {
+            idBusca.Text = "";
             IdBuscado();
             // stOrden holds the column name set by the search option. It is kept for the caller
             // only when chkOrden is checked.
             if (chkOrden.Checked==false) {
                 stOrden = "";
             }
-            this.DialogResult = DialogResult.OK;
+            if (idBusca.Text.Length > 0)
+                this.DialogResult = DialogResult.OK;
         }
         private void btExcel_Click(object sender, EventArgs e) {
             PrintingSystem ps = new PrintingSystem();
