@@ -538,9 +538,10 @@ namespace Garvefen
 			
 			this.Cursor = Cursors.WaitCursor;
 			string st3 = MenuGarvefen.stDirReportes + "RetencionMarzo.trdx";
-			// A missing report file is only reported, and execution carries on.
 			if (!System.IO.File.Exists(st3)) {
 				DevExpress.XtraEditors.XtraMessageBox.Show("No existe Archivo " + st3, "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				this.Cursor = Cursors.Default;
+				return;
 			}
 			
 			if (idTipo == 1) {
