@@ -138,6 +138,7 @@ namespace Garvefen
             // Checks only the folder; the XML file itself is not checked here.
             if (!System.IO.Directory.Exists(dir))
             {
+                this.Cursor = Cursors.Default;
                 XtraMessageBox.Show("Verifique Directorios " + dir, "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
@@ -427,9 +428,9 @@ namespace Garvefen
                     return;
                 }
                 // Arguments are split on spaces, so spaces in the user name become "**"; the
-                // directory settings are passed unquoted and must not contain spaces. The final 0
+                // file and directory settings are quoted. The final 0
                 // matches the last argument of the in-process dialog on this path.
-                string stargs = dir + strClaveAcceso + ".xml " + dirFacturacion + " " + dirServidor + " " + tipodir + " " + IdCompra.ToString() + " " + stUsuario.Replace(" ", "**") + " " + 0.ToString();
+                string stargs = CompraPosN.ArgCitado(dir + strClaveAcceso + ".xml") + " " + CompraPosN.ArgCitado(dirFacturacion) + " " + CompraPosN.ArgCitado(dirServidor) + " " + tipodir + " " + IdCompra.ToString() + " " + stUsuario.Replace(" ", "**") + " " + 0.ToString();
                 // FEMMen shows the full command line before launching, to let the user inspect it.
                 if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FEMMen"))
                 {
@@ -437,7 +438,7 @@ namespace Garvefen
                 }
                 // Starts the tool without waiting, so the audit row below marks the launch, not
                 // the tool's completion.
-                System.Diagnostics.Process.Start(sDirExePrincipal, stargs);
+                System.Diagnostics.Process.Start(sDirExePrincipal, stargs)?.Dispose();
              
 
             }
@@ -492,9 +493,11 @@ namespace Garvefen
             // before the ArticuloSaldo call.
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FPVCNSP"))
             {
-                CompraSaldoArt frm = new CompraSaldoArt(idArticulo);
-                this.Cursor = Cursors.Default;
-                frm.ShowDialog();
+                using (CompraSaldoArt frm = new CompraSaldoArt(idArticulo))
+                {
+                    this.Cursor = Cursors.Default;
+                    frm.ShowDialog();
+                }
                 return;
             }
             if (this.tabla != "")

@@ -24,7 +24,7 @@ namespace Garvefen
             string stUsuario = drSeteo["UsuarioCorreo"].ToString();
             if (stUsuario.Trim().Length == 0)
             {
-                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico./nEjemplo: usuario@correo.example",
+                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales Pestaña: Básico.\nEjemplo: usuario@correo.example",
                     "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
@@ -38,7 +38,7 @@ namespace Garvefen
             string stUsuarioCorreo = drSeteo["UsuarioCorreo"].ToString();
             if (stUsuarioCorreo.Trim().Length == 0)
             {
-                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales en la Pestaña: Correo Electrónico./nEjemplo: usuario",
+                XtraMessageBox.Show("Ingrese Usuario, en Archivo - Propiedades - Generales en la Pestaña: Correo Electrónico.\nEjemplo: usuario",
                     "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
@@ -84,8 +84,9 @@ namespace Garvefen
             Imprimir(-1);
             try
             {
-                MailMessage mensaje = new MailMessage();
-                SmtpClient smtp = new SmtpClient(stServidor);
+                using (MailMessage mensaje = new MailMessage())
+                using (SmtpClient smtp = new SmtpClient(stServidor))
+                {
 
                 mensaje.From = new MailAddress(stUsuario);
 
@@ -226,6 +227,7 @@ namespace Garvefen
                 {
                     System.IO.File.Delete(stDir + "INVOICE " + txtNumero.Text + ".pdf");
                 }
+                }
             }
             catch (Exception ex)
             {
@@ -241,6 +243,8 @@ namespace Garvefen
         private void btNotaEntrega_Click(object sender, System.EventArgs e)
         {
             if (barraDato1.bEditar)
+                return;
+            if (drCompra == null)
                 return;
 
             string stSQL = "Exec CompraLlenaFormasPago " + ((string)drCompra["idCompra"].ToString());
@@ -523,8 +527,8 @@ namespace Garvefen
                 {
                     egreso.IdFactura = (int)(txtIdCompra.EditValue);
                     egreso.drFactura = drCompra;
-                    egreso.ShowDialog();
                     egreso.bDesdeFactura = true;
+                    egreso.ShowDialog();
                 }
                 barraDato1.ProximoId(5);
             }

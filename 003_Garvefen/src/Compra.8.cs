@@ -149,8 +149,8 @@ namespace Garvefen
                 if (iTipo >= 1)
                 {
                     // The global printer name is swapped only while this report prints and
-                    // restored right after, so other reports keep the user's printer; if
-                    // ImprimeRep throws, the swapped name stays in place.
+                    // restored right after, so other reports keep the user's printer; this
+                    // holds even if ImprimeRep throws.
                     string stImpresoraTemporal;
                     stImpresoraTemporal = MenuGarvefen.ImpresoraNombre;
                     // Ve si hay una impresora asociada al reporte.
@@ -158,9 +158,12 @@ namespace Garvefen
                     if(stValorImpresora.Length>0){
                         MenuGarvefen.ImpresoraNombre = stValorImpresora;
                     };
-                    f.ImprimeRep(1,"C:\\Garvefen\\correo.pdf");
-                    if(stValorImpresora.Length>0){
-                        MenuGarvefen.ImpresoraNombre = stImpresoraTemporal;
+                    try{
+                        f.ImprimeRep(1,"C:\\Garvefen\\correo.pdf");
+                    }finally{
+                        if(stValorImpresora.Length>0){
+                            MenuGarvefen.ImpresoraNombre = stImpresoraTemporal;
+                        }
                     }
                 }
 
@@ -210,10 +213,10 @@ namespace Garvefen
             if (MenuGarvefen.bFiltroSucursales){
                 iSuc = Funcion.SEscalarSQL(cdsRegion, "Exec VerificaUsuarioRol");
                 if(iSuc!=""){
-                    // The first two characters of the role result are taken as the branch id,
+                    // The first id of the role result is taken as the branch id,
                     // while the whole string becomes the IN list for branch filters; for example
                     // "03,07" selects branch 3 and filters on branches 3 and 7.
-                    int iSucursal=Convert.ToInt32(iSuc.Substring(0,2));
+                    int iSucursal=Convert.ToInt32(iSuc.Split(',')[0]);
                     cmbSucursal.EditValue=iSucursal;
                     drCompra["idSucursal"] = Convert.ToInt32(cmbSucursal.EditValue);
                     stfiltroSuc=" and idSucursal in ("+iSuc+")";

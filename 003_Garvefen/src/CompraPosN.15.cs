@@ -30,6 +30,7 @@ namespace Garvefen
             {
                 CompraSaldoArt frmSac = new CompraSaldoArt(iId); Cursor = Cursors.Default;
                 frmSac.ShowDialog();
+                frmSac.Dispose();
                 return;
             }
 
@@ -258,6 +259,11 @@ namespace Garvefen
                         strf = "¿Desea crear un " + frmTra.txtNombre.Text + " con esta orden de compra?";
                         iIdFactura = (int)frmTra.txtIdFactura.EditValue;
                         frmTra.Dispose();
+                    }
+                    else
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("Defina las transformaciones en Archivo - Propiedades - Facturacion - Numeracion \n ingresando en la Columna Transforma el valor 2 en las filas a transformar.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
                 }
                 else
@@ -640,6 +646,7 @@ namespace Garvefen
         {
             int iLista = 0;
             string strLista = "";
+            System.Collections.Generic.Dictionary<int, double> dPedidos = new System.Collections.Generic.Dictionary<int, double>();
             for (int i = 0; i < grvCompra.DataRowCount; i++)
             {
                 int iId = grvCompra.GetRowCellValue(i, colidArticulo) == DBNull.Value ? 0 : grvCompra.GetRowCellValue(i, colidArticulo) == null ? 0 : (int)grvCompra.GetRowCellValue(i, colidArticulo);
@@ -647,11 +654,14 @@ namespace Garvefen
 
                 if (iId > 0)
                 {
+                    double dAcumulado;
+                    dPedidos.TryGetValue(iId, out dAcumulado);
+                    dCantidad = dPedidos[iId] = dAcumulado + dCantidad;
                     string strSql = "Select IsNull(Saldo, 0) From Articulo Where idArticulo = " + iId.ToString();
                     double dSaldo = Funcion.DEscalarSQL(cdsRegion, strSql, true);
                     // Equal stock passes. Example: Saldo 3, quantity 5 is listed as "Saldo 3.00
-                    // Pedido 5.00". An article repeated on several lines is checked line by line
-                    // against its full stock, not against the summed quantity.
+                    // Pedido 5.00". An article repeated on several lines is checked against its
+                    // full stock with the quantities of its lines so far summed.
                     if (dSaldo < dCantidad)
                     {
                         iLista++;
@@ -702,6 +712,9 @@ namespace Garvefen
         private void btNotaEntrega_Click(object sender, EventArgs e)
         {
             if (barraDato1.bEditar)
+                return;
+
+            if (drCompra == null)
                 return;
 
             // Payment forms are filled on the cdsSeteo connection before the note prints, so

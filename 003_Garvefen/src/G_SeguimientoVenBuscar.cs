@@ -51,8 +51,10 @@ namespace Garvefen
 
         private void btAceptar_Click(object sender, EventArgs e)
         {
+            this.idBusca.Text = "";
             this.IdBuscado();
-            base.DialogResult = DialogResult.OK;
+            if (this.idBusca.Text.Length > 0)
+                base.DialogResult = DialogResult.OK;
         }
 
         private void btBuscar_Click(object sender, EventArgs e)
@@ -149,7 +151,7 @@ namespace Garvefen
             };
             link.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
             link.CreateDocument();
-            string filePath = MenuGarvefen.stDirExcel + "BuscaSeguimientoVenta.xls";
+            string filePath = MenuGarvefen.stDirExcel + "BuscaSeguimientoVenta.xlsx";
             ps.ExportToXlsx(filePath);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + filePath, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

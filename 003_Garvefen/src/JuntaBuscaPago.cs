@@ -75,6 +75,7 @@ namespace Garvefen
 
         private void btAceptar_Click(object sender, EventArgs e)
         {
+            this.idBusca.Text = "";
             this.IdBuscado();
             // stOrden survives only when "keep order" is ticked. Otherwise the caller gets an
             // empty string.
@@ -82,7 +83,8 @@ namespace Garvefen
             {
                 this.stOrden = "";
             }
-            base.DialogResult = DialogResult.OK;
+            if (this.idBusca.Text.Length > 0)
+                base.DialogResult = DialogResult.OK;
         }
 
         private void btBuscar_Click(object sender, EventArgs e)
@@ -185,7 +187,7 @@ namespace Garvefen
             link.CreateDocument();
             // The name is fixed, so each export overwrites the last one. stDirExcel must end with
             // a path separator.
-            string filePath = MenuGarvefen.stDirExcel + @"BuscaPacking.xls";
+            string filePath = MenuGarvefen.stDirExcel + @"BuscaPacking.xlsx";
             ps.ExportToXlsx(filePath);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + filePath, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

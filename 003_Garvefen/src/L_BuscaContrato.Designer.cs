@@ -60,12 +60,14 @@ namespace Garvefen
 
         private void btAceptar_Click(object sender, EventArgs e)
         {
+            this.idBusca.Text = "";
             this.IdBuscado();
             if (!this.chkOrden.Checked)
             {
                 this.stOrden = "";
             }
-            base.DialogResult = DialogResult.OK;
+            if (this.idBusca.Text.Length > 0)
+                base.DialogResult = DialogResult.OK;
         }
 
         private void btBuscar_Click(object sender, EventArgs e)
@@ -145,7 +147,7 @@ namespace Garvefen
             link.Component = this.grdBusca;
             link.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.FormatoExcel);
             link.CreateDocument();
-            string str = MenuGarvefen.stDirExcel + @"BuscaPacking.xls";
+            string str = MenuGarvefen.stDirExcel + @"BuscaPacking.xlsx";
             system.ExportToXlsx(str);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + str, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

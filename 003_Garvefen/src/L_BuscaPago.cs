@@ -581,13 +581,15 @@ namespace Garvefen {
             GrillaFormato();
         }
         private void btAceptar_Click(object sender, EventArgs e) {
+            idBusca.Text = "";
             IdBuscado();
             // stOrden holds the column name set by the search option. It is kept for the caller
             // only when chkOrden is checked.
             if (chkOrden.Checked==false) {
                 stOrden = "";
             }
-            this.DialogResult = DialogResult.OK;
+            if (idBusca.Text.Length > 0)
+                this.DialogResult = DialogResult.OK;
         }
         private void btExcel_Click(object sender, EventArgs e) {
             PrintingSystem ps = new PrintingSystem();
@@ -596,7 +598,7 @@ namespace Garvefen {
             link.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
             link.CreateDocument();
             // Each export writes the same file name and replaces the previous export.
-            string stArchivo = MenuGarvefen.stDirExcel + "BuscaPacking.xls";
+            string stArchivo = MenuGarvefen.stDirExcel + "BuscaPacking.xlsx";
             ps.ExportToXlsx(stArchivo);
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) {
                 System.Diagnostics.Process.Start(stArchivo);
