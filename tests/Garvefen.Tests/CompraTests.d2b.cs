@@ -28,7 +28,8 @@ namespace Garvefen.Tests
             Escalar("Update Contabilidad.dbo.Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001', Empresa = 'Garvefen S.A.', RutaReporteFE = @v2",
                 p12, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")), Path.Combine(dir, "reportes"));
             string factura = "001002" + (DateTime.Now.Ticks % 1000000000).ToString("000000000");
-            Escalar("Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, Total) Values (@v0, @v1, @v2, 1, 50)", factura, DateTime.Today.AddDays(-3), idCliente);
+            DateTime fechaFactura = DateTime.Today.AddDays(-3);
+            Escalar("Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, Total) Values (@v0, @v1, @v2, 1, 50)", factura, fechaFactura, idCliente);
             Enciende("FEGEAAG");
             var sri = (System.Diagnostics.Process)typeof(ContaTests).GetMethod("SriStandIn", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             var menu = new MenuGarvefen();
@@ -52,7 +53,7 @@ namespace Garvefen.Tests
                 Assert.Equal("notaDebito", nota.DocumentElement.Name);
                 Assert.Equal("05", nota.SelectSingleNode("//infoTributaria/codDoc")?.InnerText);
                 Assert.Equal("001-002-" + factura.Substring(6), nota.SelectSingleNode("//infoNotaDebito/numDocModificado")?.InnerText);
-                Assert.Equal(DateTime.Today.AddDays(-3).ToString("dd/MM/yyyy"), nota.SelectSingleNode("//infoNotaDebito/fechaEmisionDocSustento")?.InnerText);
+                Assert.Equal(fechaFactura.ToString("dd/MM/yyyy"), nota.SelectSingleNode("//infoNotaDebito/fechaEmisionDocSustento")?.InnerText);
                 var c = new System.Globalization.CultureInfo("en-US");
                 Assert.Equal(Convert.ToDouble(Escalar("Select Iva From Compra Where idCompra = @v0", idNota)).ToString("0.00", c),
                     nota.SelectSingleNode("//infoNotaDebito/impuestos/impuesto[codigo='2' and tarifa!='0']/valor")?.InnerText);

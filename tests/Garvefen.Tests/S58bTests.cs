@@ -35,7 +35,8 @@ namespace Garvefen.Tests
                 var vistos = Responde();
                 var frm = DetrasDeLaLicencia(menu, 1);
                 int idFactura = FacturaGrabada(frm, idCliente);
-                Escalar("Update Compra Set Fecha = @v0 Where idCompra = @v1", DateTime.Today.AddDays(-2), idFactura);
+                DateTime fechaFactura = DateTime.Today.AddDays(-2);
+                Escalar("Update Compra Set Fecha = @v0 Where idCompra = @v1", fechaFactura, idFactura);
                 string factura = Convert.ToString(Escalar("Select Numero From Compra Where idCompra = @v0", idFactura));
                 Cabecera(frm, idCliente);
                 Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbComprobante1").EditValue = 5;
@@ -64,7 +65,7 @@ namespace Garvefen.Tests
                 Assert.True(true.Equals(Escalar("Select fe_recibido From Compra Where idCompra = @v0", idNota)), string.Join("\n", vistos));
                 var nota = ContaTests.Comprobante(Escalar("Select xml_Doc From Compra Where idCompra = @v0", idNota));
                 Assert.Equal("001-001-" + factura.PadLeft(9, '0'), nota.SelectSingleNode("//infoNotaDebito/numDocModificado")?.InnerText);
-                Assert.Equal(DateTime.Today.AddDays(-2).ToString("dd/MM/yyyy"), nota.SelectSingleNode("//infoNotaDebito/fechaEmisionDocSustento")?.InnerText);
+                Assert.Equal(fechaFactura.ToString("dd/MM/yyyy"), nota.SelectSingleNode("//infoNotaDebito/fechaEmisionDocSustento")?.InnerText);
             }
             finally
             {
