@@ -329,7 +329,7 @@ namespace Garvefen
 					string idproyecto = int.Parse(this.cmbProyecto.EditValue.ToString()).ToString();
 					string sqlcentrocosto = "SELECT CentroCosto FROM PROYECTO WHERE IdProyecto = " + idproyecto + "";
 					string codigoCentroCosto = Funcion.SEscalarSQL(this.cdsRegion, sqlcentrocosto, true);
-					codigoCentroCosto.Substring(0, 5);
+					codigoCentroCosto = codigoCentroCosto.Substring(0, Math.Min(5, codigoCentroCosto.Length));
 					string stSql = "Exec ProyectoCargaFiltro 2,  'CodSubProyecto like ''" + this.LiteralAnidado(codigoCentroCosto) + "%'' and visible = 1'";
 					this.cmbSubProyecto.Properties.DataSource = Funcion.DvProcedimiento(this.cdsRegion, stSql);
 				}
@@ -338,7 +338,7 @@ namespace Garvefen
 					string idproyecto2 = int.Parse(this.cmbProy2.EditValue.ToString()).ToString();
 					string sqlcentrocosto2 = "SELECT CentroCosto FROM PROYECTO WHERE IdProyecto = " + idproyecto2 + "";
 					string codigoCentroCosto2 = Funcion.SEscalarSQL(this.cdsRegion, sqlcentrocosto2, true);
-					codigoCentroCosto2.Substring(0, 5);
+					codigoCentroCosto2 = codigoCentroCosto2.Substring(0, Math.Min(5, codigoCentroCosto2.Length));
 					string stSql2 = "Exec ProyectoCargaFiltro 2,  'CodSubProyecto like ''" + this.LiteralAnidado(codigoCentroCosto2) + "%'' and visible = 1'";
 					this.cmbSibProy2.Properties.DataSource = Funcion.DvProcedimiento(this.cdsRegion, stSql2);
 				}
