@@ -206,7 +206,7 @@ namespace Garvefen
 					} 
                     else if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FFSUCART")) 
 					{
-						stSql = string.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0,{2}", stColumnaSql, IdTipoFactura, cmbProyecto.EditValue.ToString());
+						stSql = string.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0,{2}", stColumnaSql, IdTipoFactura, idproyecto);
 					}
                     else
                     {
@@ -222,12 +222,20 @@ namespace Garvefen
 				// rather than the typed text. The id is written to both id columns.
 				stSql = "Select Codigo, Articulo, idUnidad, isnull(Subsidio,0) as Subsidio, Iva From Articulo Where idArticulo =" + idArticulo.ToString();
 				SqlDataReader dr = Funcion.REscalarSQL(cdsRegion, stSql, true);
-				dr.Read();
-				grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colCodigo, dr.GetString(0));
-				grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colArticulo, dr.GetString(1));
-				grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colidArticulo, idArticulo);
-				grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colidArticulo1, idArticulo);
-				dr.Close();
+				try
+				{
+					if (dr.Read())
+					{
+						grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colCodigo, dr.GetValue(0));
+						grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colArticulo, dr.GetValue(1));
+					}
+					grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colidArticulo, idArticulo);
+					grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colidArticulo1, idArticulo);
+				}
+				finally
+				{
+					dr.Close();
+				}
 				bActualiza = false;
 			}
 			
@@ -429,9 +437,20 @@ namespace Garvefen
 					// F3 opens the lot picker only in the lot column and only in edit mode.
 					if ( grvTransferencia.FocusedColumn == colLote && barraDato1.bEditar == true)
 					{
-						int idArticulo = (int)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colidArticulo);
-						double dCantidad = (double)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad);
-						int idBodega = (int)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colBodega);
+						int idArticulo = grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colidArticulo) == DBNull.Value ? 0 : grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colidArticulo) == null ? 0 : (int)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colidArticulo);
+						double dCantidad = grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad) == DBNull.Value ? 0 : grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad) == null ? 0 : (double)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad);
+						int idBodega = grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colBodega) == DBNull.Value ? 0 : grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colBodega) == null ? 0 : (int)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colBodega);
+						if (!colBodega.Visible)
+						{
+							if (drSeteoF["VerBodegaNombre"] != DBNull.Value && (bool)(drSeteoF["VerBodegaNombre"]))
+							{
+								idBodega = (int)cmbBodega1.EditValue;
+							}
+							else
+							{
+								idBodega = Convert.ToInt32(spnBodega.EditValue.ToString());
+							}
+						}
                         DateTime dtEmision = (DateTime)dtFechaT.EditValue;
 
 						// The quantity is truncated for the picker, so 2.7 is passed as 2.
@@ -443,7 +462,7 @@ namespace Garvefen
 								// nor 9.
 								if (IdTipoFactura != 4 && IdTipoFactura != 9)
 								{
-									double dCantidad2 = (double)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad);
+									double dCantidad2 = grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad) == DBNull.Value ? 0 : grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad) == null ? 0 : (double)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad);
 									// A lot whose quantity is below the row quantity is refused
 									// and nothing is written.
 									if (frmLotes.cantidad < dCantidad2)
