@@ -234,6 +234,7 @@ namespace Garvefen
                 // the user reads the balances.
                 this.Cursor = System.Windows.Forms.Cursors.Default;
                 csart.ShowDialog();
+                csart.Dispose();
                 return;
             }
             string q = "Exec ArticuloSaldo " + iidArt.ToString();
@@ -253,8 +254,8 @@ namespace Garvefen
                 // only displaying it.
                 string q = "Exec ArticuloSaldoCosto " + iidArt.ToString();
                 Funcion.EjecutaSQL(cdsRegion, q);
+                DevExpress.XtraEditors.XtraMessageBox.Show("Saldo Actualizado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            DevExpress.XtraEditors.XtraMessageBox.Show("Saldo Actualizado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
         private void btEgreso_Click(object sender, EventArgs e)
         {
@@ -352,8 +353,10 @@ namespace Garvefen
                         DevExpress.XtraEditors.XtraMessageBox.Show("Seleccione línea de la factura que desea ver la auditoría.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    this.Cursor = System.Windows.Forms.Cursors.Default;
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Auditoría", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
