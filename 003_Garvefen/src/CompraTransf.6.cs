@@ -79,6 +79,7 @@ namespace Garvefen
                         // Cancelling the search dialog cancels validation, which keeps focus on
                         // the name box.
                         e.Cancel = true;
+                        return;
                     }
                 }
 
@@ -164,22 +165,22 @@ namespace Garvefen
 
             bActualiza = false;
             // DBNull and null both read as 0 for article and quantity.
-            int liIdArticulo = (grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, this.colidArticulo) == System.DBNull.Value ? 0 : grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, this.colidArticulo) == null ? 0 : (int)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, this.colidArticulo));
-            double ldCantidad = (grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, this.colCantidad) == System.DBNull.Value ? 0 : grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, this.colCantidad) == null ? 0 : (double)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, this.colCantidad));
+            int liIdArticulo = (grvTransferencia.GetRowCellValue(rowPos, this.colidArticulo) == System.DBNull.Value ? 0 : grvTransferencia.GetRowCellValue(rowPos, this.colidArticulo) == null ? 0 : (int)grvTransferencia.GetRowCellValue(rowPos, this.colidArticulo));
+            double ldCantidad = (grvTransferencia.GetRowCellValue(rowPos, this.colCantidad) == System.DBNull.Value ? 0 : grvTransferencia.GetRowCellValue(rowPos, this.colCantidad) == null ? 0 : (double)grvTransferencia.GetRowCellValue(rowPos, this.colCantidad));
             
 
             // The article and quantity are copied into colidArticulo1 and colCantidad1 before the
             // check.
-            grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colidArticulo1, liIdArticulo);
-            grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad1, ldCantidad);
+            grvTransferencia.SetRowCellValue(rowPos, colidArticulo1, liIdArticulo);
+            grvTransferencia.SetRowCellValue(rowPos, colCantidad1, ldCantidad);
 
             String sSQL = String.Format("select top 1 articulo from Articulo where idArticulo = {0}", liIdArticulo.ToString());
             sSQL = Funcion.SEscalarSQL(cdsRegion, sSQL);
-            grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colArticulo, sSQL);
+            grvTransferencia.SetRowCellValue(rowPos, colArticulo, sSQL);
             // The stock check runs only when both the article and the quantity are positive.
             if (liIdArticulo > 0 && ldCantidad > 0)
             {
-                int liBodega = (grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, this.colBodega) == System.DBNull.Value ? 0 : grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, this.colBodega) == null ? 0 : (int)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, this.colBodega));
+                int liBodega = (grvTransferencia.GetRowCellValue(rowPos, this.colBodega) == System.DBNull.Value ? 0 : grvTransferencia.GetRowCellValue(rowPos, this.colBodega) == null ? 0 : (int)grvTransferencia.GetRowCellValue(rowPos, this.colBodega));
                 // If the warehouse column is hidden, the warehouse comes from the header instead.
                 // It is taken from the combo when VerBodegaNombre is set, otherwise from the spin
                 // editor.
@@ -226,8 +227,8 @@ namespace Garvefen
                 // 0 before the message is shown.
                 if (lsMensaje.StartsWith("-"))
                 {
-                    grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad1, 0);
-                    grvTransferencia.SetRowCellValue(grvTransferencia.FocusedRowHandle, colCantidad, 0);
+                    grvTransferencia.SetRowCellValue(rowPos, colCantidad1, 0);
+                    grvTransferencia.SetRowCellValue(rowPos, colCantidad, 0);
                     DevExpress.XtraEditors.XtraMessageBox.Show(lsMensaje.Substring(1), "No se permite negativos", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 }
                 bActualiza = true;
@@ -240,7 +241,7 @@ namespace Garvefen
         private void btnPasarPedido_Click(object sender, EventArgs e)
         {         
             // DBNull or 0 both mean no order is linked.
-            if (cmbPedidoCliente.EditValue == System.DBNull.Value || (int)cmbPedidoCliente.EditValue == 0)
+            if (cmbPedidoCliente.EditValue == null || cmbPedidoCliente.EditValue == System.DBNull.Value || (int)cmbPedidoCliente.EditValue == 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("No existe pedido asociado.", "Información", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 this.Cursor = Cursors.Default;
@@ -312,7 +313,7 @@ namespace Garvefen
                 return;
             }
 
-            if (cmbPedidoCliente.EditValue == System.DBNull.Value || (int)cmbPedidoCliente.EditValue == 0)
+            if (cmbPedidoCliente.EditValue == null || cmbPedidoCliente.EditValue == System.DBNull.Value || (int)cmbPedidoCliente.EditValue == 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("No existe pedido asociado.", "Información", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 this.Cursor = Cursors.Default;
