@@ -82,14 +82,14 @@ namespace Garvefen
 					bResultado = false;
 				}
 
-				string sError;
+				string sError = "";
 
 				if (drCompra["idCliente"] != System.DBNull.Value)
 				{
 					int nRuc = (int)drCompra["idCliente"];
 					sSql = String.Format("Exec CompraComprobTipoRuc {0}, '{1}', '{2}'", IdTipoFactura, this.cmbComprobante1.EditValue, nRuc);
+					sError = Funcion.SEscalarSQL(cdsRegion, sSql);
 				}
-				sError = Funcion.SEscalarSQL(cdsRegion, sSql);
 
 				if (sError.Length > 0)
 				{
@@ -171,7 +171,7 @@ namespace Garvefen
 				}
 			}
 
-			int iDireccionCliente = Funcion.IEscalarSQL(cdsRegion, String.Format("select count(*) from ClienteDireccion where idCliente = {0}", cmbCliente.EditValue));
+			int iDireccionCliente = Funcion.IEscalarSQL(cdsRegion, String.Format("select count(*) from ClienteDireccion where idCliente = {0}", drCompra["idCliente"]));
 			if (cmbClienteDireccion.EditValue == System.DBNull.Value && iDireccionCliente > 0)
 			{
 				errorProvider.SetError(this.cmbClienteDireccion, "Escoja una dirección");
@@ -521,7 +521,7 @@ namespace Garvefen
 					}
 
 					string mensaje = Funcion.SEscalarSQL(cdsRegion,
-													  "exec P_PresupuestoGeneraPagos " + txtIdCompra.EditValue.ToString() + ", " + cmbCliente.EditValue.ToString() + "," + vAnticipo.ToString() + ", 1");
+													  "exec P_PresupuestoGeneraPagos " + txtIdCompra.EditValue.ToString() + ", " + cmbCliente.EditValue.ToString() + "," + vAnticipo.ToString(us) + ", 1");
 
 					if (mensaje.Length > 1)
 					{
@@ -589,7 +589,7 @@ namespace Garvefen
 			bool bEsCompra = (drCompra["bCompensado"] == System.DBNull.Value || drCompra["bCompensado"] == null) ? (false) : ((bool)drCompra["bCompensado"]);
 			if ((IdTipoFactura == 4 || IdTipoFactura == 6 || IdTipoFactura == 28 || IdTipoFactura == 2 || IdTipoFactura == 1 || IdTipoFactura == 3 || IdTipoFactura == 5 || IdTipoFactura == 27))
 			{
-				if (((DateTime)drCompra["Fecha"] < dtFechaIniIva || (DateTime)drCompra["Fecha"] > dtFechaFinIva) && bEsCompra)
+				if (drCompra["Fecha"] != System.DBNull.Value && ((DateTime)drCompra["Fecha"] < dtFechaIniIva || (DateTime)drCompra["Fecha"] > dtFechaFinIva) && bEsCompra)
 				{
 					errorProvider.SetError(chkCompensada, "No puede tener Valor Compensado con Fecha que no se encuentre entre el " + dtFechaIniIva.ToString("dd/MMM/yyyy") + " y el " + dtFechaFinIva.ToString("dd/MMM/yyyy"));
 					sLista += "Verifique Compensado \n";
@@ -720,7 +720,7 @@ namespace Garvefen
 									(grvCompra.GetRowCellValue(i, colPrecio) == null ? 0 : (double)grvCompra.GetRowCellValue(i, colPrecio));
 
 				int iUbicacion = grvCompra.GetRowCellValue(i, colidUbicacion) == System.DBNull.Value ? 0 :
-					(grvCompra.GetRowCellValue(i, colidNomNotas) == null ? 0 : (int)grvCompra.GetRowCellValue(i, colidUbicacion));
+					(grvCompra.GetRowCellValue(i, colidUbicacion) == null ? 0 : (int)grvCompra.GetRowCellValue(i, colidUbicacion));
 
 				double dImpuesto = grvCompra.GetRowCellValue(i, colImpuesto) == System.DBNull.Value ? 0 :
 					(grvCompra.GetRowCellValue(i, colImpuesto) == null ? 0 : (double)grvCompra.GetRowCellValue(i, colImpuesto));
@@ -894,6 +894,8 @@ namespace Garvefen
 			{
 				if (IdTipoFactura == 1 || IdTipoFactura == 3)
 				{
+					bool bResultadoPrevio = bResultado;
+					bResultado = true;
 					if (drCompra["m_vehiculo"] == System.DBNull.Value || drCompra["m_vehiculo"] == null || (int)drCompra["m_vehiculo"] == 0)
 					{
 						errorProvider.SetError(this.cmbVehiculo, "Ingrese el vehículo.");
@@ -961,7 +963,8 @@ namespace Garvefen
 						bResultado = false;
 					}
 					if (!bResultado)
-						sLista = "Error en pestaña Adicional Motion\n";
+						sLista += "Error en pestaña Adicional Motion\n";
+					bResultado = bResultado && bResultadoPrevio;
 
 					if (sLista.Length > 0)
 						errorProvider.SetError(this.utcTransaccionE, sLista.Trim());
