@@ -379,7 +379,7 @@ namespace Garvefen
         }
         else
         {
-          string str = this.grvTipo.GetRowCellValue(focusedRowHandle, "idComprobante".ToString().Trim()) == DBNull.Value ? "" : Convert.ToString(this.grvTipo.GetRowCellValue(focusedRowHandle, "idComprobante"));
+          string str = this.grvTipo.GetRowCellValue(focusedRowHandle, "idTipoComprobante".ToString().Trim()) == DBNull.Value ? "" : Convert.ToString(this.grvTipo.GetRowCellValue(focusedRowHandle, "idTipoComprobante"));
           long idValor;
           // Only text that parses as a long is placed into the SQL; anything else becomes an empty
           // string.
@@ -394,12 +394,12 @@ namespace Garvefen
             try
             {
               Funcion.EjecutaSQL(this.cdsDigTComprobante, strSql1, true);
-              this.cdsDigTComprobante.Update();
               if (str1.Length <= 0)
                 return;
               int num1 = (int) XtraMessageBox.Show(str1, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-              // The delete already ran as SQL, so Handled stops the navigator from removing the
-              // row itself.
+              // The delete already ran as SQL; the row is removed from the grid here and Handled
+              // stops the navigator from removing it again.
+              this.grvTipo.DeleteRow(focusedRowHandle);
               e.Handled = true;
               return;
             }
