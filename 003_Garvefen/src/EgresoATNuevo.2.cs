@@ -339,7 +339,7 @@ namespace Garvefen
             {
                 Double dBase = 0;
                 Int32 idRetRenta = 0;
-                dBase = grvRenta.GetRowCellValue(e.RowHandle, colBase) == null ? 0 : (Double)grvRenta.GetRowCellValue(e.RowHandle, colBase);
+                dBase = (grvRenta.GetRowCellValue(e.RowHandle, colBase) == null || grvRenta.GetRowCellValue(e.RowHandle, colBase) is DBNull) ? 0 : (Double)grvRenta.GetRowCellValue(e.RowHandle, colBase);
                 idRetRenta = grvRenta.GetRowCellValue(e.RowHandle, colidRetRenta) == null ? 0 : (Int32)grvRenta.GetRowCellValue(e.RowHandle, colidRetRenta);
                 String stSql = "Select Porcentaje From ArticuloSRI Where idArticuloSRI = " + idRetRenta.ToString();
                 Double dPorc = Funcion.DEscalarSQL(cdsRegion, stSql, false);
