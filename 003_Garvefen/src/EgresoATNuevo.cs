@@ -171,7 +171,8 @@ namespace Garvefen
 
 		private void barraDato1_Grabar(object sender, System.EventArgs e)
 		{
-			this.Grabacion();
+			if (!this.Grabacion())
+				return;
 			this.barraDato1.ProximoId(5);
 			int idCompraGraba;
 			// The follow-up procedure runs only when the purchase id parses as an integer; a blank
@@ -205,7 +206,7 @@ namespace Garvefen
 		private void barraDato1_Imprimir(object sender, System.EventArgs e)
 		{
 		    if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FRTelerik")) {
-		        this.ImprimirT(1, (Int32) txtIdRet.EditValue);
+		        this.ImprimirT(1, txtIdRet.EditValue is Int32 ? (Int32) txtIdRet.EditValue : 0);
 		    } else {
 		        this.Imprime(0);
 		    }
@@ -380,10 +381,10 @@ namespace Garvefen
 			this.drRet.IvaRetenido1 = Math.Round(porContra * drRet.IvaTotal1 / 100.0 + 0.0000001, iNumDec);
 			T = 0;
 			// RentaRetenida is the sum of the grid's Retenido column. Empty cells count as 0, but
-			// any non-null cell must hold a boxed double or the cast throws.
+			// any other cell must hold a boxed double or the cast throws.
 			for (int i = 0; i < this.grvRenta.RowCount; i++) {
 			    var rowCellValue = grvRenta.GetRowCellValue(i, colRetenido);
-			    T = T + (rowCellValue == null ? 0 : (double) rowCellValue );
+			    T = T + (rowCellValue == null || rowCellValue == DBNull.Value ? 0 : (double) rowCellValue );
 			}
 			this.drRet.RentaRetenida = Math.Round(T + 0.0000001, this.iNumDec);
 			
