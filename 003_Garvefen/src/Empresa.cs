@@ -349,14 +349,14 @@ namespace Garvefen
 					return "Ingrese Empresa en linea " + (i + 1).ToString();
 				String stEmpresa = grvEmpresas.GetRowCellValue(i, colEmpresa).ToString();
 
-				if (grvEmpresas.GetRowCellValue(i, colFacturacion) == null || grvEmpresas.GetRowCellValue(i, colFacturacion).ToString().Length == 0)
+				if (grvEmpresas.GetRowCellValue(i, colFacturacion) == null || grvEmpresas.GetRowCellValue(i, colFacturacion).ToString().Trim().Length == 0)
 					return "Ingrese Base de Datos de empresa: " + stEmpresa;
 				
-				if (grvEmpresas.GetRowCellValue(i, colServidor) == null || grvEmpresas.GetRowCellValue(i, colServidor).ToString().Length == 0)
+				if (grvEmpresas.GetRowCellValue(i, colServidor) == null || grvEmpresas.GetRowCellValue(i, colServidor).ToString().Trim().Length == 0)
 					return "Ingrese Servidor de empresa: " + stEmpresa;
 				
-				// Trimming happens after the empty checks above, so a value made only of spaces
-				// gets past them.
+				// The empty checks above compare trimmed values, so a value made only of spaces
+				// is refused.
 				String stFacturacion = grvEmpresas.GetRowCellValue(i, "Facturacion").ToString().Trim();
 				String stServidor = grvEmpresas.GetRowCellValue(i, "Servidor").ToString().Trim();
 
