@@ -320,6 +320,8 @@ namespace Garvefen
             // current culture. Exporting the same period again writes to the same path.
             string stCarpetaDestino = MenuGarvefen.stDirExcel + string.Format("Form104_Correcciones_{0}_{1}.xlsx", periodo1.Desde.ToString("yyyy-MMM-dd"), periodo1.Hasta.ToString("yyyy-MMM-dd"));
             printingSystem.ExportToXlsx(stCarpetaDestino);
+            link.Dispose();
+            printingSystem.Dispose();
             Cursor = Cursors.Default;
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stCarpetaDestino, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
