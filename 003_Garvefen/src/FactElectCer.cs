@@ -265,10 +265,10 @@ namespace Garvefen
 
             FileInfo fi = new FileInfo(fileName);
             rutaInput = Tuple.Create(fi.DirectoryName, fi.Name);
-            FileInfo ficert = new FileInfo(txtCertificado.Text);
-            rutaCert = Tuple.Create(ficert.DirectoryName, ficert.Name);
             try
             {
+                FileInfo ficert = new FileInfo(txtCertificado.Text);
+                rutaCert = Tuple.Create(ficert.DirectoryName, ficert.Name);
                 // The signed output goes to PruebaFirmado.xml in the start directory, which is
                 // cleared above.
                 string result = FirmadoSRI.Firmar(fileName, txtCertificado.Text, txtClave.EditValue.ToString(), MenuGarvefen.stDirInicio + @"\", "PruebaFirmado.xml");
@@ -307,9 +307,8 @@ namespace Garvefen
             // Single quotes are doubled so the path and password stay inside their string literals
             // in the procedure call.
             string sql = String.Format("Exec CertificadoEncripta '{0}', '{1}'", txtCertificado.Text.Replace("'", "''"), txtClave.Text.Replace("'", "''"));
-            // This runs before the certificate file is read, so if the read below fails, the new
-            // path and password are already stored.
-            Funcion.EjecutaSQL(cdsRegion, sql); 
+            // This runs after the certificate file is read, so if the read below fails, the new
+            // path and password are not stored.
 
             //Guardar base64 de la firma en Seteo
             if (txtCertificado.Text.Length > 0)
@@ -320,8 +319,8 @@ namespace Garvefen
                     // The update has no WHERE clause, so every row of Seteo gets the same
                     // BaseFirma. Base64 grows the file by a third: a 3,000-byte certificate
                     // becomes 4,000 characters.
-                    sql = String.Format("Update Seteo Set BaseFirma='{0}'", Convert.ToBase64String(bytes));
-                    Funcion.EjecutaSQL(cdsRegion, sql);
+                    string sqlFirma = String.Format("Update Seteo Set BaseFirma='{0}'", Convert.ToBase64String(bytes));
+                    Funcion.EjecutaSQL(cdsRegion, sqlFirma);
                 }
                 catch (Exception ex)
                 {
@@ -331,6 +330,7 @@ namespace Garvefen
                     return;
                 }
             }
+            Funcion.EjecutaSQL(cdsRegion, sql); 
             this.Cursor = Cursors.Default;
             Close();
         }
