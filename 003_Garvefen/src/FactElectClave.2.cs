@@ -116,6 +116,7 @@ namespace Garvefen
                 string anterior = "";
                 foreach (object chld1 in this.xm1.ChildNodes[1].ChildNodes[2].ChildNodes)
                 {
+                    anterior = "";
                     foreach (System.Xml.XmlNode chld2 in ((System.Xml.XmlNode)chld1).ChildNodes)
                     {
                         if ((chld2.Name == "codSustento") || (chld2.Name == "pagoLocExt") || (chld2.Name == "impuestosDocSustento"))
@@ -391,8 +392,8 @@ namespace Garvefen
             XtraMessageBox.Show(Funcion.Tiempo("Proceso Terminado.\n" + st), "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.btImporta.Enabled = true;
             this.grdFactura.DataSource = Funcion.DvProcedimiento(this.cdsRegion, "select ISNULL(Mensaje,'')as Mensaje from ErrorSalida where Proceso = '1' ");
-            string stDir = MenuGarvefen.stDirInicio + "\\recibe";
-            string stExt = "*.xml";
+            string stDir = MenuGarvefen.stDirInicio + "\\recibe\\";
+            string stExt = ".xml";
             if (File.Exists(stDir + this.txtClave.Text + stExt))
                 File.Delete(stDir + this.txtClave.Text + stExt);
             this.btImporta.Enabled = true;
@@ -486,6 +487,7 @@ namespace Garvefen
                     reader1.XmlResolver = null;
                     reader1.Read();
                     xm1.Load(reader1);
+                    reader1.Close();
    
 
                     try 
@@ -578,7 +580,7 @@ namespace Garvefen
             {
                 txtClave.Text = grvVista.GetRowCellValue(0, "clave_acceso").ToString();
                 btSubirFactura_Click(sender, e);
-                string stDir = struta + txtClave.Text + ".xml";
+                string stDir = Path.Combine(struta, txtClave.Text + ".xml");
                 files = Directory.GetFiles(struta, stExt);
                 File.Delete(stDir);
                 btArchivo_Click(sender, e);
