@@ -603,11 +603,11 @@ namespace Garvefen
                                 else
                                 {
                                     if (Variables.idTipo == 4)
-                                        cho = string.Format("Update GuiaRemision set fe_enviado = 1, mensaje1 = '{0}' Where idGuiaRemision = {1}", vTextBox.Substring(0, strCount), Variables.idGuia);
+                                        cho = string.Format("Update GuiaRemision set fe_enviado = 0, mensaje1 = '{0}' Where idGuiaRemision = {1}", vTextBox.Substring(0, strCount), Variables.idGuia);
                                     else if (Variables.idTipo == 5)
-                                        cho = string.Format("Update Retencion set fe_enviado = 1, mensaje1 = '{0}' Where idRetencion = {1}" , vTextBox.Substring(0, strCount), Variables.idRetencion);
+                                        cho = string.Format("Update Retencion set fe_enviado = 0, mensaje1 = '{0}' Where idRetencion = {1}" , vTextBox.Substring(0, strCount), Variables.idRetencion);
                                     else
-                                        cho = string.Format("Update Compra set fe_enviado = 1, Mensaje1 ='{0}' Where idCompra = {1}" , vTextBox.Substring(0, strCount), Variables.idCompra);
+                                        cho = string.Format("Update Compra set fe_enviado = 0, Mensaje1 ='{0}' Where idCompra = {1}" , vTextBox.Substring(0, strCount), Variables.idCompra);
                                 }
                         }
                         else
@@ -912,8 +912,8 @@ namespace Garvefen
 
         /// <summary>
         /// Prints the RIDE only for selected rows whose Xml_Ruta file exists on disk. That path is
-        /// passed through DirFirmado, and the print result goes into Compra.Mensaje1 under the
-        /// current idCompra.
+        /// passed through DirFirmado, and the print result goes into Mensaje1 of that row's
+        /// document record.
         /// </summary>
         private void btRide_Click(object sender, EventArgs e)
         {
@@ -937,7 +937,12 @@ namespace Garvefen
                         Variables.ClaveXml = grvLotes.GetRowCellValue(i, "ClaveAcceso") == DBNull.Value || grvLotes.GetRowCellValue(i, "ClaveAcceso") == null ? "" : (string)grvLotes.GetRowCellValue(i, "ClaveAcceso");
 
                         String cho = Funcion.ImprimeRide(cmbReporte.Text, chkRide.Checked);
-                        cho = string.Format("Update Compra set Mensaje1 = '{0}' where idCompra = {1}", (cho ?? "").Replace("'", "''"), Variables.idCompra);
+                        if (Variables.idTipo == 4)
+                            cho = string.Format("Update GuiaRemision set Mensaje1 = '{0}' where idGuiaRemision = {1}", (cho ?? "").Replace("'", "''"), Variables.idGuia);
+                        else if (Variables.idTipo == 5)
+                            cho = string.Format("Update Retencion set Mensaje1 = '{0}' where idRetencion = {1}", (cho ?? "").Replace("'", "''"), Variables.idRetencion);
+                        else
+                            cho = string.Format("Update Compra set Mensaje1 = '{0}' where idCompra = {1}", (cho ?? "").Replace("'", "''"), Variables.idCompra);
                         Funcion.EjecutaSQL(cdsRegion, cho);
                     }
 
@@ -1104,15 +1109,15 @@ namespace Garvefen
 
                 cho = Funcion.Recibir(cdsRegion);
 
-                // An Error reply is stored with its first 200 characters. The Update text built
-                // for it then also goes through the length check below.
+                // An Error reply is stored with its first 200 characters. Other replies go
+                // through the length check below.
                 if (cho.StartsWith("Error"))
                 {
                     cho = string.Format("Update Compra set fe_Recibido = 0,Mensaje1 ='{0}' Where idCompra = {1}", cho.Substring(0, Math.Min(200, cho.Length)).Replace("'", "''"),Variables.idCompra);
                     Funcion.EjecutaSQL(cdsRegion, cho);
                 }
 
-                if (cho.Length > 0)
+                else if (cho.Length > 0)
                 {
 
                     Int32 strCount = cho.Length;
