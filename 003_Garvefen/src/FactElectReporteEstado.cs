@@ -83,6 +83,8 @@ namespace Garvefen
       // The name is fixed, so each export overwrites the previous file.
       string fileName = MenuGarvefen.stDirExcel + "EstadoFacturacionElectronica.xlsx";
       printingSystem.ExportToXlsx(fileName);
+      printableComponentLink.Dispose();
+      printingSystem.Dispose();
       if (DialogResult.Yes != XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + fileName, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
         return;
       Process.Start((string) fileName);
