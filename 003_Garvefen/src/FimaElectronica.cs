@@ -346,7 +346,8 @@ namespace Garvefen
             }
             catch
             {
-                return;
+                miXML.Close();
+                throw;
             }
             dv.Dispose();
         }
@@ -383,6 +384,8 @@ namespace Garvefen
             // database updates all rebuild that same path, so ClaveXml must not change between
             // generation and signing.
             miXML = new XmlTextWriter(DirGenerado + ClaveXml + ".xml", null);
+            try
+            {
 
             miXML.Formatting = Formatting.None;
 
@@ -419,7 +422,7 @@ namespace Garvefen
             if (Serie == null)
                 Serie = "001001";
             if (Numero == null)
-                Serie = "001001";
+                Numero = "";
             // A 15-character number is taken to be establishment (3) + emission point (3) +
             // sequential (9). For example, "001002000000123" gives estab 001, ptoEmi 002 and
             // secuencial 000000123. Any other length falls back to Serie for the first two parts
@@ -466,6 +469,12 @@ namespace Garvefen
             // Closes infoTributaria only. The root element stays open for the rows that
             // XmlAsignaDV writes after this call.
             miXML.WriteEndElement();
+            }
+            catch
+            {
+                miXML.Close();
+                throw;
+            }
 
             return true;
         }
@@ -503,7 +512,9 @@ namespace Garvefen
                 }
 
                 stSeteo = "Constantes";
-                constantes();
+                string stConstantes = constantes();
+                if (stConstantes.Length > 0)
+                    throw new Exception(stConstantes);
 
                 st = String.Format("select top 1  Nombre as Reporte from seteog where codigo like 'FEReporte%'");
                 st = Funcion.SEscalarSQL(cdsRegion, st);
@@ -658,7 +669,7 @@ namespace Garvefen
         /// <summary>
         /// Reads the transaction's identifiers and data from a pipe-separated row. Field 8 must be
         /// yyyyMMdd. A parse failure returns the message instead of throwing, and the caller
-        /// ignores it.
+        /// stops loading with it.
         /// </summary>
         public string constantes()
         {
@@ -779,7 +790,8 @@ namespace Garvefen
                 else
                     st = String.Format("Update Compra Set fe_firmado = 1 Where idCompra = {1}", st, IdTransaccion);
 
-                Funcion.EjecutaSQL(cdsRegion, st);
+                if (idTipo < 4 || idTipo == 6)
+                    Funcion.EjecutaSQL(cdsRegion, st);
 
             }
             catch (Exception ex)
@@ -1205,7 +1217,7 @@ namespace Garvefen
                         // Recibir writes the file with an uppercase ".XML" extension. On Windows
                         // that name matches this lowercase check.
                         if (File.Exists(DirAutorizado + ClaveXml + ".xml"))
-                            File.Copy(DirAutorizado + ClaveXml + ".xml", stCorporacion + ClaveXml + ".xml", true);
+                            File.Copy(DirAutorizado + ClaveXml + ".xml", Path.Combine(stCorporacion, ClaveXml + ".xml"), true);
                     }
                 }
                 else 
@@ -1329,9 +1341,11 @@ namespace Garvefen
                 {
                     string stNombre = DirAutorizado + ClaveXml + ".xml";
                     strErr = "8) No puedo crear archivo Autorizado XML";
-                    // The file is created before the database update. If the update throws, the
-                    // writer is left open and the method returns the step 10 error.
+                    // The file is created before the database update. If a later step throws, the
+                    // file is written and closed, and the method returns that step's error.
                     sw = System.IO.File.CreateText(DirAutorizado + ClaveXml + ".XML");
+                    try
+                    {
 
                     string stautoriza = "";
                     strErr = "9) No puedo leer Fecha";
@@ -1373,6 +1387,13 @@ namespace Garvefen
                     stAutorizacionSql, stFileSql, IdTransaccion.ToString(), stClaveSql, stFechaSql, stNombreSql));
 
                     Funcion.EjecutaSQL(cdsRegion, stautoriza);
+                    }
+                    catch
+                    {
+                        sw.WriteLine(stFile);
+                        sw.Close();
+                        throw;
+                    }
                 }
                 else
                 {
@@ -1490,10 +1511,14 @@ namespace Garvefen
                 Cursor = Cursors.Arrow;
                 St = "";
                 // The sent flag is set using the ids in Variables, which the load step and the
-                // procedures fill. For type 4 it always updates GuiaRemision, whatever FEGNAT
-                // says.
+                // procedures fill. For type 4 the waybill table is chosen by FEGNAT.
                 if (Variables.idTipo == 4)
-                    St = String.Format("Update GuiaRemision Set fe_EmailEnviado = 1 ,  Mensaje1 = '' Where idGuiaRemision = {0}", Variables.idGuia);
+                {
+                    if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FEGNAT"))
+                        St = String.Format("Update GuiaRemisionG Set fe_EmailEnviado = 1 ,  Mensaje1 = '' Where idGuiaRemisionG = {0}", Variables.idCompra);
+                    else
+                        St = String.Format("Update GuiaRemision Set fe_EmailEnviado = 1 ,  Mensaje1 = '' Where idGuiaRemision = {0}", Variables.idGuia);
+                }
                 if (Variables.idTipo == 5)
                     St = String.Format("Update Retencion Set fe_EmailEnviado = 1 ,  Mensaje1 = '' Where idRetencion = {0}", Variables.idRetencion);
                 if (Variables.idTipo < 4 || Variables.idTipo == 6)
