@@ -343,10 +343,10 @@ namespace Garvefen
 			if( Verifica() == false)
 				return;
 
-			barraDato1.GrabaRegistro();
             int i = 0;
-            if (bNuevo && bCodAuto)
+            if (barraDato1.bNuevo && bCodAuto)
                 i = 1;
+			barraDato1.GrabaRegistro();
             // Numbering runs only after GrabaRegistro has stored the row, so txtIdSeguimiento
             // already holds the saved id. The arguments go in the order Tipo, id, flag. The flag
             // is 1 only for a new record when automatic numbering is on, so editing an existing
