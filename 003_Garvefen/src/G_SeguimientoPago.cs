@@ -1161,7 +1161,6 @@ namespace Garvefen {
             // 
             // chkPendiente
             // 
-            this.chkPendiente.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsGestion, "G_SeguimientoCliente.Realizado", true));
             this.chkPendiente.Location = new System.Drawing.Point(13, 173);
             this.chkPendiente.Name = "chkPendiente";
             this.chkPendiente.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
@@ -1809,6 +1808,7 @@ namespace Garvefen {
             // automatic numbering, so an edited record keeps its code.
             string stSql = string.Format("Exec G_Numerar {2}, {0}, {1}", txtIdSeguimiento.Text, nAutomatico, Tipo);
             Funcion.EjecutaSQL(cdsRegion, stSql, true);
+            bNuevo = false;
 
             this.barraDato1.ProximoId(5);
 
@@ -1828,10 +1828,10 @@ namespace Garvefen {
                 }
                 else
                 {
-                    // The duplicate check compares the code with Numero for the same Tipo, leaving
+                    // The duplicate check compares the code with Codigo for the same Tipo, leaving
                     // out the current record. Quotes are doubled so the code can be placed inside
                     // the SQL literal.
-                    string stSql = string.Format("Select Count(*) From G_SeguimientoCliente Where Numero = '{0}' And idSeguimientoCliente <> {1} and idTipo = {2} ", txtCodigo.EditValue.ToString().Trim().Replace("'", "''"), txtIdSeguimiento.EditValue,Tipo);
+                    string stSql = string.Format("Select Count(*) From G_SeguimientoCliente Where Codigo = '{0}' And idSeguimientoCliente <> {1} and idTipo = {2} ", txtCodigo.EditValue.ToString().Trim().Replace("'", "''"), txtIdSeguimiento.EditValue,Tipo);
                     if (Funcion.IEscalarSQL(cdsRegion, stSql) > 0)
                     {
                         errorProvider.SetError(txtCodigo, "Código de Seguimiento ya existe.");
