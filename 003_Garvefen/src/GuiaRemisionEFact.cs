@@ -557,8 +557,9 @@ namespace Garvefen
             stSql = "Exec SubProyectoCarga 0";
             cmbProyecto.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
 
-            // The report picker is shown only when the REPGUIAR setting is on. Filtro still
-            // requires a report name either way.
+            // The report picker is shown only when the REPGUIAR setting is on. Filtro
+            // requires a report name for the report, and for the liquidation only when the
+            // picker is shown.
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "REPGUIAR"))
             {
                 label11.Visible = true;
@@ -636,7 +637,7 @@ namespace Garvefen
 
             string stReporte = cmbReporte.Text;
 
-            string sel = Filtro();
+            string sel = Filtro(true);
 
             if (!bOk)
             {
@@ -674,7 +675,7 @@ namespace Garvefen
         /// Builds the report selection formula and sets bOk and the ids as a side effect. Callers
         /// must reset the ids before calling and must check bOk afterwards.
         /// </summary>
-        private string Filtro()
+        private string Filtro(bool bReporte)
         {
             bOk = true;
             errorProvider.SetError(cmbCliente, "");
@@ -689,7 +690,7 @@ namespace Garvefen
             // And ...". With no filters it stays "1 = 1 ".
             string sel = "1 = 1 ";
             // Checks continue after a failure so every missing field is flagged in the same pass.
-            if (cmbReporte.Text.Trim().Length == 0)
+            if ((bReporte || cmbReporte.Visible) && cmbReporte.Text.Trim().Length == 0)
             {
                 errorProvider.SetError(cmbReporte, "Ingrese Reporte");
                 bOk = false;
@@ -793,7 +794,7 @@ namespace Garvefen
             GrupoArt = 0;
 
             string stReporte = cmbReporte.Text;
-            string sel = Filtro();
+            string sel = Filtro(false);
 
             if (!bOk)
             {
