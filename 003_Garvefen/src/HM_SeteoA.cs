@@ -612,6 +612,7 @@ namespace Garvefen
             // 
             // colTipo
             // 
+            this.colTipo.ColumnEdit = this.cmbTipo;
             this.colTipo.FieldName = "Tipo";
             this.colTipo.Name = "colTipo";
             this.colTipo.Visible = true;
