@@ -187,7 +187,7 @@ namespace Garvefen
                     drRet.Codigo = cod;
                 }
             }
-            else
+            else if (!barraDato1.bNuevo)
             {
                 drRet.Editar = true;
                 drRet.FechaEditado = DateTime.Now;
