@@ -441,7 +441,7 @@ namespace Garvefen
 					// The displayed total is both VAT withholdings plus income tax withheld,
 					// rounded to two decimals.
 					this.spnTotal.EditValue = (this.drRet.IvaRetenido + this.drRet.IvaRetenido1 + this.drRet.RentaRetenida);
-					this.spnTotal.EditValue = (double)Math.Round((Decimal)this.spnTotal.EditValue, 2);
+					this.spnTotal.EditValue = (double)Math.Round(Convert.ToDecimal(this.spnTotal.EditValue), 2);
 				}
 			}
 		}
