@@ -116,7 +116,8 @@ namespace Garvefen {
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVRVoucher")) {
                 verificaAsientoConciliacion();
             }
-            int idAsiento = Int32.Parse(this.txtIdAsiento.EditValue.ToString());  
+            int idAsiento;
+            Int32.TryParse(Convert.ToString(this.txtIdAsiento.EditValue), out idAsiento);
             if (e.Button != MouseButtons.Right)
                 return;
 
