@@ -545,7 +545,7 @@ namespace Garvefen
             cdsSeguridad.DataLibrary = "LibContabilidad";
             cdsSeguridad.DataLibraryUrl = "";
             cdsSeguridad.DataSetDef = "dsSeguridad";
-            cdsSeguridad.Locale = new System.Globalization.CultureInfo("ro-RO");
+            cdsSeguridad.Locale = new System.Globalization.CultureInfo("es-EC");
             cdsSeguridad.Name = "cdsSeguridad";
             cdsSeguridad.SchemaClassName = "LibContabilidad.DataClass";
             cdsSeguridad.SchemaDef = null;
