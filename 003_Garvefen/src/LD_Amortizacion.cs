@@ -46,7 +46,10 @@ namespace Garvefen
                 grdAmortizacion.DataSource = Funcion.DvProcedimiento(cdsRegion, "exec LD_AmortizaMostrar " + idCompra.ToString() + "," + idTipo.ToString());
                 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btCancelar_Click(object sender, System.EventArgs e)
