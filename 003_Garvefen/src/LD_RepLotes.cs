@@ -134,7 +134,7 @@ namespace Garvefen
             // 
             // optFecha
             // 
-            this.optFecha.EditValue = 0;
+            this.optFecha.EditValue = 1;
             this.optFecha.Location = new System.Drawing.Point(262, 12);
             this.optFecha.Name = "optFecha";
             this.optFecha.Properties.Appearance.BackColor = System.Drawing.Color.White;
@@ -481,7 +481,7 @@ namespace Garvefen
             }
             if (cmbLote.Text.Length > 0)
             {
-                stFiltro = stFiltro + " And {l_lote.lote}= '" + cmbLote.EditValue.ToString().Replace("'", "''") + "'";
+                stFiltro = stFiltro + " And {l_lote.idlote}= " + cmbLote.EditValue.ToString();
             }
             if (cmbVendedor.Text.Length > 0)
             {
