@@ -283,7 +283,7 @@ namespace Garvefen
 
 			// The parameters are already built, but without a customer no report opens. The cursor
 			// is reset before returning.
-			if (cmbCliente.EditValue == null)
+			if (cmbCliente.EditValue == null || cmbCliente.EditValue.ToString().Trim() == "")
 			{
 				errorProvider.SetError(cmbCliente, "Escoja Cliente");
 				this.Cursor = System.Windows.Forms.Cursors.Default;
@@ -298,6 +298,7 @@ namespace Garvefen
 			_reporte.crVista.ParameterFieldInfo = parametros;
 			_reporte.MdiParent = this.MdiParent;
 			_reporte.Show();
+			this.Cursor = System.Windows.Forms.Cursors.Default;
 		}
 
 		/// <summary>
