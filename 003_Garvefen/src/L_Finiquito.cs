@@ -953,6 +953,8 @@ namespace Garvefen
             drGuia["PorPenalizacion"] = txtPorPenalizacion.EditValue;
             drGuia["Penalizacion"] = (double)drGuia["Abonado"] * (double)drGuia["PorPenalizacion"] / 100;
             drGuia["ValorADevolver"] = (double)drGuia["Abonado"] - (double)drGuia["Penalizacion"];
+            if (!(drGuia["Transferencia"] is DBNull))
+                drGuia["Devolver"] = (double)drGuia["ValorADevolver"] - (double)drGuia["Transferencia"];
             telriZo1.GrabaRegistro();
         }
         private void telriZo1_Imprimir(object sender, EventArgs e)
@@ -1128,6 +1130,11 @@ namespace Garvefen
         private void btAmortizar_Click(object sender, EventArgs e)
         {
             int id = Funcion.IEscalarSQL(cdsRegion, "select idfiniquito from l_finiquito where idcontrato=" + idContra.ToString());
+            if (id <= 0)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("No existe un Finiquito grabado para este Contrato", "Información");
+                return;
+            }
             Funcion.EjecutaSQL(cdsRegion, "exec L_AmortizacionGF " + id.ToString());
             L_Amortizacion frm = new L_Amortizacion(id, 2);
             frm.MdiParent = this.MdiParent;
