@@ -338,11 +338,18 @@ namespace Garvefen
             double nHorasEsperadas;
             
 
-            // With zero expected hours the double division gives Infinity or NaN instead of
-            // throwing.
+            // With zero expected hours there is no hourly rate, so the results are set to zero.
             nHorasEsperadas = Convert.ToDouble(spnEsperado.EditValue);
             nHorasreal = Convert.ToDouble(spnReal.EditValue);
             nCostoEsperado =Convert.ToDouble(spnCostos.EditValue);
+            if (nHorasEsperadas == 0)
+            {
+                spnCostoEsperado.EditValue = 0;
+                spnCostoDistribuir.EditValue = 0;
+                spnNoDistribuye.EditValue = 0;
+                XtraMessageBox.Show("Horas Esperadas en cero, verifique Personas - Dias -Horas", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             // Math.Round with no mode rounds midpoints to even, so 0.125 becomes 0.12.
             spnCostoEsperado.EditValue = Math.Round(nCostoEsperado / nHorasEsperadas,2);
             spnCostoDistribuir.EditValue = Math.Round(nCostoEsperado / nHorasEsperadas * nHorasreal,2);
