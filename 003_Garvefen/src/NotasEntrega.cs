@@ -267,6 +267,7 @@ namespace Garvefen
 
                     // The Saldo column is bound to idArticulo and shows the lookup's Saldo field,
                     // so the balance comes from the display text, not the cell value.
+                    dbSaldo = 0;
                     if (grvGenEgrIng.GetRowCellDisplayText(i, Saldo) != "")
                     {
                         dbSaldo = grvGenEgrIng.GetRowCellDisplayText(i, Saldo) == null ? 0 :
@@ -487,10 +488,13 @@ namespace Garvefen
                 dbCantidad = grvFactura.GetRowCellDisplayText(i, "CantidadP") == null ? 0 : Convert.ToDouble(grvFactura.GetRowCellDisplayText(i, "CantidadP").ToString());
 
 
-                String stSQL = String.Format("Exec NotaEntregaCreaFactura {0}, {1}, {2},{3},{4},{5},{6},'{7}',{8},{9}",
-                                agrupar.ToString(), iBodega.ToString(), iCliente.ToString(), iProyecto.ToString(), iArticulo.ToString(),
-                                dbCantidad.ToString(), iDetCompra.ToString(), stTexto, cantRegistro.ToString(), iFactura.ToString());
-                iFactura = Funcion.IEscalarSQL(cdsRegion, stSQL);
+                if (iArticulo != 0 && dbCantidad > 0)
+                {
+                    String stSQL = String.Format("Exec NotaEntregaCreaFactura {0}, {1}, {2},{3},{4},{5},{6},'{7}',{8},{9}",
+                                    agrupar.ToString(), iBodega.ToString(), iCliente.ToString(), iProyecto.ToString(), iArticulo.ToString(),
+                                    dbCantidad.ToString(), iDetCompra.ToString(), stTexto, cantRegistro.ToString(), iFactura.ToString());
+                    iFactura = Funcion.IEscalarSQL(cdsRegion, stSQL);
+                }
             }
             DevExpress.XtraEditors.XtraMessageBox.Show("Porceso Terminado");
             if (iFactura > 0)
@@ -598,6 +602,8 @@ namespace Garvefen
                         // pass.
                         if (dbCantidad > 0)
                         {
+                            // NotaEntregaCrea takes the delivery's own pair (BodegaO, then BodegaD) and, given a
+                            // cost, moves the goods from the second back to the first.
                             String stSQL = String.Format("Exec NotaEntregaCrea {0}, {1}, {2},{3},{4},{5},{6},{7},{8},{9}",
                             iTipoDocumento.ToString(), bodDestino.ToString(), iCliente.ToString(), iProyecto.ToString(), iArticulo.ToString(), dbCantidad.ToString(), iIdTransferencia.ToString(), bodOrigen.ToString(), cantRegistro.ToString(), costoEntrada.ToString());
                             iIdTransferencia = Funcion.IEscalarSQL(cdsRegion, stSQL);
