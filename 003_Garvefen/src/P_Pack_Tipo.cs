@@ -453,7 +453,8 @@ namespace Garvefen
                     // The handles are read once before deleting, so the loop walks the selection
                     // as it stood when the user confirmed.
                     int[] selectedRowHandles = grvTipo.GetSelectedRows();
-                    for (int i = 0; i < selectedRowHandles.Length; i++)
+                    Array.Sort(selectedRowHandles);
+                    for (int i = selectedRowHandles.Length - 1; i >= 0; i--)
                     {
                         int selectedRowHandle = selectedRowHandles[i];
                         int intCodigo = ((int)(this.grvTipo.GetRowCellValue(selectedRowHandle, this.colidTipo) == System.DBNull.Value ? 0 : this.grvTipo.GetRowCellValue(selectedRowHandle, this.colidTipo) == null ? 0 : this.grvTipo.GetRowCellValue(selectedRowHandle, this.colidTipo)));
@@ -493,7 +494,8 @@ namespace Garvefen
                 if (DevExpress.XtraEditors.XtraMessageBox.Show("¿Desea Borrar " + this.grvTipo.SelectedRowsCount.ToString() + stMensaje + " ?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     int[] selectedRowHandles = grvTipo.GetSelectedRows();
-                    for (int i = 0; i < selectedRowHandles.Length; i++)
+                    Array.Sort(selectedRowHandles);
+                    for (int i = selectedRowHandles.Length - 1; i >= 0; i--)
                     {
                         int selectedRowHandle = selectedRowHandles[i];
                         int intCodigo = ((int)(this.grvTipo.GetRowCellValue(selectedRowHandle, this.colidTipo) == System.DBNull.Value ? 0 : this.grvTipo.GetRowCellValue(selectedRowHandle, this.colidTipo) == null ? 0 : this.grvTipo.GetRowCellValue(selectedRowHandle, this.colidTipo)));
