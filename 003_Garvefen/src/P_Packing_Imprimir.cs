@@ -279,8 +279,8 @@ namespace Garvefen
             Cursor = Cursors.WaitCursor;
             // The typed packing numbers are turned into idpacking values, because the report
             // filter ranges over ids, not over numbers.
-            int intIdPackIni = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + txtPackIni.Text.ToString() + "'");
-            int intIdPackFin = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + txtPackFin.Text.ToString() + "'");
+            int intIdPackIni = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + decimal.ToInt64(txtPackIni.Value).ToString() + "'");
+            int intIdPackFin = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + decimal.ToInt64(txtPackFin.Value).ToString() + "'");
             // The filter is inclusive on both ends, so one packing prints when both numbers are
             // equal. If the initial id is higher than the final one, no row matches.
             string stCondicion = " {P_Pack_Packing.idpacking}>=" + intIdPackIni.ToString() + " and {P_Pack_Packing.idpacking}<=" + intIdPackFin.ToString() + "";
@@ -297,8 +297,8 @@ namespace Garvefen
             Cursor = Cursors.WaitCursor;
             // Labels, commercial invoice and packaging use the same lookup and filter as the
             // packing list; only the report file differs.
-            int intIdPackIni = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + txtPackIni.Text.ToString() + "'");
-            int intIdPackFin = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + txtPackFin.Text.ToString() + "'");
+            int intIdPackIni = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + decimal.ToInt64(txtPackIni.Value).ToString() + "'");
+            int intIdPackFin = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + decimal.ToInt64(txtPackFin.Value).ToString() + "'");
             string stCondicion = " {P_Pack_Packing.idpacking}>=" + intIdPackIni.ToString() + " and {P_Pack_Packing.idpacking}<=" + intIdPackFin.ToString() + "";
             Reporte Ot = new Reporte("Packing_Etiquetas.rpt", stCondicion);
             Ot.MdiParent = MdiParent;
@@ -311,8 +311,8 @@ namespace Garvefen
             Cursor = Cursors.WaitCursor;
             // The same id range drives both the notes update and the report filter, so the route
             // sheet shows exactly the packings that were just updated.
-            int intIdPackIni = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + txtPackIni.Text.ToString() + "'");
-            int intIdPackFin = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + txtPackFin.Text.ToString() + "'");
+            int intIdPackIni = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + decimal.ToInt64(txtPackIni.Value).ToString() + "'");
+            int intIdPackFin = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + decimal.ToInt64(txtPackFin.Value).ToString() + "'");
             // Single quotes in the notes are doubled so the text stays one SQL literal. The stored
             // value starts with a space, and an empty box still overwrites existing notes with
             // that space.
@@ -330,8 +330,8 @@ namespace Garvefen
         private void btFacturaComercial_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            int intIdPackIni = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + txtPackIni.Text.ToString() + "'");
-            int intIdPackFin = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + txtPackFin.Text.ToString() + "'");
+            int intIdPackIni = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + decimal.ToInt64(txtPackIni.Value).ToString() + "'");
+            int intIdPackFin = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + decimal.ToInt64(txtPackFin.Value).ToString() + "'");
             string stCondicion = " {P_Pack_Packing.idpacking}>=" + intIdPackIni.ToString() + " and {P_Pack_Packing.idpacking}<=" + intIdPackFin.ToString() + "";
             Reporte Ot = new Reporte("Packing_FacturaComercial.rpt", stCondicion);
             Ot.MdiParent = MdiParent;
@@ -342,8 +342,8 @@ namespace Garvefen
         private void btEmpaque_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            int intIdPackIni = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + txtPackIni.Text.ToString() + "'");
-            int intIdPackFin = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + txtPackFin.Text.ToString() + "'");
+            int intIdPackIni = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + decimal.ToInt64(txtPackIni.Value).ToString() + "'");
+            int intIdPackFin = Funcion.IEscalarSQL(cdsRegion, "select idpacking from p_pack_packing where numero='" + decimal.ToInt64(txtPackFin.Value).ToString() + "'");
             string stCondicion = " {P_Pack_Packing.idpacking}>=" + intIdPackIni.ToString() + " and {P_Pack_Packing.idpacking}<=" + intIdPackFin.ToString() + "";
             Reporte Ot = new Reporte("Packing_Empaque.rpt", stCondicion);
             Ot.MdiParent = MdiParent;
