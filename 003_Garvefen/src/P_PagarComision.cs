@@ -655,7 +655,7 @@ namespace Garvefen
             {
                 // btAgregar_Click works on the focused row, not the selection, and this runs it
                 // once for each pending row.
-                grvComisiones.SelectAll();
+                grvComisiones.FocusedRowHandle = idFila;
                 btAgregar_Click(this, e);
             }
         }
@@ -696,9 +696,15 @@ namespace Garvefen
             // A single argument asks the procedure for the rows of this one commission.
             string cs = "exec P_ComisionesPago " + idComision;
 
-            // The result becomes the payment grid's entire data source, replacing whatever it was
-            // bound to before.
-            grdPagar.DataSource = Funcion.DvProcedimiento(cdsRegion, cs);
+            // The result is appended to the rows already in the payment grid; the first result
+            // becomes its data source.
+            object resultado = Funcion.DvProcedimiento(cdsRegion, cs);
+            var dvPago = grdPagar.DataSource as System.Data.DataView;
+            var dvNuevo = resultado as System.Data.DataView;
+            if (dvPago != null && dvNuevo != null)
+                dvPago.Table.Merge(dvNuevo.Table);
+            else
+                grdPagar.DataSource = resultado;
             GrillaFormato(grvPagar);
 
             grvPagar.BestFitColumns();
