@@ -533,8 +533,8 @@ namespace Garvefen
 		}
 
 		/// <summary>
-		/// Checks one invoice from the left grid before it is added to the batch; all errors are
-		/// gathered instead of stopping at the first one.
+		/// Checks one invoice from the left grid before it is added to the batch; apart from a
+		/// missing selection, all errors are gathered instead of stopping at the first one.
 		/// </summary>
 		private bool VerificaAgregar(int iFila)
 		{
@@ -545,10 +545,10 @@ namespace Garvefen
 			if (iFila < 0)
 			{
 				errorProvider.SetError(grdPago, "Seleccione factura que desea realizar el pago.");
-				bCorrecto = false;
+				return false;
 			}
 
-			// When iFila is negative, the cell reads below still run after the error is set.
+			// When iFila is negative, the check returns above, so the cell reads below never run.
 			if ((grvPago.GetRowCellValue(iFila, colidCompra) == System.DBNull.Value ? 0 : grvPago.GetRowCellValue(iFila, colidCompra) == null ? 0 : (int)grvPago.GetRowCellValue(iFila, colidCompra)) == 0)
 			{
 				errorProvider.SetError(grdPago, "Seleccione factura que desea realizar el pago.");
