@@ -233,7 +233,10 @@ namespace Garvefen
                         drPagoLote["Nombre"] = frm.Nombre;
                     }
                     else
+                    {
                         e.Cancel = true;
+                        return;
+                    }
                 }
             }
 
@@ -458,7 +461,7 @@ namespace Garvefen
                         errorProvider.SetError(cmbSucursal, "Ingrese Sucursal");
                         return;
                     }
-                    if (strSucu.Contains(","))
+                    if (strSucu.Length > 0)
                     {
                         string[] Items = strSucu.Split(',');
                         bool EstaBien = false;
