@@ -71,8 +71,9 @@ namespace Garvefen
             try
             {
                 String body = drSeteo["NotaCorreo"].ToString();
-                System.Net.Mail.MailMessage email = new System.Net.Mail.MailMessage();
-                System.Net.Mail.SmtpClient smtpMail = new System.Net.Mail.SmtpClient(ServidorCorreo);
+                using (System.Net.Mail.MailMessage email = new System.Net.Mail.MailMessage())
+                using (System.Net.Mail.SmtpClient smtpMail = new System.Net.Mail.SmtpClient(ServidorCorreo))
+                {
 
                 email.From = new System.Net.Mail.MailAddress(UsuarioCorreo);
                 email.To.Add(emailcl);
@@ -91,6 +92,7 @@ namespace Garvefen
                 smtpMail.EnableSsl = (bool)drSeteo["SslCorreo"];
 
                 smtpMail.Send(email);
+                }
             }
             catch (Exception ex)
             {
@@ -111,6 +113,17 @@ namespace Garvefen
                 DevExpress.XtraEditors.XtraMessageBox.Show("Filtrar si Reservas", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
+
+            foreach (int r in grvReserva.GetSelectedRows())
+                foreach (int p in grvPago.GetSelectedRows())
+                    if (ClienteFila(grvPago, p) != ClienteFila(grvReserva, r))
+                    {
+                        if (IdTipoFactura == 1)
+                            DevExpress.XtraEditors.XtraMessageBox.Show("El cliente de la reserva no es el mismo de la factura, por favor verifique.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        if (IdTipoFactura == 4)
+                            DevExpress.XtraEditors.XtraMessageBox.Show("El proveedor de la reserva no es el mismo de la factura, por favor verifique.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
 
             Cursor = Cursors.WaitCursor;
             string sComp = "";
@@ -149,8 +162,8 @@ namespace Garvefen
                 {
                     selecta = selectedHandles2[selectedHandle2];
                     // The customer check runs on every selected invoice, including ones already
-                    // settled, before any amount is applied. A mismatch returns at once, leaving
-                    // the cursor on WaitCursor and any updates already written in place.
+                    // settled, before any amount is applied. Every pair was already checked
+                    // before the batch was written, so no mismatch is expected here.
                     if ((grvPago.GetRowCellValue(selecta, "idCliente") == DBNull.Value ? 0 : grvPago.GetRowCellValue(selecta, "idCliente") == null ? 0 : (int)grvPago.GetRowCellValue(selecta, "idCliente")) != idcliente)
                     {
                         if (IdTipoFactura == 1)
@@ -188,7 +201,7 @@ namespace Garvefen
                             // The order matters: the procedure AbonoCruzePago reads the invoice
                             // number from Comprobante and the amount from Vuelto. Both must be
                             // written on the reservation row before the call.
-                            sSql = string.Format("Update Compra set Comprobante = '{0}',Vuelto = {1} where idCompra = {2}", sComp.Replace("'", "''"), dAbono, icompra);
+                            sSql = string.Format("Update Compra set Comprobante = '{0}',Vuelto = {1} where idCompra = {2}", sComp.Replace("'", "''"), dAbono.ToString(System.Globalization.CultureInfo.InvariantCulture), icompra);
                             Funcion.EjecutaSQL(cdsRegion, sSql);
                             sSql = "Exec AbonoCruzePago " + icompra.ToString() + ",''," + iIdPagoLote.ToString();
                             string sMensaje3 = Funcion.SEscalarSQL(cdsRegion, sSql, true);
@@ -230,6 +243,12 @@ namespace Garvefen
             barraDato1.IdRegistro = iIdPagoLote;
             barraDato1.ProximoId(5);
             Cursor = Cursors.Default;
+        }
+
+        private static int ClienteFila(ColumnView vista, int fila)
+        {
+            object valor = vista.GetRowCellValue(fila, "idCliente");
+            return valor == DBNull.Value || valor == null ? 0 : (int)valor;
         }
 
         private void ultraButton1_Click(object sender, EventArgs e)
