@@ -218,11 +218,12 @@ namespace Garvefen
 
         private void PagoLotesN_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The close is cancelled while editing, but the close audit entry is still written.
+            // The close is cancelled while editing, and no close audit entry is written then.
             if(barraDato1.bEditar == true)
             {
                 e.Cancel = true;
                 DevExpress.XtraEditors.XtraMessageBox.Show("No puede Salir de esta pantalla mientras edita un registro.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             Funcion.AuditoriaCrear(this.cdsRegion, 53, 7, "Pago Lote", "", 0);
         }
@@ -521,7 +522,11 @@ namespace Garvefen
             dTotal = (double)(this.txtTotal.EditValue);
 
             if (Verifica() == false)
+            {
+                this.Cursor = Cursors.Default;
+                btCruceF.Enabled = true;
                 return;
+            }
             
             // A batch with no payments left that already has an entry will have that entry voided.
             // If the user declines, the edit is undone, and a just-created header row is deleted,
@@ -673,7 +678,7 @@ namespace Garvefen
 
             // An id of 0 means no entry was generated for this batch. The next check covers an
             // entry that was generated and later removed from Asiento.
-            if (int.Parse(this.txtIdAsiento.EditValue.ToString()) == 0)
+            if (string.IsNullOrEmpty(Convert.ToString(this.txtIdAsiento.EditValue)) || int.Parse(this.txtIdAsiento.EditValue.ToString()) == 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("No existe un asiento creado de estos Pagos por Lotes.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
