@@ -627,9 +627,12 @@ namespace Garvefen
                 Result = false;
             }
 
+            // A missing row or an empty idAmortizacion was reported above; the cast below needs
+            // both.
+            if (!Result)
+                return false;
+
             int idAmortizacion = 0;
-            // The cast here has no null guard and still runs when iFila < 0 or the value is empty.
-            // It relies on the checks above having succeeded.
             idAmortizacion = (int)grvPago.GetRowCellValue(iFila, "idAmortizacion");
             // The loop bound uses <=, so it reaches one handle past the last data row.
             for (int iFila1 = 0; iFila1 <= grvResultado.DataRowCount; iFila1++)
