@@ -33,7 +33,7 @@ namespace Garvefen
             // Resolves the bank account from the selected current account. The fallback takes the
             // first AsignaCuenta row.
             C1DataRow drLocal = cdsCuentaCorr.TableViews["CuentaCorriente"].Rows.Find((int)cmbCuentaCorr.EditValue);
-            if ((int)cmbCuentaCorr.EditValue != 0 || drLocal["idCuenta"] != null || (int)drLocal["idCuenta"] == 0)
+            if ((int)cmbCuentaCorr.EditValue != 0 && drLocal != null && drLocal["idCuenta"] != System.DBNull.Value && (int)drLocal["idCuenta"] != 0)
             {
                 IdCuenta = (int)drLocal["idCuenta"];
             }
@@ -227,7 +227,7 @@ namespace Garvefen
             if (sSQLLocal.Length > 0)
             {
                 this.Cursor = Cursors.Default;
-                XtraMessageBox.Show("Validador Verifique ", sSQLLocal, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(sSQLLocal, "Validador Verifique ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -426,9 +426,9 @@ namespace Garvefen
             {
                 if (IdTipoFactura == 1)
                 {
-                    // This branch has no leading "And". When a client is chosen, the two
-                    // conditions end up joined without an operator.
-                    sSQL += " (idTipoFactura = 1 OR idTipoFactura = 24 Or idTipoFactura = 11 Or idTipoFactura = 27 Or idTipoFactura = 99)";
+                    // This branch adds its condition with a leading "And", like the other
+                    // branches.
+                    sSQL += " And (idTipoFactura = 1 OR idTipoFactura = 24 Or idTipoFactura = 11 Or idTipoFactura = 27 Or idTipoFactura = 99)";
                 }
                 else
                 {
@@ -452,7 +452,7 @@ namespace Garvefen
                 {
                     if (chkReserva.Checked)
                     {
-                        sSQL += " And idTipoFactura In (1, 28, 26)";
+                        sSQL += " And idTipoFactura In (4, 28, 26)";
                     }
                     else
                     {
@@ -649,10 +649,10 @@ namespace Garvefen
                         // dDevuelto holds what is still unpaid on the current invoice. It is
                         // loaded from the grid only when it reaches zero, so a partly offset
                         // invoice keeps its remainder for the next advance.
+                        nId = grvPago.GetRowCellValue(iC, "idAmortizacion") == System.DBNull.Value ? 0 : grvPago.GetRowCellValue(iC, "idAmortizacion") == null ? 0 : (int)grvPago.GetRowCellValue(iC, "idAmortizacion");
                         if (dDevuelto == 0)
                         {
                             dDevuelto = grvPago.GetRowCellValue(iC, "Saldo") == System.DBNull.Value ? 0 : grvPago.GetRowCellValue(iC, "Saldo") == null ? 0 : (double)grvPago.GetRowCellValue(iC, "Saldo");
-                            nId = grvPago.GetRowCellValue(iC, "idAmortizacion") == System.DBNull.Value ? 0 : grvPago.GetRowCellValue(iC, "idAmortizacion") == null ? 0 : (int)grvPago.GetRowCellValue(iC, "idAmortizacion");
                         }
 
                         // The offset is the smaller of advance balance and invoice remainder.
@@ -680,7 +680,7 @@ namespace Garvefen
 
                             // Records which invoice the advance was applied to and by how much
                             // before AbonoCruzePago runs with the advance id.
-                            string sLocal = string.Format("Update Compra set Comprobante = '{0}',Vuelto = {1} where idCompra = {2}", sComprobanteC.Replace("'", "''"), dCruce, IdCompra);
+                            string sLocal = string.Format("Update Compra set Comprobante = '{0}',Vuelto = {1} where idCompra = {2}", sComprobanteC.Replace("'", "''"), dCruce.ToString(System.Globalization.CultureInfo.InvariantCulture), IdCompra);
                             Funcion.EjecutaSQL(cdsRegion, sLocal);
 
                             sLocal = "Exec AbonoCruzePago " + IdCompra.ToString() + ",''," + idPagoLote.EditValue.ToString();
