@@ -154,8 +154,9 @@ namespace Garvefen
             try
             {
                 string nota = drSeteo["NotaCorreo"].ToString();
-                var draftMsg = new MailMessage();
-                var emailClient = new SmtpClient(servidor);
+                using (var draftMsg = new MailMessage())
+                using (var emailClient = new SmtpClient(servidor))
+                {
 
                 draftMsg.From = new MailAddress(usuario);
                 draftMsg.To.Add(emailcl);
@@ -174,6 +175,7 @@ namespace Garvefen
                 // The cast needs SslCorreo to hold a bool. DBNull was ruled out earlier.
                 emailClient.EnableSsl = (bool)drSeteo["SslCorreo"];
                 emailClient.Send(draftMsg);
+                }
             }
             catch (System.Exception ex)
             {
@@ -190,6 +192,8 @@ namespace Garvefen
             // writes back the capped payment. Every path through the method sets it back to true
             // at the end.
             bActualiza = false;
+            try
+            {
             int iFila = e.RowHandle;
             grvResultado.RefreshData();
             // A negative handle means the edit was on the new-item row. Focus is then put back on
@@ -233,7 +237,11 @@ namespace Garvefen
                 }
             }
             grvResultado.FocusedRowHandle = iFila;
+            }
+            finally
+            {
             bActualiza = true;
+            }
         }
 
         private void cmbProyecto_MouseUp(object sender, MouseEventArgs e)
