@@ -503,7 +503,7 @@ namespace Garvefen {
             if (this.txtTotalReserv.Text.Length > 0) {
                 dbTotalReserv = (double)this.txtTotalReserv.EditValue;
             }
-            stSQL = string.Format("Exec PagoLoteAsiento {0},{1},{2}", this.idPagoLote.EditValue.ToString(), IdTipoFactura.ToString(), dbTotalReserv);
+            stSQL = string.Format(us, "Exec PagoLoteAsiento {0},{1},{2}", this.idPagoLote.EditValue.ToString(), IdTipoFactura.ToString(), dbTotalReserv);
             Funcion.EjecutaSQL(cdsRegion, stSQL, true);
             barraDato1.ProximoId(5);
             this.Cursor = Cursors.Default;
