@@ -49,7 +49,7 @@ namespace Garvefen
     private void btGrabar_Click(object sender, EventArgs e)
     {
       // Grabar datos Personalizados DevxGrid
-			for (int fila = 0; fila < grvPersonalizado.RowCount; fila++)
+			for (int fila = 0; fila < grvPersonalizado.DataRowCount; fila++)
       {
 				var idProcedimiento = (int)grvPersonalizado.GetRowCellValue(fila, "idProcedimiento");
 				var intPersonalizado = 0;
