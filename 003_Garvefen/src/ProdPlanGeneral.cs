@@ -13,6 +13,7 @@ namespace Garvefen
     using System.Collections;
     using System.Data;
     using System.Diagnostics;
+    using System.Globalization;
     using System.Windows.Forms;
 
     public partial class ProdPlanGeneral : XtraForm
@@ -62,12 +63,13 @@ namespace Garvefen
                             column.OptionsColumn.AllowEdit = true;
                         }
                     }
-                    // The cursor is only reset on success; the empty catch leaves it unchanged on
-                    // failure.
+                    // The cursor is reset on success here and in the catch on failure.
                     this.Cursor = Cursors.Default;
                 }
-                catch
+                catch (Exception exception)
                 {
+                    XtraMessageBox.Show(exception.Message, "Verifique", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    this.Cursor = Cursors.Default;
                 }
             }
         }
@@ -102,8 +104,10 @@ namespace Garvefen
                 }
                 this.Cursor = Cursors.Default;
             }
-            catch
+            catch (Exception exception)
             {
+                XtraMessageBox.Show(exception.Message, "Verifique", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                this.Cursor = Cursors.Default;
             }
         }
 
@@ -126,7 +130,7 @@ namespace Garvefen
             this.StTitulo = MenuGarvefen.stEmpresa + "\nPlan Cronograma";
             PrintingSystem printingSystem = new PrintingSystem();
             PrintableComponentLink link = new PrintableComponentLink(printingSystem) {
-                Component = this.grdResumen
+                Component = this.grdCalendario
             };
             // FormatoExcel reads StTitulo for the header, so StTitulo must be set before
             // CreateDocument.
@@ -182,7 +186,7 @@ namespace Garvefen
                     // decimal or null cell throws here, and since this method has no try, the
                     // orders already created for earlier rows stay in place.
                     double tLote = (double) this.grvProgramacion.GetRowCellValue(i, "TLote");
-                    string sql = string.Format("Exec ProdPlanProgOP {0},{1},{2}", idPlanProg.ToString(), idArticulo.ToString(), tLote.ToString());
+                    string sql = string.Format("Exec ProdPlanProgOP {0},{1},{2}", idPlanProg.ToString(), idArticulo.ToString(), tLote.ToString(CultureInfo.InvariantCulture));
                     Funcion.EjecutaSQL(this.cdsRegion, sql);
                 }
             }
@@ -204,12 +208,12 @@ namespace Garvefen
                         double primeras = (double) this.grvProgramacion.GetRowCellValue(i, "Primeras");
                         double segundas = (double) this.grvProgramacion.GetRowCellValue(i, "Segundas");
                         double chatarras = (double) this.grvProgramacion.GetRowCellValue(i, "Chatarras");
-                        string sql = string.Format("Update PlanProg set Primeras = {0},Segundas = {1}, Chatarras ={2} where idPlanprog = {3}", new object[] { primeras.ToString(), segundas.ToString(), chatarras.ToString(), idPlanProg.ToString() });
+                        string sql = string.Format("Update PlanProg set Primeras = {0},Segundas = {1}, Chatarras ={2} where idPlanprog = {3}", new object[] { primeras.ToString(CultureInfo.InvariantCulture), segundas.ToString(CultureInfo.InvariantCulture), chatarras.ToString(CultureInfo.InvariantCulture), idPlanProg.ToString() });
                         Funcion.EjecutaSQL(this.cdsRegion, sql);
                         // Diferencia is computed from the same values just written, treating nulls
                         // as zero. Example: TLote 100 with 60, 30 and 5 gives 5. It has to run
                         // after the first update so both statements use the same row.
-                        sql = string.Format("Update PlanProg set Diferencia = TLote - (isnull({0},0)+ isnull({1},0)+isnull({2},0)) where idPlanprog = {3}", new object[] { primeras.ToString(), segundas.ToString(), chatarras.ToString(), idPlanProg.ToString() });
+                        sql = string.Format("Update PlanProg set Diferencia = TLote - (isnull({0},0)+ isnull({1},0)+isnull({2},0)) where idPlanprog = {3}", new object[] { primeras.ToString(CultureInfo.InvariantCulture), segundas.ToString(CultureInfo.InvariantCulture), chatarras.ToString(CultureInfo.InvariantCulture), idPlanProg.ToString() });
                         Funcion.EjecutaSQL(this.cdsRegion, sql);
                     }
                 }
@@ -408,11 +412,10 @@ namespace Garvefen
                 for (int i = 0; i < this.grvResumen.RowCount; i++)
                 {
                     // idResumen must unbox as int and TurnosDisponibles as double. An exception
-                    // here is swallowed by the empty catch, leaving the wait cursor on and giving
-                    // no message.
+                    // here is shown by the catch, which also resets the cursor.
                     int idResumen = (int) this.grvResumen.GetRowCellValue(i, "idResumen");
                     double turnosDisponibles = (double) this.grvResumen.GetRowCellValue(i, "TurnosDisponibles");
-                    string sql = string.Format("Exec ProdResumenOGrab {0},{1}", idResumen.ToString(), turnosDisponibles.ToString());
+                    string sql = string.Format("Exec ProdResumenOGrab {0},{1}", idResumen.ToString(), turnosDisponibles.ToString(CultureInfo.InvariantCulture));
                     // A non-empty scalar result is treated as a message from ProdResumenOGrab and
                     // stops the loop, so rows after that one are not saved while rows before it
                     // already are.
@@ -427,8 +430,10 @@ namespace Garvefen
                 this.Cursor = Cursors.Default;
                 XtraMessageBox.Show("Resumen grabado", "Informaciòn", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            catch
+            catch (Exception exception)
             {
+                XtraMessageBox.Show(exception.Message, "Verifique", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                this.Cursor = Cursors.Default;
             }
         }
 
@@ -450,7 +455,7 @@ namespace Garvefen
                 Component = this.grdResumen
             };
             // This exports grdResumen under the occupancy title; the schedule export above uses
-            // the same grid.
+            // the calendar grid.
             link.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
             link.CreateDocument();
             string path = MenuGarvefen.stDirExcel + @"PlanResumenOcupacion.xlsx";
