@@ -1449,7 +1449,7 @@ namespace Garvefen
 			// Borramos los mensajes de Error
 			BorrarErrores();
 
-			if (cmbProductoCod == null || cmbProductoCod.EditValue == System.DBNull.Value)
+			if (cmbProductoCod == null || cmbProductoCod.EditValue == null || cmbProductoCod.EditValue == System.DBNull.Value)
 			{
 				bOk = false;
 				errorProvider.SetError(cmbProductoCod, "Ingrese Codigo");
@@ -1457,7 +1457,7 @@ namespace Garvefen
 
 			// When PRNVP is off, only one recipe per article is allowed. While editing, the
 			// record's own id is left out of the count so it does not clash with itself.
-			if (!Funcion.FSeteoG(MenuGarvefen.dvSeteog, "PRNVP"))
+			if (bOk && !Funcion.FSeteoG(MenuGarvefen.dvSeteog, "PRNVP"))
 			{
 				string stSql = "SELECT COUNT(*) FROM Producto WHERE idArticulo = " + cmbProductoCod.EditValue.ToString();
 				// A new record has no id yet, so nothing is excluded from the count.
@@ -1797,7 +1797,13 @@ namespace Garvefen
 			// Mode 3 of ArmadarDesarmar adjusts the cost. The record is reloaded afterwards so the
 			// values changed by the procedure show on screen.
 			string stSql = string.Format("Exec ArmadarDesarmar {0}, 3", iIdProducto);
-			stSql = Funcion.SEscalarSQL(cdsSeteoF, stSql);
+			string stRetorno = Funcion.SEscalarSQL(cdsSeteoF, stSql);
+			if (stRetorno.Length > 0)
+			{
+				this.Cursor = Cursors.Default;
+				DevExpress.XtraEditors.XtraMessageBox.Show(stRetorno, "Información");
+				return;
+			}
 
 			BuscaIdArt(iIdProducto);
 
