@@ -1311,10 +1311,10 @@ namespace Garvefen
                     dTotalComision = (double)drDetNegoc["Comision"];
                     dTotalDesembolso = (double)drDetNegoc["Desembolso"];
 
-                    // Doubles are turned into text with the current culture; the SQL text depends
-                    // on that format using a dot as the decimal separator.
-                    strFuncion = "Exec Prov_ActualizaSaldoNegociacion " + ((int)Funcion.CRUD.Borrar).ToString() + "," + IdNegociacion.ToString() + "," + dSaldoAnticipo.ToString() + "," +
-                    dSaldoRestante.ToString() + "," + dTotalComision.ToString() + "," + dTotalDesembolso.ToString();
+                    // Doubles are turned into text with the invariant culture, so the SQL text
+                    // always uses a dot as the decimal separator.
+                    strFuncion = "Exec Prov_ActualizaSaldoNegociacion " + ((int)Funcion.CRUD.Borrar).ToString() + "," + IdNegociacion.ToString() + "," + dSaldoAnticipo.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," +
+                    dSaldoRestante.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + dTotalComision.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + dTotalDesembolso.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     Funcion.EjecutaSQL(cdsRegion, strFuncion);
 
                     lblAnulado.Visible = true;
@@ -1337,7 +1337,7 @@ namespace Garvefen
             try
             {
                 drDetNegoc = this.cdsDetNegociacion.TableViews["DetNegociacion"].Rows[0];
-                txtIdNegociacion.Text = Convert.ToString(this.IdNegociacion);
+                txtIdNegociacion.Text = Convert.ToString(drDetNegoc["idDetNegociacion"]);
                 txtPorcNegCliente.Text = Convert.ToString(this.PorcNegocCliente);
                 txtDiasPlazo.Text = this.PlazoCliente.ToString();
                 txtPorcAnticipo.Text = Convert.ToString(this.PorcAnticipo);
@@ -1389,8 +1389,8 @@ namespace Garvefen
 
             if (editar)
             {
-                strFuncion = "Exec Prov_ActualizaSaldoNegociacion " + ((int)Funcion.CRUD.Borrar).ToString() + "," + IdNegociacion.ToString() + "," + dSaldoAnticipo.ToString() + "," +
-                    dSaldoRestante.ToString() + "," + dTotalComision.ToString() + "," + dTotalDesembolso.ToString();
+                strFuncion = "Exec Prov_ActualizaSaldoNegociacion " + ((int)Funcion.CRUD.Borrar).ToString() + "," + IdNegociacion.ToString() + "," + dSaldoAnticipo.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," +
+                    dSaldoRestante.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + dTotalComision.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + dTotalDesembolso.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
                 Funcion.EjecutaSQL(cdsRegion, strFuncion);
             }
@@ -1399,8 +1399,8 @@ namespace Garvefen
 
             // The new amounts are read from the row after the first save, so they are the values
             // CalcularDatos produced just above.
-            strFuncion = "Exec Prov_ActualizaSaldoNegociacion " + ((int)Funcion.CRUD.Editar).ToString() + "," + IdNegociacion.ToString() + "," + ((double)drDetNegoc["SaldoDesembolso"]).ToString() + "," +
-                ((double)drDetNegoc["SaldoRestante"]).ToString() + "," + ((double)drDetNegoc["Comision"]).ToString() + "," + ((double)drDetNegoc["Desembolso"]).ToString();
+            strFuncion = "Exec Prov_ActualizaSaldoNegociacion " + ((int)Funcion.CRUD.Editar).ToString() + "," + IdNegociacion.ToString() + "," + ((double)drDetNegoc["SaldoDesembolso"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," +
+                ((double)drDetNegoc["SaldoRestante"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + ((double)drDetNegoc["Comision"]).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + ((double)drDetNegoc["Desembolso"]).ToString(System.Globalization.CultureInfo.InvariantCulture);
             Funcion.EjecutaSQL(cdsRegion, strFuncion);
             
             // The record is saved a second time so the values rounded to two decimals replace the
@@ -1552,7 +1552,7 @@ namespace Garvefen
 
             // The retention rate is read again from the database by id, not from the lookup grid,
             // so the stored VRetencionIva follows the table even if the popup showed a different
-            // focused row. With no selection the field keeps whatever value it already had.
+            // focused row. With no selection the amount is set to zero.
             if (this.cmbPorcIvaRet.EditValue != DBNull.Value)
             {
                 porcentajeIva = Funcion.DEscalarSQL(cdsRegion, String.Format("Select Porcentaje From RetencionIva " + 
@@ -1562,6 +1562,10 @@ namespace Garvefen
                 // is zero.
                 porcentajeIva = (double)drDetNegoc["Iva"] * porcentajeIva / 100;
                 drDetNegoc["VRetencionIva"] = porcentajeIva;
+            }
+            else
+            {
+                drDetNegoc["VRetencionIva"] = 0d;
             }
 
             if(this.cmbRentaRet.EditValue != DBNull.Value)
@@ -1717,8 +1721,8 @@ namespace Garvefen
             dTotalComision = (double)drDetNegoc["Comision"];
             dTotalDesembolso = (double)drDetNegoc["Desembolso"];
 
-            strFuncion = "Exec Prov_ActualizaSaldoNegociacion " + ((int)Funcion.CRUD.Editar).ToString() + "," + IdNegociacion.ToString() + "," + dSaldoAnticipo.ToString() + "," +
-            dSaldoRestante.ToString() + "," + dTotalComision.ToString() + "," + dTotalDesembolso.ToString();
+            strFuncion = "Exec Prov_ActualizaSaldoNegociacion " + ((int)Funcion.CRUD.Editar).ToString() + "," + IdNegociacion.ToString() + "," + dSaldoAnticipo.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," +
+            dSaldoRestante.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + dTotalComision.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + dTotalDesembolso.ToString(System.Globalization.CultureInfo.InvariantCulture);
             Funcion.EjecutaSQL(cdsRegion, strFuncion);
 
             telriZo1.ProximoId((int)Funcion.CRUD.Buscar);
@@ -1735,21 +1739,14 @@ namespace Garvefen
         }
 
         /// <summary>
-        /// Recomputes the discount when the disbursement date changes, but only if an IVA retention
-        /// is chosen. It leaves retentions out of the payout; the save runs CalcularDatos, which
-        /// replaces these values.
+        /// Recomputes the derived values with CalcularDatos when the disbursement date changes
+        /// while a record is being created or edited, but only if an IVA retention is chosen.
         /// </summary>
         private void cmbFDesemb_EditValueChanged(object sender, System.EventArgs e)
         {
-            if (this.cmbPorcIvaRet.EditValue != DBNull.Value)
+            if (btCalculo.Enabled && this.cmbPorcIvaRet.EditValue != DBNull.Value)
             {
-                diferencia = Convert.ToDateTime(this.cmbFCobro.EditValue) - Convert.ToDateTime(this.cmbFDesemb.EditValue);
-                diasPlazo = diferencia.Days;
-                pocNegociacion = diasPlazo * this.PorcNegocCliente / 30;
-                drDetNegoc["PorcNegociacion"] = pocNegociacion;
-                comision = (double)drDetNegoc["Total"] * (double)drDetNegoc["PorcNegociacion"] / 100;
-                drDetNegoc["Comision"] = comision;
-                drDetNegoc["Desembolso"] = (double)drDetNegoc["SubTotal"] - (double)drDetNegoc["Comision"];
+                CalcularDatos();
             }
         }
 
@@ -1792,7 +1789,7 @@ namespace Garvefen
             int tipo = Funcion.IEscalarSQL(cdsRegion, String.Format("Select idAuditaTipo From AuditaTipo Where Tipo='Factura Negociacion'"));
             this.Cursor = Cursors.WaitCursor;
             // The audit trail is listed for the value in txtIdNegociacion, which is bound to
-            // idDetNegociacion but set to the negotiation id on each refresh.
+            // idDetNegociacion and set to the same id on each refresh.
             Funcion.AuditoriaImprime(cdsRegion, tipo, int.Parse(this.txtIdNegociacion.EditValue.ToString()), true);
             this.Cursor = Cursors.Default;
         }
