@@ -68,7 +68,7 @@ namespace Garvefen
                 ((RepositoryItem) this.txtCodigo.Properties).ReadOnly = Funcion.BEjecutaSQL(this.cdsRegion, "Select IsNull(Automatico, 0) From CompraNumero Where idTipoFactura = 22");
                 this.label1.Text = "Prov.";
             }
-            stSql = "Exec ClienteCargaNombre 54";
+            stSql = "Exec ClienteCargaNombre " + this.IdTipoFactura.ToString();
             ((RepositoryItemLookUpEditBase) this.cmbCliente.Properties).DataSource = Funcion.DvProcedimiento(this.cdsRegion, stSql);
             ((RepositoryItemLookUpEditBase) this.cmbClienteL.Properties).DataSource = Funcion.DvProcedimiento(this.cdsRegion, stSql);
             stSql = "Exec RolSucursalCarga";
