@@ -137,10 +137,13 @@ namespace Garvefen
 						}
 						else
 						{
-							// On cancel, every Compra row carrying this lot id is reset to 0,
-							// including rows stamped before this click.
-							string sSentencia = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString();
-							Funcion.EjecutaSQL(cdsRegion, sSentencia, true);
+							// On cancel, only the Compra rows stamped by this click are reset to 0.
+							foreach (int iFacturas in grvResultado.GetSelectedRows())
+							{
+								int idFacturas = grvResultado.GetRowCellValue(iFacturas, "idCompra") == DBNull.Value ? 0 : grvResultado.GetRowCellValue(iFacturas, "idCompra") == null ? 0 : (int)grvResultado.GetRowCellValue(iFacturas, "idCompra");
+								string sSentencia = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString() + " And IdCompra = " + idFacturas.ToString();
+								Funcion.EjecutaSQL(cdsRegion, sSentencia, true);
+							}
 
 						}
 
@@ -213,8 +216,12 @@ namespace Garvefen
 						}
 						else
 						{
-							string sSentencia = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString();
-							Funcion.EjecutaSQL(cdsRegion, sSentencia, true);
+							foreach (int iFacturas in grvResultado.GetSelectedRows())
+							{
+								int idFacturas = grvResultado.GetRowCellValue(iFacturas, "idCompra") == DBNull.Value ? 0 : grvResultado.GetRowCellValue(iFacturas, "idCompra") == null ? 0 : (int)grvResultado.GetRowCellValue(iFacturas, "idCompra");
+								string sSentencia = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString() + " And IdCompra = " + idFacturas.ToString();
+								Funcion.EjecutaSQL(cdsRegion, sSentencia, true);
+							}
 
 						}
 
@@ -555,7 +562,7 @@ namespace Garvefen
 				bRetorna = false;
 			}
 
-			if ((int)cmbCuentaCorr.EditValue == 0)
+			if (cmbCuentaCorr.EditValue == null || cmbCuentaCorr.EditValue == DBNull.Value || (int)cmbCuentaCorr.EditValue == 0)
 			{
 				errorProvider.SetError(cmbCuentaCorr, "Ingrese Cuenta corriente.");
 				bRetorna = false;
