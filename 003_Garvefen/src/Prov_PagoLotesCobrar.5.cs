@@ -172,8 +172,8 @@ namespace Garvefen
         {
             int IdCxC = 0;
             double dMonto;
-            C1.Data.C1DataRow dr = this.cdsCuentaCorr.TableViews["CuentaCorriente"].Rows.Find((int)this.cmbCuentaCorr.EditValue);
-            if (Convert.ToInt32(this.cmbCuentaCorr.EditValue) != 0 || dr["idCuenta"] != null || Convert.ToInt32(dr["idCuenta"]) == 0)
+            C1.Data.C1DataRow dr = this.cdsCuentaCorr.TableViews["CuentaCorriente"].Rows.Find(Convert.ToInt32(this.cmbCuentaCorr.EditValue));
+            if (Convert.ToInt32(this.cmbCuentaCorr.EditValue) != 0 && dr != null && dr["idCuenta"] != DBNull.Value && Convert.ToInt32(dr["idCuenta"]) != 0)
             {
                 IdCxC = (int)dr["idCuenta"];
             }
@@ -213,15 +213,21 @@ namespace Garvefen
                     }
 
                     SqlDataReader r = Funcion.REscalarSQL(this.cdsRegion, SQL, true);
-                    while (r.Read())
+                    try
                     {
-                        dr1 = this.cdsAsiento.TableViews["AsientoDetalle"].AddNew();
-                        dr1["Debe"] = r.GetDouble(0);
-                        dr1["idCuenta"] = r.GetInt32(1);
-                        dr1["Detalle"] = r.GetString(2);
-                        dr1["idAsiento"] = IdAsiento;
+                        while (r.Read())
+                        {
+                            dr1 = this.cdsAsiento.TableViews["AsientoDetalle"].AddNew();
+                            dr1["Debe"] = r.GetDouble(0);
+                            dr1["idCuenta"] = r.GetInt32(1);
+                            dr1["Detalle"] = r.GetString(2);
+                            dr1["idAsiento"] = IdAsiento;
+                        }
                     }
-                    r.Close();
+                    finally
+                    {
+                        r.Close();
+                    }
                 }
             }
             else
@@ -306,6 +312,8 @@ namespace Garvefen
             catch (Exception ex)
             {
                 XtraMessageBox.Show(ex.Message, "Detalle de asiento", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                drdr.Close();
+                throw;
             }
             drdr.Close();
 
@@ -333,14 +341,20 @@ namespace Garvefen
                     }
 
                     SqlDataReader r = Funcion.REscalarSQL(this.cdsRegion, SQL, true);
-                    while (r.Read())
+                    try
                     {
-                        dr1 = this.cdsAsiento.TableViews["AsientoDetalle"].AddNew();
-                        dr1["Haber"] = r.GetDouble(0);
-                        dr1["idCuenta"] = r.GetInt32(1);
-                        dr1["idAsiento"] = IdAsiento;
+                        while (r.Read())
+                        {
+                            dr1 = this.cdsAsiento.TableViews["AsientoDetalle"].AddNew();
+                            dr1["Haber"] = r.GetDouble(0);
+                            dr1["idCuenta"] = r.GetInt32(1);
+                            dr1["idAsiento"] = IdAsiento;
+                        }
                     }
-                    r.Close();
+                    finally
+                    {
+                        r.Close();
+                    }
                 }
             }
 
