@@ -125,7 +125,7 @@ namespace Garvefen
                 this.Cursor = Cursors.WaitCursor;
                 string SFactura = txtComprobante.Text;
                 int IdCliente = 0;
-                if ((int)cmbCliente.EditValue != 0)
+                if (cmbCliente.EditValue != null && cmbCliente.EditValue != DBNull.Value && (int)cmbCliente.EditValue != 0)
                 {
                     IdCliente = (int)cmbCliente.EditValue;
                 }
@@ -264,11 +264,11 @@ namespace Garvefen
                             dVueltoS = grvPago.GetRowCellValue(rIndexp, "Saldo") == DBNull.Value ? 0 :
                                       grvPago.GetRowCellValue(rIndexp, "Saldo") == null ? 0 :
                                       (double)grvPago.GetRowCellValue(rIndexp, "Saldo");
+                        }
 
                             idDetNegPago = grvPago.GetRowCellValue(rIndexp, "idDetNegociacion") == DBNull.Value ? 0 :
                                            grvPago.GetRowCellValue(rIndexp, "idDetNegociacion") == null ? 0 :
                                            (int)grvPago.GetRowCellValue(rIndexp, "idDetNegociacion");
-                        }
                      
                         
                         // The amount applied is the smaller of the reserve balance and the open
@@ -465,8 +465,9 @@ namespace Garvefen
             try
             {
                 string sNotaF = drSeteo["NotaCorreo"].ToString();
-                System.Net.Mail.MailMessage msg = new System.Net.Mail.MailMessage();
-                System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient(Servidor);
+                using (System.Net.Mail.MailMessage msg = new System.Net.Mail.MailMessage())
+                using (System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient(Servidor))
+                {
 
                 // The sender address comes from UsuarioCorreo, while the login uses UsuarioDe.
                 msg.From = new System.Net.Mail.MailAddress(sUsuarioE);
@@ -483,6 +484,7 @@ namespace Garvefen
                 smtp.Credentials = new System.Net.NetworkCredential(sUsuarioD, sPwrE);
                 smtp.EnableSsl = (bool)drSeteo["SslCorreo"];
                 smtp.Send(msg);
+                }
             }
             catch (Exception ex)
             {
