@@ -45,14 +45,14 @@ namespace Garvefen
                 var var_col_desembolsor = (double)grvResultado.GetRowCellValue(grvResultado.FocusedRowHandle, colDesembolsoR);
 
                 // Example: payment 120 with payment-against-disbursement 100 becomes 100.
-                if (var_col_pagor > var_col_pagodesembolsor)
+                if (var_col_pagor > var_col_pagodesembolsor && var_col_pagodesembolsor <= var_col_desembolsor)
                 {
                     grvResultado.SetRowCellValue(grvResultado.FocusedRowHandle, colPagoR, var_col_pagodesembolsor);
                     // Returning here skips restoring focus below.
                     txtTotal_DoubleClick(this, e);
                     return;
                 }
-                else if (var_col_desembolsor < var_col_pagodesembolsor)
+                else if (var_col_pagor > var_col_desembolsor)
                 {
                     grvResultado.SetRowCellValue(grvResultado.FocusedRowHandle, colPagoR, var_col_desembolsor);
                     txtTotal_DoubleClick(this, e);
