@@ -194,6 +194,7 @@ namespace Garvefen
             {
                 e.Cancel = true;
                 DevExpress.XtraEditors.XtraMessageBox.Show("No puede Salir de esta pantalla mientras edita un registro.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Pago Lote Pagar", "", 0);
         }
@@ -660,7 +661,7 @@ namespace Garvefen
                 return;
             }
 
-            if (drPagoLote["CruceResev"].ToString() == "true")
+            if (string.Equals(drPagoLote["CruceResev"].ToString(), "true", StringComparison.OrdinalIgnoreCase))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("No puede Crear Asientos en Lotes Cruzados.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -707,7 +708,7 @@ namespace Garvefen
             {
                 iMontoI = (Double)txtTotalReserv.EditValue;
             }
-            string cAsiento = string.Format("Exec PagoLoteAsiento {0},{1},{2}", idPagoLote.EditValue.ToString(), IdTipoFactura.ToString(), iMontoI);
+            string cAsiento = string.Format("Exec PagoLoteAsiento {0},{1},{2}", idPagoLote.EditValue.ToString(), IdTipoFactura.ToString(), iMontoI.ToString(us));
             Funcion.EjecutaSQL(cdsRegion, cAsiento, true);
             barraDato1.ProximoId(5);
             this.Cursor = Cursors.Default;
