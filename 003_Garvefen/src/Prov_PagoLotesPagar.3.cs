@@ -613,9 +613,9 @@ namespace Garvefen
                 {
                     if (dIva > 0)
                     {
-                        temp = grvResultado.GetRowCellValue(i, "colidDetNegociacionR") == DBNull.Value ? 0
-                        : grvResultado.GetRowCellValue(i, colidCompraR) == null ? 0
-                        : (int)grvResultado.GetRowCellValue(i, colidCompraR);
+                        temp = grvResultado.GetRowCellValue(i, colidDetNegociacionR) == DBNull.Value ? 0
+                        : grvResultado.GetRowCellValue(i, colidDetNegociacionR) == null ? 0
+                        : (int)grvResultado.GetRowCellValue(i, colidDetNegociacionR);
                         if (iDetNegociacion == temp)
                         {
                             errorProvider.SetError(grdPago, "Factura ya existe en lista de pagos.");
