@@ -71,8 +71,8 @@ namespace Garvefen
             double sPago = 0;
 
             //obtener cuenta debe si es No desglosa
-            C1.Data.C1DataRow cdata = cdsCuentaCorr.TableViews["CuentaCorriente"].Rows.Find((int)cmbCuentaCorr.EditValue);
-            if ((int)cmbCuentaCorr.EditValue != 0 || cdata["idCuenta"] != null || (int)cdata["idCuenta"] == 0)
+            C1.Data.C1DataRow cdata = cdsCuentaCorr.TableViews["CuentaCorriente"].Rows.Find(Convert.ToInt32(cmbCuentaCorr.EditValue));
+            if (Convert.ToInt32(cmbCuentaCorr.EditValue) != 0 && cdata != null && cdata["idCuenta"] != null && cdata["idCuenta"] != DBNull.Value && (int)cdata["idCuenta"] != 0)
             {
                 idCuenta = (int)cdata["idCuenta"];
             }
@@ -106,15 +106,21 @@ namespace Garvefen
                     }
 
                     SqlDataReader dr = Funcion.REscalarSQL(cdsRegion, sSql, true);
-                    while (dr.Read())
+                    try
                     {
-                        drAsiDet = cdsAsiento.TableViews["AsientoDetalle"].AddNew();
-                        drAsiDet["Debe"] = dr.GetDouble(0);
-                        drAsiDet["idCuenta"] = dr.GetInt32(1);
-                        drAsiDet["Detalle"] = dr.GetString(2);
-                        drAsiDet["idAsiento"] = IdAsiento;
+                        while (dr.Read())
+                        {
+                            drAsiDet = cdsAsiento.TableViews["AsientoDetalle"].AddNew();
+                            drAsiDet["Debe"] = dr.GetDouble(0);
+                            drAsiDet["idCuenta"] = dr.GetInt32(1);
+                            drAsiDet["Detalle"] = dr.GetString(2);
+                            drAsiDet["idAsiento"] = IdAsiento;
+                        }
                     }
-                    dr.Close();
+                    finally
+                    {
+                        dr.Close();
+                    }
                 }
             }
             else // Si es a cliente
@@ -181,7 +187,7 @@ namespace Garvefen
                 }
             }
             catch (Exception e)
-            { DevExpress.XtraEditors.XtraMessageBox.Show(e.Message, "Detalle de asiento", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            { DevExpress.XtraEditors.XtraMessageBox.Show(e.Message, "Detalle de asiento", MessageBoxButtons.OK, MessageBoxIcon.Error); dr1.Close(); throw; }
             dr1.Close();
 
             if (IdTipoFactura != 1)
@@ -206,14 +212,20 @@ namespace Garvefen
                     }
 
                     SqlDataReader dr = Funcion.REscalarSQL(cdsRegion, sSql, true);
-                    while (dr.Read())
+                    try
                     {
-                        drAsiDet = cdsAsiento.TableViews["AsientoDetalle"].AddNew();
-                        drAsiDet["Haber"] = dr.GetDouble(0);
-                        drAsiDet["idCuenta"] = dr.GetInt32(1);
-                        drAsiDet["idAsiento"] = IdAsiento;
+                        while (dr.Read())
+                        {
+                            drAsiDet = cdsAsiento.TableViews["AsientoDetalle"].AddNew();
+                            drAsiDet["Haber"] = dr.GetDouble(0);
+                            drAsiDet["idCuenta"] = dr.GetInt32(1);
+                            drAsiDet["idAsiento"] = IdAsiento;
+                        }
                     }
-                    dr.Close();
+                    finally
+                    {
+                        dr.Close();
+                    }
                 }
             }
             cdsPagoLoteNeg.Schema.Connections[0].Close();
@@ -237,7 +249,7 @@ namespace Garvefen
             if (sSql.Length > 0)
             {
                 Cursor = Cursors.Default;
-                DevExpress.XtraEditors.XtraMessageBox.Show("Validador Verifique ", sSql, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DevExpress.XtraEditors.XtraMessageBox.Show(sSql, "Validador Verifique ", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
@@ -359,7 +371,7 @@ namespace Garvefen
                 drNuev["idTipoProv"] = iTipo;
                 if (dIva > 0) //Solo iva
                 {
-                    drNuev["idCompra"] = (int)grvPago.GetRowCellValue(selectedRowHandle, "idReserva");
+                    drNuev["idCompra"] = iCompraRes;
                     drNuev["Pago"] = Math.Round(dIva, 2);
                     drNuev["idDetNegociacion"] = grvPago.GetRowCellValue(selectedRowHandle, "idDetNegociacion") == DBNull.Value ? 0 : grvPago.GetRowCellValue(selectedRowHandle, "idDetNegociacion") == null ? 0 : (int)grvPago.GetRowCellValue(selectedRowHandle, "idDetNegociacion");
                 }
