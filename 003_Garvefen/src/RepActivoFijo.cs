@@ -30,6 +30,7 @@ namespace Garvefen
             CargarCombos();
             if (IdArticulo> 0)
             {
+                chkArticulo.Checked = false;
                 cmbArticulo.EditValue = IdArticulo;
             }               
         }
@@ -114,11 +115,11 @@ namespace Garvefen
             if ((int)rdgTipoBusqueda.EditValue == 2) b = "%";
 
             if ((int)rdgTipoBusqueda.EditValue == 2) TipoBusqueda = "%";
-            if (cmbArticulo.Text.Length > 0)
+            if (!chkArticulo.Checked && cmbArticulo.Text.Length > 0)
                 i_Articulo = (int)cmbArticulo.EditValue;
             if (cmbCentro.Text.Length > 0)
                 i_Centro = (int)cmbCentro.EditValue;
-            c_Ubicacion = txtUbicacion.Text.ToString().Trim();
+            c_Ubicacion = chkUbicacion.Checked ? "" : txtUbicacion.Text.ToString().Trim();
             c_Ubicacion = c_Ubicacion.Replace("'", "''");                        
             if (c_Ubicacion.Length > 0)
             {
@@ -184,6 +185,11 @@ namespace Garvefen
                 this.Cursor = Cursors.Default;
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
+            }
+            finally
+            {
+                printableComponentLink.Dispose();
+                printingSystem.Dispose();
             }
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show("¿Desea Ver Archivo en Excel?\n" + strArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
