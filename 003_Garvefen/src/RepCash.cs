@@ -48,8 +48,8 @@ namespace Garvefen
             cmbCliente.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, sql);
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FLCXPCLVC"))
             {
-                cmbNota.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "select DISTINCT isnull(Nota,'') as Nota from PagoLote where idtipofactura = 4");
-                cmbReferencia.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "select DISTINCT isnull(Referencia,'') as Referencia from PagoLote  where idtipofactura = 4");
+                cmbNota.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "select DISTINCT isnull(Nota,'') as Nota from PagoLote where idtipofactura = " + (idTipofactura == 0 ? 4 : idTipofactura).ToString());
+                cmbReferencia.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "select DISTINCT isnull(Referencia,'') as Referencia from PagoLote  where idtipofactura = " + (idTipofactura == 0 ? 4 : idTipofactura).ToString());
             }
             this.Cursor = Cursors.Default;
         }
