@@ -714,6 +714,7 @@ namespace Garvefen
 			this.btAgregar.Size = new System.Drawing.Size(32, 23);
 			this.btAgregar.TabIndex = 20;
 			this.btAgregar.Text = ">";
+			this.btAgregar.Click += new System.EventHandler(this.grdTablas_DoubleClick);
 			// 
 			// grdTablas
 			// 
@@ -1140,6 +1141,8 @@ namespace Garvefen
             }
 
             DevExpress.XtraEditors.XtraMessageBox.Show(strMensaje);
+            rpt.Close();
+            rpt.Dispose();
 
 		}
 	}

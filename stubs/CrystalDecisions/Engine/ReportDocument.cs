@@ -45,6 +45,11 @@ namespace CrystalDecisions.CrystalReports.Engine
             return sb.ToString();
         }
 
+        /// <summary>Closes the report: the stand-in holds no file open.</summary>
+        public void Close()
+        {
+        }
+
         /// <summary>Writes the report's text to the file (whatever the format asked).</summary>
         public void ExportToDisk(ExportFormatType formatType, string fileName)
         {
