@@ -337,8 +337,9 @@ namespace Garvefen
             {
                 this.Cursor = Cursors.Default;
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Error al grabar Rol Cargo", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                return;
             }
-            // The window closes whether or not the save succeeded, after any error has been shown.
+            // The window closes only when the save succeeded; after an error it stays open.
             this.Close();
         }
         private void btCancelar_Click(object sender, System.EventArgs e)
