@@ -87,15 +87,18 @@ namespace Garvefen
             for (int iExcel = 0;
                 iExcel <= grvRolCargo.DataRowCount - 1; iExcel = iExcel + 1)
             {
+              try
+              {
                 string stCodigo = "";
-                float inValor = 0;
+                double inValor = 0;
                 DateTime dtFecha;
 
                 // Null or DBNull cells become an empty code, a zero amount or the date 01/01/1900.
-                stCodigo = (grvRolCargo.GetRowCellValue(iExcel, "Codigo") == DBNull.Value) ? "" : (grvRolCargo.GetRowCellValue(iExcel, "Codigo") == null) ? "" : (string)grvRolCargo.GetRowCellValue(iExcel, "Codigo");
-                inValor = (grvRolCargo.GetRowCellValue(iExcel, "Valor") == DBNull.Value) ? 0 : (grvRolCargo.GetRowCellValue(iExcel, "Valor") == null) ? 0 : Convert.ToSingle(grvRolCargo.GetRowCellValue(iExcel, "Valor"));
+                stCodigo = (grvRolCargo.GetRowCellValue(iExcel, "Codigo") == DBNull.Value) ? "" : (grvRolCargo.GetRowCellValue(iExcel, "Codigo") == null) ? "" : Convert.ToString(grvRolCargo.GetRowCellValue(iExcel, "Codigo"));
+                inValor = (grvRolCargo.GetRowCellValue(iExcel, "Valor") == DBNull.Value) ? 0 : (grvRolCargo.GetRowCellValue(iExcel, "Valor") == null) ? 0 : Convert.ToDouble(grvRolCargo.GetRowCellValue(iExcel, "Valor"));
                
-                dtFecha = Funcion.CreaFecha((string)((grvRolCargo.GetRowCellValue(iExcel, "Fecha") == DBNull.Value) ? "01/01/1900" : (grvRolCargo.GetRowCellValue(iExcel, "Fecha") == null) ? "01/01/1900" : (string)grvRolCargo.GetRowCellValue(iExcel, "Fecha")));
+                object obFecha = grvRolCargo.GetRowCellValue(iExcel, "Fecha");
+                dtFecha = (obFecha is DateTime) ? (DateTime)obFecha : Funcion.CreaFecha((string)((grvRolCargo.GetRowCellValue(iExcel, "Fecha") == DBNull.Value) ? "01/01/1900" : (grvRolCargo.GetRowCellValue(iExcel, "Fecha") == null) ? "01/01/1900" : (string)grvRolCargo.GetRowCellValue(iExcel, "Fecha")));
 
                 string stSql = "";
                 // Quotes in the code are doubled so they stay inside the SQL literal. The amount
@@ -107,6 +110,14 @@ namespace Garvefen
                 // Each pass replaces the result grid's source, so after the loop it shows only
                 // what the last row's call returned.
                 grdVerifica.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
+              }
+              catch (Exception Err)
+              {
+                this.Cursor = Cursors.Default;
+                XtraMessageBox.Show("Error en la fila " + (iExcel + 1) + ": " + Err.Message, "Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+              }
             }
 
             // Runs after the loop because the columns come from the last result set.
