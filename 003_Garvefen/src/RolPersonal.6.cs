@@ -131,9 +131,9 @@ namespace Garvefen {
 
 		}
 		private void HabilitaControles(bool hab) {
-			// ReadOnly is set to hab, not !hab: the photo box is made read-only when hab is true
-			// and editable when it is false. Enabled is always kept true.
-			picFoto.Properties.ReadOnly = hab;
+			// ReadOnly is set to !hab: the photo box is editable when hab is true
+			// and read-only when it is false. Enabled is always kept true.
+			picFoto.Properties.ReadOnly = !hab;
 			picFoto.Enabled = true;
 
 		}
@@ -364,7 +364,7 @@ namespace Garvefen {
 			string stSQL;
 			int idBorrar;
 			// Nothing happens when the id box holds no number, for example with no record loaded.
-			if (!int.TryParse(txtIdPersonal.EditValue.ToString().Trim(), out idBorrar))
+			if (!int.TryParse(Convert.ToString(txtIdPersonal.EditValue).Trim(), out idBorrar))
 				return;
 
 			stSQL = "Exec PersonalVerificaBorrar " + idBorrar.ToString();
