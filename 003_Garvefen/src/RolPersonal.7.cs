@@ -241,7 +241,7 @@ namespace Garvefen
             }
             else
             {
-                if (dtIngreso.EditValue == DBNull.Value || dtIngreso == null) //Version 2.1
+                if (dtIngreso.EditValue == DBNull.Value || dtIngreso.EditValue == null) //Version 2.1
                 {
                     errorProvider.SetError(dtIngreso, "Ingrese la Fecha de Ingreso");
                     bPaso = false;
@@ -532,7 +532,7 @@ namespace Garvefen
             {
                 if (drPersonal["idNivel"].ToString().Trim().Length == 0)
                 {
-                    errorProvider.SetError(txtCodTelefono, "Ingrese Nivel de Educación");
+                    errorProvider.SetError(cmbNivelEstudio, "Ingrese Nivel de Educación");
                     bPaso = false;
                     bUbicacion = true;
                 }
