@@ -669,7 +669,7 @@ namespace Garvefen
 
         #region Rol Estudio
         /// <summary>
-        /// Here a blocked click outside edit mode does not set Handled, unlike the rehire grid.
+        /// Here a blocked click outside edit mode sets Handled, like the rehire grid.
         /// </summary>
         private void grdRolEstudio_EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
         {
@@ -677,6 +677,7 @@ namespace Garvefen
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Debe estar en modo de Edición.", "Seguridad",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                e.Handled = true;
                 return;
             }
             if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove)
@@ -739,6 +740,7 @@ namespace Garvefen
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Debe estar en modo de Edición.", "Seguridad",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                e.Handled = true;
                 return;
             }
             if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove)
