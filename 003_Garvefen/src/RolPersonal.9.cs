@@ -30,6 +30,7 @@ namespace Garvefen
             if (!barraDato1.bEditar)
             {
                 XtraMessageBox.Show("Debe estar en modo de Edición.", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                e.Handled = true;
                 return;
             }
             if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove)
@@ -120,6 +121,7 @@ namespace Garvefen
             if (!barraDato1.bEditar)
             {
                 XtraMessageBox.Show("Debe estar en modo de Edición.", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                e.Handled = true;
                 return;
             }
             if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove)
@@ -152,6 +154,7 @@ namespace Garvefen
             if (!barraDato1.bEditar)
             {
                 XtraMessageBox.Show("Debe estar en modo de Edición.", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                e.Handled = true;
                 return;
             }
             if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove)
@@ -206,6 +209,7 @@ namespace Garvefen
             if (!barraDato1.bEditar)
             {
                 XtraMessageBox.Show("Debe estar en modo de Edición.", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                e.Handled = true;
                 return;
             }
             if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove)
