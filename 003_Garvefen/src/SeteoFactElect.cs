@@ -987,10 +987,13 @@ namespace Garvefen
 
         private void btAuditoria_Click(object sender, EventArgs e)
         {
+            int id;
+            if (txtId.EditValue == null || !int.TryParse(txtId.EditValue.ToString(), out id))
+                return;
             Cursor = Cursors.WaitCursor;
             // A left click passes true and a right click (MouseUp) passes false to the same audit
-            // report. int.Parse throws if the id is empty.
-            Funcion.AuditoriaImprime(cdsRegion, 126, int.Parse(txtId.EditValue.ToString()), true);
+            // report. Nothing is printed if the id is empty.
+            Funcion.AuditoriaImprime(cdsRegion, 126, id, true);
             Cursor = Cursors.Default;
         }
 
@@ -999,8 +1002,11 @@ namespace Garvefen
             if (e.Button != MouseButtons.Right)
                 return;
 
+            int id;
+            if (txtId.EditValue == null || !int.TryParse(txtId.EditValue.ToString(), out id))
+                return;
             Cursor = Cursors.WaitCursor;
-            Funcion.AuditoriaImprime(cdsRegion, 126, int.Parse(txtId.EditValue.ToString()), false);
+            Funcion.AuditoriaImprime(cdsRegion, 126, id, false);
             Cursor = Cursors.Default;
         }
 	}
