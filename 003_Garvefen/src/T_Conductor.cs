@@ -1614,8 +1614,9 @@ namespace Garvefen
                 Busca();
                 llenargrilla();
             }
-            catch
+            catch (Exception ex)
             {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Información");
             }
             // The form opens read-only. Only Crear or Editar enable the fields.
             HabilitaTab(false);
@@ -1637,9 +1638,9 @@ namespace Garvefen
 
         private void llenargrilla()
         {
-            // A new record that has not been saved has no id yet, so the attachment grid is left
-            // as it is.
-            if (drConductor["idConductor"] == DBNull.Value)
+            // A new record that has not been saved has no id yet, and with no driver stored there is
+            // no record at all, so the attachment grid is left as it is.
+            if (drConductor == null || drConductor["idConductor"] == DBNull.Value)
                 return;
             int id = (int)drConductor["idConductor"];
             // The same first argument 3 is passed to TSP_TransportistaVerifica,
@@ -1701,7 +1702,7 @@ namespace Garvefen
                 drConductor = cdsConductor.TableViews["TSP_Conductor"].Rows[0];
                 llenargrilla();
                 int id = -1;
-                if (drConductor["idConductor"] != null)
+                if (drConductor["idConductor"] != null && drConductor["idConductor"] != DBNull.Value)
                     id = Convert.ToInt32(drConductor["idConductor"]);
                 C1.Data.FilterCondition fcCursos = new C1.Data.FilterCondition(cdsTablas, "TSP_ConductorCursos", "idConductor = " + id.ToString());
                 C1.Data.FilterCondition fcSeguridad = new C1.Data.FilterCondition(cdsTablas, "TSP_ConductorSeguridad", "idConductor = " + id.ToString());
@@ -1970,8 +1971,8 @@ namespace Garvefen
         private bool VerificaR()
         {
             bool bOk = true;
-            // drConductor must already hold an idConductor here. Convert.ToInt32 throws on DBNull.
-            IdConductor = Convert.ToInt32(drConductor["idConductor"]);
+            // A new record that has not been saved has no idConductor yet, so 0 is sent for it.
+            IdConductor = drConductor["idConductor"] == DBNull.Value ? 0 : Convert.ToInt32(drConductor["idConductor"]);
             // The server procedure returns an empty string when the cédula is accepted, or a
             // message explaining the refusal. Single quotes are doubled so a cédula containing a
             // quote cannot break the SQL literal.
@@ -2153,6 +2154,7 @@ namespace Garvefen
             if (barraDato1.bEditar)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Debe guardar el registro para insertar", "Información");
+                this.Cursor = Cursors.Default;
                 return;
             }
             openFileDialog.InitialDirectory = MenuGarvefen.stDirInicio;
@@ -2184,7 +2186,10 @@ namespace Garvefen
                 return;
             // The default button is "No", so pressing Enter does not delete anything.
             if (DevExpress.XtraEditors.XtraMessageBox.Show("¿Desea Borrar datos Digitalizados?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+            {
+                this.Cursor = Cursors.Default;
                 return;
+            }
             int fila = grvDigitalC.FocusedRowHandle;
             try
             {
