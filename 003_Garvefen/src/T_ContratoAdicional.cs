@@ -163,7 +163,7 @@ namespace Garvefen
             Total();
 
             // Writes the same CostoAdicional value that Grabar has already stored.
-            string sqlActualizaAdi = string.Format("update TSP_Contrato set CostoAdicional = {0} where idContrato = {1}", pagoAdicional.ToString(), IdCont.ToString());
+            string sqlActualizaAdi = string.Format("update TSP_Contrato set CostoAdicional = {0} where idContrato = {1}", pagoAdicional.ToString(System.Globalization.CultureInfo.InvariantCulture), IdCont.ToString());
             Funcion.EjecutaSQL(cdsRegion, sqlActualizaAdi);
 
             try
@@ -204,8 +204,8 @@ namespace Garvefen
 
                 // CantidadAdicional and idContrato are always sent as 0. Quotes in Detalle are
                 // doubled so the text stays inside its SQL string literal.
-                string sqlActualizaAdi = string.Format("Exec TSP_ContratoActualiza {0},{1},'{2}',{3},{4},{5},'{6}'", CantidadAdicional.ToString(), 
-                    CostoAdicional.ToString(), IncluyeContrato.ToString(), idContrato.ToString(), idContratoAdicional.ToString(), IdCont.ToString(), DetalleAdicional.Replace("'", "''"));
+                string sqlActualizaAdi = string.Format("Exec TSP_ContratoActualiza {0},{1},'{2}',{3},{4},{5},'{6}'", CantidadAdicional.ToString(System.Globalization.CultureInfo.InvariantCulture), 
+                    CostoAdicional.ToString(System.Globalization.CultureInfo.InvariantCulture), IncluyeContrato.ToString(), idContrato.ToString(), idContratoAdicional.ToString(), IdCont.ToString(), DetalleAdicional.Replace("'", "''"));
                 Funcion.EjecutaSQL(cdsRegion, sqlActualizaAdi);
 
                 if (grVContrato.GetRowCellValue(i, "CostoServicio") != null)
@@ -222,7 +222,7 @@ namespace Garvefen
             // (12.5 gives 12); btGenerar_Click then overwrites this with the 2-decimal total.
             txtTotal.Value = Convert.ToInt32(pagoAdicional);
 
-            string sqlActualizaContrato = string.Format("update TSP_Contrato set CostoAdicional = {0} where idContrato = {1}", pagoAdicional.ToString(), IdCont.ToString());
+            string sqlActualizaContrato = string.Format("update TSP_Contrato set CostoAdicional = {0} where idContrato = {1}", pagoAdicional.ToString(System.Globalization.CultureInfo.InvariantCulture), IdCont.ToString());
 
             Funcion.EjecutaSQL(cdsRegion, sqlActualizaContrato);
         }
@@ -237,8 +237,9 @@ namespace Garvefen
                     borrar();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Error al borrar");
             }
         }
 
@@ -254,13 +255,15 @@ namespace Garvefen
 
                 foreach (int i in indexes)
                 {
-                    if ((grVContrato.GetRowCellValue(i, "idContratoAdicional")) != null)
+                    if ((grVContrato.GetRowCellValue(i, "idContratoAdicional")) != null && !Convert.IsDBNull(grVContrato.GetRowCellValue(i, "idContratoAdicional")))
                     {
                         int idContratoAdicional = Convert.ToInt32(grVContrato.GetRowCellValue(i, "idContratoAdicional"));
                         string sqlEliminaContrato = string.Format("delete TSP_ContratoAdicional where idContratoAdicional = {0}", idContratoAdicional.ToString(), IdCont.ToString());
                         Funcion.EjecutaSQL(cdsRegion, sqlEliminaContrato);
                     }
                 }
+                cargagrilla();
+                Total();
             }
         }
 
