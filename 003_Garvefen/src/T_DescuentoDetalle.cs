@@ -245,8 +245,10 @@ namespace Garvefen
             // Opens the purchase only when the line is linked to one. Otherwise nothing is shown.
             if (idCompra > 0)
             {
-                Compra CO = new Compra(26, idCompra);
-                CO.ShowDialog();
+                using (Compra CO = new Compra(26, idCompra))
+                {
+                    CO.ShowDialog();
+                }
             }
         }
 
