@@ -13,6 +13,8 @@ namespace Garvefen
 {
     public partial class T_OrdenDespacho : XtraForm
     {
+        private bool bCondVehOk;
+
         private void btContratos_Click(object sender, System.EventArgs e)
         {
             errorProvider.SetError(this.cmbCliente, "");
@@ -127,10 +129,11 @@ namespace Garvefen
         /// <summary>
         /// Shows the carrier dialog and copies its driver, vehicle, trailer and payment choice into
         /// the form fields; if the dialog is cancelled the fields keep their previous values, which
-        /// CargaActualiza then writes into the row anyway. idConductor is not used here.
+        /// CargaActualiza then leaves out of the row. idConductor is not used here.
         /// </summary>
         private void actualizaCondVeh(int idTran, int idConductor)
         {
+            bCondVehOk = false;
             using (T_OrdenTransportista tTransportista = new T_OrdenTransportista(idTran))
             {
                 if (tTransportista.ShowDialog() == DialogResult.OK)
@@ -142,6 +145,7 @@ namespace Garvefen
                         iVehiculo = tTransportista.idVehiculo;
                         iArrastre = tTransportista.idArrastre;
                         iFormaPago = tTransportista.idFormaPago;
+                        bCondVehOk = true;
                     }
                     
                 }
@@ -177,7 +181,7 @@ namespace Garvefen
                         double temp3 = Convert.ToDouble((temp*temp2)/100);
                        grvDetalle.SetRowCellValue(i, colValor, temp3);
                     }
-                    total = total + Convert.ToDouble(grvDetalle.GetRowCellValue(i, colCostoTotal));
+                    total = total + temp;
                 }
                 // spTotal is set by calculo just above, so the subtraction uses the freshly
                 // computed order total.
@@ -265,6 +269,7 @@ namespace Garvefen
                 if (idCotizacion == 0)
                 {
                     XtraMessageBox.Show("Verifique Cotización esto debe estar ingresado", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
                 }
                 // validamos que el idGuia esté activo
                 string sCad;
@@ -300,7 +305,10 @@ namespace Garvefen
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Error");
+            }
 
 
         }
@@ -320,6 +328,7 @@ namespace Garvefen
                 // id is empty, then reloads the combos so edits appear in the grid.
                 T_Transportista tTransportista = new T_Transportista(grvDetalle.GetRowCellValue(i, colidTransportista) == DBNull.Value ? 0 : grvDetalle.GetRowCellValue(i, colidTransportista) == null ? 0 : (int)grvDetalle.GetRowCellValue(i, colidTransportista));
                 tTransportista.ShowDialog();
+                tTransportista.Dispose();
                 CargaCombos();
             }
             catch
@@ -340,6 +349,7 @@ namespace Garvefen
             {
                 T_Conductor tConductor = new T_Conductor(grvDetalle.GetRowCellValue(i, colidConductor) == DBNull.Value ? 0 : grvDetalle.GetRowCellValue(i, colidConductor) == null ? 0 : (int)grvDetalle.GetRowCellValue(i, colidConductor));
                 tConductor.ShowDialog();
+                tConductor.Dispose();
                 CargaCombos();
             }
             catch
@@ -360,6 +370,7 @@ namespace Garvefen
 
                 T_Vehiculo tVehiculo = new T_Vehiculo(grvDetalle.GetRowCellValue(i, colidVehiculo) == DBNull.Value ? 0 : grvDetalle.GetRowCellValue(i, colidVehiculo) == null ? 0 : (int)grvDetalle.GetRowCellValue(i, colidVehiculo));
                 tVehiculo.ShowDialog();
+                tVehiculo.Dispose();
                 CargaCombos();
             }
             catch
@@ -386,12 +397,15 @@ namespace Garvefen
             {
                 idTransportista = grvDetalle.GetRowCellValue(i, colidTransportista) == DBNull.Value ? 0 : grvDetalle.GetRowCellValue(i, colidTransportista) == null ? 0 : (int)grvDetalle.GetRowCellValue(i, colidTransportista);
                 actualizaCondVeh(idTransportista , idConductorIni );
+                if (bCondVehOk)
+                {
                 grvDetalle.SetRowCellValue(i, colidConductor, iConductor);
                 grvDetalle.SetRowCellValue(i, colidVehiculo, iVehiculo);
                 grvDetalle.SetRowCellValue(i, colidArrastre, iArrastre);
 
 
                 grvDetalle.SetRowCellValue(i, colFormaPago, iFormaPago);
+                }
 
 
             }
@@ -417,8 +431,8 @@ namespace Garvefen
 
         /// <summary>
         /// Pushes the quantity spinner into the order row and the focused line, recomputing the
-        /// line cost total. The discount value is computed from the cost total read before it is
-        /// updated, so it reflects the old quantity.
+        /// line cost total. The discount value is computed from the cost total read after it is
+        /// updated, so it reflects the new quantity.
         /// </summary>
         private void ActualizaTotal ()
         {
@@ -434,9 +448,9 @@ namespace Garvefen
                 grvDetalle.SetRowCellValue(i, colCantidad, spnCantidades.Value);
 
                 
+                grvDetalle.SetRowCellValue(i, colCostoTotal, spnCantidades.Value * (decimal)grvDetalle.GetRowCellValue(i, colCosto));
                 decimal ctTotal = (decimal)grvDetalle.GetRowCellValue(i, colCostoTotal);
                 decimal deCan = (decimal)grvDetalle.GetRowCellValue(i,colPorcentajeDesc)/ 100;
-                grvDetalle.SetRowCellValue(i, colCostoTotal, spnCantidades.Value * (decimal)grvDetalle.GetRowCellValue(i, colCosto));
                 grvDetalle.SetRowCellValue(i, colValor, ctTotal * deCan);           
                 calculo();
             }
@@ -484,6 +498,7 @@ namespace Garvefen
             // The discount screen opens whether or not the user chose to generate.
             T_DescuentoDetalle tDescuento = new T_DescuentoDetalle(0, idOrdenTrabajoDetalle);
             tDescuento.ShowDialog();
+            tDescuento.Dispose();
 
         }
 
@@ -622,6 +637,7 @@ namespace Garvefen
                     {
                         Compra tVehiculo = new Compra(2, idCompraSeleccionado);
                         tVehiculo.ShowDialog();
+                        tVehiculo.Dispose();
                     }
                     else
                     {
