@@ -154,9 +154,9 @@ namespace Garvefen
                  DevExpress.XtraEditors.XtraMessageBox.Show("No tiene Reservas", "Informciòn", MessageBoxButtons.OK, MessageBoxIcon.Information);
              }
             }
-            catch
+            catch (Exception ex)
             {
-
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
 
@@ -390,9 +390,8 @@ namespace Garvefen
                 {
                     bool bNew = barraDato1.bEditar;
                     int idCliente = (int)cmbCliente.EditValue;
-                    // This direct cast needs the line to be saved; on a new row the id is null and
-                    // the cast throws.
-                    int idOrdenTrabajoDetalle = (int)grvDetalle.GetRowCellValue(grvDetalle.FocusedRowHandle, colidOrdenTrabajoDetalle);
+                    // An unsaved line has a null id and is passed as 0.
+                    int idOrdenTrabajoDetalle = grvDetalle.GetRowCellValue(grvDetalle.FocusedRowHandle, colidOrdenTrabajoDetalle) == DBNull.Value ? 0 : grvDetalle.GetRowCellValue(grvDetalle.FocusedRowHandle, colidOrdenTrabajoDetalle) == null ? 0 : (int)grvDetalle.GetRowCellValue(grvDetalle.FocusedRowHandle, colidOrdenTrabajoDetalle);
                     using (T_ClienteContacto frmContacto = new T_ClienteContacto(idCliente, idOrdenTrabajoDetalle, bNew))
                     {
                         if (DialogResult.OK == frmContacto.ShowDialog())
@@ -407,7 +406,7 @@ namespace Garvefen
                 }
                 else if (grvDetalle.FocusedColumn.ToString().ToUpper() == "TRANSPORTISTA")
                 {
-                    if (grvDetalle.GetRowCellValue(grvDetalle.FocusedRowHandle, colidTransportista) != DBNull.Value || grvDetalle.GetRowCellValue(grvDetalle.FocusedRowHandle, colidTransportista) != null)
+                    if (grvDetalle.GetRowCellValue(grvDetalle.FocusedRowHandle, colidTransportista) != DBNull.Value && grvDetalle.GetRowCellValue(grvDetalle.FocusedRowHandle, colidTransportista) != null)
                         {
                             idTranA = Convert.ToInt32(grvDetalle.GetRowCellValue(grvDetalle.FocusedRowHandle, colidTransportista));
                             if (idTranA > 0)
@@ -541,7 +540,10 @@ namespace Garvefen
                     drOrdenTrabajo["Total"] = Convert.ToDecimal(dPrecio * dCant);
                     spnTotal.Value = Convert.ToDecimal(dPrecio * dCant);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Información", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
         }
 
         private void T_OrdenDespacho_FormClosing(object sender, FormClosingEventArgs e)
