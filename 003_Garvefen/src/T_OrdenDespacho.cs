@@ -162,6 +162,7 @@ namespace Garvefen
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("No puede Ingresar a Despacho", "Información");
                 this.Close();
+                return;
             }
             Funcion.AuditoriaCrear(this.cdsRegion, 53, 6, "Transp. Orden Despacho", "", 0);
             try
@@ -188,8 +189,9 @@ namespace Garvefen
                     barraDato1.PosUltima();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Información");
             }
         }
         private void formatogrillas(DevExpress.XtraGrid.Views.Base.ColumnView View1, bool v)
@@ -470,8 +472,8 @@ namespace Garvefen
         {
             // Only the first contract row is read. BuscaContrato filters the grid to a single
             // contract, and the cells are unboxed directly as bool.
-            bool bM = (bool)grvContrato.GetRowCellValue(0, "Multiplicador");
-            bool bMC = (bool)grvContrato.GetRowCellValue(0, "MultiplicadorCliente");
+            bool bM = true.Equals(grvContrato.GetRowCellValue(0, "Multiplicador"));
+            bool bMC = true.Equals(grvContrato.GetRowCellValue(0, "MultiplicadorCliente"));
 
             if (bM == true)
             {
@@ -499,9 +501,14 @@ namespace Garvefen
                     idOrden = (int)drOrdenTrabajo["idOrdenTrabajo"];
 
                     spnTotal_DoubleClick(sender, e);
-                    if (drOrdenTrabajo["idContrato"] != null)
+                    if (drOrdenTrabajo["idContrato"] != null && drOrdenTrabajo["idContrato"] != DBNull.Value)
                     {
                         idContrato = (int)drOrdenTrabajo["idContrato"];
+                    }
+                    else
+                    {
+                        // An order without a contract must not keep the previous order's one.
+                        idContrato = 0;
                     }
                     if (idContrato > 0)
                     {
@@ -577,8 +584,10 @@ namespace Garvefen
                 this.Cursor = System.Windows.Forms.Cursors.Default;
             }
 
-            catch
+            catch (Exception ex)
             {
+                this.Cursor = System.Windows.Forms.Cursors.Default;
+                XtraMessageBox.Show(ex.Message, "Información");
             }
 
         }
