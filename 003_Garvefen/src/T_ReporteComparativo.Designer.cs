@@ -172,6 +172,8 @@ namespace Garvefen
             this.gridColumn1.Caption = "Nombre";
             this.gridColumn1.FieldName = "Nombre";
             this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 0;
             this.gridColumn1.Width = 241;
             // 
             // gridColumn2
@@ -179,6 +181,8 @@ namespace Garvefen
             this.gridColumn2.Caption = "Código";
             this.gridColumn2.FieldName = "Codigo";
             this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 1;
             this.gridColumn2.Width = 123;
             // 
             // gridColumn15
@@ -186,6 +190,8 @@ namespace Garvefen
             this.gridColumn15.Caption = "RUC";
             this.gridColumn15.FieldName = "Ruc";
             this.gridColumn15.Name = "gridColumn15";
+            this.gridColumn15.Visible = true;
+            this.gridColumn15.VisibleIndex = 2;
             this.gridColumn15.Width = 239;
             // 
             // chkSubCentro
