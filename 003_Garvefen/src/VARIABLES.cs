@@ -10,7 +10,7 @@ namespace Garvefen
         /// </summary>
         public static string Servidor = MenuGarvefen.stDirServidor;
         public static string BaseDatos = Funcion.NombreEmpresa;
-        public static string Coneccion = String.Format("Data Source={0};Initial Catalog={1};Integrated Security=SSPI;User ID=infoelect;Password={2}", Funcion.NombreSevidor, Funcion.NombreEmpresa, Funcion.ClaveInfoelect);
+        public static string Coneccion = String.Format("Data Source={0};Initial Catalog={1};Persist Security Info=True;User ID=infoelect;Password={2}", Funcion.NombreSevidor, Funcion.NombreEmpresa, Funcion.ClaveInfoelect);
         public static string Coneccion1 = "";
 
         public static int idCompra = 0;
