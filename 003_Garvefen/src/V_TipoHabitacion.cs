@@ -153,7 +153,10 @@ namespace Garvefen
                             XtraMessageBox.Show(answer, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
-                        this.grvTipo.DeleteRow(rowHandle);
+                    }
+                    for (int i = 0; i < selectedRows.Length; i++)
+                    {
+                        this.grvTipo.DeleteRow(selectedRows[i]);
                     }
                 }
             }
