@@ -165,9 +165,9 @@ namespace Garvefen
             
 			// The typed count must be greater than zero and no more than iNroDisponible, the free
 			// seats passed in by the caller. An empty or non-numeric value throws here instead of
-			// flagging the field, and a negative count passes this check.
+			// flagging the field.
 			if (double.Parse(txtNumeroPasajero.EditValue.ToString()) > iNroDisponible
-                || double.Parse(txtNumeroPasajero.EditValue.ToString()) == 0)
+                || double.Parse(txtNumeroPasajero.EditValue.ToString()) <= 0)
 			{
 				errorProvider.SetError(txtNumeroPasajero, "Ingrese Nro Asientos válidos");
 				txtNumeroPasajero.Select();
