@@ -195,16 +195,16 @@ namespace Garvefen
             // is reflected in the same edit.
             Precio(i);
 
-            double nTasa = (double)grvPasajero.GetRowCellValue(i, colTasa);
-            double nVisa = (double)grvPasajero.GetRowCellValue(i, colVisa);
-            double nSeguro = (double)grvPasajero.GetRowCellValue(i, colSeguro);
-            double nOtros = (double)grvPasajero.GetRowCellValue(i, colOtros);
-            double nDescuento = (double)grvPasajero.GetRowCellValue(i, colDescuento);
+            double nTasa = Valor(i, colTasa);
+            double nVisa = Valor(i, colVisa);
+            double nSeguro = Valor(i, colSeguro);
+            double nOtros = Valor(i, colOtros);
+            double nDescuento = Valor(i, colDescuento);
 
             // Row total is Precio + Tasa + Visa + Seguro + Otros - Descuento, floored at zero:
-            // e.g. 100 + 20 + 0 + 10 + 5 - 150 = -15 is stored as 0. Each cell is cast straight to
-            // double, so every one of these columns must hold a non-null double.
-            double nTotal = (double)grvPasajero.GetRowCellValue(i, colPrecio) + nTasa + nVisa + nSeguro + nOtros - nDescuento;
+            // e.g. 100 + 20 + 0 + 10 + 5 - 150 = -15 is stored as 0. An empty (null or DBNull)
+            // cell counts as 0; any other value must be a double.
+            double nTotal = Valor(i, colPrecio) + nTasa + nVisa + nSeguro + nOtros - nDescuento;
             if (nTotal >= 0)
             {
                 grvPasajero.SetRowCellValue(i, colTotal, nTotal);
@@ -215,6 +215,12 @@ namespace Garvefen
             }
             grvPasajero.FocusedRowHandle = i;
             bActualiza = true;
+        }
+
+        private double Valor(int i, DevExpress.XtraGrid.Columns.GridColumn col)
+        {
+            object o = grvPasajero.GetRowCellValue(i, col);
+            return (o == null || o == System.DBNull.Value) ? 0 : (double)o;
         }
 
         private void Precio(int i)
