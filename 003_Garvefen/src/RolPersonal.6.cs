@@ -127,6 +127,7 @@ namespace Garvefen {
 			errorProvider.SetError(ultraNumericEditor12, "");
 			errorProvider.SetError(txtCodIngreso, "");
 			errorProvider.SetError(txtCodTelefono, "");
+			errorProvider.SetError(cmbNivelEstudio, "");
 			errorProvider.SetError(txtEstab, "");
 
 		}
