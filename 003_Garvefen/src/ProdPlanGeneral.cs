@@ -398,8 +398,10 @@ namespace Garvefen
                     }
                     this.Cursor = Cursors.Default;
                 }
-                catch
+                catch (Exception exception)
                 {
+                    XtraMessageBox.Show(exception.Message, "Verifique", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    this.Cursor = Cursors.Default;
                 }
             }
         }
