@@ -1588,7 +1588,7 @@ namespace Garvefen
 		// Mostramos el Articulo del producto
 		private void btBuscaArticulo_Click(object sender, System.EventArgs e)
 		{
-			if (cmbProductoCod.EditValue == System.DBNull.Value)
+			if (cmbProductoCod.EditValue == null || cmbProductoCod.EditValue == System.DBNull.Value)
 			{
 				DevExpress.XtraEditors.XtraMessageBox.Show("Seleccione el Articulo para mostrar", "Información");
 				return;
