@@ -303,7 +303,7 @@ namespace Garvefen
             }
             else
             {
-                if (dtSalida.EditValue != DBNull.Value)
+                if (dtSalida.EditValue != DBNull.Value && dtSalida.EditValue != null)
                 {
                     DateTime Fecha = (DateTime)dtSalida.EditValue;
                     if (Fecha.Year < 2000)
