@@ -15,6 +15,7 @@ namespace Garvefen
 {
     public partial class Prov_PagoLotesPagar : DevExpress.XtraEditors.XtraForm
     {
+        private int iCorreosEnviados;
 
         private void btFiltro_MouseDown(object sender, MouseEventArgs e)
         {
@@ -25,7 +26,7 @@ namespace Garvefen
 
             string sComprobante = txtComprobante.Text;
             int iidProveedor = 0;
-            if ((int)cmbCliente.EditValue != 0)
+            if (cmbCliente.EditValue != null && cmbCliente.EditValue != DBNull.Value && (int)cmbCliente.EditValue != 0)
                 iidProveedor = (int)cmbCliente.EditValue;
 
 
@@ -42,7 +43,7 @@ namespace Garvefen
             {
                 this.Cursor = Cursors.Default;
 
-                DevExpress.XtraEditors.XtraMessageBox.Show("Validador Verifique ", sSql, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DevExpress.XtraEditors.XtraMessageBox.Show(sSql, "Validador Verifique ", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 return;
             }
@@ -78,6 +79,7 @@ namespace Garvefen
 
             int iidPago = 0;
             int iFila = 0;
+            iCorreosEnviados = 0;
             // EnvioCorreo reads its mail settings from drSeteo, so it is loaded from the first
             // Seteo row before the loop.
             drSeteo = cdsSeteo.TableViews["Seteo"].Rows[0];
@@ -115,7 +117,8 @@ namespace Garvefen
                     iFila = iFila + 1;
                 }
 
-                XtraMessageBox.Show("Correo Enviados", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (iCorreosEnviados == i)
+                    XtraMessageBox.Show("Correo Enviados", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch
             {
@@ -140,6 +143,7 @@ namespace Garvefen
             int iPago = 0;
             double dPago = 0;
             double dCruce;
+            int iDetNeg = 0;
             // Payment rows are used in selection order and shared across all selected reserves:
             // iPago counts the payments already used up and dPago carries what is left of the
             // current one. For example, reserve Saldo 100 with payments 60 and 70 crosses 60, then
@@ -150,7 +154,6 @@ namespace Garvefen
                 dCompra = (grvReserva.GetRowCellValue(iFilaR, "Saldo") == System.DBNull.Value) ? 0 : (grvReserva.GetRowCellValue(iFilaR, "Saldo") == null) ? 0 : (double)grvReserva.GetRowCellValue(iFilaR, "Saldo");
 
                 int iFila = 0;
-                int iDetNeg = 0;
 
                 foreach (int iFilaD in grvPago.GetSelectedRows())
                 {
@@ -194,7 +197,7 @@ namespace Garvefen
                             // The payment number and the crossed amount are written to the
                             // purchase before AbonoCruzePago runs for it.
                             sSql = string.Format("Update Compra set Comprobante = '{0}',Vuelto = {1} where idCompra = {2}",
-                                            sNumero.Replace("'", "''"), dCruce, iRowReserva);
+                                            sNumero.Replace("'", "''"), dCruce.ToString(us), iRowReserva);
                             Funcion.EjecutaSQL(cdsRegion, sSql);
 
                             sSql = "Exec AbonoCruzePago " + iRowReserva + ",''," + idPagoLote.EditValue.ToString();
@@ -365,21 +368,24 @@ namespace Garvefen
             try
             {
                 String textoP = drSeteo["NotaCorreo"].ToString();
-                MailMessage mail = new MailMessage();
-                SmtpClient SmtpServer = new System.Net.Mail.SmtpClient(ServidorCorreo);
-                mail.From = new System.Net.Mail.MailAddress(email);
-                mail.To.Add(emailcl);
-                // The subject carries the year and month of txtFecha, not the payment date.
-                mail.Subject = "Pago generado de la siguiente fecha: " + fecha.ToString("yyyyMMM");
-                mail.Body = textoP.ToString();
-                //adjuntamos el archivo pdf
-                System.Net.Mail.Attachment data = new System.Net.Mail.Attachment(correorep);
-                mail.Attachments.Add(data);
-                // A non-numeric port throws here and is reported by the catch below.
-                SmtpServer.Port = Int32.Parse(PuertoCorreo);
-                SmtpServer.Credentials = new System.Net.NetworkCredential(UsuarioDe, clave);
-                SmtpServer.EnableSsl = (bool)drSeteo["SslCorreo"];
-                SmtpServer.Send(mail);
+                using (MailMessage mail = new MailMessage())
+                using (SmtpClient SmtpServer = new System.Net.Mail.SmtpClient(ServidorCorreo))
+                {
+                    mail.From = new System.Net.Mail.MailAddress(email);
+                    mail.To.Add(emailcl);
+                    // The subject carries the year and month of txtFecha, not the payment date.
+                    mail.Subject = "Pago generado de la siguiente fecha: " + fecha.ToString("yyyyMMM");
+                    mail.Body = textoP.ToString();
+                    //adjuntamos el archivo pdf
+                    System.Net.Mail.Attachment data = new System.Net.Mail.Attachment(correorep);
+                    mail.Attachments.Add(data);
+                    // A non-numeric port throws here and is reported by the catch below.
+                    SmtpServer.Port = Int32.Parse(PuertoCorreo);
+                    SmtpServer.Credentials = new System.Net.NetworkCredential(UsuarioDe, clave);
+                    SmtpServer.EnableSsl = (bool)drSeteo["SslCorreo"];
+                    SmtpServer.Send(mail);
+                    iCorreosEnviados = iCorreosEnviados + 1;
+                }
             }
             catch (System.Exception err)
             {
