@@ -10,6 +10,8 @@ namespace Garvefen
 {
     public partial class Prov_PagoLotesCobrar : DevExpress.XtraEditors.XtraForm
     {
+        private int iCorreosEnviados;
+
         private void btFiltro_Click(object sender, System.EventArgs e)
         {
             if (!barraDato1.bEditar)
@@ -136,7 +138,7 @@ namespace Garvefen
                 if (StrSql.Length > 0)
                 {
                     this.Cursor = Cursors.Default;
-                    DevExpress.XtraEditors.XtraMessageBox.Show("Validador Verifique ", StrSql, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DevExpress.XtraEditors.XtraMessageBox.Show(StrSql, "Validador Verifique ", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 
@@ -170,6 +172,7 @@ namespace Garvefen
                 int iIdPago=0;
                 
                 int i = 0;
+                iCorreosEnviados = 0;
                 // The settings row is loaded here because EnvioCorreo reads its mail fields on
                 // every iteration.
                 drSeteo = cdsSeteo.TableViews["Seteo"].Rows[0];
@@ -202,9 +205,10 @@ namespace Garvefen
                         i++;
                     }
                     // EnvioCorreo shows its own errors and returns without throwing, so this
-                    // message appears whenever the loop finishes. An exception from a lookup or
-                    // the PDF export ends the loop for all remaining rows.
-                    DevExpress.XtraEditors.XtraMessageBox.Show("Correo Enviados", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // message appears only when every row's mail was sent. An exception from a
+                    // lookup or the PDF export ends the loop for all remaining rows.
+                    if (iCorreosEnviados == N)
+                        DevExpress.XtraEditors.XtraMessageBox.Show("Correo Enviados", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 catch
                 {
@@ -295,7 +299,7 @@ namespace Garvefen
                             // AbonoCruzePago runs. The procedure is given only the purchase id and
                             // the lote.
                             str = string.Format("Update Compra set Comprobante = '{0}',Vuelto = {1} where idCompra = {2}"
-                                ,sComprobante.Replace("'", "''"), dPago, idComprar);
+                                ,sComprobante.Replace("'", "''"), dPago.ToString(us), idComprar);
                             Funcion.EjecutaSQL(cdsRegion, str);
                             str = "Exec AbonoCruzePago " + idComprar.ToString() + ",''" + "," + idPagoLote.EditValue.ToString();
                             string sMensaje3 = Funcion.SEscalarSQL(cdsRegion, str, true);
@@ -484,6 +488,7 @@ namespace Garvefen
                 smtp.Credentials = new System.Net.NetworkCredential(sUsuarioD, sPwrE);
                 smtp.EnableSsl = (bool)drSeteo["SslCorreo"];
                 smtp.Send(msg);
+                iCorreosEnviados++;
                 }
             }
             catch (Exception ex)
