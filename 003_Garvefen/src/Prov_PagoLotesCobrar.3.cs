@@ -193,9 +193,10 @@ namespace Garvefen
             if (this.barraDato1.bEditar)
             {
                 // Leaving is blocked while a record is being edited. The audit entry below is
-                // written on every close attempt, including cancelled ones.
+                // written only when the form really closes.
                 e.Cancel = true;
                 XtraMessageBox.Show("No puede Salir de esta pantalla mientras edita un registro.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             Funcion.AuditoriaCrear(this.cdsRegion, 0x35, 7, "Pago Lote Prov", "", 0);
         }
@@ -719,7 +720,7 @@ namespace Garvefen
                 dblReservMul = (double)txtTotalReserv.EditValue;
             }
             // The entry procedure takes the lote id, the invoice type and the reserve total.
-            stSql = string.Format("Exec PagoLoteAsiento {0},{1},{2}", idPagoLote.EditValue.ToString(), this.IdTipoFactura.ToString(), dblReservMul);
+            stSql = string.Format("Exec PagoLoteAsiento {0},{1},{2}", idPagoLote.EditValue.ToString(), this.IdTipoFactura.ToString(), dblReservMul.ToString(us));
             Funcion.EjecutaSQL(this.cdsRegion, stSql, true);
             // Reloading brings in the entry id written by the procedure.
             this.barraDato1.ProximoId(5); //Para que tome la grabación del asiento
