@@ -64,7 +64,7 @@ namespace Garvefen
                 label1.Text = "Prov.";
             }
 
-            string cCargaClientes = "Exec ClienteCargaNombre 54";
+            string cCargaClientes = "Exec ClienteCargaNombre " + IdTipoFactura.ToString();
             cmbCliente.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, cCargaClientes);
             cmbClienteL.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, cCargaClientes);
             string cCargaSuc = "Exec RolSucursalCarga";
@@ -87,7 +87,7 @@ namespace Garvefen
                         sf = " and idSucursal in (" + iSuc + ")";
                     }
                     // Only cmbCliente is reloaded here. cmbClienteL keeps the unfiltered list
-                    // loaded earlier with type 54.
+                    // loaded earlier.
                     cCargaClientes = "Exec ClienteCargaNombre " + IdTipoFactura.ToString() + ",'" + sf + "'";
                     cmbCliente.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, cCargaClientes);
                     cmbSucursal.Enabled = true;
