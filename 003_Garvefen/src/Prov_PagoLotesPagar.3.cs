@@ -567,7 +567,7 @@ namespace Garvefen
                 bVariablesLlenas = false;
             }
 
-            if ((int)cmbCuentaCorr.EditValue == 0)
+            if (cmbCuentaCorr.EditValue == null || cmbCuentaCorr.EditValue == DBNull.Value || (int)cmbCuentaCorr.EditValue == 0)
             {
                 errorProvider.SetError(cmbCuentaCorr, "Ingrese Cuenta corriente.");
                 bVariablesLlenas = false;
