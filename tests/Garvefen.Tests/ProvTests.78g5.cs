@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using Garvefen;
+using Xunit;
+
+namespace Garvefen.Tests
+{
+    public partial class ProvTests
+    {
+        /// <summary>
+        /// Cuentas por Pagar Negociación under the country's culture (es-EC, a comma before the decimals): two reserves of the
+        /// supplier (40.25 and 80) crossed with a negotiated invoice that has 100.50 to disburse. The first reserve takes 40.25 of it,
+        /// the second what is left, 60.25, and both payments name the invoice's negotiation detail.
+        /// </summary>
+        [Fact]
+        public void ProvPagoLotesPagar_CruceDeDosReservasEnEsEC_PagaLoQueQuedaConSuNegociacion()
+        {
+            string numero = Unico("PX");
+            int idCliente = Cliente(numero);
+            int idNegociacion = Negociacion(numero, 55, idCliente, "A");
+            Escalar("Facturacion", "Update DetNegociacion Set Desembolso = 100.5, SaldoDesembolso = 100.5 Where idNegociacion = @v0", idNegociacion);
+            int idDetNegociacion = Convert.ToInt32(Escalar("Facturacion", "Select idDetNegociacion From DetNegociacion Where idNegociacion = @v0", idNegociacion));
+            int idFactura = Convert.ToInt32(Escalar("Facturacion", "Select idCompra From DetNegociacion Where idNegociacion = @v0", idNegociacion));
+            // Two reserves the supplier paid in full (they owe nothing).
+            foreach (var reserva in new[] { Tuple.Create("R1", 40.25), Tuple.Create("R2", 80.0) })
+                Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, Total, Saldo, Borrar) Values (@v0, @v1, @v2, 11, @v3, 0, 0)",
+                    numero + reserva.Item1, DateTime.Today, idCliente, reserva.Item2);
+            int[] pago = DatosDePago(numero);
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("es-EC");
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Cuentas por Pagar Negociación", mensajes);
+                var bar = Campo<Control>(frm, "barraDato1");
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
+                mensajes.AddRange(Responde(() =>
+                {
+                    Escribe(frm, "txtFecha", DateTime.Today);
+                    Escribe(frm, "cmbCliente", idCliente);
+                    Escribe(frm, "cmbBanco", pago[0]);
+                    Escribe(frm, "cmbFormaPago", pago[2]);
+                    Escribe(frm, "cmbCobrador", pago[3]);
+                }));
+                Responde(() => Escribe(frm, "cmbCuentaCorr", pago[1]));
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btFiltro").PerformClick()));
+                mensajes.AddRange(ClicDerecho(Campo<Control>(frm, "btFiltro")));
+                var grvPago = Campo<GridView>(frm, "grvPago");
+                var grvReserva = Campo<GridView>(frm, "grvReserva");
+                Assert.Equal(1, grvPago.DataRowCount);
+                Assert.Equal(2, grvReserva.DataRowCount);
+                // Both reserves and the invoice picked, then Cruce F.
+                grvPago.GridControl.Controls.OfType<DataGridView>().First().ClearSelection();
+                grvPago.FocusedRowHandle = 0;
+                grvReserva.GridControl.Controls.OfType<DataGridView>().First().ClearSelection();
+                grvReserva.SelectRow(0);
+                grvReserva.SelectRow(1);
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btCruceF").PerformClick()));
+
+                string vistos = string.Join("\n", mensajes);
+                Assert.Equal(100.5, Convert.ToDouble(Escalar("Facturacion", "Select Sum(Pago) From Pago Where idCompra = @v0 And Cruce = 1", idFactura)), 2);
+                Assert.Equal(60.25, Convert.ToDouble(Escalar("Facturacion", "Select p.Pago From Pago p Join Compra r On r.idCompra = p.idCompraCruce Where p.idCompra = @v0 And r.Numero = @v1", idFactura, numero + "R2")), 2);
+                Assert.True(2 == Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From Pago Where idCompra = @v0 And Cruce = 1 And idDetNegociacion = @v1", idFactura, idDetNegociacion)), vistos);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+                Cierra(menu);
+            }
+        }
+    }
+}
