@@ -75,5 +75,51 @@ namespace Garvefen.Tests
                 Cierra(menu);
             }
         }
+
+        /// <summary>
+        /// Cuentas por Cobrar Negociación: the invoice's line of a negotiated invoice is paid 115 of a disbursement of 100; 105 typed as
+        /// its payment against the disbursement caps the payment at the lower of the two, 100, and the lot is saved with it.
+        /// </summary>
+        [Fact]
+        public void ProvPagoLotesCobrar_PagoDesembolsoSobreElDesembolso_ElPagoQuedaEnElDesembolso()
+        {
+            string numero = Unico("PD");
+            int idCliente = Cliente(numero);
+            int idNegociacion = Negociacion(numero, 54, idCliente, "A");
+            int idFactura = Convert.ToInt32(Escalar("Facturacion", "Select idCompra From DetNegociacion Where idNegociacion = @v0", idNegociacion));
+            int[] pago = DatosDePago(numero);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = AbreDesdeMenu(menu, "Cuentas por Cobrar Negociación", mensajes);
+                var bar = Campo<Control>(frm, "barraDato1");
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
+                mensajes.AddRange(Responde(() =>
+                {
+                    Escribe(frm, "txtFecha", DateTime.Today);
+                    Escribe(frm, "cmbCliente", idCliente);
+                    Escribe(frm, "cmbBanco", pago[0]);
+                    Escribe(frm, "cmbFormaPago", pago[2]);
+                    Escribe(frm, "cmbCobrador", pago[3]);
+                }));
+                Responde(() => Escribe(frm, "cmbCuentaCorr", pago[1]));
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btFiltro").PerformClick()));
+                var grvPago = Campo<GridView>(frm, "grvPago");
+                Assert.Equal(1, grvPago.DataRowCount);
+                grvPago.FocusedRowHandle = 0;
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btAgregar").PerformClick()));
+                var grvResultado = Campo<GridView>(frm, "grvResultado");
+                grvResultado.FocusedRowHandle = Fila(grvResultado, "idCompra", idFactura);
+                Assert.Equal(115.0, Convert.ToDouble(grvResultado.GetRowCellValue(grvResultado.FocusedRowHandle, "Pago")));
+                mensajes.AddRange(Responde(() => Grilla.Teclea(grvResultado.GridControl, "PagoDesembolso", "105", false)));
+                mensajes.AddRange(Responde(() => Pulsa(bar, "sbtGrabar")));
+
+                Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
+                Assert.Equal(100.0, Convert.ToDouble(Escalar("Facturacion", "Select Sum(Pago) From Pago Where idCompra = @v0", idFactura)), 2);
+            }
+            finally { Cierra(menu); }
+        }
     }
 }
