@@ -20,10 +20,25 @@ namespace Garvefen.Tests
         [Fact]
         public void ProvPagoLotesPagar_CruceDeDosReservasEnEsEC_PagaLoQueQuedaConSuNegociacion()
         {
+            CruceDeDosReservasEnEsEC("Cuentas por Pagar Negociación", 55, "Update DetNegociacion Set Desembolso = 100.5, SaldoDesembolso = 100.5 Where idNegociacion = @v0");
+        }
+
+        /// <summary>
+        /// Cuentas por Cobrar Negociación, the same: a negotiated invoice that has 100.50 to collect, crossed with two reserves of the
+        /// customer.
+        /// </summary>
+        [Fact]
+        public void ProvPagoLotesCobrar_CruceDeDosReservasEnEsEC_PagaLoQueQuedaConSuNegociacion()
+        {
+            CruceDeDosReservasEnEsEC("Cuentas por Cobrar Negociación", 54, "Update DetNegociacion Set Restante = 100.5, SaldoCobrar = 100.5 Where idNegociacion = @v0");
+        }
+
+        static void CruceDeDosReservasEnEsEC(string stItem, int idTipoFactura, string stSaldo)
+        {
             string numero = Unico("PX");
             int idCliente = Cliente(numero);
-            int idNegociacion = Negociacion(numero, 55, idCliente, "A");
-            Escalar("Facturacion", "Update DetNegociacion Set Desembolso = 100.5, SaldoDesembolso = 100.5 Where idNegociacion = @v0", idNegociacion);
+            int idNegociacion = Negociacion(numero, idTipoFactura, idCliente, "A");
+            Escalar("Facturacion", stSaldo, idNegociacion);
             int idDetNegociacion = Convert.ToInt32(Escalar("Facturacion", "Select idDetNegociacion From DetNegociacion Where idNegociacion = @v0", idNegociacion));
             int idFactura = Convert.ToInt32(Escalar("Facturacion", "Select idCompra From DetNegociacion Where idNegociacion = @v0", idNegociacion));
             // Two reserves the supplier paid in full (they owe nothing).
@@ -31,6 +46,8 @@ namespace Garvefen.Tests
                 Escalar("Facturacion", "Insert Into Compra (Numero, Fecha, idCliente, idTipoFactura, Total, Saldo, Borrar) Values (@v0, @v1, @v2, 11, @v3, 0, 0)",
                     numero + reserva.Item1, DateTime.Today, idCliente, reserva.Item2);
             int[] pago = DatosDePago(numero);
+            // The company crosses reserves in its batches (SeteoG FLPR shows their list and buttons).
+            Escalar("Facturacion", "Insert Into SeteoG (Codigo, Nombre, Activado) Values ('FLPR', 'Reservas en pagos por lotes', 1)");
             CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
             var menu = new MenuGarvefen();
             menu.Show();
@@ -38,7 +55,7 @@ namespace Garvefen.Tests
             {
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("es-EC");
                 var mensajes = new List<string>();
-                var frm = AbreDesdeMenu(menu, "Cuentas por Pagar Negociación", mensajes);
+                var frm = AbreDesdeMenu(menu, stItem, mensajes);
                 var bar = Campo<Control>(frm, "barraDato1");
                 mensajes.AddRange(Responde(() => Pulsa(bar, "sbtNuevo")));
                 mensajes.AddRange(Responde(() =>
@@ -72,6 +89,7 @@ namespace Garvefen.Tests
             finally
             {
                 Thread.CurrentThread.CurrentCulture = cultura;
+                Escalar("Facturacion", "Delete From SeteoG Where Codigo = 'FLPR'");
                 Cierra(menu);
             }
         }
