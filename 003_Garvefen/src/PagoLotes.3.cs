@@ -163,7 +163,7 @@ namespace Garvefen
             if (lstrSql.Length > 0)
             {
                 this.Cursor = Cursors.Default;
-                DevExpress.XtraEditors.XtraMessageBox.Show("Validador Verifique ", lstrSql, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                DevExpress.XtraEditors.XtraMessageBox.Show(lstrSql, "Validador Verifique ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
             // Mode 2 returns the reserved documents used for the cross list, filtered by client
@@ -575,7 +575,7 @@ namespace Garvefen
             if (lstrSql.Length > 0)
             {
                 this.Cursor = Cursors.Default;
-                DevExpress.XtraEditors.XtraMessageBox.Show("Validador Verifique ", lstrSql, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                DevExpress.XtraEditors.XtraMessageBox.Show(lstrSql, "Validador Verifique ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
             lstrSql = string.Format("Exec PagoLoteN_Compras {0},'{1}', 2", intidCliente, strComprobante);  // los que no estan en pago lote
