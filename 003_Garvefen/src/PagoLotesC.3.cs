@@ -535,7 +535,7 @@ namespace Garvefen
             if (sSQLLocal.Length > 0)
             {
                 this.Cursor = Cursors.Default;
-                XtraMessageBox.Show("Validador Verifique ", sSQLLocal, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(sSQLLocal, "Validador Verifique ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
