@@ -414,7 +414,8 @@ namespace Garvefen
             if (bActualiza == false)
                 return;
             bActualiza = false;
-
+            try
+            {
             int nRow = e.RowHandle;
             grvResultado.RefreshData();
             // A negative handle, such as the new-item row, is mapped to the last data row so focus
@@ -457,8 +458,11 @@ namespace Garvefen
             }
 
             grvResultado.FocusedRowHandle = nRow;
-
+            }
+            finally
+            {
             bActualiza = true;
+            }
         }
 
         private void grdResultado_EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
