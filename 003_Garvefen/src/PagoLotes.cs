@@ -663,7 +663,7 @@ namespace Garvefen
             if (this.txtTotalReserv.Text.Length > 0)
                 dRetenido = (double)(this.txtTotalReserv.EditValue);
 
-            string sql = String.Format("Exec PagoLoteAsiento {0},{1},{2}",this.idPagoLote.EditValue.ToString(), IdTipoFactura.ToString(), dRetenido);
+            string sql = String.Format(us, "Exec PagoLoteAsiento {0},{1},{2}",this.idPagoLote.EditValue.ToString(), IdTipoFactura.ToString(), dRetenido);
                Funcion.EjecutaSQL(this.cdsRegion, sql, true);
 
 
