@@ -154,11 +154,12 @@ namespace Garvefen {
         }
 
         private void PagoLotesN_FormClosing(object sender, FormClosingEventArgs e) {
-            // Closing is blocked while a record is being edited. The closing audit entry is still
-            // written even when closing is cancelled.
+            // Closing is blocked while a record is being edited, and no closing audit entry is
+            // written then.
             if (barraDato1.bEditar) {
                 e.Cancel = true;
                 XtraMessageBox.Show("No puede Salir de esta pantalla mientras edita un registro.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Pago Lote", "", 0);
         }
@@ -513,7 +514,7 @@ namespace Garvefen {
         private void AsientoAbrir() {
             // An id of 0 means no entry was generated yet. The entry id field is hidden but still
             // bound, so its value comes from the current batch.
-            if (int.Parse(this.txtIdAsiento.EditValue.ToString()) == 0) {
+            if (string.IsNullOrEmpty(Convert.ToString(this.txtIdAsiento.EditValue)) || int.Parse(this.txtIdAsiento.EditValue.ToString()) == 0) {
                 XtraMessageBox.Show("No existe un asiento creado de estos Pagos por Lotes.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
