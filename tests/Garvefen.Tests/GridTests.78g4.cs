@@ -58,17 +58,24 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
         }
 
-        // Two pending commissions added to the payment list one after the other, and the payment registered: both are paid.
-        [Fact]
-        public void PagarComision_DosComisionesAgregadasUnaTrasOtra_SePaganAmbas()
+        // A sale with two commissions still to pay; returns the sale, and the commissions in comisiones.
+        static int DosComisiones(string p, out int[] comisiones)
         {
-            string p = "PK" + DateTime.Now.Ticks % 10000000;
             Escalar("Facturacion", "Insert Into Cliente (Nombre, Codigo, Proveedor, Ambos, Borrar) Values (@v0, @v0, 0, 0, 0)", p);
             Escalar("Facturacion", "Insert Into Compra (idCliente, Numero, Fecha, Total, idTipoFactura, Borrar) " +
                 "Select idCliente, @v0, '20261201', 112, 1, 0 From Cliente Where Codigo = @v0", p);
             int idCompra = Convert.ToInt32(Escalar("Facturacion", "Select idCompra From Compra Where Numero = @v0", p));
-            int[] comisiones = new[] { "Uno", "Dos" }.Select(v => Convert.ToInt32(Escalar("Facturacion",
+            comisiones = new[] { "Uno", "Dos" }.Select(v => Convert.ToInt32(Escalar("Facturacion",
                 "Insert Into CompraComision (idCompra, Nombre, Porcentaje, Valor, Total) Values (@v0, @v1, 5, 5.6, 112) Select SCOPE_IDENTITY()", idCompra, v))).ToArray();
+            return idCompra;
+        }
+
+        // Two pending commissions added to the payment list one after the other, and the payment registered: both are paid.
+        [Fact]
+        public void PagarComision_DosComisionesAgregadasUnaTrasOtra_SePaganAmbas()
+        {
+            int[] comisiones;
+            int idCompra = DosComisiones("PK" + DateTime.Now.Ticks % 10000000, out comisiones);
             var menu = new MenuGarvefen();
             menu.Show();
             try
@@ -84,6 +91,27 @@ namespace Garvefen.Tests
                 Contesta(DialogResult.Yes, () => Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btAceptar").PerformClick());
 
                 Assert.Equal(2, Convert.ToInt32(Escalar("Facturacion", "Select Count(*) From CompraComision Where idCompra = @v0 And Pagado = 1", idCompra)));
+            }
+            finally { menu.Dispose(); }
+        }
+
+        // Agregar todo: every pending commission goes to the payment list, the two new ones among them.
+        [Fact]
+        public void PagarComision_AgregarTodo_PasaTodasLasPendientes()
+        {
+            int[] comisiones;
+            DosComisiones("PT" + DateTime.Now.Ticks % 10000000, out comisiones);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Pagar Comisión");
+                int pendientes = Campo<GridView>(frm, "grvComisiones").DataRowCount;
+                Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btAgregarTodo").PerformClick();
+
+                var pagar = Campo<GridView>(frm, "grvPagar");
+                Assert.Equal(pendientes, pagar.DataRowCount);
+                Assert.All(comisiones, id => Assert.Contains(Enumerable.Range(0, pagar.DataRowCount), h => id.Equals(pagar.GetRowCellValue(h, "idcompracomision"))));
             }
             finally { menu.Dispose(); }
         }
