@@ -100,5 +100,26 @@ namespace Garvefen.Tests
                 Cierra(menu);
             }
         }
+
+        /// <summary>A batch without an entry (its idAsiento empty): a right click on Asiento says there is no entry.</summary>
+        [Fact]
+        public void PagoLotes_ClicDerechoEnAsientoDeUnLoteSinAsiento_AvisaQueNoExiste()
+        {
+            int[] pago, facturas;
+            int idPagoLote = LoteDeDosCobros(Unico("PA"), out pago, out facturas);
+            Assert.Equal(DBNull.Value, Escalar("Facturacion", "Select idAsiento From PagoLote Where idPagoLote = @v0", idPagoLote));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = UltimoLote(menu, idPagoLote, mensajes);
+                mensajes.AddRange(Responde(() => typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(Campo<Control>(frm, "btAsiento"), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) })));
+
+                Assert.True(mensajes.Count == 1 && mensajes[0].Contains("No existe un asiento creado de estos Pagos por Lotes."), string.Join("\n", mensajes));
+            }
+            finally { Cierra(menu); }
+        }
     }
 }
