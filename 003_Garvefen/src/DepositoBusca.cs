@@ -137,6 +137,8 @@ namespace Garvefen
             // Each export overwrites the same file in the configured directory.
             string rutaReporte = MenuGarvefen.stDirExcel + "DepositosBuscar.xlsx";
             printer1.ExportToXlsx(rutaReporte);
+            link1.Dispose();
+            printer1.Dispose();
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show("¿Desea Ver Archivo en Excel?" + "\n" + rutaReporte, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
