@@ -310,6 +310,8 @@ namespace Garvefen
 
             var str = MenuGarvefen.stDirExcel + "F_Reporte2.xlsx";
             ps.ExportToXlsx(str);
+            link.Dispose();
+            ps.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + str, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 System.Diagnostics.Process.Start(str);
