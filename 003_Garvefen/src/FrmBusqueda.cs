@@ -1115,6 +1115,7 @@ namespace Garvefen
 																	   "Utilidad",
 																	   "Movimientos",
 																	   "Reservas"});
+			this.cmbReporte.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
 			this.cmbReporte.Size = new System.Drawing.Size(144, 20);
 			this.cmbReporte.TabIndex = 5;
 			// 
