@@ -1356,6 +1356,8 @@ namespace Garvefen
             string stFile = MenuGarvefen.stDirExcel + "ArticuloBusca.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
+            printableComponentLink1.Dispose();
+            printingSystem.Dispose();
 
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stFile, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
@@ -1426,6 +1428,8 @@ namespace Garvefen
             string stFile = MenuGarvefen.stDirExcel + "Cliente Busca.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
+            printableComponentLink1.Dispose();
+            printingSystem.Dispose();
 
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stFile, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
@@ -1496,6 +1500,8 @@ namespace Garvefen
             string stFile = MenuGarvefen.stDirExcel + "ProveedorBusca.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
+            printableComponentLink1.Dispose();
+            printingSystem.Dispose();
 
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stFile, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
@@ -1597,6 +1603,8 @@ namespace Garvefen
             string stFile = MenuGarvefen.stDirExcel + "Kardex.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
+            printableComponentLink1.Dispose();
+            printingSystem.Dispose();
 
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stFile, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
