@@ -282,6 +282,7 @@ namespace Garvefen
             // Imprimir runs outside the try, so an export failure is not shown by the catch below
             // and leaves this handler.
             Imprimir();
+            System.Net.Mail.Attachment attachment = null;
             try
             {
 
@@ -312,7 +313,7 @@ namespace Garvefen
                 string stFileName = MenuGarvefen.stDirInicio + "\\SaldoFacturas" + IdCliente.ToString() + ".xlsx";
                 message.Subject = stTitulo;
                 message.Body = drSeteo["NotaCorreo"].ToString();
-                System.Net.Mail.Attachment attachment = new System.Net.Mail.Attachment(stFileName);
+                attachment = new System.Net.Mail.Attachment(stFileName);
                 message.Attachments.Add(attachment);
                 // A non-numeric port throws FormatException here, and the catch below shows it.
                 smtp.Port = int.Parse(stPuerto);
@@ -340,11 +341,14 @@ namespace Garvefen
                     new System.Net.Security.RemoteCertificateValidationCallback(AcceptAllCertifications);
                 smtp.Send(message);
                 DevExpress.XtraEditors.XtraMessageBox.Show("Correo Electrónico Enviado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                attachment.Dispose();
             }
             catch (Exception Error)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(Error.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (attachment != null) attachment.Dispose();
             }
         }
 
