@@ -354,7 +354,7 @@ namespace Garvefen
 
         private void Imprimir()
         {
-            StTitulo = MenuGarvefen.stEmpresa + "\\SaldoFacturas" + IdCliente.ToString() + ".xls";
+            StTitulo = MenuGarvefen.stEmpresa + "\nSaldo Facturas";
             DevExpress.XtraPrinting.PrintingSystem ps = new DevExpress.XtraPrinting.PrintingSystem();
             PrintableComponentLink link = new DevExpress.XtraPrinting.PrintableComponentLink(ps);
             link.Component = this.grdCompraSaldo;
