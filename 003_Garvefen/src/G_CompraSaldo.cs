@@ -126,6 +126,8 @@ namespace Garvefen
             // A fixed file name is used, so each export overwrites the previous one.
             string Nomarchivo = MenuGarvefen.stDirExcel + "SaldoFacturas.xlsx";
             ps.ExportToXlsx(Nomarchivo);
+            link.Dispose();
+            ps.Dispose();
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + Nomarchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 System.Diagnostics.Process.Start(Nomarchivo);
@@ -362,6 +364,8 @@ namespace Garvefen
             link.CreateDocument();
             string Nomarchivo = MenuGarvefen.stDirInicio + "\\SaldoFacturas" + IdCliente.ToString() + ".xlsx";
             ps.ExportToXlsx(Nomarchivo);
+            link.Dispose();
+            ps.Dispose();
         }
 
         #endregion
