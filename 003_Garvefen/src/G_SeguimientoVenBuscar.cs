@@ -256,7 +256,7 @@ namespace Garvefen
 
         private void FormatoExcel(object sender, CreateAreaEventArgs e)
         {
-            string str = MenuGarvefen.stEmpresa + "\nPlanResumenOcupacion";
+            string str = MenuGarvefen.stEmpresa + "\n" + this.Text.Trim();
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
             e.Graph.Font = new System.Drawing.Font("Tahoma", 10f, FontStyle.Bold);
             RectangleF rect = new RectangleF(0f, 0f, e.Graph.ClientPageSize.Width, ((e.Graph.Font.Height * 4) + (e.Graph.Font.Height / 4)));
