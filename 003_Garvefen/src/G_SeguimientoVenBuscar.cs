@@ -153,6 +153,8 @@ namespace Garvefen
             link.CreateDocument();
             string filePath = MenuGarvefen.stDirExcel + "BuscaSeguimientoVenta.xlsx";
             ps.ExportToXlsx(filePath);
+            link.Dispose();
+            ps.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + filePath, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 Process.Start(filePath);
