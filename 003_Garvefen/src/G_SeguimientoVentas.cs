@@ -183,6 +183,12 @@ namespace Garvefen
         private void barraDato1_Crear(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
+            if (txtIdCompra.Text == "")
+            {
+                Cursor = Cursors.Default;
+                XtraMessageBox.Show("No existe una factura para crear un seguimiento.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             Abre(true);
             Cursor = Cursors.Default;
         }
