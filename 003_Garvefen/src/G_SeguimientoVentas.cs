@@ -345,6 +345,8 @@ namespace Garvefen
             // The file name is fixed, so each export overwrites the previous file in stDirExcel.
             var text = MenuGarvefen.stDirExcel + "SeguimientosFactura.xlsx";
             printingSystem.ExportToXlsx(text);
+            printableComponentLink.Dispose();
+            printingSystem.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + text, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 System.Diagnostics.Process.Start(text);
