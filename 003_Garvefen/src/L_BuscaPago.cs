@@ -517,14 +517,14 @@ namespace Garvefen {
             // in the Exec text.
             stSql = "Exec l_buscaPago'" + stSql.Replace("'", "''")  + "'";
             grdBusca.DataSource = Funcion.DvProcedimiento(cdsRegion, stSql);
-            // No rows shows a message and leaves the dialog open. Exactly one row closes it with
-            // OK at once. Several rows make Enter act as Aceptar.
+            // No rows shows a message and leaves the dialog open. Exactly one row with an id closes
+            // it with OK at once. Several rows make Enter act as Aceptar.
             if (grvBusca.RowCount == 0) {
                 XtraMessageBox.Show("No existen registros que cumplan la condicion de busqueda", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else {
                 IdBuscado();
-                if (grvBusca.RowCount == 1) {
+                if (grvBusca.RowCount == 1 && idBusca.Text.Length > 0) {
                     this.DialogResult = DialogResult.OK;
                 }
                 else {
@@ -562,6 +562,7 @@ namespace Garvefen {
         }
         public void IdBuscado()
         {
+            idBusca.Text = "";
             int focusRow = grvBusca.FocusedRowHandle;
             if (focusRow < 0)
             {
