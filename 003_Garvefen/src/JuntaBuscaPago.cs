@@ -162,7 +162,7 @@ namespace Garvefen
                     // IdBuscado runs first, so idBusca already holds the id when a single match
                     // closes the dialog.
                     this.IdBuscado();
-                    if (this.grvBusca.RowCount == 1)
+                    if (this.grvBusca.RowCount == 1 && this.idBusca.Text.Length > 0)
                     {
                         base.DialogResult = DialogResult.OK;
                     }
@@ -267,6 +267,7 @@ namespace Garvefen
 
         public void IdBuscado()
         {
+            this.idBusca.Text = "";
             int focusedRowHandle = this.grvBusca.FocusedRowHandle;
             // A negative handle means no data row is focused, for example the auto-filter row.
             if (focusedRowHandle < 0)
