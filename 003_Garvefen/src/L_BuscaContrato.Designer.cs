@@ -127,7 +127,7 @@ namespace Garvefen
                 else
                 {
                     this.IdBuscado();
-                    if (this.grvBusca.RowCount == 1)
+                    if (this.grvBusca.RowCount == 1 && this.idBusca.Text.Length > 0)
                     {
                         base.DialogResult = DialogResult.OK;
                     }
@@ -221,6 +221,7 @@ namespace Garvefen
 
         public void IdBuscado()
         {
+            this.idBusca.Text = "";
             int focusedRowHandle = this.grvBusca.FocusedRowHandle;
             if (focusedRowHandle < 0)
             {
