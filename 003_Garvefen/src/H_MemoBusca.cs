@@ -158,7 +158,7 @@ namespace Garvefen
                 return;
             }
             IdBuscado();
-            if (grvBusca.RowCount == 1)
+            if (grvBusca.RowCount == 1 && idBusca.Text.Length > 0)
             {
                 DialogResult = DialogResult.OK;
                 return;
@@ -169,6 +169,7 @@ namespace Garvefen
 
         public void IdBuscado()
         {
+            idBusca.Text = "";
            //Capturamos el Id Correspondiente
             int i = grvBusca.FocusedRowHandle;
             if (i < 0)
