@@ -56,6 +56,8 @@ namespace Garvefen
         {
             this.errorProvider.SetError(this.cmbNombre, "");
             this.errorProvider.SetError(this.txtCodigo, "");
+            this.errorProvider.SetError(this.cmbProyecto, "");
+            this.errorProvider.SetError(this.txtClave, "");
         }
 
         private void btAceptar_Click(object sender, EventArgs e)
@@ -622,6 +624,22 @@ namespace Garvefen
                     if (this.txtCodigo.EditValue == null)
                     {
                         this.errorProvider.SetError(this.txtCodigo, "Ingrese Código");
+                        flag = false;
+                    }
+                    break;
+
+                case 4:
+                    if (this.cmbProyecto.EditValue == null)
+                    {
+                        this.errorProvider.SetError(this.cmbProyecto, "Ingrese Proyecto");
+                        flag = false;
+                    }
+                    break;
+
+                case 5:
+                    if (this.txtClave.EditValue == null)
+                    {
+                        this.errorProvider.SetError(this.txtClave, "Ingrese Clave Catastral");
                         flag = false;
                     }
                     break;
