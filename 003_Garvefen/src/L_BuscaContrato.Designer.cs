@@ -151,6 +151,8 @@ namespace Garvefen
             link.CreateDocument();
             string str = MenuGarvefen.stDirExcel + @"BuscaPacking.xlsx";
             system.ExportToXlsx(str);
+            link.Dispose();
+            system.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + str, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 System.Diagnostics.Process.Start(str);
