@@ -189,6 +189,8 @@ namespace Garvefen
             // a path separator.
             string filePath = MenuGarvefen.stDirExcel + @"BuscaPacking.xlsx";
             ps.ExportToXlsx(filePath);
+            link.Dispose();
+            ps.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + filePath, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 Process.Start(filePath);
