@@ -601,6 +601,8 @@ namespace Garvefen {
             // Each export writes the same file name and replaces the previous export.
             string stArchivo = MenuGarvefen.stDirExcel + "BuscaPacking.xlsx";
             ps.ExportToXlsx(stArchivo);
+            link.Dispose();
+            ps.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) {
                 System.Diagnostics.Process.Start(stArchivo);
             }
