@@ -128,6 +128,8 @@ namespace Garvefen
             string stArchivo = MenuGarvefen.stDirExcel + string.Format("Comisiones_{0}_{1}.xlsx", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
 
             printingSystem1.ExportToXlsx(stArchivo);
+            printableComponentLink1.Dispose();
+            printingSystem1.Dispose();
             this.Cursor = Cursors.Default;
             if (System.Windows.Forms.DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
             {
@@ -420,6 +422,8 @@ namespace Garvefen
             string stArchivo = MenuGarvefen.stDirExcel + string.Format("RepComisiones_{0}_{1}.xlsx", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
 
             printingSystem1.ExportToXlsx(stArchivo);
+            printableComponentLink1.Dispose();
+            printingSystem1.Dispose();
             this.Cursor = Cursors.Default;
             if (System.Windows.Forms.DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
             {
@@ -447,6 +451,8 @@ namespace Garvefen
             string stArchivo = MenuGarvefen.stDirExcel + string.Format("RepArticulo_{0}_{1}.xlsx", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
 
             printingSystem1.ExportToXlsx(stArchivo);
+            printableComponentLink1.Dispose();
+            printingSystem1.Dispose();
             this.Cursor = Cursors.Default;
             if (System.Windows.Forms.DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
             {
