@@ -273,6 +273,8 @@ namespace Garvefen
             // export of the same procedure writes to the same path.
             string file = MenuGarvefen.stDirExcel + cmbProcedimiento.Text + ".xlsx";
             printingSystem1.ExportToXlsx(file);
+            link1.Dispose();
+            printingSystem1.Dispose();
 
             if (System.Windows.Forms.DialogResult.Yes == XtraMessageBox.Show("¿Desea Ver el Archivo Generado? \n" + file, "Confirmación",
             System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
