@@ -32,6 +32,8 @@ namespace Garvefen {
             // The file name is fixed, so each export replaces the previous file in that folder.
             string stArchivo = MenuGarvefen.stDirExcel + "LoteGlobal.xlsx";
             ps.ExportToXlsx(stArchivo);
+            pcl.Dispose();
+            ps.Dispose();
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) {
                 System.Diagnostics.Process.Start(stArchivo);
             }
