@@ -187,6 +187,8 @@ namespace Garvefen
             // means each export replaces the last one.
             string fileName = MenuGarvefen.stDirExcel + "OCNoAprobadas.xlsx";
             ps.ExportToXlsx(fileName);
+            link.Dispose();
+            ps.Dispose();
 
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + fileName, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
