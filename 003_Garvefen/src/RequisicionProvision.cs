@@ -95,6 +95,8 @@ namespace Garvefen
             // The file name is fixed, so each export overwrites the previous file.
             string archivo = MenuGarvefen.stDirExcel + "PlanResumenOcupacion.xlsx";
             PS.ExportToXlsx(archivo);
+            link.Dispose();
+            PS.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + archivo, "Confirmación",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
