@@ -282,6 +282,7 @@ namespace Garvefen
             grvComision.GroupCount = 2;
             // Group subtotals sum the USD subtotal and the commission to pay for each salesperson
             // and sector, shown with two decimals, for example 1234.5 shown as 1,234.50.
+            grvComision.GroupSummary.Clear();
             grvComision.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Subtotal USD", SubTotal, "{0:n2}"),//USD
                                                                                             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Comisión USD a Pagar", Comision, "{0:n2}"),});
             grvComision.SortInfo.AddRange(new GridColumnSortInfo[] { new GridColumnSortInfo(Vendedor, DevExpress.Data.ColumnSortOrder.Ascending),
