@@ -173,10 +173,10 @@ namespace Garvefen
                 if (st_valor != "")
                 {
                     // When eFiltro is set, the branch list shrinks to the ids that
-                    // VerificaUsuarioRol returns. That string is spliced into the IN clause and
-                    // also used as the edit value.
+                    // VerificaUsuarioRol returns. That string is spliced into the IN clause, and
+                    // its first id is the edit value.
                     cmbSucursal.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "Select idRolSucursal, Sucursal from RolSucursal where idRolSucursal in (" + st_valor + ")");
-                    cmbSucursal.EditValue = st_valor ;
+                    cmbSucursal.EditValue = Convert.ToInt32(st_valor.Split(',')[0].Trim());
                 }
             }
 
