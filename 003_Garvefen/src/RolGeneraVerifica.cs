@@ -348,6 +348,8 @@ namespace Garvefen
             // August 2015 gives "RolGenera_Correcciones_2015_8.xlsx" inside stDirExcel.
             string stFileName = MenuGarvefen.stDirExcel + String.Format("RolGenera_Correcciones_{0}_{1}.xlsx", fFecha.Year.ToString(), fFecha.Month.ToString());
             printingSystem.ExportToXlsx(stFileName);
+            link.Dispose();
+            printingSystem.Dispose();
 
             Cursor = Cursors.Default;
 
