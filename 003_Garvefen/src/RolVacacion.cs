@@ -63,7 +63,7 @@ namespace Garvefen
                 if (StSucursalesUsuario != "")
                 {
                     cmbSucursal.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "Select idRolSucursal, Sucursal from RolSucursal where idRolSucursal in (" + StSucursalesUsuario + ")");
-                    cmbSucursal.EditValue = StSucursalesUsuario;
+                    cmbSucursal.EditValue = Convert.ToInt32(StSucursalesUsuario.Split(',')[0].Trim());
                 }
             }
             Cursor = Cursors.Default;
