@@ -205,6 +205,8 @@ namespace Garvefen
            // overwrites the previous one.
            string stFichero = MenuGarvefen.stDirExcel + "Vacaciones.xlsx";
            Impreso.ExportToXlsx(stFichero);
+           PL.Dispose();
+           Impreso.Dispose();
 
           
 
