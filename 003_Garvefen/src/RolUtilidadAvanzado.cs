@@ -121,6 +121,8 @@ namespace Garvefen
             // path.
             string sy_NombreArchivo = MenuGarvefen.stDirExcel + "Utilidades"+ dtFecha.ToString("yyyy") +".xlsx";
             ps.ExportToXlsx(sy_NombreArchivo);
+            link.Dispose();
+            ps.Dispose();
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" +
                             sy_NombreArchivo, "Confirmación",
