@@ -51,6 +51,8 @@ namespace Garvefen
 			var stNombreCarpeta = MenuGarvefen.stDirExcel + "OrdenDespacho.xlsx";
 			// The fixed file name means each export overwrites the last.
 			printingSystem1.ExportToXlsx(stNombreCarpeta);
+			link.Dispose();
+			printingSystem1.Dispose();
 
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			if (System.Windows.Forms.DialogResult.Yes == XtraMessageBox.Show("¿Desea Ver Archivo en Excel?\n" + stNombreCarpeta , "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) {	
