@@ -19,6 +19,8 @@ namespace DevExpress.XtraGrid
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
 
         internal const int InvalidRowHandle = int.MinValue;
+        // The handle of the auto-filter row, as DevExpress numbers it.
+        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         internal readonly DataGridView Grid = new DataGridView();
         // The auto-filter row (GridView.OptionsView.ShowAutoFilterRow): a text box above each column.
