@@ -236,7 +236,7 @@ namespace Garvefen
         /// </summary>
         private void grvAvanzado_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            if (!bActualiza)
+            if (!bActualiza || e.RowHandle == DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
                 return;
             // SetRowCellValue below raises CellValueChanged again. Clearing the flag first makes
             // that nested call return at once instead of recursing, and it must be set back to
