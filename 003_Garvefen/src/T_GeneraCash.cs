@@ -237,6 +237,7 @@ namespace Garvefen
                         DateTime.Today.ToString("yyyyMMdd")
                     });
                     stTab = this.txtReferencia.Text + "-" + stTab;
+                    stTab = string.Join("_", stTab.Split(System.IO.Path.GetInvalidFileNameChars()));
                     // With reference R1 on account 123, the file is CashR1-123-yyyyMMdd.xlsx under
                     // the Cash folder of stDirInicio, stamped with today's date.
                     stTab = MenuGarvefen.stDirInicio + "\\Cash\\Cash" + stTab + ".xlsx";
