@@ -75,8 +75,8 @@ namespace Garvefen
 		}
 		void SimpleButton1Click(object sender, EventArgs e)
 		{
-			// This closes with OK but leaves idOrdenT at its previous value.
-			this.DialogResult = DialogResult.OK;
+			// Salir closes with Cancel, so the caller picks up no order.
+			this.DialogResult = DialogResult.Cancel;
 		}
 		void GrdBuscarDoubleClick(object sender, EventArgs e)
 		{	
