@@ -376,7 +376,7 @@ namespace Garvefen
                     // <> current id) and is limited to the same idTipo, so customers and suppliers
                     // can reuse each other's codes. Single quotes are doubled so the code can sit
                     // inside the SQL literal.
-                    string stSql = string.Format("Select Count(*) From G_SeguimientoCliente Where Numero = '{0}' And idSeguimientoCliente <> {1} and idTipo = {2} ", txtCodigo.EditValue.ToString().Trim().Replace("'", "''"),txtIdSeguimiento.EditValue, Tipo);
+                    string stSql = string.Format("Select Count(*) From G_SeguimientoCliente Where Codigo = '{0}' And idSeguimientoCliente <> {1} and idTipo = {2} ", txtCodigo.EditValue.ToString().Trim().Replace("'", "''"),txtIdSeguimiento.EditValue, Tipo);
                     if (Funcion.IEscalarSQL(cdsRegion, stSql) > 0)
                     {
                         this.errorProvider.SetError(txtCodigo, "Código de Seguimiento ya existe.");
