@@ -117,7 +117,7 @@ namespace Garvefen
             if ((int)rdgTipoBusqueda.EditValue == 2) TipoBusqueda = "%";
             if (!chkArticulo.Checked && cmbArticulo.Text.Length > 0)
                 i_Articulo = (int)cmbArticulo.EditValue;
-            if (cmbCentro.Text.Length > 0)
+            if (!chkCentro.Checked && cmbCentro.Text.Length > 0)
                 i_Centro = (int)cmbCentro.EditValue;
             c_Ubicacion = chkUbicacion.Checked ? "" : txtUbicacion.Text.ToString().Trim();
             c_Ubicacion = c_Ubicacion.Replace("'", "''");                        
@@ -125,13 +125,13 @@ namespace Garvefen
             {
                 c_Ubicacion = TipoBusqueda + c_Ubicacion + b;
             }
-            c_Responsable = txtResponsable.Text.ToString().Trim();
+            c_Responsable = chkResponsable.Checked ? "" : txtResponsable.Text.ToString().Trim();
             c_Responsable = c_Responsable.Replace("'", "''");
             if (c_Responsable.Length > 0)
             {
                 c_Responsable = TipoBusqueda + c_Responsable + b;
             }
-            c_Tipo = txtMantenimiento.Text.ToString().Trim();
+            c_Tipo = chkMantenimiento.Checked ? "" : txtMantenimiento.Text.ToString().Trim();
             c_Tipo = c_Tipo.Replace("'", "''");
             if (c_Tipo.Length > 0)
             {
