@@ -1091,7 +1091,7 @@ namespace Garvefen
                         }
                         else
                         {
-                            cho = string.Format("Update Compra set fe_enviado = 1, Mensaje1 ='{0}' Where idCompra = {1}", vTextBox.Substring(0, strCount), Variables.idCompra);
+                            cho = string.Format("Update Compra set fe_enviado = 0, Mensaje1 ='{0}' Where idCompra = {1}", vTextBox.Substring(0, strCount), Variables.idCompra);
                         }
                     }
                     else
