@@ -695,8 +695,8 @@ namespace Garvefen
 
                             // With FECNDCORP active, the authorized XML is also copied,
                             // overwriting any earlier copy, into the folder named in that setting.
-                            // The file name is appended directly to the folder name, so the
-                            // setting must end with a separator.
+                            // The file name is joined to the folder name, with or without a
+                            // trailing separator in the setting.
                             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FECNDCORP"))
                             {
                                 //Guarda Comprobantes EN RUTA SEGÚN NUMERO AUTORIZACION
@@ -709,7 +709,7 @@ namespace Garvefen
 
                                 if (File.Exists(Variables.DirAutorizado + Variables.ClaveXml + ".xml"))
                                 {
-                                    File.Copy(Variables.DirAutorizado + Variables.ClaveXml + ".xml", stRutaCopiaComprobantes + Variables.ClaveXml + ".xml", true);
+                                    File.Copy(Variables.DirAutorizado + Variables.ClaveXml + ".xml", Path.Combine(stRutaCopiaComprobantes, Variables.ClaveXml + ".xml"), true);
                                 }
                             }
                     }
