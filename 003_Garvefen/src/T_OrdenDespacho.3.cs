@@ -192,10 +192,13 @@ namespace Garvefen
                         {
                             actualizaCondVeh(idTranA, 0);
 
-                            grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidConductor, iConductor);
-                            grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidVehiculo, iVehiculo);
-                            grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidArrastre, iArrastre);
-                            grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colFormaPago, iFormaPago);
+                            if (bCondVehOk)
+                            {
+                                grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidConductor, iConductor);
+                                grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidVehiculo, iVehiculo);
+                                grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidArrastre, iArrastre);
+                                grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colFormaPago, iFormaPago);
+                            }
                         }
                     }
                                
@@ -413,10 +416,13 @@ namespace Garvefen
                             {
                                 actualizaCondVeh(idTranA, 0);
 
-                                grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidConductor, iConductor);
-                                grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidVehiculo, iVehiculo);
-                                grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidArrastre, iArrastre);
-                                grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colFormaPago, iFormaPago);
+                                if (bCondVehOk)
+                                {
+                                    grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidConductor, iConductor);
+                                    grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidVehiculo, iVehiculo);
+                                    grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colidArrastre, iArrastre);
+                                    grvDetalle.SetRowCellValue(grvDetalle.FocusedRowHandle, colFormaPago, iFormaPago);
+                                }
 
 
                             }
