@@ -655,7 +655,7 @@ namespace Garvefen
 
                 HabilitarControles(false);
                 //Guarda las asignaciones
-                idContrato = (int)drOrdenTrabajo["idContrato"];
+                idContrato = drOrdenTrabajo["idContrato"] == DBNull.Value ? 0 : (int)drOrdenTrabajo["idContrato"];
                 // The ids are read back from the saved row, so the quote below is built for the id
                 // the database assigned.
                 idOrden = Convert.ToInt32(drOrdenTrabajo["idOrdenTrabajo"]);
