@@ -68,16 +68,17 @@ namespace Garvefen
 
                         String sSQL = "Exec ViajeTablasVerificaBorrar 'TipoEdad', " + idTipoEdad.ToString();
                         String Mensaje = Funcion.SEscalarSQL(cdsRegion, sSQL);
-                        // A non-empty message from the check means this row is still in use. The
-                        // loop stops there, but rows with higher handles were already deleted and
-                        // stay deleted until the user cancels.
+                        // A non-empty message from the check means this row is still in use, and
+                        // then none of the selected rows is deleted.
                         if (Mensaje.Length > 0)
                         {
                             XtraMessageBox.Show(Mensaje, "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
-
-                        grvTipo.DeleteRow(intSelectedHandle);
+                    }
+                    for (int i = intSelectedHandles.Length - 1; i >= 0; i--)
+                    {
+                        grvTipo.DeleteRow(intSelectedHandles[i]);
                     }
                 }
             }
