@@ -141,6 +141,7 @@ namespace Garvefen
                          Compra frm = new Compra(iid * -1);
 
                          frm.ShowDialog();
+                         frm.Dispose();
 
                      }
                  }
