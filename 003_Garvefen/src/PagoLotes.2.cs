@@ -79,8 +79,7 @@ namespace Garvefen
 						frmAT.txtIdPagoLote.EditValue = int.Parse(idPagoLote.EditValue.ToString()); //marca pagos de lote actual
 
 						// The tags are kept only when the form closes with OK; any other result
-						// clears idPagoLot on every Compra row carrying this batch id, including
-						// rows tagged outside this selection.
+						// clears idPagoLot on the selected rows tagged above.
 						if (frmAT.ShowDialog() == DialogResult.OK)
 						{
 							String strHQL = "EXEC DistribuyeRet " + idPagoLote.EditValue.ToString();
@@ -89,8 +88,12 @@ namespace Garvefen
 						else
 						{
 							//restablece
-							String sql = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString();
-							Funcion.EjecutaSQL(cdsRegion, sql, true);
+							foreach (int i in grvResultado.GetSelectedRows())
+							{
+								idCompra = (grvResultado.GetRowCellValue(i, colidCompra) == System.DBNull.Value ? 0 : grvResultado.GetRowCellValue(i, colidCompra) == null ? 0 : (int)grvResultado.GetRowCellValue(i, colidCompra));
+								String sql = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString() + " And IdCompra = " + idCompra.ToString();
+								Funcion.EjecutaSQL(cdsRegion, sql, true);
+							}
 						}
 					}
 					else
@@ -143,8 +146,12 @@ namespace Garvefen
 						else
 						{
 							//restablece
-							String sql = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString();
-							Funcion.EjecutaSQL(cdsRegion, sql, true);
+							foreach (int i in grvResultado.GetSelectedRows())
+							{
+								idCompra = (grvResultado.GetRowCellValue(i, colidCompra) == System.DBNull.Value ? 0 : grvResultado.GetRowCellValue(i, colidCompra) == null ? 0 : (int)grvResultado.GetRowCellValue(i, colidCompra));
+								String sql = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString() + " And IdCompra = " + idCompra.ToString();
+								Funcion.EjecutaSQL(cdsRegion, sql, true);
+							}
 						}
 					}
 					else
