@@ -245,9 +245,13 @@ namespace Garvefen
                         }
                         else
                         {
-                            string strQuerty2 = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue;
+                            foreach (int selectionRow in grvResultado.GetSelectedRows())
+                            {
+                                int idCompra2 = grvResultado.GetRowCellValue(selectionRow, "idCompra") == DBNull.Value ? 0 : (grvResultado.GetRowCellValue(selectionRow, "idCompra") == null ? 0 : (int)grvResultado.GetRowCellValue(selectionRow, "idCompra"));
+                                string strQuerty2 = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue + " And IdCompra = " + idCompra2;
 
-                            Funcion.EjecutaSQL(cdsRegion, strQuerty2, true);
+                                Funcion.EjecutaSQL(cdsRegion, strQuerty2, true);
+                            }
                         }
                     }
                     else
