@@ -295,7 +295,7 @@ namespace Garvefen
                 Total12 = 0;
                 //suma renta
                 for (int i = 0; i < grvRenta.RowCount; i++)
-                    Total12 = Total12 + ((grvRenta.GetRowCellValue(i, colRetenido) == null) ? 0 : (double)grvRenta.GetRowCellValue(i, colRetenido));
+                    Total12 = Total12 + ((grvRenta.GetRowCellValue(i, colRetenido) == DBNull.Value) ? 0 : (grvRenta.GetRowCellValue(i, colRetenido) == null) ? 0 : (double)grvRenta.GetRowCellValue(i, colRetenido));
 
                 drRet.RentaRetenida = Math.Round(Total12 + .0000001, iNumDec);
                 Total121 = Total121 * RentaRet;
@@ -333,7 +333,7 @@ namespace Garvefen
                 Total12 = 0;
                 //suma renta
                 for (int i = 0; i < grvRenta.RowCount; i++)
-                    Total12 = Total12 + ((grvRenta.GetRowCellValue(i, colRetenido) == null) ? 0 :  (double)grvRenta.GetRowCellValue(i, colRetenido));
+                    Total12 = Total12 + ((grvRenta.GetRowCellValue(i, colRetenido) == DBNull.Value) ? 0 : (grvRenta.GetRowCellValue(i, colRetenido) == null) ? 0 :  (double)grvRenta.GetRowCellValue(i, colRetenido));
 
                 drRet.RentaRetenida = Math.Round(Total12 + .0000001, iNumDec);
                 Total121 = Total121 * RentaRet;
