@@ -1115,6 +1115,7 @@ namespace Garvefen
 																	   "Utilidad",
 																	   "Movimientos",
 																	   "Reservas"});
+			this.cmbReporte.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
 			this.cmbReporte.Size = new System.Drawing.Size(144, 20);
 			this.cmbReporte.TabIndex = 5;
 			// 
@@ -1355,6 +1356,8 @@ namespace Garvefen
             string stFile = MenuGarvefen.stDirExcel + "ArticuloBusca.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
+            printableComponentLink1.Dispose();
+            printingSystem.Dispose();
 
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stFile, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
@@ -1425,6 +1428,8 @@ namespace Garvefen
             string stFile = MenuGarvefen.stDirExcel + "Cliente Busca.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
+            printableComponentLink1.Dispose();
+            printingSystem.Dispose();
 
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stFile, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
@@ -1495,6 +1500,8 @@ namespace Garvefen
             string stFile = MenuGarvefen.stDirExcel + "ProveedorBusca.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
+            printableComponentLink1.Dispose();
+            printingSystem.Dispose();
 
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stFile, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
@@ -1596,6 +1603,8 @@ namespace Garvefen
             string stFile = MenuGarvefen.stDirExcel + "Kardex.xlsx";
 
             printingSystem.ExportToXlsx(stFile);
+            printableComponentLink1.Dispose();
+            printingSystem.Dispose();
 
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stFile, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

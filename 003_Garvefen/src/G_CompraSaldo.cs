@@ -126,6 +126,8 @@ namespace Garvefen
             // A fixed file name is used, so each export overwrites the previous one.
             string Nomarchivo = MenuGarvefen.stDirExcel + "SaldoFacturas.xlsx";
             ps.ExportToXlsx(Nomarchivo);
+            link.Dispose();
+            ps.Dispose();
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + Nomarchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 System.Diagnostics.Process.Start(Nomarchivo);
@@ -282,6 +284,7 @@ namespace Garvefen
             // Imprimir runs outside the try, so an export failure is not shown by the catch below
             // and leaves this handler.
             Imprimir();
+            System.Net.Mail.Attachment attachment = null;
             try
             {
 
@@ -312,7 +315,7 @@ namespace Garvefen
                 string stFileName = MenuGarvefen.stDirInicio + "\\SaldoFacturas" + IdCliente.ToString() + ".xlsx";
                 message.Subject = stTitulo;
                 message.Body = drSeteo["NotaCorreo"].ToString();
-                System.Net.Mail.Attachment attachment = new System.Net.Mail.Attachment(stFileName);
+                attachment = new System.Net.Mail.Attachment(stFileName);
                 message.Attachments.Add(attachment);
                 // A non-numeric port throws FormatException here, and the catch below shows it.
                 smtp.Port = int.Parse(stPuerto);
@@ -340,17 +343,20 @@ namespace Garvefen
                     new System.Net.Security.RemoteCertificateValidationCallback(AcceptAllCertifications);
                 smtp.Send(message);
                 DevExpress.XtraEditors.XtraMessageBox.Show("Correo Electrónico Enviado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                attachment.Dispose();
             }
             catch (Exception Error)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(Error.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                if (attachment != null) attachment.Dispose();
+            }
         }
 
         private void Imprimir()
         {
-            StTitulo = MenuGarvefen.stEmpresa + "\\SaldoFacturas" + IdCliente.ToString() + ".xls";
+            StTitulo = MenuGarvefen.stEmpresa + "\nSaldo Facturas";
             DevExpress.XtraPrinting.PrintingSystem ps = new DevExpress.XtraPrinting.PrintingSystem();
             PrintableComponentLink link = new DevExpress.XtraPrinting.PrintableComponentLink(ps);
             link.Component = this.grdCompraSaldo;
@@ -358,6 +364,8 @@ namespace Garvefen
             link.CreateDocument();
             string Nomarchivo = MenuGarvefen.stDirInicio + "\\SaldoFacturas" + IdCliente.ToString() + ".xlsx";
             ps.ExportToXlsx(Nomarchivo);
+            link.Dispose();
+            ps.Dispose();
         }
 
         #endregion

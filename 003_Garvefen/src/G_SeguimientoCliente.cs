@@ -343,10 +343,10 @@ namespace Garvefen
 			if( Verifica() == false)
 				return;
 
-			barraDato1.GrabaRegistro();
             int i = 0;
-            if (bNuevo && bCodAuto)
+            if (barraDato1.bNuevo && bCodAuto)
                 i = 1;
+			barraDato1.GrabaRegistro();
             // Numbering runs only after GrabaRegistro has stored the row, so txtIdSeguimiento
             // already holds the saved id. The arguments go in the order Tipo, id, flag. The flag
             // is 1 only for a new record when automatic numbering is on, so editing an existing
@@ -376,7 +376,7 @@ namespace Garvefen
                     // <> current id) and is limited to the same idTipo, so customers and suppliers
                     // can reuse each other's codes. Single quotes are doubled so the code can sit
                     // inside the SQL literal.
-                    string stSql = string.Format("Select Count(*) From G_SeguimientoCliente Where Numero = '{0}' And idSeguimientoCliente <> {1} and idTipo = {2} ", txtCodigo.EditValue.ToString().Trim().Replace("'", "''"),txtIdSeguimiento.EditValue, Tipo);
+                    string stSql = string.Format("Select Count(*) From G_SeguimientoCliente Where Codigo = '{0}' And idSeguimientoCliente <> {1} and idTipo = {2} ", txtCodigo.EditValue.ToString().Trim().Replace("'", "''"),txtIdSeguimiento.EditValue, Tipo);
                     if (Funcion.IEscalarSQL(cdsRegion, stSql) > 0)
                     {
                         this.errorProvider.SetError(txtCodigo, "Código de Seguimiento ya existe.");

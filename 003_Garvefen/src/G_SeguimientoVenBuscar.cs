@@ -125,7 +125,7 @@ namespace Garvefen
                 else
                 {
                     this.IdBuscado();
-                    if (this.grvBusca.RowCount == 1)
+                    if (this.grvBusca.RowCount == 1 && this.idBusca.Text.Length > 0)
                     {
                         base.DialogResult = DialogResult.OK;
                     }
@@ -153,6 +153,8 @@ namespace Garvefen
             link.CreateDocument();
             string filePath = MenuGarvefen.stDirExcel + "BuscaSeguimientoVenta.xlsx";
             ps.ExportToXlsx(filePath);
+            link.Dispose();
+            ps.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + filePath, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 Process.Start(filePath);
@@ -226,6 +228,7 @@ namespace Garvefen
 
         public void IdBuscado()
         {
+            this.idBusca.Text = "";
             int focusedRowHandle = this.grvBusca.FocusedRowHandle;
             if (focusedRowHandle < 0)
             {
@@ -256,7 +259,7 @@ namespace Garvefen
 
         private void FormatoExcel(object sender, CreateAreaEventArgs e)
         {
-            string str = MenuGarvefen.stEmpresa + "\nPlanResumenOcupacion";
+            string str = MenuGarvefen.stEmpresa + "\n" + this.Text.Trim();
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
             e.Graph.Font = new System.Drawing.Font("Tahoma", 10f, FontStyle.Bold);
             RectangleF rect = new RectangleF(0f, 0f, e.Graph.ClientPageSize.Width, ((e.Graph.Font.Height * 4) + (e.Graph.Font.Height / 4)));

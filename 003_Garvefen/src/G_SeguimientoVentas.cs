@@ -183,6 +183,12 @@ namespace Garvefen
         private void barraDato1_Crear(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
+            if (txtIdCompra.Text == "")
+            {
+                Cursor = Cursors.Default;
+                XtraMessageBox.Show("No existe una factura para crear un seguimiento.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             Abre(true);
             Cursor = Cursors.Default;
         }
@@ -339,6 +345,8 @@ namespace Garvefen
             // The file name is fixed, so each export overwrites the previous file in stDirExcel.
             var text = MenuGarvefen.stDirExcel + "SeguimientosFactura.xlsx";
             printingSystem.ExportToXlsx(text);
+            printableComponentLink.Dispose();
+            printingSystem.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + text, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 System.Diagnostics.Process.Start(text);

@@ -56,6 +56,8 @@ namespace Garvefen
         {
             this.errorProvider.SetError(this.cmbNombre, "");
             this.errorProvider.SetError(this.txtCodigo, "");
+            this.errorProvider.SetError(this.cmbProyecto, "");
+            this.errorProvider.SetError(this.txtClave, "");
         }
 
         private void btAceptar_Click(object sender, EventArgs e)
@@ -127,7 +129,7 @@ namespace Garvefen
                 else
                 {
                     this.IdBuscado();
-                    if (this.grvBusca.RowCount == 1)
+                    if (this.grvBusca.RowCount == 1 && this.idBusca.Text.Length > 0)
                     {
                         base.DialogResult = DialogResult.OK;
                     }
@@ -149,6 +151,8 @@ namespace Garvefen
             link.CreateDocument();
             string str = MenuGarvefen.stDirExcel + @"BuscaPacking.xlsx";
             system.ExportToXlsx(str);
+            link.Dispose();
+            system.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + str, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 System.Diagnostics.Process.Start(str);
@@ -221,6 +225,7 @@ namespace Garvefen
 
         public void IdBuscado()
         {
+            this.idBusca.Text = "";
             int focusedRowHandle = this.grvBusca.FocusedRowHandle;
             if (focusedRowHandle < 0)
             {
@@ -621,6 +626,22 @@ namespace Garvefen
                     if (this.txtCodigo.EditValue == null)
                     {
                         this.errorProvider.SetError(this.txtCodigo, "Ingrese Código");
+                        flag = false;
+                    }
+                    break;
+
+                case 4:
+                    if (this.cmbProyecto.EditValue == null)
+                    {
+                        this.errorProvider.SetError(this.cmbProyecto, "Ingrese Proyecto");
+                        flag = false;
+                    }
+                    break;
+
+                case 5:
+                    if (this.txtClave.EditValue == null)
+                    {
+                        this.errorProvider.SetError(this.txtClave, "Ingrese Clave Catastral");
                         flag = false;
                     }
                     break;

@@ -79,8 +79,7 @@ namespace Garvefen
 						frmAT.txtIdPagoLote.EditValue = int.Parse(idPagoLote.EditValue.ToString()); //marca pagos de lote actual
 
 						// The tags are kept only when the form closes with OK; any other result
-						// clears idPagoLot on every Compra row carrying this batch id, including
-						// rows tagged outside this selection.
+						// clears idPagoLot on the selected rows tagged above.
 						if (frmAT.ShowDialog() == DialogResult.OK)
 						{
 							String strHQL = "EXEC DistribuyeRet " + idPagoLote.EditValue.ToString();
@@ -89,8 +88,12 @@ namespace Garvefen
 						else
 						{
 							//restablece
-							String sql = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString();
-							Funcion.EjecutaSQL(cdsRegion, sql, true);
+							foreach (int i in grvResultado.GetSelectedRows())
+							{
+								idCompra = (grvResultado.GetRowCellValue(i, colidCompra) == System.DBNull.Value ? 0 : grvResultado.GetRowCellValue(i, colidCompra) == null ? 0 : (int)grvResultado.GetRowCellValue(i, colidCompra));
+								String sql = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString() + " And IdCompra = " + idCompra.ToString();
+								Funcion.EjecutaSQL(cdsRegion, sql, true);
+							}
 						}
 					}
 					else
@@ -143,8 +146,12 @@ namespace Garvefen
 						else
 						{
 							//restablece
-							String sql = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString();
-							Funcion.EjecutaSQL(cdsRegion, sql, true);
+							foreach (int i in grvResultado.GetSelectedRows())
+							{
+								idCompra = (grvResultado.GetRowCellValue(i, colidCompra) == System.DBNull.Value ? 0 : grvResultado.GetRowCellValue(i, colidCompra) == null ? 0 : (int)grvResultado.GetRowCellValue(i, colidCompra));
+								String sql = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue.ToString() + " And IdCompra = " + idCompra.ToString();
+								Funcion.EjecutaSQL(cdsRegion, sql, true);
+							}
 						}
 					}
 					else
@@ -533,8 +540,8 @@ namespace Garvefen
 		}
 
 		/// <summary>
-		/// Checks one invoice from the left grid before it is added to the batch; all errors are
-		/// gathered instead of stopping at the first one.
+		/// Checks one invoice from the left grid before it is added to the batch; apart from a
+		/// missing selection, all errors are gathered instead of stopping at the first one.
 		/// </summary>
 		private bool VerificaAgregar(int iFila)
 		{
@@ -545,10 +552,10 @@ namespace Garvefen
 			if (iFila < 0)
 			{
 				errorProvider.SetError(grdPago, "Seleccione factura que desea realizar el pago.");
-				bCorrecto = false;
+				return false;
 			}
 
-			// When iFila is negative, the cell reads below still run after the error is set.
+			// When iFila is negative, the check returns above, so the cell reads below never run.
 			if ((grvPago.GetRowCellValue(iFila, colidCompra) == System.DBNull.Value ? 0 : grvPago.GetRowCellValue(iFila, colidCompra) == null ? 0 : (int)grvPago.GetRowCellValue(iFila, colidCompra)) == 0)
 			{
 				errorProvider.SetError(grdPago, "Seleccione factura que desea realizar el pago.");

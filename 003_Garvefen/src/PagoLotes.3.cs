@@ -163,7 +163,7 @@ namespace Garvefen
             if (lstrSql.Length > 0)
             {
                 this.Cursor = Cursors.Default;
-                DevExpress.XtraEditors.XtraMessageBox.Show("Validador Verifique ", lstrSql, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                DevExpress.XtraEditors.XtraMessageBox.Show(lstrSql, "Validador Verifique ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
             // Mode 2 returns the reserved documents used for the cross list, filtered by client
@@ -233,7 +233,10 @@ namespace Garvefen
                         drPagoLote["Nombre"] = frm.Nombre;
                     }
                     else
+                    {
                         e.Cancel = true;
+                        return;
+                    }
                 }
             }
 
@@ -458,7 +461,7 @@ namespace Garvefen
                         errorProvider.SetError(cmbSucursal, "Ingrese Sucursal");
                         return;
                     }
-                    if (strSucu.Contains(","))
+                    if (strSucu.Length > 0)
                     {
                         string[] Items = strSucu.Split(',');
                         bool EstaBien = false;
@@ -572,7 +575,7 @@ namespace Garvefen
             if (lstrSql.Length > 0)
             {
                 this.Cursor = Cursors.Default;
-                DevExpress.XtraEditors.XtraMessageBox.Show("Validador Verifique ", lstrSql, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                DevExpress.XtraEditors.XtraMessageBox.Show(lstrSql, "Validador Verifique ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
             lstrSql = string.Format("Exec PagoLoteN_Compras {0},'{1}', 2", intidCliente, strComprobante);  // los que no estan en pago lote

@@ -245,9 +245,13 @@ namespace Garvefen
                         }
                         else
                         {
-                            string strQuerty2 = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue;
+                            foreach (int selectionRow in grvResultado.GetSelectedRows())
+                            {
+                                int idCompra2 = grvResultado.GetRowCellValue(selectionRow, "idCompra") == DBNull.Value ? 0 : (grvResultado.GetRowCellValue(selectionRow, "idCompra") == null ? 0 : (int)grvResultado.GetRowCellValue(selectionRow, "idCompra"));
+                                string strQuerty2 = "Update Compra set idPagoLot = 0 Where idPagoLot = " + idPagoLote.EditValue + " And IdCompra = " + idCompra2;
 
-                            Funcion.EjecutaSQL(cdsRegion, strQuerty2, true);
+                                Funcion.EjecutaSQL(cdsRegion, strQuerty2, true);
+                            }
                         }
                     }
                     else
@@ -627,9 +631,12 @@ namespace Garvefen
                 Result = false;
             }
 
+            // A missing row or an empty idAmortizacion was reported above; the cast below needs
+            // both.
+            if (!Result)
+                return false;
+
             int idAmortizacion = 0;
-            // The cast here has no null guard and still runs when iFila < 0 or the value is empty.
-            // It relies on the checks above having succeeded.
             idAmortizacion = (int)grvPago.GetRowCellValue(iFila, "idAmortizacion");
             // The loop bound uses <=, so it reaches one handle past the last data row.
             for (int iFila1 = 0; iFila1 <= grvResultado.DataRowCount; iFila1++)

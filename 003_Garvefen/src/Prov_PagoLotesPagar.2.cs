@@ -64,7 +64,7 @@ namespace Garvefen
                 label1.Text = "Prov.";
             }
 
-            string cCargaClientes = "Exec ClienteCargaNombre 54";
+            string cCargaClientes = "Exec ClienteCargaNombre " + IdTipoFactura.ToString();
             cmbCliente.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, cCargaClientes);
             cmbClienteL.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, cCargaClientes);
             string cCargaSuc = "Exec RolSucursalCarga";
@@ -87,7 +87,7 @@ namespace Garvefen
                         sf = " and idSucursal in (" + iSuc + ")";
                     }
                     // Only cmbCliente is reloaded here. cmbClienteL keeps the unfiltered list
-                    // loaded earlier with type 54.
+                    // loaded earlier.
                     cCargaClientes = "Exec ClienteCargaNombre " + IdTipoFactura.ToString() + ",'" + sf + "'";
                     cmbCliente.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, cCargaClientes);
                     cmbSucursal.Enabled = true;
@@ -194,6 +194,7 @@ namespace Garvefen
             {
                 e.Cancel = true;
                 DevExpress.XtraEditors.XtraMessageBox.Show("No puede Salir de esta pantalla mientras edita un registro.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Pago Lote Pagar", "", 0);
         }
@@ -660,7 +661,7 @@ namespace Garvefen
                 return;
             }
 
-            if (drPagoLote["CruceResev"].ToString() == "true")
+            if (string.Equals(drPagoLote["CruceResev"].ToString(), "true", StringComparison.OrdinalIgnoreCase))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("No puede Crear Asientos en Lotes Cruzados.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -707,7 +708,7 @@ namespace Garvefen
             {
                 iMontoI = (Double)txtTotalReserv.EditValue;
             }
-            string cAsiento = string.Format("Exec PagoLoteAsiento {0},{1},{2}", idPagoLote.EditValue.ToString(), IdTipoFactura.ToString(), iMontoI);
+            string cAsiento = string.Format("Exec PagoLoteAsiento {0},{1},{2}", idPagoLote.EditValue.ToString(), IdTipoFactura.ToString(), iMontoI.ToString(us));
             Funcion.EjecutaSQL(cdsRegion, cAsiento, true);
             barraDato1.ProximoId(5);
             this.Cursor = Cursors.Default;

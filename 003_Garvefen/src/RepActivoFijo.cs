@@ -30,6 +30,7 @@ namespace Garvefen
             CargarCombos();
             if (IdArticulo> 0)
             {
+                chkArticulo.Checked = false;
                 cmbArticulo.EditValue = IdArticulo;
             }               
         }
@@ -114,23 +115,23 @@ namespace Garvefen
             if ((int)rdgTipoBusqueda.EditValue == 2) b = "%";
 
             if ((int)rdgTipoBusqueda.EditValue == 2) TipoBusqueda = "%";
-            if (cmbArticulo.Text.Length > 0)
+            if (!chkArticulo.Checked && cmbArticulo.Text.Length > 0)
                 i_Articulo = (int)cmbArticulo.EditValue;
-            if (cmbCentro.Text.Length > 0)
+            if (!chkCentro.Checked && cmbCentro.Text.Length > 0)
                 i_Centro = (int)cmbCentro.EditValue;
-            c_Ubicacion = txtUbicacion.Text.ToString().Trim();
+            c_Ubicacion = chkUbicacion.Checked ? "" : txtUbicacion.Text.ToString().Trim();
             c_Ubicacion = c_Ubicacion.Replace("'", "''");                        
             if (c_Ubicacion.Length > 0)
             {
                 c_Ubicacion = TipoBusqueda + c_Ubicacion + b;
             }
-            c_Responsable = txtResponsable.Text.ToString().Trim();
+            c_Responsable = chkResponsable.Checked ? "" : txtResponsable.Text.ToString().Trim();
             c_Responsable = c_Responsable.Replace("'", "''");
             if (c_Responsable.Length > 0)
             {
                 c_Responsable = TipoBusqueda + c_Responsable + b;
             }
-            c_Tipo = txtMantenimiento.Text.ToString().Trim();
+            c_Tipo = chkMantenimiento.Checked ? "" : txtMantenimiento.Text.ToString().Trim();
             c_Tipo = c_Tipo.Replace("'", "''");
             if (c_Tipo.Length > 0)
             {
@@ -184,6 +185,11 @@ namespace Garvefen
                 this.Cursor = Cursors.Default;
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
+            }
+            finally
+            {
+                printableComponentLink.Dispose();
+                printingSystem.Dispose();
             }
             this.Cursor = Cursors.Default;
             if (DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show("¿Desea Ver Archivo en Excel?\n" + strArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))

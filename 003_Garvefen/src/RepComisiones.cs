@@ -128,6 +128,8 @@ namespace Garvefen
             string stArchivo = MenuGarvefen.stDirExcel + string.Format("Comisiones_{0}_{1}.xlsx", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
 
             printingSystem1.ExportToXlsx(stArchivo);
+            printableComponentLink1.Dispose();
+            printingSystem1.Dispose();
             this.Cursor = Cursors.Default;
             if (System.Windows.Forms.DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
             {
@@ -280,6 +282,7 @@ namespace Garvefen
             grvComision.GroupCount = 2;
             // Group subtotals sum the USD subtotal and the commission to pay for each salesperson
             // and sector, shown with two decimals, for example 1234.5 shown as 1,234.50.
+            grvComision.GroupSummary.Clear();
             grvComision.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Subtotal USD", SubTotal, "{0:n2}"),//USD
                                                                                             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Comisión USD a Pagar", Comision, "{0:n2}"),});
             grvComision.SortInfo.AddRange(new GridColumnSortInfo[] { new GridColumnSortInfo(Vendedor, DevExpress.Data.ColumnSortOrder.Ascending),
@@ -420,6 +423,8 @@ namespace Garvefen
             string stArchivo = MenuGarvefen.stDirExcel + string.Format("RepComisiones_{0}_{1}.xlsx", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
 
             printingSystem1.ExportToXlsx(stArchivo);
+            printableComponentLink1.Dispose();
+            printingSystem1.Dispose();
             this.Cursor = Cursors.Default;
             if (System.Windows.Forms.DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
             {
@@ -447,6 +452,8 @@ namespace Garvefen
             string stArchivo = MenuGarvefen.stDirExcel + string.Format("RepArticulo_{0}_{1}.xlsx", periodo.Desde.ToString("yyyy-MMM-dd"), periodo.Hasta.ToString("yyyy-MMM-dd"));
 
             printingSystem1.ExportToXlsx(stArchivo);
+            printableComponentLink1.Dispose();
+            printingSystem1.Dispose();
             this.Cursor = Cursors.Default;
             if (System.Windows.Forms.DialogResult.Yes == DevExpress.XtraEditors.XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
             {

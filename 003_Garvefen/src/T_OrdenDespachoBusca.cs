@@ -51,6 +51,8 @@ namespace Garvefen
 			var stNombreCarpeta = MenuGarvefen.stDirExcel + "OrdenDespacho.xlsx";
 			// The fixed file name means each export overwrites the last.
 			printingSystem1.ExportToXlsx(stNombreCarpeta);
+			link.Dispose();
+			printingSystem1.Dispose();
 
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			if (System.Windows.Forms.DialogResult.Yes == XtraMessageBox.Show("¿Desea Ver Archivo en Excel?\n" + stNombreCarpeta , "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) {	
@@ -73,8 +75,8 @@ namespace Garvefen
 		}
 		void SimpleButton1Click(object sender, EventArgs e)
 		{
-			// This closes with OK but leaves idOrdenT at its previous value.
-			this.DialogResult = DialogResult.OK;
+			// Salir closes with Cancel, so the caller picks up no order.
+			this.DialogResult = DialogResult.Cancel;
 		}
 		void GrdBuscarDoubleClick(object sender, EventArgs e)
 		{	
