@@ -19,7 +19,7 @@ namespace DevExpress.XtraGrid
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
 
         internal const int InvalidRowHandle = int.MinValue;
-        // The handle of the auto-filter row, as DevExpress numbers it.
+        // The handle of the auto-filter row: far below any data row's; the stand-in's filter row raises no cell events with it.
         public const int AutoFilterRowHandle = int.MinValue + 2;
 
         internal readonly DataGridView Grid = new DataGridView();
