@@ -214,7 +214,7 @@ namespace Garvefen
       this.Cursor = Cursors.WaitCursor;
       CompraSaldoArt compraSaldoArt = new CompraSaldoArt(int.Parse(this.txtIdArticulo.Text));
       this.Cursor = Cursors.Default;
-      int num = (int) compraSaldoArt.ShowDialog();
+      compraSaldoArt.ShowDialog();
     }
 
     /// <summary>
@@ -229,7 +229,7 @@ namespace Garvefen
       // unsaved changes.
       if (this.barraDato1.bEditar)
       {
-        int num1 = (int) XtraMessageBox.Show("No puede estar en modo edición para re cálcular los costos.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        XtraMessageBox.Show("No puede estar en modo edición para re cálcular los costos.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
       }
       else
       {
@@ -238,7 +238,7 @@ namespace Garvefen
         // Permission 1274 is checked after the user has confirmed the recalculation.
         if (!Funcion.Permiso("1274", this.cdsArticulo))
         {
-          int num2 = (int) XtraMessageBox.Show("No tiene acceso a la Actualizar Costo", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+          XtraMessageBox.Show("No tiene acceso a la Actualizar Costo", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
         else
         {
@@ -248,7 +248,7 @@ namespace Garvefen
           this.Cursor = Cursors.Default;
           // Reloads the record so the recalculated cost is shown.
           this.barraDato1.ProximoId(5);
-          int num3 = (int) XtraMessageBox.Show("Saldo Actualizado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+          XtraMessageBox.Show("Saldo Actualizado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
       }
     }
@@ -298,7 +298,7 @@ namespace Garvefen
         path = MenuGarvefen.stDirInicio + "\\Foto\\";
       if (!Directory.Exists(path))
       {
-        int num1 = (int) XtraMessageBox.Show("No existe Directorio " + path + " para recuperar imagenes", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        XtraMessageBox.Show("No existe Directorio " + path + " para recuperar imagenes", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
       }
       else
       {
@@ -325,14 +325,14 @@ namespace Garvefen
               }
               catch (Exception ex)
               {
-                int num4 = (int) XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
               }
               binaryReader.Close();
               input.Close();
           }
         }
         connection.Close();
-        int num5 = (int) XtraMessageBox.Show(num2.ToString() + " Imagenes importadas.", "Información");
+        XtraMessageBox.Show(num2.ToString() + " Imagenes importadas.", "Información");
       }
     }
 
@@ -462,7 +462,7 @@ namespace Garvefen
       }
       catch (Exception ex)
       {
-        int num = (int) XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
       connection.Close();
       // Reloads the record after writing the photo, so the saved image is shown.
@@ -532,7 +532,7 @@ namespace Garvefen
             artGrupo = new ArtGrupo((int)this.cmbGrupo.EditValue);
         else
             artGrupo = new ArtGrupo();
-        int num = (int)artGrupo.ShowDialog();
+        artGrupo.ShowDialog();
         artGrupo.Dispose();
         DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Grupo'");
         this.cmbGrupo.Properties.DataSource = dataView;
