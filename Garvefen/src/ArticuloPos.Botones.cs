@@ -48,12 +48,12 @@ namespace Garvefen
                       // granted or refused.
                       if (DialogResult.OK == compraAutoriza.ShowDialog())
                       {
-                          this.drArticulo["Autoriza"] = (object)true;
+                          this.drArticulo["Autoriza"] = true;
                           this.chkAutoriza.Checked = true;
                       }
                       else
                       {
-                          this.drArticulo["Autoriza"] = (object)false;
+                          this.drArticulo["Autoriza"] = false;
                           this.chkAutoriza.Checked = false;
                       }
                   }
@@ -74,23 +74,23 @@ namespace Garvefen
       this.BorrarErrores();
       if (this.cmbGrupo.EditValue == null || this.cmbGrupo.EditValue == DBNull.Value || (int) this.cmbGrupo.EditValue == 0)
       {
-        this.errorProvider.SetError((Control) this.cmbGrupo, "Grupo de artículo no puede estar vacio.");
+        this.errorProvider.SetError(this.cmbGrupo, "Grupo de artículo no puede estar vacio.");
         flag = false;
       }
       if (this.txtNombre.Text.ToString().Trim().Length == 0)
       {
-        this.errorProvider.SetError((Control) this.txtNombre, "Descripción de artículo no puede estar vacia.");
+        this.errorProvider.SetError(this.txtNombre, "Descripción de artículo no puede estar vacia.");
         flag = false;
       }
       // An empty or zero unit is saved as 1 gramo. This is not treated as an error, so it never
       // blocks the save.
       if (this.txtUnidad.Text.ToString().Trim().Length == 0 || (double) float.Parse(this.txtUnidad.Value.ToString()) == 0.0)
-        this.drArticulo["gramos"] = (object) 1;
+        this.drArticulo["gramos"] = 1;
       if (!this.bCodAuto)
       {
         if (this.txtCodigo.Text.ToString().Trim().Length == 0)
         {
-          this.errorProvider.SetError((Control) this.txtCodigo, "Código de artículo no puede estar vacio.");
+          this.errorProvider.SetError(this.txtCodigo, "Código de artículo no puede estar vacio.");
           flag = false;
         }
         else
@@ -98,17 +98,17 @@ namespace Garvefen
           // The current article's own id is excluded, so saving an existing article does not count
           // its own code as a duplicate. Single quotes are doubled so the code can sit inside the
           // SQL literal.
-          string sqlstrCadena = string.Format("Select Count(*) From Articulo Where Codigo = '{0}' And idArticulo <> {1}", (object) this.txtCodigo.EditValue.ToString().Trim().Replace("'", "''"), this.txtIdArticulo.EditValue);
+          string sqlstrCadena = string.Format("Select Count(*) From Articulo Where Codigo = '{0}' And idArticulo <> {1}", this.txtCodigo.EditValue.ToString().Trim().Replace("'", "''"), this.txtIdArticulo.EditValue);
           if (Funcion.IEscalarSQL(cdsRegion, sqlstrCadena) > 0)
           {
-            this.errorProvider.SetError((Control) this.txtCodigo, "Código de Artículo ya existe.");
+            this.errorProvider.SetError(this.txtCodigo, "Código de Artículo ya existe.");
             flag = false;
           }
         }
       }
       else if (Funcion.IEscalarSQL(cdsRegion, string.Format("Select Count(*) From Articulo Where Codigo is null ")) > 0)
       {
-          this.errorProvider.SetError((Control) this.txtCodigo, "Existe un articulo con codigo null .");
+          this.errorProvider.SetError(this.txtCodigo, "Existe un articulo con codigo null .");
           flag = false;
           // Opens the article with the highest id among those with a null code in a modal copy of
           // this screen, so it can be completed before retrying.
@@ -123,10 +123,10 @@ namespace Garvefen
       // has been typed.
       if (this.bCodAlternoUnico && this.txtCodAlterno.Text.Length > 0)
       {
-        string sqlstrCadena = string.Format("Select Count(*) From Articulo Where CodAlterno = '{0}' And idArticulo <> {1}", (object) this.txtCodAlterno.EditValue.ToString().Trim().Replace("'", "''"), this.txtIdArticulo.EditValue);
+        string sqlstrCadena = string.Format("Select Count(*) From Articulo Where CodAlterno = '{0}' And idArticulo <> {1}", this.txtCodAlterno.EditValue.ToString().Trim().Replace("'", "''"), this.txtIdArticulo.EditValue);
         if (Funcion.IEscalarSQL(cdsRegion, sqlstrCadena) > 0)
         {
-          this.errorProvider.SetError((Control) this.txtCodAlterno, "Código Alterno de Artículo ya existe.");
+          this.errorProvider.SetError(this.txtCodAlterno, "Código Alterno de Artículo ya existe.");
           flag = false;
         }
       }
@@ -314,10 +314,10 @@ namespace Garvefen
           {
               ++num2;
               FileStream input = new FileStream(file, FileMode.Open, FileAccess.Read);
-              BinaryReader binaryReader = new BinaryReader((Stream)input);
+              BinaryReader binaryReader = new BinaryReader(input);
               byte[] numArray = binaryReader.ReadBytes((int)input.Length);
               SqlCommand sqlCommand = new SqlCommand("UPDATE Articulo SET Foto = @Photo Where idArticulo = " + num3.ToString(), (SqlConnection)connection.DbConnection);
-              sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, numArray.Length).Value = (object)numArray;
+              sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, numArray.Length).Value = numArray;
               // A failed update is reported, and the loop then moves on to the next file.
               try
               {
@@ -350,7 +350,7 @@ namespace Garvefen
     {
       if (e.KeyChar != '\r')
         return;
-      this.Lector((object) this, (EventArgs) e);
+      this.Lector(this, e);
     }
 
         /// <summary>
@@ -370,7 +370,7 @@ namespace Garvefen
             {
                 // Returns the article's id, or 0 when no article has that code. Single quotes are
                 // doubled for the SQL literal.
-                string sqlstrCadena = string.Format("if exists(Select 1 From Articulo where codigo  = '{0}') select idArticulo from articulo where codigo = '{0}' else select 0 ", (object)stCodigo.Replace("'", "''"));
+                string sqlstrCadena = string.Format("if exists(Select 1 From Articulo where codigo  = '{0}') select idArticulo from articulo where codigo = '{0}' else select 0 ", stCodigo.Replace("'", "''"));
                 num = Funcion.IEscalarSQL(this.cdsRegion, sqlstrCadena);
             }
             catch
@@ -384,7 +384,7 @@ namespace Garvefen
             {
                 // The record is created first and the text is filled in afterwards. With automatic
                 // codes the scanned text becomes the name; otherwise it becomes the code.
-                this.barraDato1_Crear((object)this, e);
+                this.barraDato1_Crear(this, e);
                 if (this.bCodAuto)
                 {
                     this.txtNombre.Select();
@@ -455,7 +455,7 @@ namespace Garvefen
       Connection connection = this.cdsArticulo.Schema.Connections[0];
       connection.Open();
       SqlCommand sqlCommand = new SqlCommand(sql, (SqlConnection) connection.DbConnection);
-      sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, this.bytFoto.Length).Value = (object) this.bytFoto;
+      sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, this.bytFoto.Length).Value = this.bytFoto;
       try
       {
         sqlCommand.ExecuteNonQuery();
@@ -471,11 +471,11 @@ namespace Garvefen
 
     private void BorrarErrores()
     {
-      this.errorProvider.SetError((Control) this.txtCodigo, "");
-      this.errorProvider.SetError((Control) this.cmbGrupo, "");
-      this.errorProvider.SetError((Control) this.txtNombre, "");
-      this.errorProvider.SetError((Control) this.txtPrecioActual, "");
-      this.errorProvider.SetError((Control) this.txtCodAlterno, "");
+      this.errorProvider.SetError(this.txtCodigo, "");
+      this.errorProvider.SetError(this.cmbGrupo, "");
+      this.errorProvider.SetError(this.txtNombre, "");
+      this.errorProvider.SetError(this.txtPrecioActual, "");
+      this.errorProvider.SetError(this.txtCodAlterno, "");
     }
 
     /// <summary>
@@ -487,7 +487,7 @@ namespace Garvefen
       if (!Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTRCxG"))
         return;
       string str = this.revisaCadena(this.txtCodigo.Text);
-      this.drArticulo["codigo"] = (object) str;
+      this.drArticulo["codigo"] = str;
     }
       /// <summary>
       /// Returns the text with every single quote replaced by a hyphen; for example, "O'Neil"
@@ -637,7 +637,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idGrupoArticulo"] = (object) 0;
+      this.drArticulo["idGrupoArticulo"] = 0;
       this.barraDato1.Select();
       this.cmbGrupo.Select();
     }
@@ -646,7 +646,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idSubGrupo"] = (object) 0;
+      this.drArticulo["idSubGrupo"] = 0;
       this.barraDato1.Select();
       this.cmbSubGrupo.Select();
     }
@@ -655,7 +655,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idArancel"] = (object) 0;
+      this.drArticulo["idArancel"] = 0;
       this.barraDato1.Select();
       this.cmbArancel.Select();
     }
@@ -664,7 +664,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idColor"] = (object) 0;
+      this.drArticulo["idColor"] = 0;
       this.barraDato1.Select();
       this.cmbColor.Select();
     }
@@ -674,8 +674,8 @@ namespace Garvefen
       if (e.Button != MouseButtons.Right)
         return;
       // This combo's EditValue is also set directly, besides the row value.
-      this.drArticulo["idArticuloSRI"] = (object) 0;
-      this.cmbArticuloSRI.EditValue = (object) 0;
+      this.drArticulo["idArticuloSRI"] = 0;
+      this.cmbArticuloSRI.EditValue = 0;
       this.barraDato1.Select();
       this.cmbArticuloSRI.Select();
     }
@@ -684,7 +684,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idMaterial"] = (object) 0;
+      this.drArticulo["idMaterial"] = 0;
       this.barraDato1.Select();
       this.cmbMaterial.Select();
     }
@@ -697,14 +697,14 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idPorcIce"] = (object) 0;
+      this.drArticulo["idPorcIce"] = 0;
     }
 
     private void cmbClase_MouseDown(object sender, MouseEventArgs e)
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idClase"] = (object) 0;
+      this.drArticulo["idClase"] = 0;
       this.barraDato1.Select();
       this.cmbClase.Select();
     }
@@ -713,7 +713,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idModelo"] = (object) 0;
+      this.drArticulo["idModelo"] = 0;
       this.barraDato1.Select();
       this.cmbModelo.Select();
     }
@@ -722,7 +722,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idMarca"] = (object) 0;
+      this.drArticulo["idMarca"] = 0;
       this.barraDato1.Select();
       this.cmbMarca.Select();
     }
@@ -731,7 +731,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idUnidad"] = (object) 0;
+      this.drArticulo["idUnidad"] = 0;
       this.barraDato1.Select();
       this.cmbUnidad.Select();
     }

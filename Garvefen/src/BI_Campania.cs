@@ -1693,7 +1693,7 @@ namespace Garvefen
                 nroLinea++;
                 // Null and DBNull both count as 0, so a line with no city and a line whose city id
                 // is 0 are both rejected. Line numbers in the message start at 1.
-                if (((object)grvPrecios.GetRowCellValue(i, colidCiudad) == DBNull.Value ? 0 :(object)grvPrecios.GetRowCellValue(i, colidCiudad)==null? 0 :(int)grvPrecios.GetRowCellValue(i, colidCiudad)) == 0)
+                if ((grvPrecios.GetRowCellValue(i, colidCiudad) == DBNull.Value ? 0 :grvPrecios.GetRowCellValue(i, colidCiudad)==null? 0 :(int)grvPrecios.GetRowCellValue(i, colidCiudad)) == 0)
                 {
                     // Messages for every bad line build up in msg and are all shown on textEdit9.
                     // For example: "No tiene ciudad la linea 2 - No tiene Espacio la linea 2 - ".
@@ -1702,14 +1702,14 @@ namespace Garvefen
                     b = false;
                 }
 
-                if (((object)grvPrecios.GetRowCellValue(i, colidUnidadTipo) == DBNull.Value ? 0 : (object)grvPrecios.GetRowCellValue(i, colidUnidadTipo) == null ? 0 : (int)grvPrecios.GetRowCellValue(i, colidUnidadTipo)) == 0)
+                if ((grvPrecios.GetRowCellValue(i, colidUnidadTipo) == DBNull.Value ? 0 : grvPrecios.GetRowCellValue(i, colidUnidadTipo) == null ? 0 : (int)grvPrecios.GetRowCellValue(i, colidUnidadTipo)) == 0)
                 {
                     msg += "No tiene Espacio la linea " + nroLinea.ToString() + " - ";
                     errorProvider.SetError(textEdit9, msg);
                     b = false;
                 }
 
-                if (((object)grvPrecios.GetRowCellValue(i, colidUnidadVinil) == DBNull.Value ? 0 : (object)grvPrecios.GetRowCellValue(i, colidUnidadVinil) == null ? 0 : (int)grvPrecios.GetRowCellValue(i, colidUnidadVinil)) == 0)
+                if ((grvPrecios.GetRowCellValue(i, colidUnidadVinil) == DBNull.Value ? 0 : grvPrecios.GetRowCellValue(i, colidUnidadVinil) == null ? 0 : (int)grvPrecios.GetRowCellValue(i, colidUnidadVinil)) == 0)
                 {
                     msg += "No tiene Tipo de Publicidad la linea " + nroLinea.ToString() + " - ";
                     errorProvider.SetError(textEdit9, msg);
@@ -1740,9 +1740,9 @@ namespace Garvefen
                 nroBusesI = 0;
                 // The (double) casts need these grid columns to come back as double values. A cell
                 // of any other numeric type would not unbox.
-                nroDias = (object)grvPrecios.GetRowCellValue(i, colMeses) == DBNull.Value ? 0 : (object)grvPrecios.GetRowCellValue(i, colMeses) == null ? 0 : (double)grvPrecios.GetRowCellValue(i, colMeses);
-                nroBusesI = (object)grvPrecios.GetRowCellValue(i, colNroBuses) == DBNull.Value ? 0 : (object)grvPrecios.GetRowCellValue(i, colNroBuses) == null ? 0 : (double)grvPrecios.GetRowCellValue(i, colNroBuses);
-                PrecioVenta = (object)grvPrecios.GetRowCellValue(i, colPrecioVenta) == DBNull.Value ? 0 : (object)grvPrecios.GetRowCellValue(i, colPrecioVenta) == null ? 0 : (double)grvPrecios.GetRowCellValue(i, colPrecioVenta);
+                nroDias = grvPrecios.GetRowCellValue(i, colMeses) == DBNull.Value ? 0 : grvPrecios.GetRowCellValue(i, colMeses) == null ? 0 : (double)grvPrecios.GetRowCellValue(i, colMeses);
+                nroBusesI = grvPrecios.GetRowCellValue(i, colNroBuses) == DBNull.Value ? 0 : grvPrecios.GetRowCellValue(i, colNroBuses) == null ? 0 : (double)grvPrecios.GetRowCellValue(i, colNroBuses);
+                PrecioVenta = grvPrecios.GetRowCellValue(i, colPrecioVenta) == DBNull.Value ? 0 : grvPrecios.GetRowCellValue(i, colPrecioVenta) == null ? 0 : (double)grvPrecios.GetRowCellValue(i, colPrecioVenta);
                 // Line subtotal is Meses × PrecioVenta × NroBuses. Despite their names, nroDias
                 // holds the Meses cell and nroBusesI holds the NroBuses cell. For example, 3
                 // months at 100 per unit with 2 units gives 600. A null or DBNull cell counts as
