@@ -26,16 +26,16 @@ namespace Garvefen
           this.idArticulo = (int)this.drArticulo["idArticulo"];
           DateTime today = DateTime.Today;
           string sqlstrCadena = "Select round(dbo.CostoPromedioUltimo(" + this.idArticulo.ToString() + ",'" + today.ToString("yyyyMMdd") + "',0),2)";
-          double num1 = Funcion.DEscalarSQL(cdsRegion, sqlstrCadena);
+          double costo = Funcion.DEscalarSQL(cdsRegion, sqlstrCadena);
           // Every price row is checked. Once authorisation is granted, chkAutoriza is set, so the
           // remaining rows pass without asking again.
           for (int index = 0; index < this.grvPrecios.DataRowCount; ++index)
           {
               // An empty or DBNull price counts as 0, so a blank row triggers the below-cost
               // warning whenever the cost is 0 or more.
-              double num2 = this.grvPrecios.GetRowCellValue(index, this.colPrecio) == DBNull.Value ? 0.0 : (this.grvPrecios.GetRowCellValue(index, this.colPrecio) == null ? 0.0 : (double)this.grvPrecios.GetRowCellValue(index, this.colPrecio));
+              double precio = this.grvPrecios.GetRowCellValue(index, this.colPrecio) == DBNull.Value ? 0.0 : (this.grvPrecios.GetRowCellValue(index, this.colPrecio) == null ? 0.0 : (double)this.grvPrecios.GetRowCellValue(index, this.colPrecio));
               // A price equal to the cost also counts as below cost, because the test is <=.
-              if (num2 <= num1 && !this.chkAutoriza.Checked)
+              if (precio <= costo && !this.chkAutoriza.Checked)
               {
                   // Answering No is the only path that stops the save. The default button is No,
                   // so pressing Enter cancels.
@@ -68,19 +68,19 @@ namespace Garvefen
     /// </summary>
     private bool Verifica()
     {
-      bool flag = true;
+      bool valido = true;
       // Clears the previous error marks first, so a field that has been corrected is no longer
       // flagged.
       this.BorrarErrores();
       if (this.cmbGrupo.EditValue == null || this.cmbGrupo.EditValue == DBNull.Value || (int) this.cmbGrupo.EditValue == 0)
       {
         this.errorProvider.SetError(this.cmbGrupo, "Grupo de artículo no puede estar vacio.");
-        flag = false;
+        valido = false;
       }
       if (this.txtNombre.Text.ToString().Trim().Length == 0)
       {
         this.errorProvider.SetError(this.txtNombre, "Descripción de artículo no puede estar vacia.");
-        flag = false;
+        valido = false;
       }
       // An empty or zero unit is saved as 1 gramo. This is not treated as an error, so it never
       // blocks the save.
@@ -91,7 +91,7 @@ namespace Garvefen
         if (this.txtCodigo.Text.ToString().Trim().Length == 0)
         {
           this.errorProvider.SetError(this.txtCodigo, "Código de artículo no puede estar vacio.");
-          flag = false;
+          valido = false;
         }
         else
         {
@@ -102,14 +102,14 @@ namespace Garvefen
           if (Funcion.IEscalarSQL(cdsRegion, sqlstrCadena) > 0)
           {
             this.errorProvider.SetError(this.txtCodigo, "Código de Artículo ya existe.");
-            flag = false;
+            valido = false;
           }
         }
       }
       else if (Funcion.IEscalarSQL(cdsRegion, string.Format("Select Count(*) From Articulo Where Codigo is null ")) > 0)
       {
           this.errorProvider.SetError(this.txtCodigo, "Existe un articulo con codigo null .");
-          flag = false;
+          valido = false;
           // Opens the article with the highest id among those with a null code in a modal copy of
           // this screen, so it can be completed before retrying.
           int iArt= Funcion.IEscalarSQL(cdsRegion, string.Format("Select max(idArticulo) From Articulo Where Codigo is null "));
@@ -127,10 +127,10 @@ namespace Garvefen
         if (Funcion.IEscalarSQL(cdsRegion, sqlstrCadena) > 0)
         {
           this.errorProvider.SetError(this.txtCodAlterno, "Código Alterno de Artículo ya existe.");
-          flag = false;
+          valido = false;
         }
       }
-      return flag;
+      return valido;
     }
 
     private void barraDato1_Imprimir(object sender, EventArgs e)
@@ -304,19 +304,19 @@ namespace Garvefen
       {
         Connection connection = this.cdsArticulo.Schema.Connections[0];
         connection.Open();
-        int num2 = 0;
+        int importadas = 0;
         foreach (string file in Directory.GetFiles(path, "*.jpg"))
         {
-          string str = Path.GetFileNameWithoutExtension(file);
-          int num3 = Funcion.IEscalarSQL(this.cdsRegion, "Select IdArticulo From Articulo Where Codigo = '" + str.Trim().Replace("'", "''") + "'", false);
+          string codigo = Path.GetFileNameWithoutExtension(file);
+          int idArt = Funcion.IEscalarSQL(this.cdsRegion, "Select IdArticulo From Articulo Where Codigo = '" + codigo.Trim().Replace("'", "''") + "'", false);
           // Files whose name matches no article are skipped and not counted.
-          if (num3 >= 1)
+          if (idArt >= 1)
           {
-              ++num2;
+              ++importadas;
               FileStream input = new FileStream(file, FileMode.Open, FileAccess.Read);
               BinaryReader binaryReader = new BinaryReader(input);
               byte[] numArray = binaryReader.ReadBytes((int)input.Length);
-              SqlCommand sqlCommand = new SqlCommand("UPDATE Articulo SET Foto = @Photo Where idArticulo = " + num3.ToString(), (SqlConnection)connection.DbConnection);
+              SqlCommand sqlCommand = new SqlCommand("UPDATE Articulo SET Foto = @Photo Where idArticulo = " + idArt.ToString(), (SqlConnection)connection.DbConnection);
               sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, numArray.Length).Value = numArray;
               // A failed update is reported, and the loop then moves on to the next file.
               try
@@ -332,7 +332,7 @@ namespace Garvefen
           }
         }
         connection.Close();
-        XtraMessageBox.Show(num2.ToString() + " Imagenes importadas.", "Información");
+        XtraMessageBox.Show(importadas.ToString() + " Imagenes importadas.", "Información");
       }
     }
 
@@ -363,7 +363,7 @@ namespace Garvefen
             // The search box is cleared before the lookup, so the next scan starts empty even if
             // this one fails.
             this.txtBusqueda.Text = "";
-            int num = 0;
+            int idArtLector = 0;
             if (stCodigo.Length <= 0)
                 return;
             try
@@ -371,13 +371,13 @@ namespace Garvefen
                 // Returns the article's id, or 0 when no article has that code. Single quotes are
                 // doubled for the SQL literal.
                 string sqlstrCadena = string.Format("if exists(Select 1 From Articulo where codigo  = '{0}') select idArticulo from articulo where codigo = '{0}' else select 0 ", stCodigo.Replace("'", "''"));
-                num = Funcion.IEscalarSQL(this.cdsRegion, sqlstrCadena);
+                idArtLector = Funcion.IEscalarSQL(this.cdsRegion, sqlstrCadena);
             }
             catch
             {
             }
-            if (num > 0)
-                this.Busqueda(num);
+            if (idArtLector > 0)
+                this.Busqueda(idArtLector);
             else if (DialogResult.No == XtraMessageBox.Show("¿Desea crear el ítem: " + stCodigo + " ?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 return;
             else
@@ -486,8 +486,8 @@ namespace Garvefen
     {
       if (!Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTRCxG"))
         return;
-      string str = this.revisaCadena(this.txtCodigo.Text);
-      this.drArticulo["codigo"] = str;
+      string strCodigoRevisado = this.revisaCadena(this.txtCodigo.Text);
+      this.drArticulo["codigo"] = strCodigoRevisado;
     }
       /// <summary>
       /// Returns the text with every single quote replaced by a hyphen; for example, "O'Neil"

@@ -282,8 +282,8 @@ namespace Garvefen
             {
                 try
                 {
-                    string num = "EXEC BuscaRCentroC '" + cod.Replace("'", "''") + "',1";
-                    cod1 = Funcion.IEscalarSQL(cdsRegion, num, true);
+                    string consulta = "EXEC BuscaRCentroC '" + cod.Replace("'", "''") + "',1";
+                    cod1 = Funcion.IEscalarSQL(cdsRegion, consulta, true);
 
                     if (cod1 == 0)
                     {
@@ -334,16 +334,16 @@ namespace Garvefen
 
         void controlCPP(string cod1)
         {
-            int num6 = 0;
+            int idSubProyecto = 0;
             string cod = (string)grvAsiento.GetRowCellValue(grvAsiento.FocusedRowHandle, "ProyectoBR");
             if (cod.Length > 0)
             {
                 try
                 {
                     string S = "EXEC BuscaRProyecto '" + cod.Replace("'", "''") + "',1," + cod1;
-                    num6 = Funcion.IEscalarSQL(cdsRegion, S, true);
+                    idSubProyecto = Funcion.IEscalarSQL(cdsRegion, S, true);
 
-                    if (num6 == 0)
+                    if (idSubProyecto == 0)
                     {
                         XtraMessageBox.Show("No Existen Registros Coincidentes", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         grvAsiento.SetRowCellValue(grvAsiento.FocusedRowHandle, "ProyectoBR", "");
@@ -351,14 +351,14 @@ namespace Garvefen
                     }
                     else
                     {
-                        if (num6 > 0)
+                        if (idSubProyecto > 0)
                         {
-                            S = "Select Nombre from SubProyecto where idSubProyecto = " + num6;
+                            S = "Select Nombre from SubProyecto where idSubProyecto = " + idSubProyecto;
                             string nombre = Funcion.SEscalarSQL(cdsRegion, S, true);
                             controlW1 = nombre;
                             grvAsiento.SetRowCellValue(grvAsiento.FocusedRowHandle, "ProyectoBR", nombre);
                         }
-                        if (num6 < 0)
+                        if (idSubProyecto < 0)
                         {
                             using (BuscaCentroCosto f = new BuscaCentroCosto(cod, cod1))
                             {

@@ -213,14 +213,14 @@ namespace Garvefen
 
 		private void FormatoExcel(object sender, CreateAreaEventArgs e)
 		{
-			string text = MenuGarvefen.stEmpresa + "\n" + "BalanceColombia";
+			string titulo = MenuGarvefen.stEmpresa + "\n" + "BalanceColombia";
 			e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
 			e.Graph.Font = new Font("Tahoma", 10f, FontStyle.Bold);
 			// The header box is four lines high plus a quarter line. With a font height of 16,
 			// that is 16 × 4 + 16 / 4 = 68. The division is integer, so heights below 4 add
 			// nothing.
 			RectangleF rectangleF = new RectangleF(0f, 0f, (float)e.Graph.ClientPageSize.Width, (float)(e.Graph.Font.Height * 4 + e.Graph.Font.Height / 4));
-			e.Graph.DrawString(text, rectangleF);
+			e.Graph.DrawString(titulo, rectangleF);
 		}
 
 		protected override void Dispose(bool disposing)

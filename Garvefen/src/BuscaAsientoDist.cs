@@ -268,39 +268,39 @@ namespace Garvefen
             errorProvider.SetError(cmbCentro, "");
             errorProvider.SetError(cmbSubCentro, "");
             
-            bool flag = true;
+            bool valido = true;
             int vOpcion = (int)this.rdgOpcion.EditValue;
 
             //Opcion
             if (vOpcion == 0 && txtDistribucion.Text.Length == 0)
             {
                 errorProvider.SetError(txtDistribucion, "Ingrese Distribución.");
-                flag = false;
+                valido = false;
             }
             if (vOpcion == 1 && txtConcepto.Text.Trim().Length == 0)
             {
                 errorProvider.SetError(txtConcepto, "Ingrese Concepto.");
-                flag = false;
+                valido = false;
             }
             if (vOpcion == 2 && txtPorcentaje.Text.Trim().Length == 0)
             {
                 errorProvider.SetError(txtPorcentaje, "Ingrese Porcentaje.");
-                flag = false;
+                valido = false;
             }
             if (vOpcion == 3 && cmbCentro.EditValue == null)
             {
                 errorProvider.SetError(cmbCentro, "Ingrese Centro de Costo.");
-                flag = false;
+                valido = false;
             }
             if (vOpcion == 4 && cmbSubCentro.EditValue == null)
             {
                 errorProvider.SetError(cmbSubCentro, "Ingrese Proyecto.");
-                flag = false;
+                valido = false;
             }
 
             Cursor = Cursors.Default;
 
-            return flag;
+            return valido;
         }
 
 #endregion

@@ -327,16 +327,16 @@ namespace Garvefen
         {
             this.errorProvider.SetError(this.txtCodigo, "");
             this.errorProvider.SetError(this.txtFecha, "");
-            bool flag = true;
+            bool valido = true;
             if (Convert.ToInt32(this.rdgOpcion.EditValue) == 1)
             {
                 if (this.txtCodigo.Text.Trim().Length == 0)
                 {
                     this.errorProvider.SetError(this.txtCodigo, "Ingrese  Número.");
-                    flag = false;
+                    valido = false;
                 }
             }
-            return flag;
+            return valido;
         }
 
         private void btAceptar_Click(object sender, EventArgs e)
