@@ -214,11 +214,11 @@ namespace Garvefen {
             }
             using ( BuscaArticulos frm = new BuscaArticulos("", 1)) {
 				if (DialogResult.OK == frm.ShowDialog()) {
-					int idArticulo1 = frm.idArticulo;
+					int idPromocion = frm.idArticulo;
 					// Keeps both the code and the id of the item chosen as the promotion, so the
 					// code can be shown without another lookup.
-					drArticulo["CodPromocion"] = Funcion.SEscalarSQL(cdsRegion, "Select Codigo From Articulo Where idArticulo = " + idArticulo1);
-					drArticulo["idPromocion"] = idArticulo1;
+					drArticulo["CodPromocion"] = Funcion.SEscalarSQL(cdsRegion, "Select Codigo From Articulo Where idArticulo = " + idPromocion);
+					drArticulo["idPromocion"] = idPromocion;
 				}
 			}
 		}

@@ -192,8 +192,8 @@ namespace Garvefen
       // is on.
       if (this.drArticulo != null && (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FAVCAA") || Funcion.FSeteoG(MenuGarvefen.dvSeteog, "DPJCP")))
       {
-        int int32 = Convert.ToInt32(this.txtIdArticulo.Text);
-              string sqlstrCadena = "Exec ArticuloActualizaDatos " + Convert.ToString(int32);
+        int idArt = Convert.ToInt32(this.txtIdArticulo.Text);
+              string sqlstrCadena = "Exec ArticuloActualizaDatos " + Convert.ToString(idArt);
         Funcion.EjecutaSQL(this.cdsRegion, sqlstrCadena);
       }
     }

@@ -276,16 +276,16 @@ namespace Garvefen
 
         void controlCCP()
         {
-            int cod1 = 0;
+            int idProyecto = 0;
             string cod = (string)grvAsiento.GetRowCellValue(grvAsiento.FocusedRowHandle, "CentroCostoBR");
             if (cod.Length > 0)
             {
                 try
                 {
                     string consulta = "EXEC BuscaRCentroC '" + cod.Replace("'", "''") + "',1";
-                    cod1 = Funcion.IEscalarSQL(cdsRegion, consulta, true);
+                    idProyecto = Funcion.IEscalarSQL(cdsRegion, consulta, true);
 
-                    if (cod1 == 0)
+                    if (idProyecto == 0)
                     {
                         XtraMessageBox.Show("No Existen Registros Coincidentes", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         grvAsiento.SetRowCellValue(grvAsiento.FocusedRowHandle, "CentroCostoBR", "");
@@ -293,14 +293,14 @@ namespace Garvefen
                     }
                     else
                     {
-                        if (cod1 > 0)
+                        if (idProyecto > 0)
                         {
-                            string S = "Select Nombre from Proyecto where idProyecto = " + cod1;
+                            string S = "Select Nombre from Proyecto where idProyecto = " + idProyecto;
                             string nombre = Funcion.SEscalarSQL(cdsRegion, S, true);
                             controlW = nombre;
                             grvAsiento.SetRowCellValue(grvAsiento.FocusedRowHandle, "CentroCostoBR", nombre);
                         }
-                        if (cod1 < 0)
+                        if (idProyecto < 0)
                         {
                             using (BuscaCentroCosto f = new BuscaCentroCosto(cod))
                             {
