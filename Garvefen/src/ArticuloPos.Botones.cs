@@ -315,9 +315,9 @@ namespace Garvefen
               ++importadas;
               FileStream input = new FileStream(file, FileMode.Open, FileAccess.Read);
               BinaryReader binaryReader = new BinaryReader(input);
-              byte[] numArray = binaryReader.ReadBytes((int)input.Length);
+              byte[] bytFotoArchivo = binaryReader.ReadBytes((int)input.Length);
               SqlCommand sqlCommand = new SqlCommand("UPDATE Articulo SET Foto = @Photo Where idArticulo = " + idArt.ToString(), (SqlConnection)connection.DbConnection);
-              sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, numArray.Length).Value = numArray;
+              sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, bytFotoArchivo.Length).Value = bytFotoArchivo;
               // A failed update is reported, and the loop then moves on to the next file.
               try
               {
