@@ -26,16 +26,16 @@ namespace Garvefen
           this.idArticulo = (int)this.drArticulo["idArticulo"];
           DateTime today = DateTime.Today;
           string sqlstrCadena = "Select round(dbo.CostoPromedioUltimo(" + this.idArticulo.ToString() + ",'" + today.ToString("yyyyMMdd") + "',0),2)";
-          double num1 = Funcion.DEscalarSQL(cdsRegion, sqlstrCadena);
+          double costo = Funcion.DEscalarSQL(cdsRegion, sqlstrCadena);
           // Every price row is checked. Once authorisation is granted, chkAutoriza is set, so the
           // remaining rows pass without asking again.
           for (int index = 0; index < this.grvPrecios.DataRowCount; ++index)
           {
               // An empty or DBNull price counts as 0, so a blank row triggers the below-cost
               // warning whenever the cost is 0 or more.
-              double num2 = this.grvPrecios.GetRowCellValue(index, this.colPrecio) == DBNull.Value ? 0.0 : (this.grvPrecios.GetRowCellValue(index, this.colPrecio) == null ? 0.0 : (double)this.grvPrecios.GetRowCellValue(index, this.colPrecio));
+              double precio = this.grvPrecios.GetRowCellValue(index, this.colPrecio) == DBNull.Value ? 0.0 : (this.grvPrecios.GetRowCellValue(index, this.colPrecio) == null ? 0.0 : (double)this.grvPrecios.GetRowCellValue(index, this.colPrecio));
               // A price equal to the cost also counts as below cost, because the test is <=.
-              if (num2 <= num1 && !this.chkAutoriza.Checked)
+              if (precio <= costo && !this.chkAutoriza.Checked)
               {
                   // Answering No is the only path that stops the save. The default button is No,
                   // so pressing Enter cancels.
@@ -48,12 +48,12 @@ namespace Garvefen
                       // granted or refused.
                       if (DialogResult.OK == compraAutoriza.ShowDialog())
                       {
-                          this.drArticulo["Autoriza"] = (object)true;
+                          this.drArticulo["Autoriza"] = true;
                           this.chkAutoriza.Checked = true;
                       }
                       else
                       {
-                          this.drArticulo["Autoriza"] = (object)false;
+                          this.drArticulo["Autoriza"] = false;
                           this.chkAutoriza.Checked = false;
                       }
                   }
@@ -68,48 +68,48 @@ namespace Garvefen
     /// </summary>
     private bool Verifica()
     {
-      bool flag = true;
+      bool valido = true;
       // Clears the previous error marks first, so a field that has been corrected is no longer
       // flagged.
       this.BorrarErrores();
       if (this.cmbGrupo.EditValue == null || this.cmbGrupo.EditValue == DBNull.Value || (int) this.cmbGrupo.EditValue == 0)
       {
-        this.errorProvider.SetError((Control) this.cmbGrupo, "Grupo de artículo no puede estar vacio.");
-        flag = false;
+        this.errorProvider.SetError(this.cmbGrupo, "Grupo de artículo no puede estar vacio.");
+        valido = false;
       }
       if (this.txtNombre.Text.ToString().Trim().Length == 0)
       {
-        this.errorProvider.SetError((Control) this.txtNombre, "Descripción de artículo no puede estar vacia.");
-        flag = false;
+        this.errorProvider.SetError(this.txtNombre, "Descripción de artículo no puede estar vacia.");
+        valido = false;
       }
       // An empty or zero unit is saved as 1 gramo. This is not treated as an error, so it never
       // blocks the save.
       if (this.txtUnidad.Text.ToString().Trim().Length == 0 || (double) float.Parse(this.txtUnidad.Value.ToString()) == 0.0)
-        this.drArticulo["gramos"] = (object) 1;
+        this.drArticulo["gramos"] = 1;
       if (!this.bCodAuto)
       {
         if (this.txtCodigo.Text.ToString().Trim().Length == 0)
         {
-          this.errorProvider.SetError((Control) this.txtCodigo, "Código de artículo no puede estar vacio.");
-          flag = false;
+          this.errorProvider.SetError(this.txtCodigo, "Código de artículo no puede estar vacio.");
+          valido = false;
         }
         else
         {
           // The current article's own id is excluded, so saving an existing article does not count
           // its own code as a duplicate. Single quotes are doubled so the code can sit inside the
           // SQL literal.
-          string sqlstrCadena = string.Format("Select Count(*) From Articulo Where Codigo = '{0}' And idArticulo <> {1}", (object) this.txtCodigo.EditValue.ToString().Trim().Replace("'", "''"), this.txtIdArticulo.EditValue);
+          string sqlstrCadena = string.Format("Select Count(*) From Articulo Where Codigo = '{0}' And idArticulo <> {1}", this.txtCodigo.EditValue.ToString().Trim().Replace("'", "''"), this.txtIdArticulo.EditValue);
           if (Funcion.IEscalarSQL(cdsRegion, sqlstrCadena) > 0)
           {
-            this.errorProvider.SetError((Control) this.txtCodigo, "Código de Artículo ya existe.");
-            flag = false;
+            this.errorProvider.SetError(this.txtCodigo, "Código de Artículo ya existe.");
+            valido = false;
           }
         }
       }
       else if (Funcion.IEscalarSQL(cdsRegion, string.Format("Select Count(*) From Articulo Where Codigo is null ")) > 0)
       {
-          this.errorProvider.SetError((Control) this.txtCodigo, "Existe un articulo con codigo null .");
-          flag = false;
+          this.errorProvider.SetError(this.txtCodigo, "Existe un articulo con codigo null .");
+          valido = false;
           // Opens the article with the highest id among those with a null code in a modal copy of
           // this screen, so it can be completed before retrying.
           int iArt= Funcion.IEscalarSQL(cdsRegion, string.Format("Select max(idArticulo) From Articulo Where Codigo is null "));
@@ -123,14 +123,14 @@ namespace Garvefen
       // has been typed.
       if (this.bCodAlternoUnico && this.txtCodAlterno.Text.Length > 0)
       {
-        string sqlstrCadena = string.Format("Select Count(*) From Articulo Where CodAlterno = '{0}' And idArticulo <> {1}", (object) this.txtCodAlterno.EditValue.ToString().Trim().Replace("'", "''"), this.txtIdArticulo.EditValue);
+        string sqlstrCadena = string.Format("Select Count(*) From Articulo Where CodAlterno = '{0}' And idArticulo <> {1}", this.txtCodAlterno.EditValue.ToString().Trim().Replace("'", "''"), this.txtIdArticulo.EditValue);
         if (Funcion.IEscalarSQL(cdsRegion, sqlstrCadena) > 0)
         {
-          this.errorProvider.SetError((Control) this.txtCodAlterno, "Código Alterno de Artículo ya existe.");
-          flag = false;
+          this.errorProvider.SetError(this.txtCodAlterno, "Código Alterno de Artículo ya existe.");
+          valido = false;
         }
       }
-      return flag;
+      return valido;
     }
 
     private void barraDato1_Imprimir(object sender, EventArgs e)
@@ -192,8 +192,8 @@ namespace Garvefen
       // is on.
       if (this.drArticulo != null && (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FAVCAA") || Funcion.FSeteoG(MenuGarvefen.dvSeteog, "DPJCP")))
       {
-        int int32 = Convert.ToInt32(this.txtIdArticulo.Text);
-              string sqlstrCadena = "Exec ArticuloActualizaDatos " + Convert.ToString(int32);
+        int idArt = Convert.ToInt32(this.txtIdArticulo.Text);
+              string sqlstrCadena = "Exec ArticuloActualizaDatos " + Convert.ToString(idArt);
         Funcion.EjecutaSQL(this.cdsRegion, sqlstrCadena);
       }
     }
@@ -214,7 +214,7 @@ namespace Garvefen
       this.Cursor = Cursors.WaitCursor;
       CompraSaldoArt compraSaldoArt = new CompraSaldoArt(int.Parse(this.txtIdArticulo.Text));
       this.Cursor = Cursors.Default;
-      int num = (int) compraSaldoArt.ShowDialog();
+      compraSaldoArt.ShowDialog();
     }
 
     /// <summary>
@@ -229,7 +229,7 @@ namespace Garvefen
       // unsaved changes.
       if (this.barraDato1.bEditar)
       {
-        int num1 = (int) XtraMessageBox.Show("No puede estar en modo edición para re cálcular los costos.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        XtraMessageBox.Show("No puede estar en modo edición para re cálcular los costos.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
       }
       else
       {
@@ -238,7 +238,7 @@ namespace Garvefen
         // Permission 1274 is checked after the user has confirmed the recalculation.
         if (!Funcion.Permiso("1274", this.cdsArticulo))
         {
-          int num2 = (int) XtraMessageBox.Show("No tiene acceso a la Actualizar Costo", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+          XtraMessageBox.Show("No tiene acceso a la Actualizar Costo", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
         else
         {
@@ -248,7 +248,7 @@ namespace Garvefen
           this.Cursor = Cursors.Default;
           // Reloads the record so the recalculated cost is shown.
           this.barraDato1.ProximoId(5);
-          int num3 = (int) XtraMessageBox.Show("Saldo Actualizado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+          XtraMessageBox.Show("Saldo Actualizado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
       }
     }
@@ -298,26 +298,26 @@ namespace Garvefen
         path = MenuGarvefen.stDirInicio + "\\Foto\\";
       if (!Directory.Exists(path))
       {
-        int num1 = (int) XtraMessageBox.Show("No existe Directorio " + path + " para recuperar imagenes", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        XtraMessageBox.Show("No existe Directorio " + path + " para recuperar imagenes", "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
       }
       else
       {
         Connection connection = this.cdsArticulo.Schema.Connections[0];
         connection.Open();
-        int num2 = 0;
+        int importadas = 0;
         foreach (string file in Directory.GetFiles(path, "*.jpg"))
         {
-          string str = Path.GetFileNameWithoutExtension(file);
-          int num3 = Funcion.IEscalarSQL(this.cdsRegion, "Select IdArticulo From Articulo Where Codigo = '" + str.Trim().Replace("'", "''") + "'", false);
+          string codigo = Path.GetFileNameWithoutExtension(file);
+          int idArt = Funcion.IEscalarSQL(this.cdsRegion, "Select IdArticulo From Articulo Where Codigo = '" + codigo.Trim().Replace("'", "''") + "'", false);
           // Files whose name matches no article are skipped and not counted.
-          if (num3 >= 1)
+          if (idArt >= 1)
           {
-              ++num2;
+              ++importadas;
               FileStream input = new FileStream(file, FileMode.Open, FileAccess.Read);
-              BinaryReader binaryReader = new BinaryReader((Stream)input);
-              byte[] numArray = binaryReader.ReadBytes((int)input.Length);
-              SqlCommand sqlCommand = new SqlCommand("UPDATE Articulo SET Foto = @Photo Where idArticulo = " + num3.ToString(), (SqlConnection)connection.DbConnection);
-              sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, numArray.Length).Value = (object)numArray;
+              BinaryReader binaryReader = new BinaryReader(input);
+              byte[] bytFotoArchivo = binaryReader.ReadBytes((int)input.Length);
+              SqlCommand sqlCommand = new SqlCommand("UPDATE Articulo SET Foto = @Photo Where idArticulo = " + idArt.ToString(), (SqlConnection)connection.DbConnection);
+              sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, bytFotoArchivo.Length).Value = bytFotoArchivo;
               // A failed update is reported, and the loop then moves on to the next file.
               try
               {
@@ -325,14 +325,14 @@ namespace Garvefen
               }
               catch (Exception ex)
               {
-                int num4 = (int) XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
               }
               binaryReader.Close();
               input.Close();
           }
         }
         connection.Close();
-        int num5 = (int) XtraMessageBox.Show(num2.ToString() + " Imagenes importadas.", "Información");
+        XtraMessageBox.Show(importadas.ToString() + " Imagenes importadas.", "Información");
       }
     }
 
@@ -350,7 +350,7 @@ namespace Garvefen
     {
       if (e.KeyChar != '\r')
         return;
-      this.Lector((object) this, (EventArgs) e);
+      this.Lector(this, e);
     }
 
         /// <summary>
@@ -363,28 +363,28 @@ namespace Garvefen
             // The search box is cleared before the lookup, so the next scan starts empty even if
             // this one fails.
             this.txtBusqueda.Text = "";
-            int num = 0;
+            int idArtLector = 0;
             if (stCodigo.Length <= 0)
                 return;
             try
             {
                 // Returns the article's id, or 0 when no article has that code. Single quotes are
                 // doubled for the SQL literal.
-                string sqlstrCadena = string.Format("if exists(Select 1 From Articulo where codigo  = '{0}') select idArticulo from articulo where codigo = '{0}' else select 0 ", (object)stCodigo.Replace("'", "''"));
-                num = Funcion.IEscalarSQL(this.cdsRegion, sqlstrCadena);
+                string sqlstrCadena = string.Format("if exists(Select 1 From Articulo where codigo  = '{0}') select idArticulo from articulo where codigo = '{0}' else select 0 ", stCodigo.Replace("'", "''"));
+                idArtLector = Funcion.IEscalarSQL(this.cdsRegion, sqlstrCadena);
             }
             catch
             {
             }
-            if (num > 0)
-                this.Busqueda(num);
+            if (idArtLector > 0)
+                this.Busqueda(idArtLector);
             else if (DialogResult.No == XtraMessageBox.Show("¿Desea crear el ítem: " + stCodigo + " ?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 return;
             else
             {
                 // The record is created first and the text is filled in afterwards. With automatic
                 // codes the scanned text becomes the name; otherwise it becomes the code.
-                this.barraDato1_Crear((object)this, e);
+                this.barraDato1_Crear(this, e);
                 if (this.bCodAuto)
                 {
                     this.txtNombre.Select();
@@ -455,14 +455,14 @@ namespace Garvefen
       Connection connection = this.cdsArticulo.Schema.Connections[0];
       connection.Open();
       SqlCommand sqlCommand = new SqlCommand(sql, (SqlConnection) connection.DbConnection);
-      sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, this.bytFoto.Length).Value = (object) this.bytFoto;
+      sqlCommand.Parameters.Add("@Photo", SqlDbType.Image, this.bytFoto.Length).Value = this.bytFoto;
       try
       {
         sqlCommand.ExecuteNonQuery();
       }
       catch (Exception ex)
       {
-        int num = (int) XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
       connection.Close();
       // Reloads the record after writing the photo, so the saved image is shown.
@@ -471,11 +471,11 @@ namespace Garvefen
 
     private void BorrarErrores()
     {
-      this.errorProvider.SetError((Control) this.txtCodigo, "");
-      this.errorProvider.SetError((Control) this.cmbGrupo, "");
-      this.errorProvider.SetError((Control) this.txtNombre, "");
-      this.errorProvider.SetError((Control) this.txtPrecioActual, "");
-      this.errorProvider.SetError((Control) this.txtCodAlterno, "");
+      this.errorProvider.SetError(this.txtCodigo, "");
+      this.errorProvider.SetError(this.cmbGrupo, "");
+      this.errorProvider.SetError(this.txtNombre, "");
+      this.errorProvider.SetError(this.txtPrecioActual, "");
+      this.errorProvider.SetError(this.txtCodAlterno, "");
     }
 
     /// <summary>
@@ -486,8 +486,8 @@ namespace Garvefen
     {
       if (!Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTRCxG"))
         return;
-      string str = this.revisaCadena(this.txtCodigo.Text);
-      this.drArticulo["codigo"] = (object) str;
+      string strCodigoRevisado = this.revisaCadena(this.txtCodigo.Text);
+      this.drArticulo["codigo"] = strCodigoRevisado;
     }
       /// <summary>
       /// Returns the text with every single quote replaced by a hyphen; for example, "O'Neil"
@@ -532,7 +532,7 @@ namespace Garvefen
             artGrupo = new ArtGrupo((int)this.cmbGrupo.EditValue);
         else
             artGrupo = new ArtGrupo();
-        int num = (int)artGrupo.ShowDialog();
+        artGrupo.ShowDialog();
         artGrupo.Dispose();
         DataView dataView = Funcion.DvProcedimiento(this.cdsRegion, "Exec ArticuloCargaCombos 'Grupo'");
         this.cmbGrupo.Properties.DataSource = dataView;
@@ -637,7 +637,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idGrupoArticulo"] = (object) 0;
+      this.drArticulo["idGrupoArticulo"] = 0;
       this.barraDato1.Select();
       this.cmbGrupo.Select();
     }
@@ -646,7 +646,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idSubGrupo"] = (object) 0;
+      this.drArticulo["idSubGrupo"] = 0;
       this.barraDato1.Select();
       this.cmbSubGrupo.Select();
     }
@@ -655,7 +655,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idArancel"] = (object) 0;
+      this.drArticulo["idArancel"] = 0;
       this.barraDato1.Select();
       this.cmbArancel.Select();
     }
@@ -664,7 +664,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idColor"] = (object) 0;
+      this.drArticulo["idColor"] = 0;
       this.barraDato1.Select();
       this.cmbColor.Select();
     }
@@ -674,8 +674,8 @@ namespace Garvefen
       if (e.Button != MouseButtons.Right)
         return;
       // This combo's EditValue is also set directly, besides the row value.
-      this.drArticulo["idArticuloSRI"] = (object) 0;
-      this.cmbArticuloSRI.EditValue = (object) 0;
+      this.drArticulo["idArticuloSRI"] = 0;
+      this.cmbArticuloSRI.EditValue = 0;
       this.barraDato1.Select();
       this.cmbArticuloSRI.Select();
     }
@@ -684,7 +684,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idMaterial"] = (object) 0;
+      this.drArticulo["idMaterial"] = 0;
       this.barraDato1.Select();
       this.cmbMaterial.Select();
     }
@@ -697,14 +697,14 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idPorcIce"] = (object) 0;
+      this.drArticulo["idPorcIce"] = 0;
     }
 
     private void cmbClase_MouseDown(object sender, MouseEventArgs e)
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idClase"] = (object) 0;
+      this.drArticulo["idClase"] = 0;
       this.barraDato1.Select();
       this.cmbClase.Select();
     }
@@ -713,7 +713,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idModelo"] = (object) 0;
+      this.drArticulo["idModelo"] = 0;
       this.barraDato1.Select();
       this.cmbModelo.Select();
     }
@@ -722,7 +722,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idMarca"] = (object) 0;
+      this.drArticulo["idMarca"] = 0;
       this.barraDato1.Select();
       this.cmbMarca.Select();
     }
@@ -731,7 +731,7 @@ namespace Garvefen
     {
       if (e.Button != MouseButtons.Right)
         return;
-      this.drArticulo["idUnidad"] = (object) 0;
+      this.drArticulo["idUnidad"] = 0;
       this.barraDato1.Select();
       this.cmbUnidad.Select();
     }
