@@ -161,7 +161,7 @@ namespace Garvefen
 
             this.txtPorcentajeDiscapacidad.DataBindings.Add(new Binding("EditValue", this.cdsPersonal,
                 "Personal.PorcDiscapacidad", true));
-            this.txtPorcentajeDiscapacidad.EditValue = ((object)(new decimal(new int[] { 0, 0, 0, 0 })));
+            this.txtPorcentajeDiscapacidad.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.txtPorcentajeDiscapacidad.Location = new Point(146, 13);
             this.txtPorcentajeDiscapacidad.Name = "txtPorcentajeDiscapacidad";
             this.txtPorcentajeDiscapacidad.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[]
@@ -298,7 +298,7 @@ namespace Garvefen
             this.chkSindicato.Size = new Size(90, 19);
             this.chkSindicato.TabIndex = 6;
             this.optVivienda.DataBindings.Add(new Binding("EditValue", this.cdsPersonal, "Personal.TipoVivienda", true));
-            this.optVivienda.EditValue = ((object)(false));
+            this.optVivienda.EditValue = false;
             this.optVivienda.Location = new Point(515, 143);
             this.optVivienda.Name = "optVivienda";
             this.optVivienda.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
