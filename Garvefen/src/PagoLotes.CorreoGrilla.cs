@@ -152,7 +152,7 @@ namespace Garvefen
                 select = selectedHandles[selectedHandle];
 
                 int icompra = grvReserva.GetRowCellValue(select, "idCompra") == DBNull.Value ? 0 : grvReserva.GetRowCellValue(select, "idCompra") == null ? 0 : (int)grvReserva.GetRowCellValue(select, "idCompra");
-                double num7 = grvReserva.GetRowCellValue(select, "Saldo") == DBNull.Value ? 0 : grvReserva.GetRowCellValue(select, "Saldo") == null ? 0 : (double)grvReserva.GetRowCellValue(select, "Saldo");
+                double dSaldoReserva = grvReserva.GetRowCellValue(select, "Saldo") == DBNull.Value ? 0 : grvReserva.GetRowCellValue(select, "Saldo") == null ? 0 : (double)grvReserva.GetRowCellValue(select, "Saldo");
                 int idcliente = grvReserva.GetRowCellValue(select, "idCliente") == DBNull.Value ? 0 : grvReserva.GetRowCellValue(select, "idCliente") == null ? 0 : (int)grvReserva.GetRowCellValue(select, "idCliente");
 
                 int selecta;
@@ -186,11 +186,11 @@ namespace Garvefen
                         // and invoice 200 remaining. Reservation 500 and invoice 300 give 300
                         // applied, reservation 200 and invoice 0, and the walk moves to the next
                         // invoice.
-                        if (num7 >= dPago)
+                        if (dSaldoReserva >= dPago)
                             dAbono = dPago;
                         else
-                            dAbono = num7;
-                        num7 = num7 - dAbono;
+                            dAbono = dSaldoReserva;
+                        dSaldoReserva = dSaldoReserva - dAbono;
                         dPago = dPago - dAbono;
 
                         // Amounts at or below 0.001 are treated as nothing to apply, which absorbs
@@ -215,7 +215,7 @@ namespace Garvefen
                             // reservation continues paying the same invoice. A comparison with
                             // exactly zero only happens when the two balances match exactly or the
                             // reservation is the smaller one.
-                            if (num7 == 0)
+                            if (dSaldoReserva == 0)
                             {
                                 if (dPago > 0)
                                     nF--;

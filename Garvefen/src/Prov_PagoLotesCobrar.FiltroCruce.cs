@@ -226,7 +226,7 @@ namespace Garvefen
             }
 
             int idComprar = 0;
-            string str = "";
+            string sSqlCruce = "";
             double dVuelto = 0.0;
             string sComprobante = "";
             double dPago = 0.0;
@@ -298,20 +298,20 @@ namespace Garvefen
                             // The purchase gets the payment's number and the applied amount before
                             // AbonoCruzePago runs. The procedure is given only the purchase id and
                             // the lote.
-                            str = string.Format("Update Compra set Comprobante = '{0}',Vuelto = {1} where idCompra = {2}"
+                            sSqlCruce = string.Format("Update Compra set Comprobante = '{0}',Vuelto = {1} where idCompra = {2}"
                                 ,sComprobante.Replace("'", "''"), dPago.ToString(us), idComprar);
-                            Funcion.EjecutaSQL(cdsRegion, str);
-                            str = "Exec AbonoCruzePago " + idComprar.ToString() + ",''" + "," + idPagoLote.EditValue.ToString();
-                            string sMensaje3 = Funcion.SEscalarSQL(cdsRegion, str, true);
+                            Funcion.EjecutaSQL(cdsRegion, sSqlCruce);
+                            sSqlCruce = "Exec AbonoCruzePago " + idComprar.ToString() + ",''" + "," + idPagoLote.EditValue.ToString();
+                            string sMensaje3 = Funcion.SEscalarSQL(cdsRegion, sSqlCruce, true);
 
                             // Actualiza la negociacion Detalle
-                            str = string.Format("Update Pago set idDetNegociacion = {0} where idPagoLote = {1} and idDetNegociacion is null "
+                            sSqlCruce = string.Format("Update Pago set idDetNegociacion = {0} where idPagoLote = {1} and idDetNegociacion is null "
                                 ,idDetNegPago.ToString(), idPagoLote.EditValue.ToString());
-                            Funcion.EjecutaSQL(cdsRegion, str, true);
+                            Funcion.EjecutaSQL(cdsRegion, sSqlCruce, true);
                             // The procedure's returned text is stored on the purchase with quotes
                             // doubled. A null result is stored as an empty string.
-                            str = string.Format("Update Compra set Mensaje3 = '{0}' where idCompra = {1}", (sMensaje3 ?? "").Replace("'", "''"), idComprar);
-                            Funcion.EjecutaSQL(cdsRegion, str);
+                            sSqlCruce = string.Format("Update Compra set Mensaje3 = '{0}' where idCompra = {1}", (sMensaje3 ?? "").Replace("'", "''"), idComprar);
+                            Funcion.EjecutaSQL(cdsRegion, sSqlCruce);
                             // When the reserve is used up but the payment is not, the step back
                             // keeps the same payment for the next reserve. When both are used up,
                             // the next reserve starts on the following payment.
@@ -334,8 +334,8 @@ namespace Garvefen
             Funcion.EjecutaSQL(cdsRegion, sSql, true);
 
             // Cabecera de PagoLote 
-            str = string.Format("Update PagoLote set CruceResev = 1 where idPagoLote = {0}", idPagoLote.EditValue.ToString());
-            Funcion.EjecutaSQL(cdsRegion, str);
+            sSqlCruce = string.Format("Update PagoLote set CruceResev = 1 where idPagoLote = {0}", idPagoLote.EditValue.ToString());
+            Funcion.EjecutaSQL(cdsRegion, sSqlCruce);
             // btFiltro_Click does nothing unless barraDato1.bEditar is true, so this refresh
             // relies on the form still being in edit mode here.
             btFiltro_Click(sender, e);
@@ -531,8 +531,8 @@ namespace Garvefen
                         sCampo = "PagoAutorizado";
                     }
                     int idCompra = (int)grvResultado.GetRowCellValue(grvResultado.FocusedRowHandle, colidCompraR);
-                    string str = "Select " + sCampo + " From Compra Where idCompra = " + idCompra.ToString();
-                    double SaldoC = Funcion.DEscalarSQL(cdsRegion, str, true);
+                    string sSql = "Select " + sCampo + " From Compra Where idCompra = " + idCompra.ToString();
+                    double SaldoC = Funcion.DEscalarSQL(cdsRegion, sSql, true);
                     // The limit is compared after rounding to cents. Example: a balance of 100.004
                     // allows at most 100.00, and 100.01 is cut back to 100.00.
                     SaldoC = Math.Round(SaldoC, 2);

@@ -76,13 +76,13 @@ namespace Garvefen
         {
             double totalPago = Convert.ToDouble(txtTotal.EditValue);
 
-            bool value = true;
+            bool valido = true;
             this.BorraErrores();
 
             if (this.txtFecha.EditValue == DBNull.Value)
             {
                 this.errorProvider.SetError(this.txtFecha, "Ingrese Fecha.");
-                value = false;
+                valido = false;
             }
             
             // When the FGFPF setting is on, each Pago line takes its form of payment from the
@@ -94,20 +94,20 @@ namespace Garvefen
                 if (Convert.ToInt32(cmbFormaPago.EditValue) == 0 && (totalPago > 0))
                 {
                     this.errorProvider.SetError(this.cmbFormaPago, "Ingrese Forma de Pago.");
-                    value = false;
+                    valido = false;
                 }
             }
 
             if (Convert.ToInt32(cmbCliente.EditValue) == 0)
             {
                 this.errorProvider.SetError(this.cmbCliente, "Ingrese Cliente.");
-                value = false;
+                valido = false;
             }
 
             if (Convert.ToInt32(cmbCuentaCorr.EditValue) == 0 && (totalPago > 0))
             {
                 this.errorProvider.SetError(this.cmbCuentaCorr, "Ingrese Cuenta corriente.");
-                value = false;
+                valido = false;
             }
 
             string codigo = this.txtCodigo.Text.Trim();
@@ -117,7 +117,7 @@ namespace Garvefen
             if (mensajeValidador.Length > 0)
             {
                 this.errorProvider.SetError(this.txtCodigo, mensajeValidador);
-                value = false;
+                valido = false;
             }
 
             //COMPROBACION DE PUNTOS
@@ -156,10 +156,10 @@ namespace Garvefen
             {
                 errorProvider.SetError(txtTotal, cadena);
                 errorProvider.SetError(cmbFormaPago, cadena);
-                value = false;
+                valido = false;
             }
 
-            return value;
+            return valido;
         }
 
         /// <summary>

@@ -87,7 +87,7 @@ namespace Garvefen
             string sCorreoPdf = "Pago" + iidPago.ToString() + ".pdf";
             string stFormula = "";
             int i = grvResultado.RowCount;
-            string str;
+            string sSql;
             if (DialogResult.No == DevExpress.XtraEditors.XtraMessageBox.Show("¿Desea Genera Correo de Pagos?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 return;
@@ -101,8 +101,8 @@ namespace Garvefen
                     iidPago = (int)grvResultado.GetRowCellValue(iFila, colidPagoNeg);
                     // isnull turns a missing client e-mail into an empty string, and EnvioCorreo
                     // rejects that with a message.
-                    str = string.Format(" select isnull(cl.email,'') from pago p inner join Compra c on p.idcompra = c.idcompra inner join Cliente cl on c.idcliente = cl.idCliente where p.idpago = {0}",((int)grvResultado.GetRowCellValue(iFila, colidPagoNeg)).ToString());            
-                    email = Funcion.SEscalarSQL(cdsRegion, str);
+                    sSql = string.Format(" select isnull(cl.email,'') from pago p inner join Compra c on p.idcompra = c.idcompra inner join Cliente cl on c.idcliente = cl.idCliente where p.idpago = {0}",((int)grvResultado.GetRowCellValue(iFila, colidPagoNeg)).ToString());            
+                    email = Funcion.SEscalarSQL(cdsRegion, sSql);
 
                     string stRutReport = null;
                     stRutReport = "PagoIndividual.rpt";

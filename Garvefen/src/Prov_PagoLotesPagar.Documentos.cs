@@ -608,15 +608,15 @@ namespace Garvefen
                 int iIdReserv = (int)grvPago.GetRowCellValue(iFila, "idReserva");
                 double dIva = (double)grvPago.GetRowCellValue(iFila, "Saldo Iva");
                 int iDetNegociacion = (int)grvPago.GetRowCellValue(iFila, "idDetNegociacion");
-                int temp = 0;
+                int idNegociacionFila = 0;
                 for (int i = 0; i < grvResultado.DataRowCount; i++)
                 {
                     if (dIva > 0)
                     {
-                        temp = grvResultado.GetRowCellValue(i, colidDetNegociacionR) == DBNull.Value ? 0
+                        idNegociacionFila = grvResultado.GetRowCellValue(i, colidDetNegociacionR) == DBNull.Value ? 0
                         : grvResultado.GetRowCellValue(i, colidDetNegociacionR) == null ? 0
                         : (int)grvResultado.GetRowCellValue(i, colidDetNegociacionR);
-                        if (iDetNegociacion == temp)
+                        if (iDetNegociacion == idNegociacionFila)
                         {
                             errorProvider.SetError(grdPago, "Factura ya existe en lista de pagos.");
                             bVariablesLlenas = false;
@@ -624,10 +624,10 @@ namespace Garvefen
                     }
                     else
                     {
-                        temp = grvResultado.GetRowCellValue(i, "idNegociacionR") == DBNull.Value ? 0
+                        idNegociacionFila = grvResultado.GetRowCellValue(i, "idNegociacionR") == DBNull.Value ? 0
                         : grvResultado.GetRowCellValue(i, colidNegociacionR) == null ? 0
                         : (int)grvResultado.GetRowCellValue(i, colidNegociacionR);
-                        if (iIdNegociacion == temp)
+                        if (iIdNegociacion == idNegociacionFila)
                         {
                             errorProvider.SetError(grdPago, "Factura ya existe en lista de pagos.");
                             bVariablesLlenas = false;

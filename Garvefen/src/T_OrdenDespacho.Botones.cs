@@ -172,16 +172,16 @@ namespace Garvefen
                 {
                     grvDetalle.FocusedRowHandle = i;
                     // Null and DBNull both count as 0 so empty cells do not stop the loop.
-                    double temp  = grvDetalle.GetRowCellValue(i, colCostoTotal) == DBNull.Value ? 0 : grvDetalle.GetRowCellValue(i, colCostoTotal) == null ? 0 : Convert.ToDouble(grvDetalle.GetRowCellValue(i, colCostoTotal));
-                    double temp2 = grvDetalle.GetRowCellValue(i, colPorcentajeDesc) == DBNull.Value ? 0 : grvDetalle.GetRowCellValue(i, colPorcentajeDesc) == null ? 0 : Convert.ToDouble(grvDetalle.GetRowCellValue(i, colPorcentajeDesc));
-                    if (temp == 0 || temp2 == 0)
+                    double dCostoTotal  = grvDetalle.GetRowCellValue(i, colCostoTotal) == DBNull.Value ? 0 : grvDetalle.GetRowCellValue(i, colCostoTotal) == null ? 0 : Convert.ToDouble(grvDetalle.GetRowCellValue(i, colCostoTotal));
+                    double dPorcDesc = grvDetalle.GetRowCellValue(i, colPorcentajeDesc) == DBNull.Value ? 0 : grvDetalle.GetRowCellValue(i, colPorcentajeDesc) == null ? 0 : Convert.ToDouble(grvDetalle.GetRowCellValue(i, colPorcentajeDesc));
+                    if (dCostoTotal == 0 || dPorcDesc == 0)
                         grvDetalle.SetRowCellValue(i, colValor, 0);
                     else
                     {
-                        double temp3 = Convert.ToDouble((temp*temp2)/100);
-                       grvDetalle.SetRowCellValue(i, colValor, temp3);
+                        double dValorDesc = Convert.ToDouble((dCostoTotal*dPorcDesc)/100);
+                       grvDetalle.SetRowCellValue(i, colValor, dValorDesc);
                     }
-                    total = total + temp;
+                    total = total + dCostoTotal;
                 }
                 // spTotal is set by calculo just above, so the subtraction uses the freshly
                 // computed order total.

@@ -78,15 +78,15 @@ namespace Garvefen
         {
             if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove)
             {
-                string str = " Tipos";
+                string sTipos = " Tipos";
                 // Picks the singular or plural word for the prompt; for example 1 gives "¿Desea
                 // Borrar 1 Tipo ?".
                 if (this.grvTipo.SelectedRowsCount == 1)
                 {
-                    str = " Tipo";
+                    sTipos = " Tipo";
                 }
                 // "No" marks the event as handled, which cancels the navigator's own delete.
-                if (DialogResult.No == XtraMessageBox.Show("¿Desea Borrar " + this.grvTipo.SelectedRowsCount.ToString() + str + " ?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+                if (DialogResult.No == XtraMessageBox.Show("¿Desea Borrar " + this.grvTipo.SelectedRowsCount.ToString() + sTipos + " ?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {
                     e.Handled = true;
                 }
@@ -126,12 +126,12 @@ namespace Garvefen
             // navigator.
             if (e.KeyValue == 0x2e)
             {
-                string str = " Tipos";
+                string sTipos = " Tipos";
                 if (this.grvTipo.SelectedRowsCount == 1)
                 {
-                    str = " Tipo";
+                    sTipos = " Tipo";
                 }
-                if (DialogResult.Yes == XtraMessageBox.Show("¿Desea Borrar " + this.grvTipo.SelectedRowsCount.ToString() + str + " ?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+                if (DialogResult.Yes == XtraMessageBox.Show("¿Desea Borrar " + this.grvTipo.SelectedRowsCount.ToString() + sTipos + " ?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {
                     int[] selectedRows = this.grvTipo.GetSelectedRows();
                     // Rows are deleted from the highest handle down, because each DeleteRow shifts
