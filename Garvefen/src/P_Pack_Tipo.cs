@@ -439,7 +439,7 @@ namespace Garvefen
         {
             // Key value 46 is Delete. This handler covers Delete pressed while a cell editor is
             // open, and grdTipo_KeyDown covers it otherwise.
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 string stMensaje;
 
@@ -482,7 +482,7 @@ namespace Garvefen
 
         private void grdTipo_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 string stMensaje;
 

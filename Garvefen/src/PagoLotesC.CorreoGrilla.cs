@@ -339,7 +339,7 @@ namespace Garvefen
         {
             // Key code 46 is Delete. The grid and its in-cell editor both handle it, with the same
             // edit-mode check and confirmation.
-            if (e.KeyValue != 46)
+            if (e.KeyValue != (int)Keys.Delete)
                 return;
             if (!barraDato1.bEditar)
             {
@@ -353,7 +353,7 @@ namespace Garvefen
         }
         private void grdResultado_EditorKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue != 46)
+            if (e.KeyValue != (int)Keys.Delete)
             return;
             if (!barraDato1.bEditar)
             {

@@ -643,7 +643,7 @@ namespace Garvefen
         private void grdResultado_KeyDown(object sender, KeyEventArgs e)
         {
             // Key value 46 is the Delete key.
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 if (!this.barraDato1.bEditar)
                 {
@@ -662,7 +662,7 @@ namespace Garvefen
         private void grdResultado_EditorKeyDown(object sender, KeyEventArgs e)
         {
             // This repeats the grid handler for keys pressed while a cell editor is open.
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 if (!this.barraDato1.bEditar)
                 {

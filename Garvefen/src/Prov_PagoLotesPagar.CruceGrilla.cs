@@ -529,7 +529,7 @@ namespace Garvefen
         private void grdResultado_KeyDown(object sender, KeyEventArgs e)
         {
             // Key value 46 is the Delete key.
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 if (!barraDato1.bEditar)
                 {
@@ -547,7 +547,7 @@ namespace Garvefen
 
         private void grdResultado_EditorKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 if (!barraDato1.bEditar)
                 {

@@ -608,7 +608,7 @@ namespace Garvefen
         /// </summary>
         private void grdReporte_EditorKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 46) //Tecla Borrar
+            if (e.KeyValue == (int)Keys.Delete) //Tecla Borrar
             {
                 if (DialogResult.Yes == XtraMessageBox.Show("¿Desea Borrar Lineas Seleccionadas?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {
@@ -618,7 +618,7 @@ namespace Garvefen
         }
         private void grdReporte_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 46) //Tecla Borrar
+            if (e.KeyValue == (int)Keys.Delete) //Tecla Borrar
             {
                 if (DialogResult.Yes == XtraMessageBox.Show("¿Desea Borrar Lineas Seleccionadas?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {

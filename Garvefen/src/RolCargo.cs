@@ -444,7 +444,7 @@ namespace Garvefen
         private void grdCargo_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Key value 46 is the Delete key.
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 string stNombre = " Cargos";
                 if (grvCargo.SelectedRowsCount == 1)

@@ -642,7 +642,7 @@ namespace Garvefen
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (e.KeyValue == 46) // Key = Delete
+            if (e.KeyValue == (int)Keys.Delete) // Key = Delete
             {
                 string sAux = " Reingresos";
                 if (grvReingreso.SelectedRowsCount == 1)
@@ -705,7 +705,7 @@ namespace Garvefen
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (e.KeyValue == 46) // Key = Delete
+            if (e.KeyValue == (int)Keys.Delete) // Key = Delete
             {
                 string sAux = " Estudios";
                 if (grvRolEstudio.SelectedRowsCount == 1)
@@ -768,7 +768,7 @@ namespace Garvefen
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (e.KeyValue == 46) // Key = Delete
+            if (e.KeyValue == (int)Keys.Delete) // Key = Delete
             {
               
                 string sAux = " Familiares";

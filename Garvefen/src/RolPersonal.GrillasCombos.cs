@@ -67,7 +67,7 @@ namespace Garvefen
             }
             // Key value 46 is the Delete key. Unlike the navigator, the key path deletes the rows
             // itself after confirmation, since no default action is being held back.
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 string stPregunta = " Vacaciones";
                 if (grvRolVacacion.SelectedRowsCount == 1)
@@ -100,7 +100,7 @@ namespace Garvefen
                 XtraMessageBox.Show("Debe estar en modo de Edición.", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 string stPregunta = " Sueldos";
                 if (grvRolSueldo.SelectedRowsCount == 1)
@@ -181,7 +181,7 @@ namespace Garvefen
                 XtraMessageBox.Show("Debe estar en modo de Edición.", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 string stPregunta = " Observaciones";
                 if (grvRolObservacion.SelectedRowsCount == 1)
@@ -237,7 +237,7 @@ namespace Garvefen
                 XtraMessageBox.Show("Debe estar en modo de Edición.", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 string stPregunta = " Uniformes";
                 if (grvRolUniforme.SelectedRowsCount == 1)

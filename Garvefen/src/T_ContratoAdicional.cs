@@ -232,7 +232,7 @@ namespace Garvefen
             try
             {
                 // 46 is the Delete key code.
-                if (e.KeyValue == 46)
+                if (e.KeyValue == (int)Keys.Delete)
                 {
                     borrar();
                 }

@@ -197,7 +197,7 @@ namespace Garvefen
         private void ultraGrid1_KeyDown(object sender, KeyEventArgs e)
         {
             // Key value 9 is Tab; the action depends on which column is focused when leaving it.
-            if (e.KeyValue == 9)
+            if (e.KeyValue == (int)Keys.Tab)
             {
                 if (grvDetalle.FocusedColumn.ToString().ToUpper() == "CONTACTO")
                 {

@@ -389,7 +389,7 @@ namespace Garvefen
         {
             // Key value 9 is Tab; leaving the payment-form column opens the contacts dialog, and
             // leaving the carrier column reloads that carrier's driver and vehicle.
-            if (e.KeyValue == 9)
+            if (e.KeyValue == (int)Keys.Tab)
                 if (grvDetalle.FocusedColumn.ToString().ToUpper() == "FORMAPAGO")
                 {
                     bool bNew = barraDato1.bEditar;

@@ -156,7 +156,7 @@ namespace Garvefen {
         {
             // Key code 46 is Delete; rows are removed only after the user confirms, and the
             // message uses the singular form for one row.
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 string stMensaje = " precios";
                 if (grvPrecio.SelectedRowsCount == 1) { stMensaje = " precio"; }

@@ -50,7 +50,7 @@ namespace Garvefen
             String msg = " Tipos";
             if (grvTipo.SelectedRowsCount == 1) msg = " Tipo";
             // Key value 46 is the Delete key.
-            if (e.KeyValue == 46)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 if (XtraMessageBox.Show("¿Desea Borrar " + grvTipo.SelectedRowsCount + msg + " ?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {

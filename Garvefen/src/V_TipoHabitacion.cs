@@ -124,7 +124,7 @@ namespace Garvefen
         {
             // 0x2e is the Delete key. This path deletes rows itself instead of going through the
             // navigator.
-            if (e.KeyValue == 0x2e)
+            if (e.KeyValue == (int)Keys.Delete)
             {
                 string sTipos = " Tipos";
                 if (this.grvTipo.SelectedRowsCount == 1)
