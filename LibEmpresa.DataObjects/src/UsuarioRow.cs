@@ -1,6 +1,0 @@
-namespace LibEmpresa.DataObjects
-{
-	public partial class UsuarioRow
-	{
-	}
-}

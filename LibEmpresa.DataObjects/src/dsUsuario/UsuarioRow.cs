@@ -1,6 +1,0 @@
-namespace LibEmpresa.DataObjects.dsUsuario
-{
-	public partial class UsuarioRow
-	{
-	}
-}
