@@ -37,21 +37,21 @@ namespace LibContabilidad.DataObjects
 			// Cast of the raw field value; the target type must match the column type or the cast
 			// throws. Check IsidRetIvaNull first when the column can hold null.
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(0);}
-			set { _c1DataRow.SetFieldValue(0,(object)value); }
+			set { _c1DataRow.SetFieldValue(0,value); }
 		}
 		public bool IsidRetIvaNull() { return _c1DataRow.IsFieldValueNull(0);}
 		public void SetidRetIvaNull() { _c1DataRow.SetFieldValueNull(0);}
 
 		public System.Int32 idCuentaI { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(1);}
-			set { _c1DataRow.SetFieldValue(1,(object)value); }
+			set { _c1DataRow.SetFieldValue(1,value); }
 		}
 		public bool IsidCuentaINull() { return _c1DataRow.IsFieldValueNull(1);}
 		public void SetidCuentaINull() { _c1DataRow.SetFieldValueNull(1);}
 
 		public System.Int32 idCuentaE { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(2);}
-			set { _c1DataRow.SetFieldValue(2,(object)value); }
+			set { _c1DataRow.SetFieldValue(2,value); }
 		}
 		public bool IsidCuentaENull() { return _c1DataRow.IsFieldValueNull(2);}
 		public void SetidCuentaENull() { _c1DataRow.SetFieldValueNull(2);}
@@ -62,42 +62,42 @@ namespace LibContabilidad.DataObjects
 		/// </summary>
 		public System.Double Porcentaje { 
 			get { return (System.Double)_c1DataRow.GetFieldValueNotNull(3);}
-			set { _c1DataRow.SetFieldValue(3,(object)value); }
+			set { _c1DataRow.SetFieldValue(3,value); }
 		}
 		public bool IsPorcentajeNull() { return _c1DataRow.IsFieldValueNull(3);}
 		public void SetPorcentajeNull() { _c1DataRow.SetFieldValueNull(3);}
 
 		public System.String Codigo { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(4);}
-			set { _c1DataRow.SetFieldValue(4,(object)value); }
+			set { _c1DataRow.SetFieldValue(4,value); }
 		}
 		public bool IsCodigoNull() { return _c1DataRow.IsFieldValueNull(4);}
 		public void SetCodigoNull() { _c1DataRow.SetFieldValueNull(4);}
 
 		public System.String Detalle { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(5);}
-			set { _c1DataRow.SetFieldValue(5,(object)value); }
+			set { _c1DataRow.SetFieldValue(5,value); }
 		}
 		public bool IsDetalleNull() { return _c1DataRow.IsFieldValueNull(5);}
 		public void SetDetalleNull() { _c1DataRow.SetFieldValueNull(5);}
 
 		public System.Int32 idRegion { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(6);}
-			set { _c1DataRow.SetFieldValue(6,(object)value); }
+			set { _c1DataRow.SetFieldValue(6,value); }
 		}
 		public bool IsidRegionNull() { return _c1DataRow.IsFieldValueNull(6);}
 		public void SetidRegionNull() { _c1DataRow.SetFieldValueNull(6);}
 
 		public System.String CodEgreso { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(7);}
-			set { _c1DataRow.SetFieldValue(7,(object)value); }
+			set { _c1DataRow.SetFieldValue(7,value); }
 		}
 		public bool IsCodEgresoNull() { return _c1DataRow.IsFieldValueNull(7);}
 		public void SetCodEgresoNull() { _c1DataRow.SetFieldValueNull(7);}
 
 		public System.String CodIngreso { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(8);}
-			set { _c1DataRow.SetFieldValue(8,(object)value); }
+			set { _c1DataRow.SetFieldValue(8,value); }
 		}
 		public bool IsCodIngresoNull() { return _c1DataRow.IsFieldValueNull(8);}
 		public void SetCodIngresoNull() { _c1DataRow.SetFieldValueNull(8);}
@@ -107,14 +107,14 @@ namespace LibContabilidad.DataObjects
 		/// </summary>
 		public System.Boolean Contribuyente { 
 			get { return (System.Boolean)_c1DataRow.GetFieldValueNotNull(9);}
-			set { _c1DataRow.SetFieldValue(9,(object)value); }
+			set { _c1DataRow.SetFieldValue(9,value); }
 		}
 		public bool IsContribuyenteNull() { return _c1DataRow.IsFieldValueNull(9);}
 		public void SetContribuyenteNull() { _c1DataRow.SetFieldValueNull(9);}
 
 		public System.Int32 idEmpresa { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(10);}
-			set { _c1DataRow.SetFieldValue(10,(object)value); }
+			set { _c1DataRow.SetFieldValue(10,value); }
 		}
 		public bool IsidEmpresaNull() { return _c1DataRow.IsFieldValueNull(10);}
 		public void SetidEmpresaNull() { _c1DataRow.SetFieldValueNull(10);}

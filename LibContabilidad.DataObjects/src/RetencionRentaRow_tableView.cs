@@ -29,42 +29,42 @@ namespace LibContabilidad.DataObjects
  		
 		public System.Int32 idRetRenta { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(0);}
-			set { _c1DataRow.SetFieldValue(0,(object)value); }
+			set { _c1DataRow.SetFieldValue(0,value); }
 		}
 		public bool IsidRetRentaNull() { return _c1DataRow.IsFieldValueNull(0);}
 		public void SetidRetRentaNull() { _c1DataRow.SetFieldValueNull(0);}
 
 		public System.Int32 idCuentaI { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(1);}
-			set { _c1DataRow.SetFieldValue(1,(object)value); }
+			set { _c1DataRow.SetFieldValue(1,value); }
 		}
 		public bool IsidCuentaINull() { return _c1DataRow.IsFieldValueNull(1);}
 		public void SetidCuentaINull() { _c1DataRow.SetFieldValueNull(1);}
 
 		public System.Int32 idCuentaE { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(2);}
-			set { _c1DataRow.SetFieldValue(2,(object)value); }
+			set { _c1DataRow.SetFieldValue(2,value); }
 		}
 		public bool IsidCuentaENull() { return _c1DataRow.IsFieldValueNull(2);}
 		public void SetidCuentaENull() { _c1DataRow.SetFieldValueNull(2);}
 
 		public System.Double Porcentaje { 
 			get { return (System.Double)_c1DataRow.GetFieldValueNotNull(3);}
-			set { _c1DataRow.SetFieldValue(3,(object)value); }
+			set { _c1DataRow.SetFieldValue(3,value); }
 		}
 		public bool IsPorcentajeNull() { return _c1DataRow.IsFieldValueNull(3);}
 		public void SetPorcentajeNull() { _c1DataRow.SetFieldValueNull(3);}
 
 		public System.String Codigo { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(4);}
-			set { _c1DataRow.SetFieldValue(4,(object)value); }
+			set { _c1DataRow.SetFieldValue(4,value); }
 		}
 		public bool IsCodigoNull() { return _c1DataRow.IsFieldValueNull(4);}
 		public void SetCodigoNull() { _c1DataRow.SetFieldValueNull(4);}
 
 		public System.String Detalle { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(5);}
-			set { _c1DataRow.SetFieldValue(5,(object)value); }
+			set { _c1DataRow.SetFieldValue(5,value); }
 		}
 		public bool IsDetalleNull() { return _c1DataRow.IsFieldValueNull(5);}
 		public void SetDetalleNull() { _c1DataRow.SetFieldValueNull(5);}
@@ -75,21 +75,21 @@ namespace LibContabilidad.DataObjects
 		/// </summary>
 		public System.Int32 CodEgreso { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(6);}
-			set { _c1DataRow.SetFieldValue(6,(object)value); }
+			set { _c1DataRow.SetFieldValue(6,value); }
 		}
 		public bool IsCodEgresoNull() { return _c1DataRow.IsFieldValueNull(6);}
 		public void SetCodEgresoNull() { _c1DataRow.SetFieldValueNull(6);}
 
 		public System.Int32 CodIngreso { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(7);}
-			set { _c1DataRow.SetFieldValue(7,(object)value); }
+			set { _c1DataRow.SetFieldValue(7,value); }
 		}
 		public bool IsCodIngresoNull() { return _c1DataRow.IsFieldValueNull(7);}
 		public void SetCodIngresoNull() { _c1DataRow.SetFieldValueNull(7);}
 
 		public System.Int32 idEmpresa { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(8);}
-			set { _c1DataRow.SetFieldValue(8,(object)value); }
+			set { _c1DataRow.SetFieldValue(8,value); }
 		}
 		public bool IsidEmpresaNull() { return _c1DataRow.IsFieldValueNull(8);}
 		public void SetidEmpresaNull() { _c1DataRow.SetFieldValueNull(8);}

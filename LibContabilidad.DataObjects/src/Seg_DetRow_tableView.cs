@@ -29,35 +29,35 @@ namespace LibContabilidad.DataObjects
  		
 		public System.Int32 id_Seg_Det { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(0);}
-			set { _c1DataRow.SetFieldValue(0,(object)value); }
+			set { _c1DataRow.SetFieldValue(0,value); }
 		}
 		public bool Isid_Seg_DetNull() { return _c1DataRow.IsFieldValueNull(0);}
 		public void Setid_Seg_DetNull() { _c1DataRow.SetFieldValueNull(0);}
 
 		public System.Int32 id_Seg { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(1);}
-			set { _c1DataRow.SetFieldValue(1,(object)value); }
+			set { _c1DataRow.SetFieldValue(1,value); }
 		}
 		public bool Isid_SegNull() { return _c1DataRow.IsFieldValueNull(1);}
 		public void Setid_SegNull() { _c1DataRow.SetFieldValueNull(1);}
 
 		public System.String Nota { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(2);}
-			set { _c1DataRow.SetFieldValue(2,(object)value); }
+			set { _c1DataRow.SetFieldValue(2,value); }
 		}
 		public bool IsNotaNull() { return _c1DataRow.IsFieldValueNull(2);}
 		public void SetNotaNull() { _c1DataRow.SetFieldValueNull(2);}
 
 		public System.String Capacitador { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(3);}
-			set { _c1DataRow.SetFieldValue(3,(object)value); }
+			set { _c1DataRow.SetFieldValue(3,value); }
 		}
 		public bool IsCapacitadorNull() { return _c1DataRow.IsFieldValueNull(3);}
 		public void SetCapacitadorNull() { _c1DataRow.SetFieldValueNull(3);}
 
 		public System.String Responsable { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(4);}
-			set { _c1DataRow.SetFieldValue(4,(object)value); }
+			set { _c1DataRow.SetFieldValue(4,value); }
 		}
 		public bool IsResponsableNull() { return _c1DataRow.IsFieldValueNull(4);}
 		public void SetResponsableNull() { _c1DataRow.SetFieldValueNull(4);}
@@ -68,28 +68,28 @@ namespace LibContabilidad.DataObjects
 		/// </summary>
 		public System.DateTime IniPrevisto { 
 			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull(5);}
-			set { _c1DataRow.SetFieldValue(5,(object)value); }
+			set { _c1DataRow.SetFieldValue(5,value); }
 		}
 		public bool IsIniPrevistoNull() { return _c1DataRow.IsFieldValueNull(5);}
 		public void SetIniPrevistoNull() { _c1DataRow.SetFieldValueNull(5);}
 
 		public System.DateTime IniReal { 
 			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull(6);}
-			set { _c1DataRow.SetFieldValue(6,(object)value); }
+			set { _c1DataRow.SetFieldValue(6,value); }
 		}
 		public bool IsIniRealNull() { return _c1DataRow.IsFieldValueNull(6);}
 		public void SetIniRealNull() { _c1DataRow.SetFieldValueNull(6);}
 
 		public System.DateTime FinPrevisto { 
 			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull(7);}
-			set { _c1DataRow.SetFieldValue(7,(object)value); }
+			set { _c1DataRow.SetFieldValue(7,value); }
 		}
 		public bool IsFinPrevistoNull() { return _c1DataRow.IsFieldValueNull(7);}
 		public void SetFinPrevistoNull() { _c1DataRow.SetFieldValueNull(7);}
 
 		public System.DateTime FinReal { 
 			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull(8);}
-			set { _c1DataRow.SetFieldValue(8,(object)value); }
+			set { _c1DataRow.SetFieldValue(8,value); }
 		}
 		public bool IsFinRealNull() { return _c1DataRow.IsFieldValueNull(8);}
 		public void SetFinRealNull() { _c1DataRow.SetFieldValueNull(8);}
@@ -100,28 +100,28 @@ namespace LibContabilidad.DataObjects
 		/// </summary>
 		public System.Double TiempoPrevisto { 
 			get { return (System.Double)_c1DataRow.GetFieldValueNotNull(9);}
-			set { _c1DataRow.SetFieldValue(9,(object)value); }
+			set { _c1DataRow.SetFieldValue(9,value); }
 		}
 		public bool IsTiempoPrevistoNull() { return _c1DataRow.IsFieldValueNull(9);}
 		public void SetTiempoPrevistoNull() { _c1DataRow.SetFieldValueNull(9);}
 
 		public System.Double TiempoReal { 
 			get { return (System.Double)_c1DataRow.GetFieldValueNotNull(10);}
-			set { _c1DataRow.SetFieldValue(10,(object)value); }
+			set { _c1DataRow.SetFieldValue(10,value); }
 		}
 		public bool IsTiempoRealNull() { return _c1DataRow.IsFieldValueNull(10);}
 		public void SetTiempoRealNull() { _c1DataRow.SetFieldValueNull(10);}
 
 		public System.String Nombre { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(11);}
-			set { _c1DataRow.SetFieldValue(11,(object)value); }
+			set { _c1DataRow.SetFieldValue(11,value); }
 		}
 		public bool IsNombreNull() { return _c1DataRow.IsFieldValueNull(11);}
 		public void SetNombreNull() { _c1DataRow.SetFieldValueNull(11);}
 
 		public System.String Estado { 
 			get { return (System.String)_c1DataRow.GetFieldValueNotNull(12);}
-			set { _c1DataRow.SetFieldValue(12,(object)value); }
+			set { _c1DataRow.SetFieldValue(12,value); }
 		}
 		public bool IsEstadoNull() { return _c1DataRow.IsFieldValueNull(12);}
 		public void SetEstadoNull() { _c1DataRow.SetFieldValueNull(12);}
@@ -132,7 +132,7 @@ namespace LibContabilidad.DataObjects
 		/// </summary>
 		public System.Int32 Sesion { 
 			get { return (System.Int32)_c1DataRow.GetFieldValueNotNull(13);}
-			set { _c1DataRow.SetFieldValue(13,(object)value); }
+			set { _c1DataRow.SetFieldValue(13,value); }
 		}
 		public bool IsSesionNull() { return _c1DataRow.IsFieldValueNull(13);}
 		public void SetSesionNull() { _c1DataRow.SetFieldValueNull(13);}

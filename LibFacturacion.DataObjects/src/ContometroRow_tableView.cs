@@ -27,7 +27,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsidContometroNull() {
@@ -41,7 +41,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsDetalleNull() {
@@ -58,7 +58,7 @@ namespace LibFacturacion.DataObjects {
                 return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsFechaNull() {

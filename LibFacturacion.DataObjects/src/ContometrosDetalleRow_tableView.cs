@@ -25,7 +25,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsidContometroDetNull() {
@@ -39,7 +39,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsBodegaNull() {
@@ -57,7 +57,7 @@ namespace LibFacturacion.DataObjects {
                 return (double)(object)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsSaldoInicialNull() {
@@ -71,7 +71,7 @@ namespace LibFacturacion.DataObjects {
                 return (double)(object)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object)value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         public bool IsSaldoFinalNull() {
@@ -85,7 +85,7 @@ namespace LibFacturacion.DataObjects {
                 return (double)(object)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
-                _c1DataRow.SetFieldValue(4, (object)value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         public bool IsFacturadoNull() {
@@ -99,7 +99,7 @@ namespace LibFacturacion.DataObjects {
                 return (double)(object)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
-                _c1DataRow.SetFieldValue(5, (object)value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         public bool IsIntermoduloNull() {
@@ -113,7 +113,7 @@ namespace LibFacturacion.DataObjects {
                 return (double)(object)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
-                _c1DataRow.SetFieldValue(6, (object)value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         public bool IsDesperdicioNull() {
@@ -127,7 +127,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
-                _c1DataRow.SetFieldValue(7, (object)value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
         public bool IsNotaNull() {
@@ -141,7 +141,7 @@ namespace LibFacturacion.DataObjects {
                 return (double)(object)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
-                _c1DataRow.SetFieldValue(8, (object)value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
         public bool IsF_OperativaNull() {
@@ -155,7 +155,7 @@ namespace LibFacturacion.DataObjects {
                 return (double)(object)_c1DataRow.GetFieldValueNotNull(9);
             }
             set {
-                _c1DataRow.SetFieldValue(9, (object)value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
         public bool IsF_TecnicaNull() {
@@ -173,7 +173,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(10);
             }
             set {
-                _c1DataRow.SetFieldValue(10, (object)value);
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
         public bool IsidContometroNull() {
@@ -191,7 +191,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(11);
             }
             set {
-                _c1DataRow.SetFieldValue(11, (object)value);
+                _c1DataRow.SetFieldValue(11, value);
             }
         }
         public bool IsNombreBodegaNull() {

@@ -26,7 +26,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsidActividadNull() {
@@ -44,7 +44,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsNombreNull() {
@@ -58,7 +58,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsCodigoNull() {

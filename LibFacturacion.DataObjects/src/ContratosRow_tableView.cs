@@ -27,7 +27,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsidContratosNull() {
@@ -41,7 +41,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsCodigoNull() {
@@ -55,7 +55,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsDocNull() {
@@ -73,7 +73,7 @@ namespace LibFacturacion.DataObjects {
                 return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object)value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         public bool IsFechaPNull() {
@@ -87,7 +87,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
-                _c1DataRow.SetFieldValue(4, (object)value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         public bool IsidCentroComercialNull() {
@@ -101,7 +101,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
-                _c1DataRow.SetFieldValue(5, (object)value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         public bool IsidLocalesNull() {
@@ -115,7 +115,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
-                _c1DataRow.SetFieldValue(6, (object)value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         public bool IsidClienteNull() {
@@ -129,7 +129,7 @@ namespace LibFacturacion.DataObjects {
                 return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
-                _c1DataRow.SetFieldValue(7, (object)value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
         public bool IsFechaINull() {
@@ -143,7 +143,7 @@ namespace LibFacturacion.DataObjects {
                 return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
-                _c1DataRow.SetFieldValue(8, (object)value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
         public bool IsFechaFNull() {
@@ -161,7 +161,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(9);
             }
             set {
-                _c1DataRow.SetFieldValue(9, (object)value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
         public bool IsanioNull() {
@@ -175,7 +175,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(10);
             }
             set {
-                _c1DataRow.SetFieldValue(10, (object)value);
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
         public bool IsmesNull() {
@@ -189,7 +189,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(11);
             }
             set {
-                _c1DataRow.SetFieldValue(11, (object)value);
+                _c1DataRow.SetFieldValue(11, value);
             }
         }
         public bool IsIncrementoNull() {
@@ -203,7 +203,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(12);
             }
             set {
-                _c1DataRow.SetFieldValue(12, (object)value);
+                _c1DataRow.SetFieldValue(12, value);
             }
         }
         public bool IsidTipoMonedaNull() {
@@ -217,7 +217,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(13);
             }
             set {
-                _c1DataRow.SetFieldValue(13, (object)value);
+                _c1DataRow.SetFieldValue(13, value);
             }
         }
         public bool IsContratanteNull() {
@@ -231,7 +231,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(14);
             }
             set {
-                _c1DataRow.SetFieldValue(14, (object)value);
+                _c1DataRow.SetFieldValue(14, value);
             }
         }
         public bool IsContratadoNull() {
@@ -249,7 +249,7 @@ namespace LibFacturacion.DataObjects {
                 return (bool)(object)_c1DataRow.GetFieldValueNotNull(15);
             }
             set {
-                _c1DataRow.SetFieldValue(15, (object)value);
+                _c1DataRow.SetFieldValue(15, value);
             }
         }
         public bool IsFiniquitoNull() {
@@ -263,7 +263,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(16);
             }
             set {
-                _c1DataRow.SetFieldValue(16, (object)value);
+                _c1DataRow.SetFieldValue(16, value);
             }
         }
         public bool IsObservacionNull() {
@@ -277,7 +277,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(17);
             }
             set {
-                _c1DataRow.SetFieldValue(17, (object)value);
+                _c1DataRow.SetFieldValue(17, value);
             }
         }
         public bool IsVTriggerNull() {
@@ -291,7 +291,7 @@ namespace LibFacturacion.DataObjects {
                 return (bool)(object)_c1DataRow.GetFieldValueNotNull(18);
             }
             set {
-                _c1DataRow.SetFieldValue(18, (object)value);
+                _c1DataRow.SetFieldValue(18, value);
             }
         }
         public bool IsAlarmaNull() {
@@ -305,7 +305,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(19);
             }
             set {
-                _c1DataRow.SetFieldValue(19, (object)value);
+                _c1DataRow.SetFieldValue(19, value);
             }
         }
         public bool IsTiempoAlarmaNull() {
@@ -319,7 +319,7 @@ namespace LibFacturacion.DataObjects {
                 return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(20);
             }
             set {
-                _c1DataRow.SetFieldValue(20, (object)value);
+                _c1DataRow.SetFieldValue(20, value);
             }
         }
         public bool IsFechaFiniquitoNull() {
@@ -337,7 +337,7 @@ namespace LibFacturacion.DataObjects {
                 return (bool)(object)_c1DataRow.GetFieldValueNotNull(21);
             }
             set {
-                _c1DataRow.SetFieldValue(21, (object)value);
+                _c1DataRow.SetFieldValue(21, value);
             }
         }
         public bool IsAdemdumNull() {
@@ -355,7 +355,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(22);
             }
             set {
-                _c1DataRow.SetFieldValue(22, (object)value);
+                _c1DataRow.SetFieldValue(22, value);
             }
         }
         public bool IsidAnteriorNull() {
@@ -369,7 +369,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(23);
             }
             set {
-                _c1DataRow.SetFieldValue(23, (object)value);
+                _c1DataRow.SetFieldValue(23, value);
             }
         }
         public bool IsidPadreNull() {
@@ -383,7 +383,7 @@ namespace LibFacturacion.DataObjects {
                 return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(24);
             }
             set {
-                _c1DataRow.SetFieldValue(24, (object)value);
+                _c1DataRow.SetFieldValue(24, value);
             }
         }
         public bool IsFechaAdemdumNull() {
@@ -397,7 +397,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(25);
             }
             set {
-                _c1DataRow.SetFieldValue(25, (object)value);
+                _c1DataRow.SetFieldValue(25, value);
             }
         }
         public bool IsTextoAdemdumNull() {
@@ -411,7 +411,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(26);
             }
             set {
-                _c1DataRow.SetFieldValue(26, (object)value);
+                _c1DataRow.SetFieldValue(26, value);
             }
         }
         public bool IsidProyectoNull() {

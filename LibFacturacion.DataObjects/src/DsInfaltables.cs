@@ -61,7 +61,7 @@ namespace LibFacturacion.DataObjects {
             {
                 // The value is boxed before it is passed on; clearing the field goes through
                 // SetidDescuentoNull, since an int cannot carry null.
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
 
@@ -92,7 +92,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
 
@@ -125,7 +125,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
 
@@ -156,7 +156,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(3, (object)value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
 
@@ -187,7 +187,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(4, (object)value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
 
@@ -218,7 +218,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(5, (object)value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
 
@@ -249,7 +249,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(6, (object)value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
 
@@ -282,7 +282,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(7, (object)value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
 
@@ -313,7 +313,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(8, (object)value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
 
@@ -346,7 +346,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(9, (object)value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
 
@@ -377,7 +377,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(10, (object)value);
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
 
@@ -408,7 +408,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(11, (object)value);
+                _c1DataRow.SetFieldValue(11, value);
             }
         }
 
@@ -439,7 +439,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(12, (object)value);
+                _c1DataRow.SetFieldValue(12, value);
             }
         }
 
@@ -470,7 +470,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(13, (object)value);
+                _c1DataRow.SetFieldValue(13, value);
             }
         }
 
@@ -503,7 +503,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(14, (object)value);
+                _c1DataRow.SetFieldValue(14, value);
             }
         }
 
@@ -536,7 +536,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(15, (object)value);
+                _c1DataRow.SetFieldValue(15, value);
             }
         }
 
@@ -567,7 +567,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(16, (object)value);
+                _c1DataRow.SetFieldValue(16, value);
             }
         }
 
@@ -598,7 +598,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(17, (object)value);
+                _c1DataRow.SetFieldValue(17, value);
             }
         }
 
@@ -629,7 +629,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(18, (object)value);
+                _c1DataRow.SetFieldValue(18, value);
             }
         }
 
@@ -660,7 +660,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(19, (object)value);
+                _c1DataRow.SetFieldValue(19, value);
             }
         }
 
@@ -691,7 +691,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(20, (object)value);
+                _c1DataRow.SetFieldValue(20, value);
             }
         }
 
@@ -722,7 +722,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(21, (object)value);
+                _c1DataRow.SetFieldValue(21, value);
             }
         }
 
@@ -753,7 +753,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(22, (object)value);
+                _c1DataRow.SetFieldValue(22, value);
             }
         }
 
@@ -784,7 +784,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(23, (object)value);
+                _c1DataRow.SetFieldValue(23, value);
             }
         }
 
@@ -815,7 +815,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(24, (object)value);
+                _c1DataRow.SetFieldValue(24, value);
             }
         }
 
@@ -847,7 +847,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(25, (object)value);
+                _c1DataRow.SetFieldValue(25, value);
             }
         }
 
@@ -878,7 +878,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(26, (object)value);
+                _c1DataRow.SetFieldValue(26, value);
             }
         }
 
@@ -909,7 +909,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(27, (object)value);
+                _c1DataRow.SetFieldValue(27, value);
             }
         }
 
@@ -940,7 +940,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(28, (object)value);
+                _c1DataRow.SetFieldValue(28, value);
             }
         }
 
@@ -971,7 +971,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(29, (object)value);
+                _c1DataRow.SetFieldValue(29, value);
             }
         }
 
@@ -1002,7 +1002,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(30, (object)value);
+                _c1DataRow.SetFieldValue(30, value);
             }
         }
 
@@ -1033,7 +1033,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(31, (object)value);
+                _c1DataRow.SetFieldValue(31, value);
             }
         }
 
@@ -1064,7 +1064,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(32, (object)value);
+                _c1DataRow.SetFieldValue(32, value);
             }
         }
 
@@ -1097,7 +1097,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(33, (object)value);
+                _c1DataRow.SetFieldValue(33, value);
             }
         }
 
@@ -1128,7 +1128,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(34, (object)value);
+                _c1DataRow.SetFieldValue(34, value);
             }
         }
 
@@ -1159,7 +1159,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(35, (object)value);
+                _c1DataRow.SetFieldValue(35, value);
             }
         }
 
@@ -1192,7 +1192,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(36, (object)value);
+                _c1DataRow.SetFieldValue(36, value);
             }
         }
 
@@ -1268,7 +1268,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
 
@@ -1299,7 +1299,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
 
@@ -1330,7 +1330,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
 
@@ -1362,7 +1362,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(3, (object)value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
 
@@ -1393,7 +1393,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(4, (object)value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
 
@@ -1425,7 +1425,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(5, (object)value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
 
@@ -1456,7 +1456,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(6, (object)value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
 
@@ -1532,7 +1532,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
 
@@ -1563,7 +1563,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
 
@@ -1639,7 +1639,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
 
@@ -1670,7 +1670,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
 
@@ -1703,7 +1703,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
 
@@ -1734,7 +1734,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(3, (object)value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
 
@@ -1765,7 +1765,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(4, (object)value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
 
@@ -1796,7 +1796,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(5, (object)value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
 
@@ -1827,7 +1827,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(6, (object)value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
 
@@ -1860,7 +1860,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(7, (object)value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
 
@@ -1891,7 +1891,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(8, (object)value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
 
@@ -1922,7 +1922,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(9, (object)value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
 
@@ -1953,7 +1953,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(10, (object)value);
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
 
@@ -1984,7 +1984,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(11, (object)value);
+                _c1DataRow.SetFieldValue(11, value);
             }
         }
 
@@ -2015,7 +2015,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(12, (object)value);
+                _c1DataRow.SetFieldValue(12, value);
             }
         }
 
@@ -2046,7 +2046,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(13, (object)value);
+                _c1DataRow.SetFieldValue(13, value);
             }
         }
 
@@ -2077,7 +2077,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(14, (object)value);
+                _c1DataRow.SetFieldValue(14, value);
             }
         }
 
@@ -2108,7 +2108,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(15, (object)value);
+                _c1DataRow.SetFieldValue(15, value);
             }
         }
 
@@ -2139,7 +2139,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(16, (object)value);
+                _c1DataRow.SetFieldValue(16, value);
             }
         }
 
@@ -2170,7 +2170,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(17, (object)value);
+                _c1DataRow.SetFieldValue(17, value);
             }
         }
 
@@ -2201,7 +2201,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(18, (object)value);
+                _c1DataRow.SetFieldValue(18, value);
             }
         }
 
@@ -2232,7 +2232,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(19, (object)value);
+                _c1DataRow.SetFieldValue(19, value);
             }
         }
 
@@ -2263,7 +2263,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(20, (object)value);
+                _c1DataRow.SetFieldValue(20, value);
             }
         }
 
@@ -2296,7 +2296,7 @@ namespace LibFacturacion.DataObjects {
             }
             set 
             {
-                _c1DataRow.SetFieldValue(21, (object)value);
+                _c1DataRow.SetFieldValue(21, value);
             }
         }
 

@@ -48,7 +48,7 @@ namespace LibFacturacion.DataObjects {
             // Ordinal 0. Every index in this class assumes the GuiaRemision rowset's current
             // column order; adding or reordering columns means updating every number below.
             get { return ((int)(this._c1DataRow.GetFieldValueNotNull(0))); }
-            set { this._c1DataRow.SetFieldValue(0, (object)value); }
+            set { this._c1DataRow.SetFieldValue(0, value); }
         }
         /// <summary>
         /// Indicates whether the 'idGuiaRemision' field is set to DBNull.
@@ -70,7 +70,7 @@ namespace LibFacturacion.DataObjects {
             // idCompra is a plain int column. Nothing in this wrapper links it to the Compra flag
             // at ordinal 8, so setting one does not change the other.
             get { return ((int)(this._c1DataRow.GetFieldValueNotNull(1))); }
-            set { this._c1DataRow.SetFieldValue(1, (object)value); }
+            set { this._c1DataRow.SetFieldValue(1, value); }
         }
         /// <summary>
         /// Indicates whether the 'idCompra' field is set to DBNull.
@@ -93,7 +93,7 @@ namespace LibFacturacion.DataObjects {
             // Use the matching Is...Null method to find an unset date, since the getter cannot
             // return "no value". Nothing here enforces FechaInicio before FechaFin.
             get { return ((System.DateTime)(this._c1DataRow.GetFieldValueNotNull(2))); }
-            set { this._c1DataRow.SetFieldValue(2, (object)value); }
+            set { this._c1DataRow.SetFieldValue(2, value); }
         }
         /// <summary>
         /// Indicates whether the 'FechaInicio' field is set to DBNull.
@@ -113,7 +113,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public System.DateTime FechaFin {
             get { return ((System.DateTime)(this._c1DataRow.GetFieldValueNotNull(3))); }
-            set { this._c1DataRow.SetFieldValue(3, (object)value); }
+            set { this._c1DataRow.SetFieldValue(3, value); }
         }
         /// <summary>
         /// Indicates whether the 'FechaFin' field is set to DBNull.
@@ -133,7 +133,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public System.DateTime FechaEmision {
             get { return ((System.DateTime)(this._c1DataRow.GetFieldValueNotNull(4))); }
-            set { this._c1DataRow.SetFieldValue(4, (object)value); }
+            set { this._c1DataRow.SetFieldValue(4, value); }
         }
         /// <summary>
         /// Indicates whether the 'FechaEmision' field is set to DBNull.
@@ -155,7 +155,7 @@ namespace LibFacturacion.DataObjects {
             // FechaEmi2 is a separate column from FechaEmision at ordinal 4. Writing one leaves
             // the other unchanged.
             get { return ((System.DateTime)(this._c1DataRow.GetFieldValueNotNull(5))); }
-            set { this._c1DataRow.SetFieldValue(5, (object)value); }
+            set { this._c1DataRow.SetFieldValue(5, value); }
         }
         /// <summary>
         /// Indicates whether the 'FechaEmi2' field is set to DBNull.
@@ -175,7 +175,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Factura {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(6))); }
-            set { this._c1DataRow.SetFieldValue(6, (object)value); }
+            set { this._c1DataRow.SetFieldValue(6, value); }
         }
         /// <summary>
         /// Indicates whether the 'Factura' field is set to DBNull.
@@ -198,7 +198,7 @@ namespace LibFacturacion.DataObjects {
             // The wrapper does not make them mutually exclusive, so any rule that only one may be
             // true must be kept by the calling code.
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(7))); }
-            set { this._c1DataRow.SetFieldValue(7, (object)value); }
+            set { this._c1DataRow.SetFieldValue(7, value); }
         }
         /// <summary>
         /// Indicates whether the 'Venta' field is set to DBNull.
@@ -218,7 +218,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool Compra {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(8))); }
-            set { this._c1DataRow.SetFieldValue(8, (object)value); }
+            set { this._c1DataRow.SetFieldValue(8, value); }
         }
         /// <summary>
         /// Indicates whether the 'Compra' field is set to DBNull.
@@ -238,7 +238,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool Transformacion {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(9))); }
-            set { this._c1DataRow.SetFieldValue(9, (object)value); }
+            set { this._c1DataRow.SetFieldValue(9, value); }
         }
         /// <summary>
         /// Indicates whether the 'Transformacion' field is set to DBNull.
@@ -258,7 +258,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool Consignacion {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(10))); }
-            set { this._c1DataRow.SetFieldValue(10, (object)value); }
+            set { this._c1DataRow.SetFieldValue(10, value); }
         }
         /// <summary>
         /// Indicates whether the 'Consignacion' field is set to DBNull.
@@ -278,7 +278,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool Traslado1 {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(11))); }
-            set { this._c1DataRow.SetFieldValue(11, (object)value); }
+            set { this._c1DataRow.SetFieldValue(11, value); }
         }
         /// <summary>
         /// Indicates whether the 'Traslado1' field is set to DBNull.
@@ -298,7 +298,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool Traslado2 {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(12))); }
-            set { this._c1DataRow.SetFieldValue(12, (object)value); }
+            set { this._c1DataRow.SetFieldValue(12, value); }
         }
         /// <summary>
         /// Indicates whether the 'Traslado2' field is set to DBNull.
@@ -318,7 +318,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool Devolucion {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(13))); }
-            set { this._c1DataRow.SetFieldValue(13, (object)value); }
+            set { this._c1DataRow.SetFieldValue(13, value); }
         }
         /// <summary>
         /// Indicates whether the 'Devolucion' field is set to DBNull.
@@ -338,7 +338,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool Importacion {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(14))); }
-            set { this._c1DataRow.SetFieldValue(14, (object)value); }
+            set { this._c1DataRow.SetFieldValue(14, value); }
         }
         /// <summary>
         /// Indicates whether the 'Importacion' field is set to DBNull.
@@ -358,7 +358,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool Exportacion {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(15))); }
-            set { this._c1DataRow.SetFieldValue(15, (object)value); }
+            set { this._c1DataRow.SetFieldValue(15, value); }
         }
         /// <summary>
         /// Indicates whether the 'Exportacion' field is set to DBNull.
@@ -378,7 +378,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool Otros {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(16))); }
-            set { this._c1DataRow.SetFieldValue(16, (object)value); }
+            set { this._c1DataRow.SetFieldValue(16, value); }
         }
         /// <summary>
         /// Indicates whether the 'Otros' field is set to DBNull.
@@ -398,7 +398,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Partida {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(17))); }
-            set { this._c1DataRow.SetFieldValue(17, (object)value); }
+            set { this._c1DataRow.SetFieldValue(17, value); }
         }
         /// <summary>
         /// Indicates whether the 'Partida' field is set to DBNull.
@@ -418,7 +418,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string NombreDestinatario {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(18))); }
-            set { this._c1DataRow.SetFieldValue(18, (object)value); }
+            set { this._c1DataRow.SetFieldValue(18, value); }
         }
         /// <summary>
         /// Indicates whether the 'NombreDestinatario' field is set to DBNull.
@@ -438,7 +438,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string RucDestinatario {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(19))); }
-            set { this._c1DataRow.SetFieldValue(19, (object)value); }
+            set { this._c1DataRow.SetFieldValue(19, value); }
         }
         /// <summary>
         /// Indicates whether the 'RucDestinatario' field is set to DBNull.
@@ -458,7 +458,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Llegada {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(20))); }
-            set { this._c1DataRow.SetFieldValue(20, (object)value); }
+            set { this._c1DataRow.SetFieldValue(20, value); }
         }
         /// <summary>
         /// Indicates whether the 'Llegada' field is set to DBNull.
@@ -478,7 +478,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string TranspNombre {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(21))); }
-            set { this._c1DataRow.SetFieldValue(21, (object)value); }
+            set { this._c1DataRow.SetFieldValue(21, value); }
         }
         /// <summary>
         /// Indicates whether the 'TranspNombre' field is set to DBNull.
@@ -498,7 +498,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string TranspRuc {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(22))); }
-            set { this._c1DataRow.SetFieldValue(22, (object)value); }
+            set { this._c1DataRow.SetFieldValue(22, value); }
         }
         /// <summary>
         /// Indicates whether the 'TranspRuc' field is set to DBNull.
@@ -518,7 +518,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Placa {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(23))); }
-            set { this._c1DataRow.SetFieldValue(23, (object)value); }
+            set { this._c1DataRow.SetFieldValue(23, value); }
         }
         /// <summary>
         /// Indicates whether the 'Placa' field is set to DBNull.
@@ -540,7 +540,7 @@ namespace LibFacturacion.DataObjects {
             // Numero is a string here, at ordinal 24, unlike the int Numero of
             // G_NumeracionRow_tableView. Values moved between the two need explicit conversion.
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(24))); }
-            set { this._c1DataRow.SetFieldValue(24, (object)value); }
+            set { this._c1DataRow.SetFieldValue(24, value); }
         }
         /// <summary>
         /// Indicates whether the 'Numero' field is set to DBNull.
@@ -562,7 +562,7 @@ namespace LibFacturacion.DataObjects {
             // Serie at ordinal 25 follows Numero at 24. The two are separate columns and are not
             // combined anywhere in this class.
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(25))); }
-            set { this._c1DataRow.SetFieldValue(25, (object)value); }
+            set { this._c1DataRow.SetFieldValue(25, value); }
         }
         /// <summary>
         /// Indicates whether the 'Serie' field is set to DBNull.
@@ -582,7 +582,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Autorizacion {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(26))); }
-            set { this._c1DataRow.SetFieldValue(26, (object)value); }
+            set { this._c1DataRow.SetFieldValue(26, value); }
         }
         /// <summary>
         /// Indicates whether the 'Autorizacion' field is set to DBNull.
@@ -604,7 +604,7 @@ namespace LibFacturacion.DataObjects {
             // xml_Doc at ordinal 27 and RutaXml at ordinal 39 are distinct columns. Updating one
             // does not update the other.
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(27))); }
-            set { this._c1DataRow.SetFieldValue(27, (object)value); }
+            set { this._c1DataRow.SetFieldValue(27, value); }
         }
         /// <summary>
         /// Indicates whether the 'xml_Doc' field is set to DBNull.
@@ -624,7 +624,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string ClaveAcceso {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(28))); }
-            set { this._c1DataRow.SetFieldValue(28, (object)value); }
+            set { this._c1DataRow.SetFieldValue(28, value); }
         }
         /// <summary>
         /// Indicates whether the 'ClaveAcceso' field is set to DBNull.
@@ -647,7 +647,7 @@ namespace LibFacturacion.DataObjects {
             // on. Renaming the property also requires renaming the IsFechautorizacionNull and
             // SetFechautorizacionNull methods to keep the set consistent.
             get { return ((System.DateTime)(this._c1DataRow.GetFieldValueNotNull(29))); }
-            set { this._c1DataRow.SetFieldValue(29, (object)value); }
+            set { this._c1DataRow.SetFieldValue(29, value); }
         }
         /// <summary>
         /// Indicates whether the 'Fechautorizacion' field is set to DBNull.
@@ -670,7 +670,7 @@ namespace LibFacturacion.DataObjects {
             // among them, such as generated before signed before sent, is enforced here; callers
             // must keep any such sequence themselves.
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(30))); }
-            set { this._c1DataRow.SetFieldValue(30, (object)value); }
+            set { this._c1DataRow.SetFieldValue(30, value); }
         }
         /// <summary>
         /// Indicates whether the 'FE_enviado' field is set to DBNull.
@@ -690,7 +690,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool FE_Firmado {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(31))); }
-            set { this._c1DataRow.SetFieldValue(31, (object)value); }
+            set { this._c1DataRow.SetFieldValue(31, value); }
         }
         /// <summary>
         /// Indicates whether the 'FE_Firmado' field is set to DBNull.
@@ -710,7 +710,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool FE_Generado {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(32))); }
-            set { this._c1DataRow.SetFieldValue(32, (object)value); }
+            set { this._c1DataRow.SetFieldValue(32, value); }
         }
         /// <summary>
         /// Indicates whether the 'FE_Generado' field is set to DBNull.
@@ -730,7 +730,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool FE_Recibido {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(33))); }
-            set { this._c1DataRow.SetFieldValue(33, (object)value); }
+            set { this._c1DataRow.SetFieldValue(33, value); }
         }
         /// <summary>
         /// Indicates whether the 'FE_Recibido' field is set to DBNull.
@@ -752,7 +752,7 @@ namespace LibFacturacion.DataObjects {
             // FE_Contingencia is a string column, not a bool, even though it sits among the FE_
             // flags. Read and compare it as text.
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(34))); }
-            set { this._c1DataRow.SetFieldValue(34, (object)value); }
+            set { this._c1DataRow.SetFieldValue(34, value); }
         }
         /// <summary>
         /// Indicates whether the 'FE_Contingencia' field is set to DBNull.
@@ -774,7 +774,7 @@ namespace LibFacturacion.DataObjects {
             // FE_NumeroLote is stored as text, so any numeric comparison or sorting of lot numbers
             // needs explicit conversion.
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(35))); }
-            set { this._c1DataRow.SetFieldValue(35, (object)value); }
+            set { this._c1DataRow.SetFieldValue(35, value); }
         }
         /// <summary>
         /// Indicates whether the 'FE_NumeroLote' field is set to DBNull.
@@ -794,7 +794,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool FE_Seleccionar {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(36))); }
-            set { this._c1DataRow.SetFieldValue(36, (object)value); }
+            set { this._c1DataRow.SetFieldValue(36, value); }
         }
         /// <summary>
         /// Indicates whether the 'FE_Seleccionar' field is set to DBNull.
@@ -814,7 +814,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public bool FE_EmailEnviado {
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(37))); }
-            set { this._c1DataRow.SetFieldValue(37, (object)value); }
+            set { this._c1DataRow.SetFieldValue(37, value); }
         }
         /// <summary>
         /// Indicates whether the 'FE_EmailEnviado' field is set to DBNull.
@@ -834,7 +834,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Mensaje1 {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(38))); }
-            set { this._c1DataRow.SetFieldValue(38, (object)value); }
+            set { this._c1DataRow.SetFieldValue(38, value); }
         }
         /// <summary>
         /// Indicates whether the 'Mensaje1' field is set to DBNull.
@@ -854,7 +854,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string RutaXml {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(39))); }
-            set { this._c1DataRow.SetFieldValue(39, (object)value); }
+            set { this._c1DataRow.SetFieldValue(39, value); }
         }
         /// <summary>
         /// Indicates whether the 'RutaXml' field is set to DBNull.
@@ -876,7 +876,7 @@ namespace LibFacturacion.DataObjects {
             // Borrar only stores a bool value. Setting it does not remove the row from the rowset
             // in this wrapper.
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(40))); }
-            set { this._c1DataRow.SetFieldValue(40, (object)value); }
+            set { this._c1DataRow.SetFieldValue(40, value); }
         }
         /// <summary>
         /// Indicates whether the 'Borrar' field is set to DBNull.
@@ -898,7 +898,7 @@ namespace LibFacturacion.DataObjects {
             // idEmpresa sits at ordinal 41, after the FE_ columns and before Ruta at 42. Keep this
             // order in mind when adjusting the rowset layout.
             get { return ((int)(this._c1DataRow.GetFieldValueNotNull(41))); }
-            set { this._c1DataRow.SetFieldValue(41, (object)value); }
+            set { this._c1DataRow.SetFieldValue(41, value); }
         }
         /// <summary>
         /// Indicates whether the 'idEmpresa' field is set to DBNull.
@@ -918,7 +918,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Ruta {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(42))); }
-            set { this._c1DataRow.SetFieldValue(42, (object)value); }
+            set { this._c1DataRow.SetFieldValue(42, value); }
         }
         /// <summary>
         /// Indicates whether the 'Ruta' field is set to DBNull.
@@ -940,7 +940,7 @@ namespace LibFacturacion.DataObjects {
             // Last column, at ordinal 43. A column appended to the rowset would take ordinal 44
             // and needs its own property added here.
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(43))); }
-            set { this._c1DataRow.SetFieldValue(43, (object)value); }
+            set { this._c1DataRow.SetFieldValue(43, value); }
         }
         /// <summary>
         /// Indicates whether the 'Fisica' field is set to DBNull.

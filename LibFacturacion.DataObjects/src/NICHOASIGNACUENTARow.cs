@@ -39,7 +39,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(0)));
             }
             set {
-                this._c1DataRow.SetFieldValue(0, ((object)(value)));
+                this._c1DataRow.SetFieldValue(0, value);
             }
         }
         
@@ -67,7 +67,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(1)));
             }
             set {
-                this._c1DataRow.SetFieldValue(1, ((object)(value)));
+                this._c1DataRow.SetFieldValue(1, value);
             }
         }
         
@@ -93,7 +93,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(2)));
             }
             set {
-                this._c1DataRow.SetFieldValue(2, ((object)(value)));
+                this._c1DataRow.SetFieldValue(2, value);
             }
         }
         

@@ -39,7 +39,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(0)));
             }
             set {
-                this._c1DataRow.SetFieldValue(0, ((object)(value)));
+                this._c1DataRow.SetFieldValue(0, value);
             }
         }
         
@@ -65,7 +65,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(1)));
             }
             set {
-                this._c1DataRow.SetFieldValue(1, ((object)(value)));
+                this._c1DataRow.SetFieldValue(1, value);
             }
         }
         

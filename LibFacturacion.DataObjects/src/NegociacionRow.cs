@@ -50,7 +50,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(0)));
             }
             set {
-                this._c1DataRow.SetFieldValue(0, ((object)(value)));
+                this._c1DataRow.SetFieldValue(0, value);
             }
         }
         
@@ -81,7 +81,7 @@ namespace LibFacturacion.DataObjects {
                 return ((System.DateTime)(this._c1DataRow.GetFieldValueNotNull(1)));
             }
             set {
-                this._c1DataRow.SetFieldValue(1, ((object)(value)));
+                this._c1DataRow.SetFieldValue(1, value);
             }
         }
         
@@ -110,7 +110,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(2)));
             }
             set {
-                this._c1DataRow.SetFieldValue(2, ((object)(value)));
+                this._c1DataRow.SetFieldValue(2, value);
             }
         }
         
@@ -136,7 +136,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(3)));
             }
             set {
-                this._c1DataRow.SetFieldValue(3, ((object)(value)));
+                this._c1DataRow.SetFieldValue(3, value);
             }
         }
         
@@ -162,7 +162,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(4)));
             }
             set {
-                this._c1DataRow.SetFieldValue(4, ((object)(value)));
+                this._c1DataRow.SetFieldValue(4, value);
             }
         }
         
@@ -188,7 +188,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(5)));
             }
             set {
-                this._c1DataRow.SetFieldValue(5, ((object)(value)));
+                this._c1DataRow.SetFieldValue(5, value);
             }
         }
         
@@ -214,7 +214,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(6)));
             }
             set {
-                this._c1DataRow.SetFieldValue(6, ((object)(value)));
+                this._c1DataRow.SetFieldValue(6, value);
             }
         }
         
@@ -240,7 +240,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(7)));
             }
             set {
-                this._c1DataRow.SetFieldValue(7, ((object)(value)));
+                this._c1DataRow.SetFieldValue(7, value);
             }
         }
         
@@ -268,7 +268,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(8)));
             }
             set {
-                this._c1DataRow.SetFieldValue(8, ((object)(value)));
+                this._c1DataRow.SetFieldValue(8, value);
             }
         }
         
@@ -296,7 +296,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(this._c1DataRow.GetFieldValueNotNull(9)));
             }
             set {
-                this._c1DataRow.SetFieldValue(9, ((object)(value)));
+                this._c1DataRow.SetFieldValue(9, value);
             }
         }
         
@@ -322,7 +322,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(10)));
             }
             set {
-                this._c1DataRow.SetFieldValue(10, ((object)(value)));
+                this._c1DataRow.SetFieldValue(10, value);
             }
         }
         
@@ -348,7 +348,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(11)));
             }
             set {
-                this._c1DataRow.SetFieldValue(11, ((object)(value)));
+                this._c1DataRow.SetFieldValue(11, value);
             }
         }
         
@@ -377,7 +377,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(12)));
             }
             set {
-                this._c1DataRow.SetFieldValue(12, ((object)(value)));
+                this._c1DataRow.SetFieldValue(12, value);
             }
         }
         
@@ -403,7 +403,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(13)));
             }
             set {
-                this._c1DataRow.SetFieldValue(13, ((object)(value)));
+                this._c1DataRow.SetFieldValue(13, value);
             }
         }
         
@@ -429,7 +429,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(14)));
             }
             set {
-                this._c1DataRow.SetFieldValue(14, ((object)(value)));
+                this._c1DataRow.SetFieldValue(14, value);
             }
         }
         
@@ -455,7 +455,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(15)));
             }
             set {
-                this._c1DataRow.SetFieldValue(15, ((object)(value)));
+                this._c1DataRow.SetFieldValue(15, value);
             }
         }
         
@@ -481,7 +481,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(16)));
             }
             set {
-                this._c1DataRow.SetFieldValue(16, ((object)(value)));
+                this._c1DataRow.SetFieldValue(16, value);
             }
         }
         
@@ -507,7 +507,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(17)));
             }
             set {
-                this._c1DataRow.SetFieldValue(17, ((object)(value)));
+                this._c1DataRow.SetFieldValue(17, value);
             }
         }
         
@@ -533,7 +533,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(18)));
             }
             set {
-                this._c1DataRow.SetFieldValue(18, ((object)(value)));
+                this._c1DataRow.SetFieldValue(18, value);
             }
         }
         
@@ -559,7 +559,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(19)));
             }
             set {
-                this._c1DataRow.SetFieldValue(19, ((object)(value)));
+                this._c1DataRow.SetFieldValue(19, value);
             }
         }
         
@@ -585,7 +585,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(20)));
             }
             set {
-                this._c1DataRow.SetFieldValue(20, ((object)(value)));
+                this._c1DataRow.SetFieldValue(20, value);
             }
         }
         
@@ -611,7 +611,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(21)));
             }
             set {
-                this._c1DataRow.SetFieldValue(21, ((object)(value)));
+                this._c1DataRow.SetFieldValue(21, value);
             }
         }
         

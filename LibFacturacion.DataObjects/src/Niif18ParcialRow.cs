@@ -37,7 +37,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(0)));
             }
             set {
-                this._c1DataRow.SetFieldValue(0, ((object)(value)));
+                this._c1DataRow.SetFieldValue(0, value);
             }
         }
         
@@ -63,7 +63,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(1)));
             }
             set {
-                this._c1DataRow.SetFieldValue(1, ((object)(value)));
+                this._c1DataRow.SetFieldValue(1, value);
             }
         }
         
@@ -89,7 +89,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(2)));
             }
             set {
-                this._c1DataRow.SetFieldValue(2, ((object)(value)));
+                this._c1DataRow.SetFieldValue(2, value);
             }
         }
         
@@ -115,7 +115,7 @@ namespace LibFacturacion.DataObjects {
                 return ((System.DateTime)(this._c1DataRow.GetFieldValueNotNull(3)));
             }
             set {
-                this._c1DataRow.SetFieldValue(3, ((object)(value)));
+                this._c1DataRow.SetFieldValue(3, value);
             }
         }
         
@@ -141,7 +141,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(4)));
             }
             set {
-                this._c1DataRow.SetFieldValue(4, ((object)(value)));
+                this._c1DataRow.SetFieldValue(4, value);
             }
         }
         
@@ -167,7 +167,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(5)));
             }
             set {
-                this._c1DataRow.SetFieldValue(5, ((object)(value)));
+                this._c1DataRow.SetFieldValue(5, value);
             }
         }
         
@@ -193,7 +193,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(6)));
             }
             set {
-                this._c1DataRow.SetFieldValue(6, ((object)(value)));
+                this._c1DataRow.SetFieldValue(6, value);
             }
         }
         
@@ -219,7 +219,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(this._c1DataRow.GetFieldValueNotNull(7)));
             }
             set {
-                this._c1DataRow.SetFieldValue(7, ((object)(value)));
+                this._c1DataRow.SetFieldValue(7, value);
             }
         }
         
@@ -245,7 +245,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(8)));
             }
             set {
-                this._c1DataRow.SetFieldValue(8, ((object)(value)));
+                this._c1DataRow.SetFieldValue(8, value);
             }
         }
         
@@ -271,7 +271,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(9)));
             }
             set {
-                this._c1DataRow.SetFieldValue(9, ((object)(value)));
+                this._c1DataRow.SetFieldValue(9, value);
             }
         }
         
@@ -299,7 +299,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(10)));
             }
             set {
-                this._c1DataRow.SetFieldValue(10, ((object)(value)));
+                this._c1DataRow.SetFieldValue(10, value);
             }
         }
         
@@ -327,7 +327,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(11)));
             }
             set {
-                this._c1DataRow.SetFieldValue(11, ((object)(value)));
+                this._c1DataRow.SetFieldValue(11, value);
             }
         }
         
@@ -353,7 +353,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(12)));
             }
             set {
-                this._c1DataRow.SetFieldValue(12, ((object)(value)));
+                this._c1DataRow.SetFieldValue(12, value);
             }
         }
         
@@ -382,7 +382,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(13)));
             }
             set {
-                this._c1DataRow.SetFieldValue(13, ((object)(value)));
+                this._c1DataRow.SetFieldValue(13, value);
             }
         }
         
@@ -410,7 +410,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(14)));
             }
             set {
-                this._c1DataRow.SetFieldValue(14, ((object)(value)));
+                this._c1DataRow.SetFieldValue(14, value);
             }
         }
         

@@ -36,7 +36,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(0)));
             }
             set {
-                this._c1DataRow.SetFieldValue(0, ((object)(value)));
+                this._c1DataRow.SetFieldValue(0, value);
             }
         }
         
@@ -62,7 +62,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(1)));
             }
             set {
-                this._c1DataRow.SetFieldValue(1, ((object)(value)));
+                this._c1DataRow.SetFieldValue(1, value);
             }
         }
         
@@ -88,7 +88,7 @@ namespace LibFacturacion.DataObjects {
                 return ((System.DateTime)(this._c1DataRow.GetFieldValueNotNull(2)));
             }
             set {
-                this._c1DataRow.SetFieldValue(2, ((object)(value)));
+                this._c1DataRow.SetFieldValue(2, value);
             }
         }
         
@@ -114,7 +114,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(3)));
             }
             set {
-                this._c1DataRow.SetFieldValue(3, ((object)(value)));
+                this._c1DataRow.SetFieldValue(3, value);
             }
         }
         
@@ -142,7 +142,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(4)));
             }
             set {
-                this._c1DataRow.SetFieldValue(4, ((object)(value)));
+                this._c1DataRow.SetFieldValue(4, value);
             }
         }
         
@@ -168,7 +168,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(5)));
             }
             set {
-                this._c1DataRow.SetFieldValue(5, ((object)(value)));
+                this._c1DataRow.SetFieldValue(5, value);
             }
         }
         
@@ -194,7 +194,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(6)));
             }
             set {
-                this._c1DataRow.SetFieldValue(6, ((object)(value)));
+                this._c1DataRow.SetFieldValue(6, value);
             }
         }
         
@@ -222,7 +222,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(this._c1DataRow.GetFieldValueNotNull(7)));
             }
             set {
-                this._c1DataRow.SetFieldValue(7, ((object)(value)));
+                this._c1DataRow.SetFieldValue(7, value);
             }
         }
         

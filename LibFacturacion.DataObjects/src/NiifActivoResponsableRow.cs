@@ -38,7 +38,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(0)));
             }
             set {
-                this._c1DataRow.SetFieldValue(0, ((object)(value)));
+                this._c1DataRow.SetFieldValue(0, value);
             }
         }
         
@@ -64,7 +64,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(this._c1DataRow.GetFieldValueNotNull(1)));
             }
             set {
-                this._c1DataRow.SetFieldValue(1, ((object)(value)));
+                this._c1DataRow.SetFieldValue(1, value);
             }
         }
         
@@ -90,7 +90,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(this._c1DataRow.GetFieldValueNotNull(2)));
             }
             set {
-                this._c1DataRow.SetFieldValue(2, ((object)(value)));
+                this._c1DataRow.SetFieldValue(2, value);
             }
         }
         
@@ -116,7 +116,7 @@ namespace LibFacturacion.DataObjects {
                 return ((System.DateTime)(this._c1DataRow.GetFieldValueNotNull(3)));
             }
             set {
-                this._c1DataRow.SetFieldValue(3, ((object)(value)));
+                this._c1DataRow.SetFieldValue(3, value);
             }
         }
         
@@ -144,7 +144,7 @@ namespace LibFacturacion.DataObjects {
                 return ((System.DateTime)(this._c1DataRow.GetFieldValueNotNull(4)));
             }
             set {
-                this._c1DataRow.SetFieldValue(4, ((object)(value)));
+                this._c1DataRow.SetFieldValue(4, value);
             }
         }
         

@@ -33,7 +33,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsidComisionCalvelixNull() {
@@ -47,7 +47,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsCodigoNull() {
@@ -61,7 +61,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsNombreNull() {
@@ -75,7 +75,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object)value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         public bool IsEmpresaNull() {
@@ -89,7 +89,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
-                _c1DataRow.SetFieldValue(4, (object)value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         public bool IsDireccionNull() {
@@ -103,7 +103,7 @@ namespace LibFacturacion.DataObjects {
                 return (string)(object)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
-                _c1DataRow.SetFieldValue(5, (object)value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         public bool IsTelefonoNull() {
@@ -121,7 +121,7 @@ namespace LibFacturacion.DataObjects {
                 return (double)(object)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
-                _c1DataRow.SetFieldValue(6, (object)value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         public bool IsPorcComisionNull() {
@@ -135,7 +135,7 @@ namespace LibFacturacion.DataObjects {
                 return (double)(object)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
-                _c1DataRow.SetFieldValue(7, (object)value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
         public bool IsPorccomisionRefNull() {
@@ -153,7 +153,7 @@ namespace LibFacturacion.DataObjects {
                 return (int)(object)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
-                _c1DataRow.SetFieldValue(8, (object)value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
         public bool IsidPadreNull() {
@@ -170,7 +170,7 @@ namespace LibFacturacion.DataObjects {
                 return (bool)(object)_c1DataRow.GetFieldValueNotNull(9);
             }
             set {
-                _c1DataRow.SetFieldValue(9, (object)value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
         public bool IsReferidoNull() {

@@ -49,7 +49,7 @@ namespace LibFacturacion.DataObjects {
             // The value is boxed to object before SetFieldValue. For value-type properties null
             // cannot be passed; use the matching Set...Null method to clear the field.
             set {
-                _c1DataRow.SetFieldValue(0, ((object)(value)));
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         
@@ -74,7 +74,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(1)));
             }
             set {
-                _c1DataRow.SetFieldValue(1, ((object)(value)));
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         
@@ -91,7 +91,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(2)));
             }
             set {
-                _c1DataRow.SetFieldValue(2, ((object)(value)));
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         
@@ -108,7 +108,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(3)));
             }
             set {
-                _c1DataRow.SetFieldValue(3, ((object)(value)));
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         
@@ -125,7 +125,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(4)));
             }
             set {
-                _c1DataRow.SetFieldValue(4, ((object)(value)));
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         
@@ -142,7 +142,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(5)));
             }
             set {
-                _c1DataRow.SetFieldValue(5, ((object)(value)));
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         
@@ -159,7 +159,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(6)));
             }
             set {
-                _c1DataRow.SetFieldValue(6, ((object)(value)));
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         
@@ -176,7 +176,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(7)));
             }
             set {
-                _c1DataRow.SetFieldValue(7, ((object)(value)));
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
         
@@ -193,7 +193,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(8)));
             }
             set {
-                _c1DataRow.SetFieldValue(8, ((object)(value)));
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
         
@@ -214,7 +214,7 @@ namespace LibFacturacion.DataObjects {
                 return ((System.DateTime)(_c1DataRow.GetFieldValueNotNull(9)));
             }
             set {
-                _c1DataRow.SetFieldValue(9, ((object)(value)));
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
         
@@ -235,7 +235,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(10)));
             }
             set {
-                _c1DataRow.SetFieldValue(10, ((object)(value)));
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
         
@@ -252,7 +252,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(11)));
             }
             set {
-                _c1DataRow.SetFieldValue(11, ((object)(value)));
+                _c1DataRow.SetFieldValue(11, value);
             }
         }
         
@@ -275,7 +275,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(12)));
             }
             set {
-                _c1DataRow.SetFieldValue(12, ((object)(value)));
+                _c1DataRow.SetFieldValue(12, value);
             }
         }
         
@@ -292,7 +292,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(13)));
             }
             set {
-                _c1DataRow.SetFieldValue(13, ((object)(value)));
+                _c1DataRow.SetFieldValue(13, value);
             }
         }
         
@@ -309,7 +309,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(14)));
             }
             set {
-                _c1DataRow.SetFieldValue(14, ((object)(value)));
+                _c1DataRow.SetFieldValue(14, value);
             }
         }
         
@@ -326,7 +326,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(15)));
             }
             set {
-                _c1DataRow.SetFieldValue(15, ((object)(value)));
+                _c1DataRow.SetFieldValue(15, value);
             }
         }
         
@@ -343,7 +343,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(16)));
             }
             set {
-                _c1DataRow.SetFieldValue(16, ((object)(value)));
+                _c1DataRow.SetFieldValue(16, value);
             }
         }
         
@@ -360,7 +360,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(17)));
             }
             set {
-                _c1DataRow.SetFieldValue(17, ((object)(value)));
+                _c1DataRow.SetFieldValue(17, value);
             }
         }
         
@@ -377,7 +377,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(18)));
             }
             set {
-                _c1DataRow.SetFieldValue(18, ((object)(value)));
+                _c1DataRow.SetFieldValue(18, value);
             }
         }
         
@@ -398,7 +398,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(19)));
             }
             set {
-                _c1DataRow.SetFieldValue(19, ((object)(value)));
+                _c1DataRow.SetFieldValue(19, value);
             }
         }
         
@@ -415,7 +415,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(20)));
             }
             set {
-                _c1DataRow.SetFieldValue(20, ((object)(value)));
+                _c1DataRow.SetFieldValue(20, value);
             }
         }
         
@@ -432,7 +432,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(21)));
             }
             set {
-                _c1DataRow.SetFieldValue(21, ((object)(value)));
+                _c1DataRow.SetFieldValue(21, value);
             }
         }
         
@@ -449,7 +449,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(22)));
             }
             set {
-                _c1DataRow.SetFieldValue(22, ((object)(value)));
+                _c1DataRow.SetFieldValue(22, value);
             }
         }
         
@@ -466,7 +466,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(23)));
             }
             set {
-                _c1DataRow.SetFieldValue(23, ((object)(value)));
+                _c1DataRow.SetFieldValue(23, value);
             }
         }
         
@@ -483,7 +483,7 @@ namespace LibFacturacion.DataObjects {
                 return ((System.DateTime)(_c1DataRow.GetFieldValueNotNull(24)));
             }
             set {
-                _c1DataRow.SetFieldValue(24, ((object)(value)));
+                _c1DataRow.SetFieldValue(24, value);
             }
         }
         
@@ -500,7 +500,7 @@ namespace LibFacturacion.DataObjects {
                 return ((System.DateTime)(_c1DataRow.GetFieldValueNotNull(25)));
             }
             set {
-                _c1DataRow.SetFieldValue(25, ((object)(value)));
+                _c1DataRow.SetFieldValue(25, value);
             }
         }
         
@@ -521,7 +521,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(26)));
             }
             set {
-                _c1DataRow.SetFieldValue(26, ((object)(value)));
+                _c1DataRow.SetFieldValue(26, value);
             }
         }
         
@@ -538,7 +538,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(27)));
             }
             set {
-                _c1DataRow.SetFieldValue(27, ((object)(value)));
+                _c1DataRow.SetFieldValue(27, value);
             }
         }
         
@@ -555,7 +555,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(28)));
             }
             set {
-                _c1DataRow.SetFieldValue(28, ((object)(value)));
+                _c1DataRow.SetFieldValue(28, value);
             }
         }
         
@@ -572,7 +572,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(29)));
             }
             set {
-                _c1DataRow.SetFieldValue(29, ((object)(value)));
+                _c1DataRow.SetFieldValue(29, value);
             }
         }
         
@@ -589,7 +589,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(30)));
             }
             set {
-                _c1DataRow.SetFieldValue(30, ((object)(value)));
+                _c1DataRow.SetFieldValue(30, value);
             }
         }
         
@@ -606,7 +606,7 @@ namespace LibFacturacion.DataObjects {
                 return ((System.DateTime)(_c1DataRow.GetFieldValueNotNull(31)));
             }
             set {
-                _c1DataRow.SetFieldValue(31, ((object)(value)));
+                _c1DataRow.SetFieldValue(31, value);
             }
         }
         
@@ -623,7 +623,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(32)));
             }
             set {
-                _c1DataRow.SetFieldValue(32, ((object)(value)));
+                _c1DataRow.SetFieldValue(32, value);
             }
         }
         
@@ -640,7 +640,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(33)));
             }
             set {
-                _c1DataRow.SetFieldValue(33, ((object)(value)));
+                _c1DataRow.SetFieldValue(33, value);
             }
         }
         
@@ -657,7 +657,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(34)));
             }
             set {
-                _c1DataRow.SetFieldValue(34, ((object)(value)));
+                _c1DataRow.SetFieldValue(34, value);
             }
         }
         
@@ -674,7 +674,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(35)));
             }
             set {
-                _c1DataRow.SetFieldValue(35, ((object)(value)));
+                _c1DataRow.SetFieldValue(35, value);
             }
         }
         
@@ -691,7 +691,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(36)));
             }
             set {
-                _c1DataRow.SetFieldValue(36, ((object)(value)));
+                _c1DataRow.SetFieldValue(36, value);
             }
         }
         
@@ -708,7 +708,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(37)));
             }
             set {
-                _c1DataRow.SetFieldValue(37, ((object)(value)));
+                _c1DataRow.SetFieldValue(37, value);
             }
         }
         
@@ -725,7 +725,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(38)));
             }
             set {
-                _c1DataRow.SetFieldValue(38, ((object)(value)));
+                _c1DataRow.SetFieldValue(38, value);
             }
         }
         
@@ -742,7 +742,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(39)));
             }
             set {
-                _c1DataRow.SetFieldValue(39, ((object)(value)));
+                _c1DataRow.SetFieldValue(39, value);
             }
         }
         
@@ -759,7 +759,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(40)));
             }
             set {
-                _c1DataRow.SetFieldValue(40, ((object)(value)));
+                _c1DataRow.SetFieldValue(40, value);
             }
         }
         
@@ -776,7 +776,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(41)));
             }
             set {
-                _c1DataRow.SetFieldValue(41, ((object)(value)));
+                _c1DataRow.SetFieldValue(41, value);
             }
         }
         
@@ -796,7 +796,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(42)));
             }
             set {
-                _c1DataRow.SetFieldValue(42, ((object)(value)));
+                _c1DataRow.SetFieldValue(42, value);
             }
         }
         
@@ -817,7 +817,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(43)));
             }
             set {
-                _c1DataRow.SetFieldValue(43, ((object)(value)));
+                _c1DataRow.SetFieldValue(43, value);
             }
         }
         
@@ -834,7 +834,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(44)));
             }
             set {
-                _c1DataRow.SetFieldValue(44, ((object)(value)));
+                _c1DataRow.SetFieldValue(44, value);
             }
         }
         
@@ -851,7 +851,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(45)));
             }
             set {
-                _c1DataRow.SetFieldValue(45, ((object)(value)));
+                _c1DataRow.SetFieldValue(45, value);
             }
         }
         
@@ -868,7 +868,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(46)));
             }
             set {
-                _c1DataRow.SetFieldValue(46, ((object)(value)));
+                _c1DataRow.SetFieldValue(46, value);
             }
         }
         
@@ -889,7 +889,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(47)));
             }
             set {
-                _c1DataRow.SetFieldValue(47, ((object)(value)));
+                _c1DataRow.SetFieldValue(47, value);
             }
         }
         
@@ -906,7 +906,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(48)));
             }
             set {
-                _c1DataRow.SetFieldValue(48, ((object)(value)));
+                _c1DataRow.SetFieldValue(48, value);
             }
         }
         
@@ -927,7 +927,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(49)));
             }
             set {
-                _c1DataRow.SetFieldValue(49, ((object)(value)));
+                _c1DataRow.SetFieldValue(49, value);
             }
         }
         
@@ -944,7 +944,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(50)));
             }
             set {
-                _c1DataRow.SetFieldValue(50, ((object)(value)));
+                _c1DataRow.SetFieldValue(50, value);
             }
         }
         
@@ -965,7 +965,7 @@ namespace LibFacturacion.DataObjects {
                 return ((string)(_c1DataRow.GetFieldValueNotNull(51)));
             }
             set {
-                _c1DataRow.SetFieldValue(51, ((object)(value)));
+                _c1DataRow.SetFieldValue(51, value);
             }
         }
         
@@ -982,7 +982,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(52)));
             }
             set {
-                _c1DataRow.SetFieldValue(52, ((object)(value)));
+                _c1DataRow.SetFieldValue(52, value);
             }
         }
         
@@ -999,7 +999,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(53)));
             }
             set {
-                _c1DataRow.SetFieldValue(53, ((object)(value)));
+                _c1DataRow.SetFieldValue(53, value);
             }
         }
         
@@ -1016,7 +1016,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(54)));
             }
             set {
-                _c1DataRow.SetFieldValue(54, ((object)(value)));
+                _c1DataRow.SetFieldValue(54, value);
             }
         }
         
@@ -1033,7 +1033,7 @@ namespace LibFacturacion.DataObjects {
                 return ((bool)(_c1DataRow.GetFieldValueNotNull(55)));
             }
             set {
-                _c1DataRow.SetFieldValue(55, ((object)(value)));
+                _c1DataRow.SetFieldValue(55, value);
             }
         }
         
@@ -1050,7 +1050,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(56)));
             }
             set {
-                _c1DataRow.SetFieldValue(56, ((object)(value)));
+                _c1DataRow.SetFieldValue(56, value);
             }
         }
         
@@ -1067,7 +1067,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(57)));
             }
             set {
-                _c1DataRow.SetFieldValue(57, ((object)(value)));
+                _c1DataRow.SetFieldValue(57, value);
             }
         }
         
@@ -1088,7 +1088,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(58)));
             }
             set {
-                _c1DataRow.SetFieldValue(58, ((object)(value)));
+                _c1DataRow.SetFieldValue(58, value);
             }
         }
         
@@ -1105,7 +1105,7 @@ namespace LibFacturacion.DataObjects {
                 return ((double)(_c1DataRow.GetFieldValueNotNull(59)));
             }
             set {
-                _c1DataRow.SetFieldValue(59, ((object)(value)));
+                _c1DataRow.SetFieldValue(59, value);
             }
         }
         
@@ -1126,7 +1126,7 @@ namespace LibFacturacion.DataObjects {
                 return ((int)(_c1DataRow.GetFieldValueNotNull(60)));
             }
             set {
-                _c1DataRow.SetFieldValue(60, ((object)(value)));
+                _c1DataRow.SetFieldValue(60, value);
             }
         }
         

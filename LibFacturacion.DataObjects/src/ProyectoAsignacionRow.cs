@@ -40,7 +40,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object) value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
 
@@ -61,7 +61,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object) value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
 
@@ -78,7 +78,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object) value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
 
@@ -95,7 +95,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object) value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
 
@@ -112,7 +112,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.DateTime) _c1DataRow.GetFieldValueNotNull(4);
             }
             set {
-                _c1DataRow.SetFieldValue(4, (object) value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
 
@@ -133,7 +133,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(5);
             }
             set {
-                _c1DataRow.SetFieldValue(5, (object) value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
 

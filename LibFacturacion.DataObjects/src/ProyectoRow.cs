@@ -54,7 +54,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object) value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
 
@@ -75,7 +75,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.DateTime) _c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object) value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
 
@@ -96,7 +96,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object) value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
 
@@ -113,7 +113,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object) value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
 
@@ -130,7 +130,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(4);
             }
             set {
-                _c1DataRow.SetFieldValue(4, (object) value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
 
@@ -147,7 +147,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(5);
             }
             set {
-                _c1DataRow.SetFieldValue(5, (object) value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
 
@@ -164,7 +164,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(6);
             }
             set {
-                _c1DataRow.SetFieldValue(6, (object) value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
 
@@ -181,7 +181,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(7);
             }
             set {
-                _c1DataRow.SetFieldValue(7, (object) value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
 
@@ -202,7 +202,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Boolean) _c1DataRow.GetFieldValueNotNull(8);
             }
             set {
-                _c1DataRow.SetFieldValue(8, (object) value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
 
@@ -219,7 +219,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(9);
             }
             set {
-                _c1DataRow.SetFieldValue(9, (object) value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
 
@@ -241,7 +241,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(10);
             }
             set {
-                _c1DataRow.SetFieldValue(10, (object) value);
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
 
@@ -258,7 +258,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(11);
             }
             set {
-                _c1DataRow.SetFieldValue(11, (object) value);
+                _c1DataRow.SetFieldValue(11, value);
             }
         }
 
@@ -279,7 +279,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.DateTime) _c1DataRow.GetFieldValueNotNull(12);
             }
             set {
-                _c1DataRow.SetFieldValue(12, (object) value);
+                _c1DataRow.SetFieldValue(12, value);
             }
         }
 
@@ -296,7 +296,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(13);
             }
             set {
-                _c1DataRow.SetFieldValue(13, (object) value);
+                _c1DataRow.SetFieldValue(13, value);
             }
         }
 
@@ -313,7 +313,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(14);
             }
             set {
-                _c1DataRow.SetFieldValue(14, (object) value);
+                _c1DataRow.SetFieldValue(14, value);
             }
         }
 
@@ -330,7 +330,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.DateTime) _c1DataRow.GetFieldValueNotNull(15);
             }
             set {
-                _c1DataRow.SetFieldValue(15, (object) value);
+                _c1DataRow.SetFieldValue(15, value);
             }
         }
 
@@ -350,7 +350,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(16);
             }
             set {
-                _c1DataRow.SetFieldValue(16, (object) value);
+                _c1DataRow.SetFieldValue(16, value);
             }
         }
 

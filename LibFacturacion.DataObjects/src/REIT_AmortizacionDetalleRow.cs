@@ -51,7 +51,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(0, ((object)(value)));
+				this._c1DataRow.SetFieldValue(0, value);
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(1, ((object)(value)));
+				this._c1DataRow.SetFieldValue(1, value);
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(2, ((object)(value)));
+				this._c1DataRow.SetFieldValue(2, value);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(3, ((object)(value)));
+				this._c1DataRow.SetFieldValue(3, value);
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(4, ((object)(value)));
+				this._c1DataRow.SetFieldValue(4, value);
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(5, ((object)(value)));
+				this._c1DataRow.SetFieldValue(5, value);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(6, ((object)(value)));
+				this._c1DataRow.SetFieldValue(6, value);
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(7, ((object)(value)));
+				this._c1DataRow.SetFieldValue(7, value);
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(8, ((object)(value)));
+				this._c1DataRow.SetFieldValue(8, value);
 			}
 		}
 
@@ -266,7 +266,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(9, ((object)(value)));
+				this._c1DataRow.SetFieldValue(9, value);
 			}
 		}
 

@@ -55,7 +55,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(0, ((object)(value)));
+				this._c1DataRow.SetFieldValue(0, value);
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(1, ((object)(value)));
+				this._c1DataRow.SetFieldValue(1, value);
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(2, ((object)(value)));
+				this._c1DataRow.SetFieldValue(2, value);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(3, ((object)(value)));
+				this._c1DataRow.SetFieldValue(3, value);
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(4, ((object)(value)));
+				this._c1DataRow.SetFieldValue(4, value);
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(5, ((object)(value)));
+				this._c1DataRow.SetFieldValue(5, value);
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(6, ((object)(value)));
+				this._c1DataRow.SetFieldValue(6, value);
 			}
 		}
 
@@ -220,7 +220,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(7, ((object)(value)));
+				this._c1DataRow.SetFieldValue(7, value);
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(8, ((object)(value)));
+				this._c1DataRow.SetFieldValue(8, value);
 			}
 		}
 
@@ -266,7 +266,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(9, ((object)(value)));
+				this._c1DataRow.SetFieldValue(9, value);
 			}
 		}
 
@@ -289,7 +289,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(10, ((object)(value)));
+				this._c1DataRow.SetFieldValue(10, value);
 			}
 		}
 
@@ -312,7 +312,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(11, ((object)(value)));
+				this._c1DataRow.SetFieldValue(11, value);
 			}
 		}
 
@@ -335,7 +335,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(12, ((object)(value)));
+				this._c1DataRow.SetFieldValue(12, value);
 			}
 		}
 
@@ -362,7 +362,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(13, ((object)(value)));
+				this._c1DataRow.SetFieldValue(13, value);
 			}
 		}
 
@@ -385,7 +385,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(14, ((object)(value)));
+				this._c1DataRow.SetFieldValue(14, value);
 			}
 		}
 
@@ -408,7 +408,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(15, ((object)(value)));
+				this._c1DataRow.SetFieldValue(15, value);
 			}
 		}
 
@@ -431,7 +431,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(16, ((object)(value)));
+				this._c1DataRow.SetFieldValue(16, value);
 			}
 		}
 

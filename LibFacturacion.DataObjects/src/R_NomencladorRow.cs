@@ -38,7 +38,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object) value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
 
@@ -59,7 +59,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object) value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
 
@@ -76,7 +76,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object) value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
 
@@ -97,7 +97,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object) value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
 

@@ -40,7 +40,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object) value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
 
@@ -61,7 +61,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.Int32) _c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object) value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
 
@@ -82,7 +82,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.DateTime) _c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object) value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
 
@@ -103,7 +103,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object) value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
 
@@ -120,7 +120,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(4);
             }
             set {
-                _c1DataRow.SetFieldValue(4, (object) value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
 
@@ -137,7 +137,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(5);
             }
             set {
-                _c1DataRow.SetFieldValue(5, (object) value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
 
@@ -154,7 +154,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(6);
             }
             set {
-                _c1DataRow.SetFieldValue(6, (object) value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
 
@@ -171,7 +171,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(7);
             }
             set {
-                _c1DataRow.SetFieldValue(7, (object) value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
 
@@ -188,7 +188,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(8);
             }
             set {
-                _c1DataRow.SetFieldValue(8, (object) value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
 
@@ -205,7 +205,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(9);
             }
             set {
-                _c1DataRow.SetFieldValue(9, (object) value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
 
@@ -222,7 +222,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(10);
             }
             set {
-                _c1DataRow.SetFieldValue(10, (object) value);
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
 
@@ -243,7 +243,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(11);
             }
             set {
-                _c1DataRow.SetFieldValue(11, (object) value);
+                _c1DataRow.SetFieldValue(11, value);
             }
         }
 
@@ -260,7 +260,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(12);
             }
             set {
-                _c1DataRow.SetFieldValue(12, (object) value);
+                _c1DataRow.SetFieldValue(12, value);
             }
         }
 
@@ -277,7 +277,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(13);
             }
             set {
-                _c1DataRow.SetFieldValue(13, (object) value);
+                _c1DataRow.SetFieldValue(13, value);
             }
         }
 
@@ -294,7 +294,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(14);
             }
             set {
-                _c1DataRow.SetFieldValue(14, (object) value);
+                _c1DataRow.SetFieldValue(14, value);
             }
         }
 
@@ -311,7 +311,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(15);
             }
             set {
-                _c1DataRow.SetFieldValue(15, (object) value);
+                _c1DataRow.SetFieldValue(15, value);
             }
         }
 
@@ -332,7 +332,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(16);
             }
             set {
-                _c1DataRow.SetFieldValue(16, (object) value);
+                _c1DataRow.SetFieldValue(16, value);
             }
         }
 
@@ -349,7 +349,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(17);
             }
             set {
-                _c1DataRow.SetFieldValue(17, (object) value);
+                _c1DataRow.SetFieldValue(17, value);
             }
         }
 
@@ -369,7 +369,7 @@ namespace LibFacturacion.DataObjects {
                 return (global::System.String) _c1DataRow.GetFieldValueNotNull(18);
             }
             set {
-                _c1DataRow.SetFieldValue(18, (object) value);
+                _c1DataRow.SetFieldValue(18, value);
             }
         }
 

@@ -56,7 +56,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(0, ((object)(value)));
+				this._c1DataRow.SetFieldValue(0, value);
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(1, ((object)(value)));
+				this._c1DataRow.SetFieldValue(1, value);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(2, ((object)(value)));
+				this._c1DataRow.SetFieldValue(2, value);
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(3, ((object)(value)));
+				this._c1DataRow.SetFieldValue(3, value);
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(4, ((object)(value)));
+				this._c1DataRow.SetFieldValue(4, value);
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(5, ((object)(value)));
+				this._c1DataRow.SetFieldValue(5, value);
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(6, ((object)(value)));
+				this._c1DataRow.SetFieldValue(6, value);
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(7, ((object)(value)));
+				this._c1DataRow.SetFieldValue(7, value);
 			}
 		}
 
@@ -244,7 +244,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(8, ((object)(value)));
+				this._c1DataRow.SetFieldValue(8, value);
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(9, ((object)(value)));
+				this._c1DataRow.SetFieldValue(9, value);
 			}
 		}
 

@@ -70,7 +70,7 @@ namespace LibFacturacion.DataObjects
 				// Setters box the value and store it by column position. Fields are addressed by
 				// ordinal, not by name, so reordering the rowset's columns silently shifts every
 				// property in this class.
-				this._c1DataRow.SetFieldValue(0, ((object)(value)));
+				this._c1DataRow.SetFieldValue(0, value);
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(1, ((object)(value)));
+				this._c1DataRow.SetFieldValue(1, value);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(2, ((object)(value)));
+				this._c1DataRow.SetFieldValue(2, value);
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(3, ((object)(value)));
+				this._c1DataRow.SetFieldValue(3, value);
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(4, ((object)(value)));
+				this._c1DataRow.SetFieldValue(4, value);
 			}
 		}
 
@@ -195,7 +195,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(5, ((object)(value)));
+				this._c1DataRow.SetFieldValue(5, value);
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(6, ((object)(value)));
+				this._c1DataRow.SetFieldValue(6, value);
 			}
 		}
 
@@ -241,7 +241,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(7, ((object)(value)));
+				this._c1DataRow.SetFieldValue(7, value);
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(8, ((object)(value)));
+				this._c1DataRow.SetFieldValue(8, value);
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(9, ((object)(value)));
+				this._c1DataRow.SetFieldValue(9, value);
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(10, ((object)(value)));
+				this._c1DataRow.SetFieldValue(10, value);
 			}
 		}
 
@@ -333,7 +333,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(11, ((object)(value)));
+				this._c1DataRow.SetFieldValue(11, value);
 			}
 		}
 
@@ -356,7 +356,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(12, ((object)(value)));
+				this._c1DataRow.SetFieldValue(12, value);
 			}
 		}
 
@@ -379,7 +379,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(13, ((object)(value)));
+				this._c1DataRow.SetFieldValue(13, value);
 			}
 		}
 
@@ -402,7 +402,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(14, ((object)(value)));
+				this._c1DataRow.SetFieldValue(14, value);
 			}
 		}
 
@@ -429,7 +429,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(15, ((object)(value)));
+				this._c1DataRow.SetFieldValue(15, value);
 			}
 		}
 
@@ -452,7 +452,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(16, ((object)(value)));
+				this._c1DataRow.SetFieldValue(16, value);
 			}
 		}
 
@@ -475,7 +475,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(17, ((object)(value)));
+				this._c1DataRow.SetFieldValue(17, value);
 			}
 		}
 
@@ -498,7 +498,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(18, ((object)(value)));
+				this._c1DataRow.SetFieldValue(18, value);
 			}
 		}
 
@@ -521,7 +521,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(19, ((object)(value)));
+				this._c1DataRow.SetFieldValue(19, value);
 			}
 		}
 
@@ -544,7 +544,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(20, ((object)(value)));
+				this._c1DataRow.SetFieldValue(20, value);
 			}
 		}
 
@@ -567,7 +567,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(21, ((object)(value)));
+				this._c1DataRow.SetFieldValue(21, value);
 			}
 		}
 
@@ -590,7 +590,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(22, ((object)(value)));
+				this._c1DataRow.SetFieldValue(22, value);
 			}
 		}
 
@@ -613,7 +613,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(23, ((object)(value)));
+				this._c1DataRow.SetFieldValue(23, value);
 			}
 		}
 
@@ -636,7 +636,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(24, ((object)(value)));
+				this._c1DataRow.SetFieldValue(24, value);
 			}
 		}
 
@@ -659,7 +659,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(25, ((object)(value)));
+				this._c1DataRow.SetFieldValue(25, value);
 			}
 		}
 
@@ -682,7 +682,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(26, ((object)(value)));
+				this._c1DataRow.SetFieldValue(26, value);
 			}
 		}
 
@@ -705,7 +705,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(27, ((object)(value)));
+				this._c1DataRow.SetFieldValue(27, value);
 			}
 		}
 
@@ -728,7 +728,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(28, ((object)(value)));
+				this._c1DataRow.SetFieldValue(28, value);
 			}
 		}
 
@@ -751,7 +751,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(29, ((object)(value)));
+				this._c1DataRow.SetFieldValue(29, value);
 			}
 		}
 

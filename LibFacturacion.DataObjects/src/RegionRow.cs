@@ -50,7 +50,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(0, ((object)(value)));
+				this._c1DataRow.SetFieldValue(0, value);
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace LibFacturacion.DataObjects
 			}
 			set
 			{
-				this._c1DataRow.SetFieldValue(1, ((object)(value)));
+				this._c1DataRow.SetFieldValue(1, value);
 			}
 		}
 

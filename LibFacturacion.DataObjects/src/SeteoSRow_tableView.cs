@@ -45,7 +45,7 @@ namespace LibFacturacion.DataObjects {
             // Ordinal 0. Column order in the SeteoS rowset is the contract for every index in this
             // class.
             get { return ((int)(this._c1DataRow.GetFieldValueNotNull(0))); }
-            set { this._c1DataRow.SetFieldValue(0, (object)value); }
+            set { this._c1DataRow.SetFieldValue(0, value); }
         }
         /// <summary>
         /// Indicates whether the 'idSeteoS' field is set to DBNull.
@@ -65,7 +65,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string NotaCorreo {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(1))); }
-            set { this._c1DataRow.SetFieldValue(1, (object)value); }
+            set { this._c1DataRow.SetFieldValue(1, value); }
         }
         /// <summary>
         /// Indicates whether the 'NotaCorreo' field is set to DBNull.
@@ -88,7 +88,7 @@ namespace LibFacturacion.DataObjects {
             // the port has to happen where the value is used; this setter stores whatever text it
             // is given.
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(2))); }
-            set { this._c1DataRow.SetFieldValue(2, (object)value); }
+            set { this._c1DataRow.SetFieldValue(2, value); }
         }
         /// <summary>
         /// Indicates whether the 'PuertoCorreo' field is set to DBNull.
@@ -108,7 +108,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string ServidorCorreo {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(3))); }
-            set { this._c1DataRow.SetFieldValue(3, (object)value); }
+            set { this._c1DataRow.SetFieldValue(3, value); }
         }
         /// <summary>
         /// Indicates whether the 'ServidorCorreo' field is set to DBNull.
@@ -130,7 +130,7 @@ namespace LibFacturacion.DataObjects {
             // Bool cast with no null branch. Check IsSslCorreoNull first when the column may be
             // DBNull.
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(4))); }
-            set { this._c1DataRow.SetFieldValue(4, (object)value); }
+            set { this._c1DataRow.SetFieldValue(4, value); }
         }
         /// <summary>
         /// Indicates whether the 'SslCorreo' field is set to DBNull.
@@ -150,7 +150,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string UsuarioCorreo {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(5))); }
-            set { this._c1DataRow.SetFieldValue(5, (object)value); }
+            set { this._c1DataRow.SetFieldValue(5, value); }
         }
         /// <summary>
         /// Indicates whether the 'UsuarioCorreo' field is set to DBNull.
@@ -170,7 +170,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string SeteoDe {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(6))); }
-            set { this._c1DataRow.SetFieldValue(6, (object)value); }
+            set { this._c1DataRow.SetFieldValue(6, value); }
         }
         /// <summary>
         /// Indicates whether the 'SeteoDe' field is set to DBNull.
@@ -190,7 +190,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string UsuarioDe {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(7))); }
-            set { this._c1DataRow.SetFieldValue(7, (object)value); }
+            set { this._c1DataRow.SetFieldValue(7, value); }
         }
         /// <summary>
         /// Indicates whether the 'UsuarioDe' field is set to DBNull.
@@ -210,7 +210,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Dominio {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(8))); }
-            set { this._c1DataRow.SetFieldValue(8, (object)value); }
+            set { this._c1DataRow.SetFieldValue(8, value); }
         }
         /// <summary>
         /// Indicates whether the 'Dominio' field is set to DBNull.
@@ -232,7 +232,7 @@ namespace LibFacturacion.DataObjects {
             // Bool read of ordinal 9. As with the other flags, a DBNull value has to be detected
             // with IsCredencialesNull before this getter is used.
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(9))); }
-            set { this._c1DataRow.SetFieldValue(9, (object)value); }
+            set { this._c1DataRow.SetFieldValue(9, value); }
         }
         /// <summary>
         /// Indicates whether the 'Credenciales' field is set to DBNull.
@@ -252,7 +252,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string EtiquetaCorreo {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(10))); }
-            set { this._c1DataRow.SetFieldValue(10, (object)value); }
+            set { this._c1DataRow.SetFieldValue(10, value); }
         }
         /// <summary>
         /// Indicates whether the 'EtiquetaCorreo' field is set to DBNull.
@@ -272,7 +272,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Motivo {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(11))); }
-            set { this._c1DataRow.SetFieldValue(11, (object)value); }
+            set { this._c1DataRow.SetFieldValue(11, value); }
         }
         /// <summary>
         /// Indicates whether the 'Motivo' field is set to DBNull.
@@ -294,7 +294,7 @@ namespace LibFacturacion.DataObjects {
             // Stored as an ordinary string column at ordinal 12, and read and written exactly like
             // the other text fields of this row.
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(12))); }
-            set { this._c1DataRow.SetFieldValue(12, (object)value); }
+            set { this._c1DataRow.SetFieldValue(12, value); }
         }
         /// <summary>
         /// Indicates whether the 'ClaveCorreo' field is set to DBNull.

@@ -52,9 +52,9 @@ namespace LibFacturacion.DataObjects {
             // with it. The getter has no null branch of its own, so check IsidNumeracionNull first
             // when the column may hold DBNull.
             get { return ((int)(this._c1DataRow.GetFieldValueNotNull(0))); }
-            // The int is boxed before it is stored. Only the shown type conversion is involved
+            // The int is boxed before it is stored. Only that boxing conversion is involved
             // here; no range checking happens in the wrapper.
-            set { this._c1DataRow.SetFieldValue(0, (object)value); }
+            set { this._c1DataRow.SetFieldValue(0, value); }
         }
         /// <summary>
         /// Indicates whether the 'idNumeracion' field is set to DBNull.
@@ -74,7 +74,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Nombre {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(1))); }
-            set { this._c1DataRow.SetFieldValue(1, (object)value); }
+            set { this._c1DataRow.SetFieldValue(1, value); }
         }
         /// <summary>
         /// Indicates whether the 'Nombre' field is set to DBNull.
@@ -97,7 +97,7 @@ namespace LibFacturacion.DataObjects {
             // of type string at a different index, so the two cannot be copied into each other
             // without conversion.
             get { return ((int)(this._c1DataRow.GetFieldValueNotNull(2))); }
-            set { this._c1DataRow.SetFieldValue(2, (object)value); }
+            set { this._c1DataRow.SetFieldValue(2, value); }
         }
         /// <summary>
         /// Indicates whether the 'Numero' field is set to DBNull.
@@ -117,7 +117,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Codigo {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(3))); }
-            set { this._c1DataRow.SetFieldValue(3, (object)value); }
+            set { this._c1DataRow.SetFieldValue(3, value); }
         }
         /// <summary>
         /// Indicates whether the 'Codigo' field is set to DBNull.
@@ -140,7 +140,7 @@ namespace LibFacturacion.DataObjects {
             // IsAutomaticoNull before reading; the getter cannot express "no value" through a
             // bool.
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(4))); }
-            set { this._c1DataRow.SetFieldValue(4, (object)value); }
+            set { this._c1DataRow.SetFieldValue(4, value); }
         }
         /// <summary>
         /// Indicates whether the 'Automatico' field is set to DBNull.
@@ -160,7 +160,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string Abreviatura {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(5))); }
-            set { this._c1DataRow.SetFieldValue(5, (object)value); }
+            set { this._c1DataRow.SetFieldValue(5, value); }
         }
         /// <summary>
         /// Indicates whether the 'Abreviatura' field is set to DBNull.
@@ -218,7 +218,7 @@ namespace LibFacturacion.DataObjects {
             // Ordinal 0. Reordering the columns of the G_SeguimientoTipo rowset silently shifts
             // every property in this class onto the wrong field.
             get { return ((int)(this._c1DataRow.GetFieldValueNotNull(0))); }
-            set { this._c1DataRow.SetFieldValue(0, (object)value); }
+            set { this._c1DataRow.SetFieldValue(0, value); }
         }
         /// <summary>
         /// Indicates whether the 'idSeguimientoTipo' field is set to DBNull.
@@ -238,7 +238,7 @@ namespace LibFacturacion.DataObjects {
         ///</summary>
         public string SeguimientoTipo {
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(1))); }
-            set { this._c1DataRow.SetFieldValue(1, (object)value); }
+            set { this._c1DataRow.SetFieldValue(1, value); }
         }
         /// <summary>
         /// Indicates whether the 'SeguimientoTipo' field is set to DBNull.
@@ -260,7 +260,7 @@ namespace LibFacturacion.DataObjects {
             // Codigo is ordinal 2 here but ordinal 3 in G_NumeracionRow_tableView. The indexes are
             // per table and must not be copied between wrappers.
             get { return ((string)(this._c1DataRow.GetFieldValueNotNull(2))); }
-            set { this._c1DataRow.SetFieldValue(2, (object)value); }
+            set { this._c1DataRow.SetFieldValue(2, value); }
         }
         /// <summary>
         /// Indicates whether the 'Codigo' field is set to DBNull.
@@ -281,7 +281,7 @@ namespace LibFacturacion.DataObjects {
         public bool bRuta {
             // Bool cast with no null branch. Call IsbRutaNull first when the column may be DBNull.
             get { return ((bool)(this._c1DataRow.GetFieldValueNotNull(3))); }
-            set { this._c1DataRow.SetFieldValue(3, (object)value); }
+            set { this._c1DataRow.SetFieldValue(3, value); }
         }
         /// <summary>
         /// Indicates whether the 'bRuta' field is set to DBNull.

@@ -71,7 +71,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// long, short or decimal value would throw InvalidCastException. Check
 			// IsidRolDiarioNull first when the field may be empty.
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(0)); }
-			set { _c1DataRow.SetFieldValue(0, (object)value); }
+			set { _c1DataRow.SetFieldValue(0, value); }
 		}
 		
 		/// <summary>
@@ -105,7 +105,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int idPersonal
 		{
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(1)); }
-			set { _c1DataRow.SetFieldValue(1, (object)value); }
+			set { _c1DataRow.SetFieldValue(1, value); }
 		}
 		
 		public bool IsidPersonalNull()
@@ -131,7 +131,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// A plain cast from object to string, so the column must hold a string. Test
 			// IsCedulaNull before reading when the value may be empty.
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(2)); }
-			set { _c1DataRow.SetFieldValue(2, (object)value); }
+			set { _c1DataRow.SetFieldValue(2, value); }
 		}
 		
 		public bool IsCedulaNull()
@@ -155,7 +155,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int idRolGrupo
 		{
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(3)); }
-			set { _c1DataRow.SetFieldValue(3, (object)value); }
+			set { _c1DataRow.SetFieldValue(3, value); }
 		}
 		
 		public bool IsidRolGrupoNull()
@@ -184,7 +184,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// The stored value must be a boxed DateTime for the unboxing cast to succeed.
 			get { return (DateTime)((object)_c1DataRow.GetFieldValueNotNull(4)); }
-			set { _c1DataRow.SetFieldValue(4, (object)value); }
+			set { _c1DataRow.SetFieldValue(4, value); }
 		}
 		
 		public bool IsFechaNull()
@@ -209,7 +209,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Stored separately from Fecha and not derived from it here.
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(5)); }
-			set { _c1DataRow.SetFieldValue(5, (object)value); }
+			set { _c1DataRow.SetFieldValue(5, value); }
 		}
 		
 		public bool IsMesNull()
@@ -234,7 +234,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Stored separately from Fecha and not derived from it here.
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(6)); }
-			set { _c1DataRow.SetFieldValue(6, (object)value); }
+			set { _c1DataRow.SetFieldValue(6, value); }
 		}
 		
 		public bool IsAnioNull()
@@ -265,7 +265,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// A string cast, so the day code column must hold text. Check IsD1Null first for days
 			// that have no code.
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(7)); }
-			set { _c1DataRow.SetFieldValue(7, (object)value); }
+			set { _c1DataRow.SetFieldValue(7, value); }
 		}
 		
 		public bool IsD1Null()
@@ -289,7 +289,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D2
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(8)); }
-			set { _c1DataRow.SetFieldValue(8, (object)value); }
+			set { _c1DataRow.SetFieldValue(8, value); }
 		}
 		
 		public bool IsD2Null()
@@ -313,7 +313,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D3
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(9)); }
-			set { _c1DataRow.SetFieldValue(9, (object)value); }
+			set { _c1DataRow.SetFieldValue(9, value); }
 		}
 		
 		public bool IsD3Null()
@@ -337,7 +337,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D4
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(10)); }
-			set { _c1DataRow.SetFieldValue(10, (object)value); }
+			set { _c1DataRow.SetFieldValue(10, value); }
 		}
 		
 		public bool IsD4Null()
@@ -361,7 +361,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D5
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(11)); }
-			set { _c1DataRow.SetFieldValue(11, (object)value); }
+			set { _c1DataRow.SetFieldValue(11, value); }
 		}
 		
 		public bool IsD5Null()
@@ -385,7 +385,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D6
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(12)); }
-			set { _c1DataRow.SetFieldValue(12, (object)value); }
+			set { _c1DataRow.SetFieldValue(12, value); }
 		}
 		
 		public bool IsD6Null()
@@ -409,7 +409,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D7
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(13)); }
-			set { _c1DataRow.SetFieldValue(13, (object)value); }
+			set { _c1DataRow.SetFieldValue(13, value); }
 		}
 		
 		public bool IsD7Null()
@@ -433,7 +433,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D8
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(14)); }
-			set { _c1DataRow.SetFieldValue(14, (object)value); }
+			set { _c1DataRow.SetFieldValue(14, value); }
 		}
 		
 		public bool IsD8Null()
@@ -457,7 +457,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D9
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(15)); }
-			set { _c1DataRow.SetFieldValue(15, (object)value); }
+			set { _c1DataRow.SetFieldValue(15, value); }
 		}
 		
 		public bool IsD9Null()
@@ -481,7 +481,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D10
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(16)); }
-			set { _c1DataRow.SetFieldValue(16, (object)value); }
+			set { _c1DataRow.SetFieldValue(16, value); }
 		}
 		
 		public bool IsD10Null()
@@ -505,7 +505,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D11
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(17)); }
-			set { _c1DataRow.SetFieldValue(17, (object)value); }
+			set { _c1DataRow.SetFieldValue(17, value); }
 		}
 		
 		public bool IsD11Null()
@@ -529,7 +529,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D12
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(18)); }
-			set { _c1DataRow.SetFieldValue(18, (object)value); }
+			set { _c1DataRow.SetFieldValue(18, value); }
 		}
 		
 		public bool IsD12Null()
@@ -553,7 +553,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D13
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(19)); }
-			set { _c1DataRow.SetFieldValue(19, (object)value); }
+			set { _c1DataRow.SetFieldValue(19, value); }
 		}
 		
 		public bool IsD13Null()
@@ -577,7 +577,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D14
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(20)); }
-			set { _c1DataRow.SetFieldValue(20, (object)value); }
+			set { _c1DataRow.SetFieldValue(20, value); }
 		}
 		
 		public bool IsD14Null()
@@ -601,7 +601,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D15
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(21)); }
-			set { _c1DataRow.SetFieldValue(21, (object)value); }
+			set { _c1DataRow.SetFieldValue(21, value); }
 		}
 		
 		public bool IsD15Null()
@@ -625,7 +625,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D16
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(22)); }
-			set { _c1DataRow.SetFieldValue(22, (object)value); }
+			set { _c1DataRow.SetFieldValue(22, value); }
 		}
 		
 		public bool IsD16Null()
@@ -649,7 +649,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D17
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(23)); }
-			set { _c1DataRow.SetFieldValue(23, (object)value); }
+			set { _c1DataRow.SetFieldValue(23, value); }
 		}
 		
 		public bool IsD17Null()
@@ -673,7 +673,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D18
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(24)); }
-			set { _c1DataRow.SetFieldValue(24, (object)value); }
+			set { _c1DataRow.SetFieldValue(24, value); }
 		}
 		
 		public bool IsD18Null()
@@ -697,7 +697,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D19
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(25)); }
-			set { _c1DataRow.SetFieldValue(25, (object)value); }
+			set { _c1DataRow.SetFieldValue(25, value); }
 		}
 		
 		public bool IsD19Null()
@@ -721,7 +721,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D20
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(26)); }
-			set { _c1DataRow.SetFieldValue(26, (object)value); }
+			set { _c1DataRow.SetFieldValue(26, value); }
 		}
 		
 		public bool IsD20Null()
@@ -745,7 +745,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D21
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(27)); }
-			set { _c1DataRow.SetFieldValue(27, (object)value); }
+			set { _c1DataRow.SetFieldValue(27, value); }
 		}
 		
 		public bool IsD21Null()
@@ -769,7 +769,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D22
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(28)); }
-			set { _c1DataRow.SetFieldValue(28, (object)value); }
+			set { _c1DataRow.SetFieldValue(28, value); }
 		}
 		
 		public bool IsD22Null()
@@ -793,7 +793,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D23
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(29)); }
-			set { _c1DataRow.SetFieldValue(29, (object)value); }
+			set { _c1DataRow.SetFieldValue(29, value); }
 		}
 		
 		public bool IsD23Null()
@@ -817,7 +817,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D24
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(30)); }
-			set { _c1DataRow.SetFieldValue(30, (object)value); }
+			set { _c1DataRow.SetFieldValue(30, value); }
 		}
 		
 		public bool IsD24Null()
@@ -841,7 +841,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D25
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(31)); }
-			set { _c1DataRow.SetFieldValue(31, (object)value); }
+			set { _c1DataRow.SetFieldValue(31, value); }
 		}
 		
 		public bool IsD25Null()
@@ -865,7 +865,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D26
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(32)); }
-			set { _c1DataRow.SetFieldValue(32, (object)value); }
+			set { _c1DataRow.SetFieldValue(32, value); }
 		}
 		
 		public bool IsD26Null()
@@ -889,7 +889,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D27
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(33)); }
-			set { _c1DataRow.SetFieldValue(33, (object)value); }
+			set { _c1DataRow.SetFieldValue(33, value); }
 		}
 		
 		public bool IsD27Null()
@@ -913,7 +913,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D28
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(34)); }
-			set { _c1DataRow.SetFieldValue(34, (object)value); }
+			set { _c1DataRow.SetFieldValue(34, value); }
 		}
 		
 		public bool IsD28Null()
@@ -937,7 +937,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D29
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(35)); }
-			set { _c1DataRow.SetFieldValue(35, (object)value); }
+			set { _c1DataRow.SetFieldValue(35, value); }
 		}
 		
 		public bool IsD29Null()
@@ -961,7 +961,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D30
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(36)); }
-			set { _c1DataRow.SetFieldValue(36, (object)value); }
+			set { _c1DataRow.SetFieldValue(36, value); }
 		}
 		
 		public bool IsD30Null()
@@ -988,7 +988,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public string D31
 		{
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(37)); }
-			set { _c1DataRow.SetFieldValue(37, (object)value); }
+			set { _c1DataRow.SetFieldValue(37, value); }
 		}
 		
 		public bool IsD31Null()
@@ -1015,7 +1015,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// from the D1 to D31 codes, so whoever edits the day codes must update the counts as
 			// well.
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(38)); }
-			set { _c1DataRow.SetFieldValue(38, (object)value); }
+			set { _c1DataRow.SetFieldValue(38, value); }
 		}
 		
 		public bool IsDAdicionalNull()
@@ -1039,7 +1039,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int DFestivo
 		{
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(39)); }
-			set { _c1DataRow.SetFieldValue(39, (object)value); }
+			set { _c1DataRow.SetFieldValue(39, value); }
 		}
 		
 		public bool IsDFestivoNull()
@@ -1065,7 +1065,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(40)); }
 			// Writes the boxed int as is. Any range or consistency rule for this count is left to
 			// the caller or the data source.
-			set { _c1DataRow.SetFieldValue(40, (object)value); }
+			set { _c1DataRow.SetFieldValue(40, value); }
 		}
 		
 		public bool IsNAdicionalNull()
@@ -1089,7 +1089,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int NFestivo
 		{
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(41)); }
-			set { _c1DataRow.SetFieldValue(41, (object)value); }
+			set { _c1DataRow.SetFieldValue(41, value); }
 		}
 		
 		public bool IsNFestivoNull()
@@ -1115,7 +1115,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// The note sits at position 42, between the shift counts, so its index does not follow
 			// the order the fields suggest.
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(42)); }
-			set { _c1DataRow.SetFieldValue(42, (object)value); }
+			set { _c1DataRow.SetFieldValue(42, value); }
 		}
 		
 		public bool IsNotaNull()
@@ -1142,7 +1142,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int NTrabajadas
 		{
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(43)); }
-			set { _c1DataRow.SetFieldValue(43, (object)value); }
+			set { _c1DataRow.SetFieldValue(43, value); }
 		}
 		
 		public bool IsNTrabajadasNull()
@@ -1166,7 +1166,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int DTrabajados
 		{
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(44)); }
-			set { _c1DataRow.SetFieldValue(44, (object)value); }
+			set { _c1DataRow.SetFieldValue(44, value); }
 		}
 		
 		public bool IsDTrabajadosNull()
@@ -1190,7 +1190,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int FTrabajados
 		{
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(45)); }
-			set { _c1DataRow.SetFieldValue(45, (object)value); }
+			set { _c1DataRow.SetFieldValue(45, value); }
 		}
 		
 		public bool IsFTrabajadosNull()
@@ -1216,7 +1216,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// Stored as its own value, not summed from the other counts in this class. Keeping it
 			// consistent is up to the code that sets it.
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(46)); }
-			set { _c1DataRow.SetFieldValue(46, (object)value); }
+			set { _c1DataRow.SetFieldValue(46, value); }
 		}
 		
 		public bool IsTotalesTrabajadosNull()
@@ -1242,7 +1242,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// The name is stored in this row next to idPersonal. Changing one does not change the
 			// other.
 			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(47)); }
-			set { _c1DataRow.SetFieldValue(47, (object)value); }
+			set { _c1DataRow.SetFieldValue(47, value); }
 		}
 		
 		public bool IsNombreNull()
@@ -1268,7 +1268,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// Unboxed as double, so the column must hold a boxed double. A decimal or float value
 			// would throw InvalidCastException.
 			get { return (double)((object)_c1DataRow.GetFieldValueNotNull(48)); }
-			set { _c1DataRow.SetFieldValue(48, (object)value); }
+			set { _c1DataRow.SetFieldValue(48, value); }
 		}
 		
 		public bool IsValorDia_Null()
@@ -1300,7 +1300,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// Position 49 is the column whose name ends in a space, not OTrabajados at 54. Mixing
 			// the two reads the wrong count.
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(49)); }
-			set { _c1DataRow.SetFieldValue(49, (object)value); }
+			set { _c1DataRow.SetFieldValue(49, value); }
 		}
 		
 		public bool IsOTrabajados_Null()
@@ -1331,7 +1331,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// The M and V prefixed counts at positions 50 to 53 are stored separately from
 			// DTrabajados and NTrabajadas and are not combined here.
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(50)); }
-			set { _c1DataRow.SetFieldValue(50, (object)value); }
+			set { _c1DataRow.SetFieldValue(50, value); }
 		}
 		
 		public bool IsMDTrabajadosNull()
@@ -1355,7 +1355,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int MNTrabajadas
 		{
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(51)); }
-			set { _c1DataRow.SetFieldValue(51, (object)value); }
+			set { _c1DataRow.SetFieldValue(51, value); }
 		}
 		
 		public bool IsMNTrabajadasNull()
@@ -1379,7 +1379,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int VNTrabajadas
 		{
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(52)); }
-			set { _c1DataRow.SetFieldValue(52, (object)value); }
+			set { _c1DataRow.SetFieldValue(52, value); }
 		}
 		
 		public bool IsVNTrabajadasNull()
@@ -1403,7 +1403,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int VDTrabajados
 		{
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(53)); }
-			set { _c1DataRow.SetFieldValue(53, (object)value); }
+			set { _c1DataRow.SetFieldValue(53, value); }
 		}
 		
 		public bool IsVDTrabajadosNull()
@@ -1429,7 +1429,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// Position 54, the column without the trailing space. It is separate from OTrabajados_
 			// at 49.
 			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(54)); }
-			set { _c1DataRow.SetFieldValue(54, (object)value); }
+			set { _c1DataRow.SetFieldValue(54, value); }
 		}
 		
 		public bool IsOTrabajadosNull()
@@ -1459,7 +1459,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// Position 55, the last column in the row and separate from ValorDia_ at 48. Like that
 			// one, it must hold a boxed double.
 			get { return (double)((object)_c1DataRow.GetFieldValueNotNull(55)); }
-			set { _c1DataRow.SetFieldValue(55, (object)value); }
+			set { _c1DataRow.SetFieldValue(55, value); }
 		}
 		
 		public bool IsValorDiaNull()

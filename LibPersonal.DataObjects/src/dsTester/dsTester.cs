@@ -43,7 +43,7 @@ namespace LibPersonal.DataObjects.dsTester
       // Reads column 0 by position and casts straight to int, so a null field cannot be read here.
       // Call IsidTesterGrupoNull first when the value may be missing.
       get { return (int)_c1DataRow.GetFieldValueNotNull (0); }
-      set { _c1DataRow.SetFieldValue (0, (object)value); }
+      set { _c1DataRow.SetFieldValue (0, value); }
     }
     public bool IsidTesterGrupoNull ()
     {
@@ -68,7 +68,7 @@ namespace LibPersonal.DataObjects.dsTester
       // Column 1. The cast to string will not turn a null field into an empty string, so check
       // IsGrupoNull before reading.
       get { return (string)_c1DataRow.GetFieldValueNotNull (1); }
-      set { _c1DataRow.SetFieldValue (1, (object)value); }
+      set { _c1DataRow.SetFieldValue (1, value); }
     }
     public bool IsGrupoNull ()
     {
@@ -120,7 +120,7 @@ namespace LibPersonal.DataObjects.dsTester
     public int idErrorSalida
     {
       get { return (int)_c1DataRow.GetFieldValueNotNull (0); }
-      set { _c1DataRow.SetFieldValue (0, (object)value); }
+      set { _c1DataRow.SetFieldValue (0, value); }
     }
     public bool IsidErrorSalidaNull ()
     {
@@ -139,7 +139,7 @@ namespace LibPersonal.DataObjects.dsTester
     public string Mensaje
     {
       get { return (string)_c1DataRow.GetFieldValueNotNull (1); }
-      set { _c1DataRow.SetFieldValue (1, (object)value); }
+      set { _c1DataRow.SetFieldValue (1, value); }
     }
     public bool IsMensajeNull ()
     {
@@ -158,7 +158,7 @@ namespace LibPersonal.DataObjects.dsTester
     public string Proceso
     {
       get { return (string)_c1DataRow.GetFieldValueNotNull (2); }
-      set { _c1DataRow.SetFieldValue (2, (object)value); }
+      set { _c1DataRow.SetFieldValue (2, value); }
     }
     public bool IsProcesoNull ()
     {
@@ -181,7 +181,7 @@ namespace LibPersonal.DataObjects.dsTester
     public int Severidad
     {
       get { return (int)_c1DataRow.GetFieldValueNotNull (3); }
-      set { _c1DataRow.SetFieldValue (3, (object)value); }
+      set { _c1DataRow.SetFieldValue (3, value); }
     }
     public bool IsSeveridadNull ()
     {
@@ -203,7 +203,7 @@ namespace LibPersonal.DataObjects.dsTester
     public int Tiempo
     {
       get { return (int)_c1DataRow.GetFieldValueNotNull (4); }
-      set { _c1DataRow.SetFieldValue (4, (object)value); }
+      set { _c1DataRow.SetFieldValue (4, value); }
     }
     public bool IsTiempoNull ()
     {
@@ -222,7 +222,7 @@ namespace LibPersonal.DataObjects.dsTester
     public int idEmpresa
     {
       get { return (int)_c1DataRow.GetFieldValueNotNull (5); }
-      set { _c1DataRow.SetFieldValue (5, (object)value); }
+      set { _c1DataRow.SetFieldValue (5, value); }
     }
     public bool IsidEmpresaNull ()
     {
@@ -274,7 +274,7 @@ namespace LibPersonal.DataObjects.dsTester
     public int idTester
     {
       get { return (int)_c1DataRow.GetFieldValueNotNull (0); }
-      set { _c1DataRow.SetFieldValue (0, (object)value); }
+      set { _c1DataRow.SetFieldValue (0, value); }
     }
     public bool IsidTesterNull ()
     {
@@ -293,7 +293,7 @@ namespace LibPersonal.DataObjects.dsTester
     public string Instrucciones
     {
       get { return (string)_c1DataRow.GetFieldValueNotNull (1); }
-      set { _c1DataRow.SetFieldValue (1, (object)value); }
+      set { _c1DataRow.SetFieldValue (1, value); }
     }
     public bool IsInstruccionesNull ()
     {
@@ -314,7 +314,7 @@ namespace LibPersonal.DataObjects.dsTester
       // Column 2 is unboxed as bool, so the field must hold a boolean value that is not null.
       // Check IsEjecutarNull first when it can be empty.
       get { return (bool)_c1DataRow.GetFieldValueNotNull (2); }
-      set { _c1DataRow.SetFieldValue (2, (object)value); }
+      set { _c1DataRow.SetFieldValue (2, value); }
     }
     public bool IsEjecutarNull ()
     {
@@ -333,7 +333,7 @@ namespace LibPersonal.DataObjects.dsTester
     public bool Errores
     {
       get { return (bool)_c1DataRow.GetFieldValueNotNull (3); }
-      set { _c1DataRow.SetFieldValue (3, (object)value); }
+      set { _c1DataRow.SetFieldValue (3, value); }
     }
     public bool IsErroresNull ()
     {
@@ -352,7 +352,7 @@ namespace LibPersonal.DataObjects.dsTester
     public string Comentario
     {
       get { return (string)_c1DataRow.GetFieldValueNotNull (4); }
-      set { _c1DataRow.SetFieldValue (4, (object)value); }
+      set { _c1DataRow.SetFieldValue (4, value); }
     }
     public bool IsComentarioNull ()
     {
@@ -371,7 +371,7 @@ namespace LibPersonal.DataObjects.dsTester
     public string Proceso
     {
       get { return (string)_c1DataRow.GetFieldValueNotNull (5); }
-      set { _c1DataRow.SetFieldValue (5, (object)value); }
+      set { _c1DataRow.SetFieldValue (5, value); }
     }
     public bool IsProcesoNull ()
     {
@@ -394,7 +394,7 @@ namespace LibPersonal.DataObjects.dsTester
     public int idTesterGrupo
     {
       get { return (int)_c1DataRow.GetFieldValueNotNull (6); }
-      set { _c1DataRow.SetFieldValue (6, (object)value); }
+      set { _c1DataRow.SetFieldValue (6, value); }
     }
     public bool IsidTesterGrupoNull ()
     {
@@ -416,7 +416,7 @@ namespace LibPersonal.DataObjects.dsTester
     public int Orden
     {
       get { return (int)_c1DataRow.GetFieldValueNotNull (7); }
-      set { _c1DataRow.SetFieldValue (7, (object)value); }
+      set { _c1DataRow.SetFieldValue (7, value); }
     }
     public bool IsOrdenNull ()
     {

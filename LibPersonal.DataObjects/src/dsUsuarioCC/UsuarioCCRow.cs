@@ -35,7 +35,7 @@ namespace LibPersonal.DataObjects.dsUsuarioCC
     public int idUsuarioCC
     {
       get { return (int)_c1DataRow.GetFieldValueNotNull (0); }
-      set { _c1DataRow.SetFieldValue (0, (object)value); }
+      set { _c1DataRow.SetFieldValue (0, value); }
     }
     public bool IsidUsuarioCCNull ()
     {
@@ -56,7 +56,7 @@ namespace LibPersonal.DataObjects.dsUsuarioCC
       // Column 1. A null field has to be detected with IsUsuarioNull, because this getter will not
       // return null or an empty string for it.
       get { return (string)_c1DataRow.GetFieldValueNotNull (1); }
-      set { _c1DataRow.SetFieldValue (1, (object)value); }
+      set { _c1DataRow.SetFieldValue (1, value); }
     }
     public bool IsUsuarioNull ()
     {
@@ -79,7 +79,7 @@ namespace LibPersonal.DataObjects.dsUsuarioCC
     public int idProyecto
     {
       get { return (int)_c1DataRow.GetFieldValueNotNull (2); }
-      set { _c1DataRow.SetFieldValue (2, (object)value); }
+      set { _c1DataRow.SetFieldValue (2, value); }
     }
     public bool IsidProyectoNull ()
     {
@@ -98,7 +98,7 @@ namespace LibPersonal.DataObjects.dsUsuarioCC
     public int idSucursal
     {
       get { return (int)_c1DataRow.GetFieldValueNotNull (3); }
-      set { _c1DataRow.SetFieldValue (3, (object)value); }
+      set { _c1DataRow.SetFieldValue (3, value); }
     }
     public bool IsidSucursalNull ()
     {
