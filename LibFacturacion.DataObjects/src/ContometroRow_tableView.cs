@@ -24,7 +24,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idContometro {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
                 _c1DataRow.SetFieldValue(0, value);
@@ -38,7 +38,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Detalle {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (string)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
                 _c1DataRow.SetFieldValue(1, value);
@@ -55,7 +55,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public System.DateTime Fecha {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
                 _c1DataRow.SetFieldValue(2, value);

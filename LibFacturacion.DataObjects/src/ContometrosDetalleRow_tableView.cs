@@ -22,7 +22,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idContometroDet {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
                 _c1DataRow.SetFieldValue(0, value);
@@ -36,7 +36,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int Bodega {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (int)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
                 _c1DataRow.SetFieldValue(1, value);
@@ -54,7 +54,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public double SaldoInicial {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (double)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
                 _c1DataRow.SetFieldValue(2, value);
@@ -68,7 +68,7 @@ namespace LibFacturacion.DataObjects {
         }
         public double SaldoFinal {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(3);
+                return (double)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
                 _c1DataRow.SetFieldValue(3, value);
@@ -82,7 +82,7 @@ namespace LibFacturacion.DataObjects {
         }
         public double Facturado {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(4);
+                return (double)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
                 _c1DataRow.SetFieldValue(4, value);
@@ -96,7 +96,7 @@ namespace LibFacturacion.DataObjects {
         }
         public double Intermodulo {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(5);
+                return (double)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
                 _c1DataRow.SetFieldValue(5, value);
@@ -110,7 +110,7 @@ namespace LibFacturacion.DataObjects {
         }
         public double Desperdicio {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(6);
+                return (double)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
                 _c1DataRow.SetFieldValue(6, value);
@@ -124,7 +124,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Nota {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(7);
+                return (string)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
                 _c1DataRow.SetFieldValue(7, value);
@@ -138,7 +138,7 @@ namespace LibFacturacion.DataObjects {
         }
         public double F_Operativa {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(8);
+                return (double)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
                 _c1DataRow.SetFieldValue(8, value);
@@ -152,7 +152,7 @@ namespace LibFacturacion.DataObjects {
         }
         public double F_Tecnica {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(9);
+                return (double)_c1DataRow.GetFieldValueNotNull(9);
             }
             set {
                 _c1DataRow.SetFieldValue(9, value);
@@ -170,7 +170,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public int idContometro {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(10);
+                return (int)_c1DataRow.GetFieldValueNotNull(10);
             }
             set {
                 _c1DataRow.SetFieldValue(10, value);
@@ -188,7 +188,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public string NombreBodega {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(11);
+                return (string)_c1DataRow.GetFieldValueNotNull(11);
             }
             set {
                 _c1DataRow.SetFieldValue(11, value);

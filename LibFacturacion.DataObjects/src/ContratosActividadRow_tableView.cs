@@ -23,7 +23,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idActividad {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
                 _c1DataRow.SetFieldValue(0, value);
@@ -41,7 +41,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public string Nombre {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (string)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
                 _c1DataRow.SetFieldValue(1, value);
@@ -55,7 +55,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Codigo {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (string)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
                 _c1DataRow.SetFieldValue(2, value);

@@ -23,7 +23,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idAmortizacionC {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
                 _c1DataRow.SetFieldValue(0, value);
@@ -37,7 +37,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idFinanciacionS {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (int)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
                 _c1DataRow.SetFieldValue(1, value);
@@ -51,7 +51,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int NumCuota {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (int)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
                 _c1DataRow.SetFieldValue(2, value);
@@ -70,7 +70,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public double Capital {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(3);
+                return (double)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
                 _c1DataRow.SetFieldValue(3, value);
@@ -84,7 +84,7 @@ namespace LibFacturacion.DataObjects {
         }
         public double CapCobrado {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(4);
+                return (double)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
                 _c1DataRow.SetFieldValue(4, value);
@@ -102,7 +102,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public System.DateTime FechaCobro {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(5);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
                 _c1DataRow.SetFieldValue(5, value);
@@ -116,7 +116,7 @@ namespace LibFacturacion.DataObjects {
         }
         public System.DateTime FechaPropuesta {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(6);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
                 _c1DataRow.SetFieldValue(6, value);
@@ -130,7 +130,7 @@ namespace LibFacturacion.DataObjects {
         }
         public double Interes {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(7);
+                return (double)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
                 _c1DataRow.SetFieldValue(7, value);
@@ -148,7 +148,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public bool Facturado {
             get {
-                return (bool)(object)_c1DataRow.GetFieldValueNotNull(8);
+                return (bool)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
                 _c1DataRow.SetFieldValue(8, value);

@@ -24,7 +24,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idContratos {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
                 _c1DataRow.SetFieldValue(0, value);
@@ -38,7 +38,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Codigo {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (string)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
                 _c1DataRow.SetFieldValue(1, value);
@@ -52,7 +52,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Doc {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (string)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
                 _c1DataRow.SetFieldValue(2, value);
@@ -70,7 +70,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public System.DateTime FechaP {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(3);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
                 _c1DataRow.SetFieldValue(3, value);
@@ -84,7 +84,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idCentroComercial {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(4);
+                return (int)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
                 _c1DataRow.SetFieldValue(4, value);
@@ -98,7 +98,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idLocales {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(5);
+                return (int)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
                 _c1DataRow.SetFieldValue(5, value);
@@ -112,7 +112,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idCliente {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(6);
+                return (int)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
                 _c1DataRow.SetFieldValue(6, value);
@@ -126,7 +126,7 @@ namespace LibFacturacion.DataObjects {
         }
         public System.DateTime FechaI {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(7);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
                 _c1DataRow.SetFieldValue(7, value);
@@ -140,7 +140,7 @@ namespace LibFacturacion.DataObjects {
         }
         public System.DateTime FechaF {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(8);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
                 _c1DataRow.SetFieldValue(8, value);
@@ -158,7 +158,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public int anio {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(9);
+                return (int)_c1DataRow.GetFieldValueNotNull(9);
             }
             set {
                 _c1DataRow.SetFieldValue(9, value);
@@ -172,7 +172,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int mes {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(10);
+                return (int)_c1DataRow.GetFieldValueNotNull(10);
             }
             set {
                 _c1DataRow.SetFieldValue(10, value);
@@ -186,7 +186,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int Incremento {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(11);
+                return (int)_c1DataRow.GetFieldValueNotNull(11);
             }
             set {
                 _c1DataRow.SetFieldValue(11, value);
@@ -200,7 +200,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idTipoMoneda {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(12);
+                return (int)_c1DataRow.GetFieldValueNotNull(12);
             }
             set {
                 _c1DataRow.SetFieldValue(12, value);
@@ -214,7 +214,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Contratante {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(13);
+                return (string)_c1DataRow.GetFieldValueNotNull(13);
             }
             set {
                 _c1DataRow.SetFieldValue(13, value);
@@ -228,7 +228,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Contratado {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(14);
+                return (string)_c1DataRow.GetFieldValueNotNull(14);
             }
             set {
                 _c1DataRow.SetFieldValue(14, value);
@@ -246,7 +246,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public bool Finiquito {
             get {
-                return (bool)(object)_c1DataRow.GetFieldValueNotNull(15);
+                return (bool)_c1DataRow.GetFieldValueNotNull(15);
             }
             set {
                 _c1DataRow.SetFieldValue(15, value);
@@ -260,7 +260,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Observacion {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(16);
+                return (string)_c1DataRow.GetFieldValueNotNull(16);
             }
             set {
                 _c1DataRow.SetFieldValue(16, value);
@@ -274,7 +274,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int VTrigger {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(17);
+                return (int)_c1DataRow.GetFieldValueNotNull(17);
             }
             set {
                 _c1DataRow.SetFieldValue(17, value);
@@ -288,7 +288,7 @@ namespace LibFacturacion.DataObjects {
         }
         public bool Alarma {
             get {
-                return (bool)(object)_c1DataRow.GetFieldValueNotNull(18);
+                return (bool)_c1DataRow.GetFieldValueNotNull(18);
             }
             set {
                 _c1DataRow.SetFieldValue(18, value);
@@ -302,7 +302,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int TiempoAlarma {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(19);
+                return (int)_c1DataRow.GetFieldValueNotNull(19);
             }
             set {
                 _c1DataRow.SetFieldValue(19, value);
@@ -316,7 +316,7 @@ namespace LibFacturacion.DataObjects {
         }
         public System.DateTime FechaFiniquito {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(20);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(20);
             }
             set {
                 _c1DataRow.SetFieldValue(20, value);
@@ -334,7 +334,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public bool Ademdum {
             get {
-                return (bool)(object)_c1DataRow.GetFieldValueNotNull(21);
+                return (bool)_c1DataRow.GetFieldValueNotNull(21);
             }
             set {
                 _c1DataRow.SetFieldValue(21, value);
@@ -352,7 +352,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public int idAnterior {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(22);
+                return (int)_c1DataRow.GetFieldValueNotNull(22);
             }
             set {
                 _c1DataRow.SetFieldValue(22, value);
@@ -366,7 +366,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idPadre {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(23);
+                return (int)_c1DataRow.GetFieldValueNotNull(23);
             }
             set {
                 _c1DataRow.SetFieldValue(23, value);
@@ -380,7 +380,7 @@ namespace LibFacturacion.DataObjects {
         }
         public System.DateTime FechaAdemdum {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(24);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(24);
             }
             set {
                 _c1DataRow.SetFieldValue(24, value);
@@ -394,7 +394,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string TextoAdemdum {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(25);
+                return (string)_c1DataRow.GetFieldValueNotNull(25);
             }
             set {
                 _c1DataRow.SetFieldValue(25, value);
@@ -408,7 +408,7 @@ namespace LibFacturacion.DataObjects {
         }
         public int idProyecto {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(26);
+                return (int)_c1DataRow.GetFieldValueNotNull(26);
             }
             set {
                 _c1DataRow.SetFieldValue(26, value);

@@ -30,7 +30,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public int idComisionCalvelix {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
                 _c1DataRow.SetFieldValue(0, value);
@@ -44,7 +44,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Codigo {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (string)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
                 _c1DataRow.SetFieldValue(1, value);
@@ -58,7 +58,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Nombre {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (string)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
                 _c1DataRow.SetFieldValue(2, value);
@@ -72,7 +72,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Empresa {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(3);
+                return (string)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
                 _c1DataRow.SetFieldValue(3, value);
@@ -86,7 +86,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Direccion {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(4);
+                return (string)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
                 _c1DataRow.SetFieldValue(4, value);
@@ -100,7 +100,7 @@ namespace LibFacturacion.DataObjects {
         }
         public string Telefono {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(5);
+                return (string)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
                 _c1DataRow.SetFieldValue(5, value);
@@ -118,7 +118,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public double PorcComision {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(6);
+                return (double)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
                 _c1DataRow.SetFieldValue(6, value);
@@ -132,7 +132,7 @@ namespace LibFacturacion.DataObjects {
         }
         public double PorccomisionRef {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(7);
+                return (double)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
                 _c1DataRow.SetFieldValue(7, value);
@@ -150,7 +150,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public int idPadre {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(8);
+                return (int)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
                 _c1DataRow.SetFieldValue(8, value);
@@ -167,7 +167,7 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public bool Referido {
             get {
-                return (bool)(object)_c1DataRow.GetFieldValueNotNull(9);
+                return (bool)_c1DataRow.GetFieldValueNotNull(9);
             }
             set {
                 _c1DataRow.SetFieldValue(9, value);

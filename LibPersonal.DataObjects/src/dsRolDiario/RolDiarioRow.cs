@@ -70,7 +70,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// The cast unboxes the stored object, so the column must hold a boxed int exactly. A
 			// long, short or decimal value would throw InvalidCastException. Check
 			// IsidRolDiarioNull first when the field may be empty.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(0)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(0); }
 			set { _c1DataRow.SetFieldValue(0, value); }
 		}
 		
@@ -104,7 +104,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - idPersonal		
 		public int idPersonal
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(1)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(1); }
 			set { _c1DataRow.SetFieldValue(1, value); }
 		}
 		
@@ -130,7 +130,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// A plain cast from object to string, so the column must hold a string. Test
 			// IsCedulaNull before reading when the value may be empty.
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(2)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(2); }
 			set { _c1DataRow.SetFieldValue(2, value); }
 		}
 		
@@ -154,7 +154,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - idRolGrupo		
 		public int idRolGrupo
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(3)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(3); }
 			set { _c1DataRow.SetFieldValue(3, value); }
 		}
 		
@@ -183,7 +183,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public DateTime Fecha
 		{
 			// The stored value must be a boxed DateTime for the unboxing cast to succeed.
-			get { return (DateTime)((object)_c1DataRow.GetFieldValueNotNull(4)); }
+			get { return (DateTime)_c1DataRow.GetFieldValueNotNull(4); }
 			set { _c1DataRow.SetFieldValue(4, value); }
 		}
 		
@@ -208,7 +208,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int Mes
 		{
 			// Stored separately from Fecha and not derived from it here.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(5)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(5); }
 			set { _c1DataRow.SetFieldValue(5, value); }
 		}
 		
@@ -233,7 +233,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int Anio
 		{
 			// Stored separately from Fecha and not derived from it here.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(6)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(6); }
 			set { _c1DataRow.SetFieldValue(6, value); }
 		}
 		
@@ -264,7 +264,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// A string cast, so the day code column must hold text. Check IsD1Null first for days
 			// that have no code.
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(7)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(7); }
 			set { _c1DataRow.SetFieldValue(7, value); }
 		}
 		
@@ -288,7 +288,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D2		
 		public string D2
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(8)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(8); }
 			set { _c1DataRow.SetFieldValue(8, value); }
 		}
 		
@@ -312,7 +312,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D3		
 		public string D3
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(9)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(9); }
 			set { _c1DataRow.SetFieldValue(9, value); }
 		}
 		
@@ -336,7 +336,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D4		
 		public string D4
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(10)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(10); }
 			set { _c1DataRow.SetFieldValue(10, value); }
 		}
 		
@@ -360,7 +360,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D5		
 		public string D5
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(11)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(11); }
 			set { _c1DataRow.SetFieldValue(11, value); }
 		}
 		
@@ -384,7 +384,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D6		
 		public string D6
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(12)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(12); }
 			set { _c1DataRow.SetFieldValue(12, value); }
 		}
 		
@@ -408,7 +408,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D7		
 		public string D7
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(13)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(13); }
 			set { _c1DataRow.SetFieldValue(13, value); }
 		}
 		
@@ -432,7 +432,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D8		
 		public string D8
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(14)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(14); }
 			set { _c1DataRow.SetFieldValue(14, value); }
 		}
 		
@@ -456,7 +456,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D9		
 		public string D9
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(15)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(15); }
 			set { _c1DataRow.SetFieldValue(15, value); }
 		}
 		
@@ -480,7 +480,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D10		
 		public string D10
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(16)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(16); }
 			set { _c1DataRow.SetFieldValue(16, value); }
 		}
 		
@@ -504,7 +504,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D11		
 		public string D11
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(17)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(17); }
 			set { _c1DataRow.SetFieldValue(17, value); }
 		}
 		
@@ -528,7 +528,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D12		
 		public string D12
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(18)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(18); }
 			set { _c1DataRow.SetFieldValue(18, value); }
 		}
 		
@@ -552,7 +552,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D13		
 		public string D13
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(19)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(19); }
 			set { _c1DataRow.SetFieldValue(19, value); }
 		}
 		
@@ -576,7 +576,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D14		
 		public string D14
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(20)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(20); }
 			set { _c1DataRow.SetFieldValue(20, value); }
 		}
 		
@@ -600,7 +600,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D15		
 		public string D15
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(21)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(21); }
 			set { _c1DataRow.SetFieldValue(21, value); }
 		}
 		
@@ -624,7 +624,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D16		
 		public string D16
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(22)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(22); }
 			set { _c1DataRow.SetFieldValue(22, value); }
 		}
 		
@@ -648,7 +648,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D17		
 		public string D17
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(23)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(23); }
 			set { _c1DataRow.SetFieldValue(23, value); }
 		}
 		
@@ -672,7 +672,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D18		
 		public string D18
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(24)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(24); }
 			set { _c1DataRow.SetFieldValue(24, value); }
 		}
 		
@@ -696,7 +696,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D19		
 		public string D19
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(25)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(25); }
 			set { _c1DataRow.SetFieldValue(25, value); }
 		}
 		
@@ -720,7 +720,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D20		
 		public string D20
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(26)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(26); }
 			set { _c1DataRow.SetFieldValue(26, value); }
 		}
 		
@@ -744,7 +744,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D21		
 		public string D21
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(27)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(27); }
 			set { _c1DataRow.SetFieldValue(27, value); }
 		}
 		
@@ -768,7 +768,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D22		
 		public string D22
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(28)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(28); }
 			set { _c1DataRow.SetFieldValue(28, value); }
 		}
 		
@@ -792,7 +792,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D23		
 		public string D23
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(29)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(29); }
 			set { _c1DataRow.SetFieldValue(29, value); }
 		}
 		
@@ -816,7 +816,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D24		
 		public string D24
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(30)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(30); }
 			set { _c1DataRow.SetFieldValue(30, value); }
 		}
 		
@@ -840,7 +840,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D25		
 		public string D25
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(31)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(31); }
 			set { _c1DataRow.SetFieldValue(31, value); }
 		}
 		
@@ -864,7 +864,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D26		
 		public string D26
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(32)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(32); }
 			set { _c1DataRow.SetFieldValue(32, value); }
 		}
 		
@@ -888,7 +888,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D27		
 		public string D27
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(33)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(33); }
 			set { _c1DataRow.SetFieldValue(33, value); }
 		}
 		
@@ -912,7 +912,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D28		
 		public string D28
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(34)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(34); }
 			set { _c1DataRow.SetFieldValue(34, value); }
 		}
 		
@@ -936,7 +936,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D29		
 		public string D29
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(35)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(35); }
 			set { _c1DataRow.SetFieldValue(35, value); }
 		}
 		
@@ -960,7 +960,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D30		
 		public string D30
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(36)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(36); }
 			set { _c1DataRow.SetFieldValue(36, value); }
 		}
 		
@@ -987,7 +987,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		/// </summary>
 		public string D31
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(37)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(37); }
 			set { _c1DataRow.SetFieldValue(37, value); }
 		}
 		
@@ -1014,7 +1014,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// The counts from here on are stored values. Nothing in this class recomputes them
 			// from the D1 to D31 codes, so whoever edits the day codes must update the counts as
 			// well.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(38)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(38); }
 			set { _c1DataRow.SetFieldValue(38, value); }
 		}
 		
@@ -1038,7 +1038,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - DFestivo		
 		public int DFestivo
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(39)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(39); }
 			set { _c1DataRow.SetFieldValue(39, value); }
 		}
 		
@@ -1062,7 +1062,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - NAdicional		
 		public int NAdicional
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(40)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(40); }
 			// Writes the boxed int as is. Any range or consistency rule for this count is left to
 			// the caller or the data source.
 			set { _c1DataRow.SetFieldValue(40, value); }
@@ -1088,7 +1088,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - NFestivo		
 		public int NFestivo
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(41)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(41); }
 			set { _c1DataRow.SetFieldValue(41, value); }
 		}
 		
@@ -1114,7 +1114,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// The note sits at position 42, between the shift counts, so its index does not follow
 			// the order the fields suggest.
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(42)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(42); }
 			set { _c1DataRow.SetFieldValue(42, value); }
 		}
 		
@@ -1141,7 +1141,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - NTrabajadas		
 		public int NTrabajadas
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(43)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(43); }
 			set { _c1DataRow.SetFieldValue(43, value); }
 		}
 		
@@ -1165,7 +1165,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - DTrabajados		
 		public int DTrabajados
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(44)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(44); }
 			set { _c1DataRow.SetFieldValue(44, value); }
 		}
 		
@@ -1189,7 +1189,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - FTrabajados		
 		public int FTrabajados
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(45)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(45); }
 			set { _c1DataRow.SetFieldValue(45, value); }
 		}
 		
@@ -1215,7 +1215,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Stored as its own value, not summed from the other counts in this class. Keeping it
 			// consistent is up to the code that sets it.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(46)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(46); }
 			set { _c1DataRow.SetFieldValue(46, value); }
 		}
 		
@@ -1241,7 +1241,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// The name is stored in this row next to idPersonal. Changing one does not change the
 			// other.
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(47)); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(47); }
 			set { _c1DataRow.SetFieldValue(47, value); }
 		}
 		
@@ -1267,7 +1267,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Unboxed as double, so the column must hold a boxed double. A decimal or float value
 			// would throw InvalidCastException.
-			get { return (double)((object)_c1DataRow.GetFieldValueNotNull(48)); }
+			get { return (double)_c1DataRow.GetFieldValueNotNull(48); }
 			set { _c1DataRow.SetFieldValue(48, value); }
 		}
 		
@@ -1299,7 +1299,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Position 49 is the column whose name ends in a space, not OTrabajados at 54. Mixing
 			// the two reads the wrong count.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(49)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(49); }
 			set { _c1DataRow.SetFieldValue(49, value); }
 		}
 		
@@ -1330,7 +1330,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// The M and V prefixed counts at positions 50 to 53 are stored separately from
 			// DTrabajados and NTrabajadas and are not combined here.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(50)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(50); }
 			set { _c1DataRow.SetFieldValue(50, value); }
 		}
 		
@@ -1354,7 +1354,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - MNTrabajadas		
 		public int MNTrabajadas
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(51)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(51); }
 			set { _c1DataRow.SetFieldValue(51, value); }
 		}
 		
@@ -1378,7 +1378,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - VNTrabajadas		
 		public int VNTrabajadas
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(52)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(52); }
 			set { _c1DataRow.SetFieldValue(52, value); }
 		}
 		
@@ -1402,7 +1402,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - VDTrabajados		
 		public int VDTrabajados
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(53)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(53); }
 			set { _c1DataRow.SetFieldValue(53, value); }
 		}
 		
@@ -1428,7 +1428,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Position 54, the column without the trailing space. It is separate from OTrabajados_
 			// at 49.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(54)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(54); }
 			set { _c1DataRow.SetFieldValue(54, value); }
 		}
 		
@@ -1458,7 +1458,7 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Position 55, the last column in the row and separate from ValorDia_ at 48. Like that
 			// one, it must hold a boxed double.
-			get { return (double)((object)_c1DataRow.GetFieldValueNotNull(55)); }
+			get { return (double)_c1DataRow.GetFieldValueNotNull(55); }
 			set { _c1DataRow.SetFieldValue(55, value); }
 		}
 		
