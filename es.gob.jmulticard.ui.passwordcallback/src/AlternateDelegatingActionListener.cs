@@ -3,7 +3,7 @@ namespace es.gob.jmulticard.ui.passwordcallback.Listeners
     
     
     /// <summary>
-    /// Same forwarding as DelegatingActionListener, but it calls i rather than j on the owner.
+    /// Same forwarding as DelegatingActionListener, but it calls cancel rather than accept on the owner.
     /// </summary>
     [global::IKVM.Attributes.SourceFileAttribute(null)]
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {
@@ -14,10 +14,10 @@ namespace es.gob.jmulticard.ui.passwordcallback.Listeners
         internal PasswordPrompt owner;
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal AlternateDelegatingActionListener(PasswordPrompt e)
+        internal AlternateDelegatingActionListener(PasswordPrompt owner)
         {
             // Must not be null, because every click dereferences it.
-            this.owner = e;
+            this.owner = owner;
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -25,7 +25,7 @@ namespace es.gob.jmulticard.ui.passwordcallback.Listeners
         {
             // The event details are ignored. Only the choice of listener decides which call is
             // made.
-            this.owner.i();
+            this.owner.cancel();
         }
     }
 }

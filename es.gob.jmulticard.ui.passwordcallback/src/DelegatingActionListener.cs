@@ -14,10 +14,10 @@ namespace es.gob.jmulticard.ui.passwordcallback.Listeners
         internal PasswordPrompt owner;
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal DelegatingActionListener(PasswordPrompt e)
+        internal DelegatingActionListener(PasswordPrompt owner)
         {
             // Must not be null, because every click dereferences it.
-            this.owner = e;
+            this.owner = owner;
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -25,7 +25,7 @@ namespace es.gob.jmulticard.ui.passwordcallback.Listeners
         {
             // The event is never read, so every source wired to this listener triggers the same
             // call.
-            this.owner.j();
+            this.owner.accept();
         }
     }
 }

@@ -3,8 +3,8 @@ namespace es.gob.jmulticard.ui.passwordcallback
     using es.gob.jmulticard.ui.passwordcallback.Listeners;
 
     /// <summary>
-    /// The PIN prompt: its accept button is wired to a DelegatingActionListener (j) and its
-    /// cancel button to an AlternateDelegatingActionListener (i).
+    /// The PIN prompt: its accept button is wired to a DelegatingActionListener (accept) and its
+    /// cancel button to an AlternateDelegatingActionListener (cancel).
     /// </summary>
     public class PasswordPrompt : global::java.lang.Object
     {
@@ -31,14 +31,14 @@ namespace es.gob.jmulticard.ui.passwordcallback
         public char[] getPassword() { return this.password; }
 
         // Accept: the PIN typed becomes the answer.
-        internal void j()
+        internal void accept()
         {
             this.password = this.typed.ToCharArray();
             this.answered = true;
         }
 
         // Cancel: no PIN is given.
-        internal void i()
+        internal void cancel()
         {
             this.password = null;
             this.answered = true;
