@@ -24,10 +24,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idContometro {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsidContometroNull() {
@@ -38,10 +38,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Detalle {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (string)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsDetalleNull() {
@@ -55,10 +55,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public System.DateTime Fecha {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsFechaNull() {

@@ -22,10 +22,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idContometroDet {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsidContometroDetNull() {
@@ -36,10 +36,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int Bodega {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (int)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsBodegaNull() {
@@ -54,10 +54,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public double SaldoInicial {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (double)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsSaldoInicialNull() {
@@ -68,10 +68,10 @@ namespace LibFacturacion.DataObjects {
         }
         public double SaldoFinal {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(3);
+                return (double)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object)value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         public bool IsSaldoFinalNull() {
@@ -82,10 +82,10 @@ namespace LibFacturacion.DataObjects {
         }
         public double Facturado {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(4);
+                return (double)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
-                _c1DataRow.SetFieldValue(4, (object)value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         public bool IsFacturadoNull() {
@@ -96,10 +96,10 @@ namespace LibFacturacion.DataObjects {
         }
         public double Intermodulo {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(5);
+                return (double)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
-                _c1DataRow.SetFieldValue(5, (object)value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         public bool IsIntermoduloNull() {
@@ -110,10 +110,10 @@ namespace LibFacturacion.DataObjects {
         }
         public double Desperdicio {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(6);
+                return (double)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
-                _c1DataRow.SetFieldValue(6, (object)value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         public bool IsDesperdicioNull() {
@@ -124,10 +124,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Nota {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(7);
+                return (string)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
-                _c1DataRow.SetFieldValue(7, (object)value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
         public bool IsNotaNull() {
@@ -138,10 +138,10 @@ namespace LibFacturacion.DataObjects {
         }
         public double F_Operativa {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(8);
+                return (double)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
-                _c1DataRow.SetFieldValue(8, (object)value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
         public bool IsF_OperativaNull() {
@@ -152,10 +152,10 @@ namespace LibFacturacion.DataObjects {
         }
         public double F_Tecnica {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(9);
+                return (double)_c1DataRow.GetFieldValueNotNull(9);
             }
             set {
-                _c1DataRow.SetFieldValue(9, (object)value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
         public bool IsF_TecnicaNull() {
@@ -170,10 +170,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public int idContometro {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(10);
+                return (int)_c1DataRow.GetFieldValueNotNull(10);
             }
             set {
-                _c1DataRow.SetFieldValue(10, (object)value);
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
         public bool IsidContometroNull() {
@@ -188,10 +188,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public string NombreBodega {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(11);
+                return (string)_c1DataRow.GetFieldValueNotNull(11);
             }
             set {
-                _c1DataRow.SetFieldValue(11, (object)value);
+                _c1DataRow.SetFieldValue(11, value);
             }
         }
         public bool IsNombreBodegaNull() {

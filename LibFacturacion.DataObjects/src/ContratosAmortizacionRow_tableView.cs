@@ -23,10 +23,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idAmortizacionC {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsidAmortizacionCNull() {
@@ -37,10 +37,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idFinanciacionS {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (int)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsidFinanciacionSNull() {
@@ -51,10 +51,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int NumCuota {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (int)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsNumCuotaNull() {
@@ -70,10 +70,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public double Capital {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(3);
+                return (double)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object)value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         public bool IsCapitalNull() {
@@ -84,10 +84,10 @@ namespace LibFacturacion.DataObjects {
         }
         public double CapCobrado {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(4);
+                return (double)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
-                _c1DataRow.SetFieldValue(4, (object)value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         public bool IsCapCobradoNull() {
@@ -102,10 +102,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public System.DateTime FechaCobro {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(5);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
-                _c1DataRow.SetFieldValue(5, (object)value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         public bool IsFechaCobroNull() {
@@ -116,10 +116,10 @@ namespace LibFacturacion.DataObjects {
         }
         public System.DateTime FechaPropuesta {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(6);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
-                _c1DataRow.SetFieldValue(6, (object)value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         public bool IsFechaPropuestaNull() {
@@ -130,10 +130,10 @@ namespace LibFacturacion.DataObjects {
         }
         public double Interes {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(7);
+                return (double)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
-                _c1DataRow.SetFieldValue(7, (object)value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
         public bool IsInteresNull() {
@@ -148,10 +148,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public bool Facturado {
             get {
-                return (bool)(object)_c1DataRow.GetFieldValueNotNull(8);
+                return (bool)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
-                _c1DataRow.SetFieldValue(8, (object)value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
         public bool IsFacturadoNull() {

@@ -24,10 +24,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idContratos {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsidContratosNull() {
@@ -38,10 +38,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Codigo {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (string)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsCodigoNull() {
@@ -52,10 +52,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Doc {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (string)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsDocNull() {
@@ -70,10 +70,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public System.DateTime FechaP {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(3);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object)value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         public bool IsFechaPNull() {
@@ -84,10 +84,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idCentroComercial {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(4);
+                return (int)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
-                _c1DataRow.SetFieldValue(4, (object)value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         public bool IsidCentroComercialNull() {
@@ -98,10 +98,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idLocales {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(5);
+                return (int)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
-                _c1DataRow.SetFieldValue(5, (object)value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         public bool IsidLocalesNull() {
@@ -112,10 +112,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idCliente {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(6);
+                return (int)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
-                _c1DataRow.SetFieldValue(6, (object)value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         public bool IsidClienteNull() {
@@ -126,10 +126,10 @@ namespace LibFacturacion.DataObjects {
         }
         public System.DateTime FechaI {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(7);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
-                _c1DataRow.SetFieldValue(7, (object)value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
         public bool IsFechaINull() {
@@ -140,10 +140,10 @@ namespace LibFacturacion.DataObjects {
         }
         public System.DateTime FechaF {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(8);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
-                _c1DataRow.SetFieldValue(8, (object)value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
         public bool IsFechaFNull() {
@@ -158,10 +158,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public int anio {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(9);
+                return (int)_c1DataRow.GetFieldValueNotNull(9);
             }
             set {
-                _c1DataRow.SetFieldValue(9, (object)value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
         public bool IsanioNull() {
@@ -172,10 +172,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int mes {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(10);
+                return (int)_c1DataRow.GetFieldValueNotNull(10);
             }
             set {
-                _c1DataRow.SetFieldValue(10, (object)value);
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
         public bool IsmesNull() {
@@ -186,10 +186,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int Incremento {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(11);
+                return (int)_c1DataRow.GetFieldValueNotNull(11);
             }
             set {
-                _c1DataRow.SetFieldValue(11, (object)value);
+                _c1DataRow.SetFieldValue(11, value);
             }
         }
         public bool IsIncrementoNull() {
@@ -200,10 +200,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idTipoMoneda {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(12);
+                return (int)_c1DataRow.GetFieldValueNotNull(12);
             }
             set {
-                _c1DataRow.SetFieldValue(12, (object)value);
+                _c1DataRow.SetFieldValue(12, value);
             }
         }
         public bool IsidTipoMonedaNull() {
@@ -214,10 +214,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Contratante {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(13);
+                return (string)_c1DataRow.GetFieldValueNotNull(13);
             }
             set {
-                _c1DataRow.SetFieldValue(13, (object)value);
+                _c1DataRow.SetFieldValue(13, value);
             }
         }
         public bool IsContratanteNull() {
@@ -228,10 +228,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Contratado {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(14);
+                return (string)_c1DataRow.GetFieldValueNotNull(14);
             }
             set {
-                _c1DataRow.SetFieldValue(14, (object)value);
+                _c1DataRow.SetFieldValue(14, value);
             }
         }
         public bool IsContratadoNull() {
@@ -246,10 +246,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public bool Finiquito {
             get {
-                return (bool)(object)_c1DataRow.GetFieldValueNotNull(15);
+                return (bool)_c1DataRow.GetFieldValueNotNull(15);
             }
             set {
-                _c1DataRow.SetFieldValue(15, (object)value);
+                _c1DataRow.SetFieldValue(15, value);
             }
         }
         public bool IsFiniquitoNull() {
@@ -260,10 +260,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Observacion {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(16);
+                return (string)_c1DataRow.GetFieldValueNotNull(16);
             }
             set {
-                _c1DataRow.SetFieldValue(16, (object)value);
+                _c1DataRow.SetFieldValue(16, value);
             }
         }
         public bool IsObservacionNull() {
@@ -274,10 +274,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int VTrigger {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(17);
+                return (int)_c1DataRow.GetFieldValueNotNull(17);
             }
             set {
-                _c1DataRow.SetFieldValue(17, (object)value);
+                _c1DataRow.SetFieldValue(17, value);
             }
         }
         public bool IsVTriggerNull() {
@@ -288,10 +288,10 @@ namespace LibFacturacion.DataObjects {
         }
         public bool Alarma {
             get {
-                return (bool)(object)_c1DataRow.GetFieldValueNotNull(18);
+                return (bool)_c1DataRow.GetFieldValueNotNull(18);
             }
             set {
-                _c1DataRow.SetFieldValue(18, (object)value);
+                _c1DataRow.SetFieldValue(18, value);
             }
         }
         public bool IsAlarmaNull() {
@@ -302,10 +302,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int TiempoAlarma {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(19);
+                return (int)_c1DataRow.GetFieldValueNotNull(19);
             }
             set {
-                _c1DataRow.SetFieldValue(19, (object)value);
+                _c1DataRow.SetFieldValue(19, value);
             }
         }
         public bool IsTiempoAlarmaNull() {
@@ -316,10 +316,10 @@ namespace LibFacturacion.DataObjects {
         }
         public System.DateTime FechaFiniquito {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(20);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(20);
             }
             set {
-                _c1DataRow.SetFieldValue(20, (object)value);
+                _c1DataRow.SetFieldValue(20, value);
             }
         }
         public bool IsFechaFiniquitoNull() {
@@ -334,10 +334,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public bool Ademdum {
             get {
-                return (bool)(object)_c1DataRow.GetFieldValueNotNull(21);
+                return (bool)_c1DataRow.GetFieldValueNotNull(21);
             }
             set {
-                _c1DataRow.SetFieldValue(21, (object)value);
+                _c1DataRow.SetFieldValue(21, value);
             }
         }
         public bool IsAdemdumNull() {
@@ -352,10 +352,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public int idAnterior {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(22);
+                return (int)_c1DataRow.GetFieldValueNotNull(22);
             }
             set {
-                _c1DataRow.SetFieldValue(22, (object)value);
+                _c1DataRow.SetFieldValue(22, value);
             }
         }
         public bool IsidAnteriorNull() {
@@ -366,10 +366,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idPadre {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(23);
+                return (int)_c1DataRow.GetFieldValueNotNull(23);
             }
             set {
-                _c1DataRow.SetFieldValue(23, (object)value);
+                _c1DataRow.SetFieldValue(23, value);
             }
         }
         public bool IsidPadreNull() {
@@ -380,10 +380,10 @@ namespace LibFacturacion.DataObjects {
         }
         public System.DateTime FechaAdemdum {
             get {
-                return (System.DateTime)(object)_c1DataRow.GetFieldValueNotNull(24);
+                return (System.DateTime)_c1DataRow.GetFieldValueNotNull(24);
             }
             set {
-                _c1DataRow.SetFieldValue(24, (object)value);
+                _c1DataRow.SetFieldValue(24, value);
             }
         }
         public bool IsFechaAdemdumNull() {
@@ -394,10 +394,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string TextoAdemdum {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(25);
+                return (string)_c1DataRow.GetFieldValueNotNull(25);
             }
             set {
-                _c1DataRow.SetFieldValue(25, (object)value);
+                _c1DataRow.SetFieldValue(25, value);
             }
         }
         public bool IsTextoAdemdumNull() {
@@ -408,10 +408,10 @@ namespace LibFacturacion.DataObjects {
         }
         public int idProyecto {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(26);
+                return (int)_c1DataRow.GetFieldValueNotNull(26);
             }
             set {
-                _c1DataRow.SetFieldValue(26, (object)value);
+                _c1DataRow.SetFieldValue(26, value);
             }
         }
         public bool IsidProyectoNull() {

@@ -30,10 +30,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public int idComisionCalvelix {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(0);
+                return (int)_c1DataRow.GetFieldValueNotNull(0);
             }
             set {
-                _c1DataRow.SetFieldValue(0, (object)value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsidComisionCalvelixNull() {
@@ -44,10 +44,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Codigo {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(1);
+                return (string)_c1DataRow.GetFieldValueNotNull(1);
             }
             set {
-                _c1DataRow.SetFieldValue(1, (object)value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsCodigoNull() {
@@ -58,10 +58,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Nombre {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(2);
+                return (string)_c1DataRow.GetFieldValueNotNull(2);
             }
             set {
-                _c1DataRow.SetFieldValue(2, (object)value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsNombreNull() {
@@ -72,10 +72,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Empresa {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(3);
+                return (string)_c1DataRow.GetFieldValueNotNull(3);
             }
             set {
-                _c1DataRow.SetFieldValue(3, (object)value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         public bool IsEmpresaNull() {
@@ -86,10 +86,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Direccion {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(4);
+                return (string)_c1DataRow.GetFieldValueNotNull(4);
             }
             set {
-                _c1DataRow.SetFieldValue(4, (object)value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         public bool IsDireccionNull() {
@@ -100,10 +100,10 @@ namespace LibFacturacion.DataObjects {
         }
         public string Telefono {
             get {
-                return (string)(object)_c1DataRow.GetFieldValueNotNull(5);
+                return (string)_c1DataRow.GetFieldValueNotNull(5);
             }
             set {
-                _c1DataRow.SetFieldValue(5, (object)value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         public bool IsTelefonoNull() {
@@ -118,10 +118,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public double PorcComision {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(6);
+                return (double)_c1DataRow.GetFieldValueNotNull(6);
             }
             set {
-                _c1DataRow.SetFieldValue(6, (object)value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         public bool IsPorcComisionNull() {
@@ -132,10 +132,10 @@ namespace LibFacturacion.DataObjects {
         }
         public double PorccomisionRef {
             get {
-                return (double)(object)_c1DataRow.GetFieldValueNotNull(7);
+                return (double)_c1DataRow.GetFieldValueNotNull(7);
             }
             set {
-                _c1DataRow.SetFieldValue(7, (object)value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
         public bool IsPorccomisionRefNull() {
@@ -150,10 +150,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public int idPadre {
             get {
-                return (int)(object)_c1DataRow.GetFieldValueNotNull(8);
+                return (int)_c1DataRow.GetFieldValueNotNull(8);
             }
             set {
-                _c1DataRow.SetFieldValue(8, (object)value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
         public bool IsidPadreNull() {
@@ -167,10 +167,10 @@ namespace LibFacturacion.DataObjects {
         /// </summary>
         public bool Referido {
             get {
-                return (bool)(object)_c1DataRow.GetFieldValueNotNull(9);
+                return (bool)_c1DataRow.GetFieldValueNotNull(9);
             }
             set {
-                _c1DataRow.SetFieldValue(9, (object)value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
         public bool IsReferidoNull() {

@@ -70,8 +70,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// The cast unboxes the stored object, so the column must hold a boxed int exactly. A
 			// long, short or decimal value would throw InvalidCastException. Check
 			// IsidRolDiarioNull first when the field may be empty.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(0)); }
-			set { _c1DataRow.SetFieldValue(0, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(0); }
+			set { _c1DataRow.SetFieldValue(0, value); }
 		}
 		
 		/// <summary>
@@ -104,8 +104,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - idPersonal		
 		public int idPersonal
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(1)); }
-			set { _c1DataRow.SetFieldValue(1, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(1); }
+			set { _c1DataRow.SetFieldValue(1, value); }
 		}
 		
 		public bool IsidPersonalNull()
@@ -130,8 +130,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// A plain cast from object to string, so the column must hold a string. Test
 			// IsCedulaNull before reading when the value may be empty.
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(2)); }
-			set { _c1DataRow.SetFieldValue(2, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(2); }
+			set { _c1DataRow.SetFieldValue(2, value); }
 		}
 		
 		public bool IsCedulaNull()
@@ -154,8 +154,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - idRolGrupo		
 		public int idRolGrupo
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(3)); }
-			set { _c1DataRow.SetFieldValue(3, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(3); }
+			set { _c1DataRow.SetFieldValue(3, value); }
 		}
 		
 		public bool IsidRolGrupoNull()
@@ -183,8 +183,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public DateTime Fecha
 		{
 			// The stored value must be a boxed DateTime for the unboxing cast to succeed.
-			get { return (DateTime)((object)_c1DataRow.GetFieldValueNotNull(4)); }
-			set { _c1DataRow.SetFieldValue(4, (object)value); }
+			get { return (DateTime)_c1DataRow.GetFieldValueNotNull(4); }
+			set { _c1DataRow.SetFieldValue(4, value); }
 		}
 		
 		public bool IsFechaNull()
@@ -208,8 +208,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int Mes
 		{
 			// Stored separately from Fecha and not derived from it here.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(5)); }
-			set { _c1DataRow.SetFieldValue(5, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(5); }
+			set { _c1DataRow.SetFieldValue(5, value); }
 		}
 		
 		public bool IsMesNull()
@@ -233,8 +233,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		public int Anio
 		{
 			// Stored separately from Fecha and not derived from it here.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(6)); }
-			set { _c1DataRow.SetFieldValue(6, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(6); }
+			set { _c1DataRow.SetFieldValue(6, value); }
 		}
 		
 		public bool IsAnioNull()
@@ -264,8 +264,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// A string cast, so the day code column must hold text. Check IsD1Null first for days
 			// that have no code.
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(7)); }
-			set { _c1DataRow.SetFieldValue(7, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(7); }
+			set { _c1DataRow.SetFieldValue(7, value); }
 		}
 		
 		public bool IsD1Null()
@@ -288,8 +288,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D2		
 		public string D2
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(8)); }
-			set { _c1DataRow.SetFieldValue(8, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(8); }
+			set { _c1DataRow.SetFieldValue(8, value); }
 		}
 		
 		public bool IsD2Null()
@@ -312,8 +312,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D3		
 		public string D3
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(9)); }
-			set { _c1DataRow.SetFieldValue(9, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(9); }
+			set { _c1DataRow.SetFieldValue(9, value); }
 		}
 		
 		public bool IsD3Null()
@@ -336,8 +336,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D4		
 		public string D4
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(10)); }
-			set { _c1DataRow.SetFieldValue(10, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(10); }
+			set { _c1DataRow.SetFieldValue(10, value); }
 		}
 		
 		public bool IsD4Null()
@@ -360,8 +360,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D5		
 		public string D5
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(11)); }
-			set { _c1DataRow.SetFieldValue(11, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(11); }
+			set { _c1DataRow.SetFieldValue(11, value); }
 		}
 		
 		public bool IsD5Null()
@@ -384,8 +384,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D6		
 		public string D6
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(12)); }
-			set { _c1DataRow.SetFieldValue(12, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(12); }
+			set { _c1DataRow.SetFieldValue(12, value); }
 		}
 		
 		public bool IsD6Null()
@@ -408,8 +408,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D7		
 		public string D7
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(13)); }
-			set { _c1DataRow.SetFieldValue(13, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(13); }
+			set { _c1DataRow.SetFieldValue(13, value); }
 		}
 		
 		public bool IsD7Null()
@@ -432,8 +432,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D8		
 		public string D8
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(14)); }
-			set { _c1DataRow.SetFieldValue(14, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(14); }
+			set { _c1DataRow.SetFieldValue(14, value); }
 		}
 		
 		public bool IsD8Null()
@@ -456,8 +456,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D9		
 		public string D9
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(15)); }
-			set { _c1DataRow.SetFieldValue(15, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(15); }
+			set { _c1DataRow.SetFieldValue(15, value); }
 		}
 		
 		public bool IsD9Null()
@@ -480,8 +480,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D10		
 		public string D10
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(16)); }
-			set { _c1DataRow.SetFieldValue(16, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(16); }
+			set { _c1DataRow.SetFieldValue(16, value); }
 		}
 		
 		public bool IsD10Null()
@@ -504,8 +504,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D11		
 		public string D11
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(17)); }
-			set { _c1DataRow.SetFieldValue(17, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(17); }
+			set { _c1DataRow.SetFieldValue(17, value); }
 		}
 		
 		public bool IsD11Null()
@@ -528,8 +528,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D12		
 		public string D12
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(18)); }
-			set { _c1DataRow.SetFieldValue(18, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(18); }
+			set { _c1DataRow.SetFieldValue(18, value); }
 		}
 		
 		public bool IsD12Null()
@@ -552,8 +552,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D13		
 		public string D13
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(19)); }
-			set { _c1DataRow.SetFieldValue(19, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(19); }
+			set { _c1DataRow.SetFieldValue(19, value); }
 		}
 		
 		public bool IsD13Null()
@@ -576,8 +576,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D14		
 		public string D14
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(20)); }
-			set { _c1DataRow.SetFieldValue(20, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(20); }
+			set { _c1DataRow.SetFieldValue(20, value); }
 		}
 		
 		public bool IsD14Null()
@@ -600,8 +600,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D15		
 		public string D15
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(21)); }
-			set { _c1DataRow.SetFieldValue(21, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(21); }
+			set { _c1DataRow.SetFieldValue(21, value); }
 		}
 		
 		public bool IsD15Null()
@@ -624,8 +624,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D16		
 		public string D16
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(22)); }
-			set { _c1DataRow.SetFieldValue(22, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(22); }
+			set { _c1DataRow.SetFieldValue(22, value); }
 		}
 		
 		public bool IsD16Null()
@@ -648,8 +648,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D17		
 		public string D17
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(23)); }
-			set { _c1DataRow.SetFieldValue(23, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(23); }
+			set { _c1DataRow.SetFieldValue(23, value); }
 		}
 		
 		public bool IsD17Null()
@@ -672,8 +672,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D18		
 		public string D18
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(24)); }
-			set { _c1DataRow.SetFieldValue(24, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(24); }
+			set { _c1DataRow.SetFieldValue(24, value); }
 		}
 		
 		public bool IsD18Null()
@@ -696,8 +696,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D19		
 		public string D19
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(25)); }
-			set { _c1DataRow.SetFieldValue(25, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(25); }
+			set { _c1DataRow.SetFieldValue(25, value); }
 		}
 		
 		public bool IsD19Null()
@@ -720,8 +720,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D20		
 		public string D20
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(26)); }
-			set { _c1DataRow.SetFieldValue(26, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(26); }
+			set { _c1DataRow.SetFieldValue(26, value); }
 		}
 		
 		public bool IsD20Null()
@@ -744,8 +744,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D21		
 		public string D21
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(27)); }
-			set { _c1DataRow.SetFieldValue(27, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(27); }
+			set { _c1DataRow.SetFieldValue(27, value); }
 		}
 		
 		public bool IsD21Null()
@@ -768,8 +768,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D22		
 		public string D22
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(28)); }
-			set { _c1DataRow.SetFieldValue(28, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(28); }
+			set { _c1DataRow.SetFieldValue(28, value); }
 		}
 		
 		public bool IsD22Null()
@@ -792,8 +792,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D23		
 		public string D23
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(29)); }
-			set { _c1DataRow.SetFieldValue(29, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(29); }
+			set { _c1DataRow.SetFieldValue(29, value); }
 		}
 		
 		public bool IsD23Null()
@@ -816,8 +816,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D24		
 		public string D24
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(30)); }
-			set { _c1DataRow.SetFieldValue(30, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(30); }
+			set { _c1DataRow.SetFieldValue(30, value); }
 		}
 		
 		public bool IsD24Null()
@@ -840,8 +840,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D25		
 		public string D25
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(31)); }
-			set { _c1DataRow.SetFieldValue(31, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(31); }
+			set { _c1DataRow.SetFieldValue(31, value); }
 		}
 		
 		public bool IsD25Null()
@@ -864,8 +864,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D26		
 		public string D26
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(32)); }
-			set { _c1DataRow.SetFieldValue(32, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(32); }
+			set { _c1DataRow.SetFieldValue(32, value); }
 		}
 		
 		public bool IsD26Null()
@@ -888,8 +888,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D27		
 		public string D27
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(33)); }
-			set { _c1DataRow.SetFieldValue(33, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(33); }
+			set { _c1DataRow.SetFieldValue(33, value); }
 		}
 		
 		public bool IsD27Null()
@@ -912,8 +912,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D28		
 		public string D28
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(34)); }
-			set { _c1DataRow.SetFieldValue(34, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(34); }
+			set { _c1DataRow.SetFieldValue(34, value); }
 		}
 		
 		public bool IsD28Null()
@@ -936,8 +936,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D29		
 		public string D29
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(35)); }
-			set { _c1DataRow.SetFieldValue(35, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(35); }
+			set { _c1DataRow.SetFieldValue(35, value); }
 		}
 		
 		public bool IsD29Null()
@@ -960,8 +960,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - D30		
 		public string D30
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(36)); }
-			set { _c1DataRow.SetFieldValue(36, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(36); }
+			set { _c1DataRow.SetFieldValue(36, value); }
 		}
 		
 		public bool IsD30Null()
@@ -987,8 +987,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		/// </summary>
 		public string D31
 		{
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(37)); }
-			set { _c1DataRow.SetFieldValue(37, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(37); }
+			set { _c1DataRow.SetFieldValue(37, value); }
 		}
 		
 		public bool IsD31Null()
@@ -1014,8 +1014,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 			// The counts from here on are stored values. Nothing in this class recomputes them
 			// from the D1 to D31 codes, so whoever edits the day codes must update the counts as
 			// well.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(38)); }
-			set { _c1DataRow.SetFieldValue(38, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(38); }
+			set { _c1DataRow.SetFieldValue(38, value); }
 		}
 		
 		public bool IsDAdicionalNull()
@@ -1038,8 +1038,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - DFestivo		
 		public int DFestivo
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(39)); }
-			set { _c1DataRow.SetFieldValue(39, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(39); }
+			set { _c1DataRow.SetFieldValue(39, value); }
 		}
 		
 		public bool IsDFestivoNull()
@@ -1062,10 +1062,10 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - NAdicional		
 		public int NAdicional
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(40)); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(40); }
 			// Writes the boxed int as is. Any range or consistency rule for this count is left to
 			// the caller or the data source.
-			set { _c1DataRow.SetFieldValue(40, (object)value); }
+			set { _c1DataRow.SetFieldValue(40, value); }
 		}
 		
 		public bool IsNAdicionalNull()
@@ -1088,8 +1088,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - NFestivo		
 		public int NFestivo
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(41)); }
-			set { _c1DataRow.SetFieldValue(41, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(41); }
+			set { _c1DataRow.SetFieldValue(41, value); }
 		}
 		
 		public bool IsNFestivoNull()
@@ -1114,8 +1114,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// The note sits at position 42, between the shift counts, so its index does not follow
 			// the order the fields suggest.
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(42)); }
-			set { _c1DataRow.SetFieldValue(42, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(42); }
+			set { _c1DataRow.SetFieldValue(42, value); }
 		}
 		
 		public bool IsNotaNull()
@@ -1141,8 +1141,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - NTrabajadas		
 		public int NTrabajadas
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(43)); }
-			set { _c1DataRow.SetFieldValue(43, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(43); }
+			set { _c1DataRow.SetFieldValue(43, value); }
 		}
 		
 		public bool IsNTrabajadasNull()
@@ -1165,8 +1165,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - DTrabajados		
 		public int DTrabajados
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(44)); }
-			set { _c1DataRow.SetFieldValue(44, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(44); }
+			set { _c1DataRow.SetFieldValue(44, value); }
 		}
 		
 		public bool IsDTrabajadosNull()
@@ -1189,8 +1189,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - FTrabajados		
 		public int FTrabajados
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(45)); }
-			set { _c1DataRow.SetFieldValue(45, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(45); }
+			set { _c1DataRow.SetFieldValue(45, value); }
 		}
 		
 		public bool IsFTrabajadosNull()
@@ -1215,8 +1215,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Stored as its own value, not summed from the other counts in this class. Keeping it
 			// consistent is up to the code that sets it.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(46)); }
-			set { _c1DataRow.SetFieldValue(46, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(46); }
+			set { _c1DataRow.SetFieldValue(46, value); }
 		}
 		
 		public bool IsTotalesTrabajadosNull()
@@ -1241,8 +1241,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// The name is stored in this row next to idPersonal. Changing one does not change the
 			// other.
-			get { return (string)((object)_c1DataRow.GetFieldValueNotNull(47)); }
-			set { _c1DataRow.SetFieldValue(47, (object)value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(47); }
+			set { _c1DataRow.SetFieldValue(47, value); }
 		}
 		
 		public bool IsNombreNull()
@@ -1267,8 +1267,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Unboxed as double, so the column must hold a boxed double. A decimal or float value
 			// would throw InvalidCastException.
-			get { return (double)((object)_c1DataRow.GetFieldValueNotNull(48)); }
-			set { _c1DataRow.SetFieldValue(48, (object)value); }
+			get { return (double)_c1DataRow.GetFieldValueNotNull(48); }
+			set { _c1DataRow.SetFieldValue(48, value); }
 		}
 		
 		public bool IsValorDia_Null()
@@ -1299,8 +1299,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Position 49 is the column whose name ends in a space, not OTrabajados at 54. Mixing
 			// the two reads the wrong count.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(49)); }
-			set { _c1DataRow.SetFieldValue(49, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(49); }
+			set { _c1DataRow.SetFieldValue(49, value); }
 		}
 		
 		public bool IsOTrabajados_Null()
@@ -1330,8 +1330,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// The M and V prefixed counts at positions 50 to 53 are stored separately from
 			// DTrabajados and NTrabajadas and are not combined here.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(50)); }
-			set { _c1DataRow.SetFieldValue(50, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(50); }
+			set { _c1DataRow.SetFieldValue(50, value); }
 		}
 		
 		public bool IsMDTrabajadosNull()
@@ -1354,8 +1354,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - MNTrabajadas		
 		public int MNTrabajadas
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(51)); }
-			set { _c1DataRow.SetFieldValue(51, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(51); }
+			set { _c1DataRow.SetFieldValue(51, value); }
 		}
 		
 		public bool IsMNTrabajadasNull()
@@ -1378,8 +1378,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - VNTrabajadas		
 		public int VNTrabajadas
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(52)); }
-			set { _c1DataRow.SetFieldValue(52, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(52); }
+			set { _c1DataRow.SetFieldValue(52, value); }
 		}
 		
 		public bool IsVNTrabajadasNull()
@@ -1402,8 +1402,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
   		#region Properties - VDTrabajados		
 		public int VDTrabajados
 		{
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(53)); }
-			set { _c1DataRow.SetFieldValue(53, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(53); }
+			set { _c1DataRow.SetFieldValue(53, value); }
 		}
 		
 		public bool IsVDTrabajadosNull()
@@ -1428,8 +1428,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Position 54, the column without the trailing space. It is separate from OTrabajados_
 			// at 49.
-			get { return (int)((object)_c1DataRow.GetFieldValueNotNull(54)); }
-			set { _c1DataRow.SetFieldValue(54, (object)value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(54); }
+			set { _c1DataRow.SetFieldValue(54, value); }
 		}
 		
 		public bool IsOTrabajadosNull()
@@ -1458,8 +1458,8 @@ namespace LibPersonal.DataObjects.dsRolDiario
 		{
 			// Position 55, the last column in the row and separate from ValorDia_ at 48. Like that
 			// one, it must hold a boxed double.
-			get { return (double)((object)_c1DataRow.GetFieldValueNotNull(55)); }
-			set { _c1DataRow.SetFieldValue(55, (object)value); }
+			get { return (double)_c1DataRow.GetFieldValueNotNull(55); }
+			set { _c1DataRow.SetFieldValue(55, value); }
 		}
 		
 		public bool IsValorDiaNull()
