@@ -680,7 +680,7 @@ namespace Garvefen
             // CompraTransf
             this.ClientSize = new System.Drawing.Size(940, 560);
             this.Controls.Add(this.barraDato1);
-            // The lines' place under FTFARMAT and VERCYSC (CompraTransf.2.cs: from y 151 or 173 down to 380) stays free: the
+            // The lines' place under FTFARMAT and VERCYSC (Personalizaciones and CargarCombos: from y 151 or 173 down to 380) stays free: the
             // header's rows above it; the order's and purchase's row, the note and the buttons below it, with its bottom edge.
             int pie = cabecera.IndexOf(this.lbPedidoCliente);
             int y = Disposicion.EnFilas(this, this.barraDato1.Height, 940, cabecera.GetRange(0, pie).ToArray());
