@@ -43,8 +43,8 @@ namespace Garvefen
       this.cdsRegion.SchemaClassName = "LibFacturacion.DataClass";
       this.cdsRegion.SchemaDef = (C1SchemaDef) null;
       this.cdsRegion.BeforeFill += new FillEventHandler(this.cdsRegion_BeforeFill);
-      this.dtVence.DataBindings.Add("EditValue", (object) this.cdsCompra, "Compra.FechaVencimiento", true);
-      this.dtVence.EditValue = (object) new DateTime(2015, 7, 17, 14, 28, 53, 0);
+      this.dtVence.DataBindings.Add("EditValue", this.cdsCompra, "Compra.FechaVencimiento", true);
+      this.dtVence.EditValue = new DateTime(2015, 7, 17, 14, 28, 53, 0);
       this.dtVence.Location = new Point(591, 48);
       this.dtVence.Name = "dtVence";
       this.dtVence.Properties.AllowNullInput = DefaultBoolean.False;
@@ -93,7 +93,7 @@ namespace Garvefen
       this.btTotal.Text = "Total";
       this.btTotal.ToolTipController = this.toolTip;
       this.btTotal.Click += new EventHandler(this.btTotal_Click);
-      this.txtNombre.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Nombre", true);
+      this.txtNombre.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Nombre", true);
       this.txtNombre.Location = new Point(320, 3);
       this.txtNombre.Name = "txtNombre";
       this.txtNombre.Size = new Size(255, 20);
@@ -101,7 +101,7 @@ namespace Garvefen
       this.txtNombre.ToolTipController = this.toolTip;
       this.txtNombre.Validating += new CancelEventHandler(this.txtNombre_Validating);
       this.cmbBodega.Cursor = Cursors.IBeam;
-      this.cmbBodega.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Bodega", true);
+      this.cmbBodega.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Bodega", true);
       this.cmbBodega.Location = new Point(320, 43);
       this.cmbBodega.Name = "cmbBodega";
       this.cmbBodega.Properties.AppearanceDisabled.ForeColor = Color.Black;
@@ -123,7 +123,7 @@ namespace Garvefen
       this.cmbBodega.TabIndex = 4;
       this.cmbBodega.ToolTipController = this.toolTip;
       this.cmbBodega.EditValueChanged += new EventHandler(this.cmbBodega_EditValueChanged);
-      this.txtNumero.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Numero", true);
+      this.txtNumero.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Numero", true);
       this.txtNumero.Location = new Point(121, 3);
       this.txtNumero.Name = "txtNumero";
       this.txtNumero.Properties.AppearanceDisabled.ForeColor = Color.Black;
@@ -131,7 +131,7 @@ namespace Garvefen
       this.txtNumero.Size = new Size(113, 20);
       this.txtNumero.TabIndex = 0;
       this.txtNumero.ToolTipController = this.toolTip;
-      this.cmbTipoCompra.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.idTipoFactura", true);
+      this.cmbTipoCompra.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.idTipoFactura", true);
       this.cmbTipoCompra.Location = new Point(9, 3);
       this.cmbTipoCompra.Name = "cmbTipoCompra";
       this.cmbTipoCompra.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
@@ -153,8 +153,8 @@ namespace Garvefen
       this.cmbTipoCompra.Size = new Size(112, 20);
       this.cmbTipoCompra.TabIndex = 0;
       this.cmbTipoCompra.ToolTipController = this.toolTip;
-      this.spnBodega.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Bodega", true);
-      this.spnBodega.EditValue = (object) new Decimal(new int[4]
+      this.spnBodega.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Bodega", true);
+      this.spnBodega.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -198,8 +198,8 @@ namespace Garvefen
       this.label8.TabIndex = 0;
       this.label8.Text = "Vence:";
       this.label8.Visible = false;
-      this.spnDias.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.DiasCredito", true);
-      this.spnDias.EditValue = (object) new Decimal(new int[4]
+      this.spnDias.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.DiasCredito", true);
+      this.spnDias.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -243,7 +243,7 @@ namespace Garvefen
       this.label7.TabIndex = 0;
       this.label7.Text = "Días:";
       this.label7.Visible = false;
-      this.cmbClienteDireccion.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.idClienteDireccion", true);
+      this.cmbClienteDireccion.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.idClienteDireccion", true);
       this.cmbClienteDireccion.Location = new Point(320, 23);
       this.cmbClienteDireccion.Name = "cmbClienteDireccion";
       this.cmbClienteDireccion.Properties.AppearanceDisabled.ForeColor = Color.Black;
@@ -264,7 +264,7 @@ namespace Garvefen
       this.cmbClienteDireccion.Size = new Size(255, 20);
       this.cmbClienteDireccion.TabIndex = 192;
       this.cmbClienteDireccion.ToolTipController = this.toolTip;
-      this.lookUpEdit1.EditValue = (object) "Fecha:";
+      this.lookUpEdit1.EditValue = "Fecha:";
       this.lookUpEdit1.Location = new Point(9, 43);
       this.lookUpEdit1.Name = "lookUpEdit1";
       this.lookUpEdit1.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
@@ -275,7 +275,7 @@ namespace Garvefen
       this.lookUpEdit1.Size = new Size(112, 20);
       this.lookUpEdit1.TabIndex = 194;
       this.lookUpEdit1.ToolTipController = this.toolTip;
-      this.lblCliente.EditValue = (object) "Cliente:";
+      this.lblCliente.EditValue = "Cliente:";
       this.lblCliente.Location = new Point(242, 3);
       this.lblCliente.Name = "lblCliente";
       this.lblCliente.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
@@ -286,7 +286,7 @@ namespace Garvefen
       this.lblCliente.Size = new Size(78, 20);
       this.lblCliente.TabIndex = 195;
       this.lblCliente.ToolTipController = this.toolTip;
-      this.textEdit2.EditValue = (object) "Dirección:";
+      this.textEdit2.EditValue = "Dirección:";
       this.textEdit2.Location = new Point(242, 23);
       this.textEdit2.Name = "textEdit2";
       this.textEdit2.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
@@ -297,7 +297,7 @@ namespace Garvefen
       this.textEdit2.Size = new Size(78, 20);
       this.textEdit2.TabIndex = 196;
       this.textEdit2.ToolTipController = this.toolTip;
-      this.lblBodega.EditValue = (object) "Bodega:";
+      this.lblBodega.EditValue = "Bodega:";
       this.lblBodega.Location = new Point(242, 43);
       this.lblBodega.Name = "lblBodega";
       this.lblBodega.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
@@ -327,8 +327,8 @@ namespace Garvefen
       this.utcTransaccionE.TabIndex = 252;
       this.utcTransaccionE.ToolTipController = this.toolTip;
       this.txtTotal.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtTotal.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Total", true);
-      this.txtTotal.EditValue = (object) new Decimal(new int[4]
+      this.txtTotal.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Total", true);
+      this.txtTotal.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -353,8 +353,8 @@ namespace Garvefen
       this.txtTotal.TabIndex = 206;
       this.txtTotal.ToolTipController = this.toolTip;
       this.txtIva0.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtIva0.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.SubtotalExcento", true);
-      this.txtIva0.EditValue = (object) new Decimal(new int[4]
+      this.txtIva0.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.SubtotalExcento", true);
+      this.txtIva0.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -377,8 +377,8 @@ namespace Garvefen
       this.txtIva0.TabIndex = 198;
       this.txtIva0.ToolTipController = this.toolTip;
       this.txtDescIva0Total.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtDescIva0Total.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Descuento0", true);
-      this.txtDescIva0Total.EditValue = (object) new Decimal(new int[4]
+      this.txtDescIva0Total.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Descuento0", true);
+      this.txtDescIva0Total.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -401,8 +401,8 @@ namespace Garvefen
       this.txtDescIva0Total.TabIndex = 199;
       this.txtDescIva0Total.ToolTipController = this.toolTip;
       this.txtIva.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtIva.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.SubtotalIva", true);
-      this.txtIva.EditValue = (object) new Decimal(new int[4]
+      this.txtIva.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.SubtotalIva", true);
+      this.txtIva.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -425,8 +425,8 @@ namespace Garvefen
       this.txtIva.TabIndex = 202;
       this.txtIva.ToolTipController = this.toolTip;
       this.txtDescIvaTotal.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtDescIvaTotal.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Descuento", true);
-      this.txtDescIvaTotal.EditValue = (object) new Decimal(new int[4]
+      this.txtDescIvaTotal.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Descuento", true);
+      this.txtDescIvaTotal.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -449,8 +449,8 @@ namespace Garvefen
       this.txtDescIvaTotal.TabIndex = 203;
       this.txtDescIvaTotal.ToolTipController = this.toolTip;
       this.txtIvaTotal.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtIvaTotal.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Iva", true);
-      this.txtIvaTotal.EditValue = (object) new Decimal(new int[4]
+      this.txtIvaTotal.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Iva", true);
+      this.txtIvaTotal.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -473,8 +473,8 @@ namespace Garvefen
       this.txtIvaTotal.TabIndex = 204;
       this.txtIvaTotal.ToolTipController = this.toolTip;
       this.txtIceTotal.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtIceTotal.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Ice", true);
-      this.txtIceTotal.EditValue = (object) new Decimal(new int[4]
+      this.txtIceTotal.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Ice", true);
+      this.txtIceTotal.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -495,8 +495,8 @@ namespace Garvefen
       this.txtIceTotal.ToolTipController = this.toolTip;
       this.txtIceTotal.Visible = false;
       this.txtServicio.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtServicio.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Servicio", true);
-      this.txtServicio.EditValue = (object) new Decimal(new int[4]
+      this.txtServicio.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Servicio", true);
+      this.txtServicio.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -519,8 +519,8 @@ namespace Garvefen
       this.txtServicio.TabIndex = 201;
       this.txtServicio.ToolTipController = this.toolTip;
       this.txtPropina.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtPropina.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Propina", true);
-      this.txtPropina.EditValue = (object) new Decimal(new int[4]
+      this.txtPropina.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Propina", true);
+      this.txtPropina.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -543,28 +543,28 @@ namespace Garvefen
       this.txtPropina.TabIndex = 205;
       this.txtPropina.ToolTipController = this.toolTip;
       this.txtNumero2.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtNumero2.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Numero2", true);
+      this.txtNumero2.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Numero2", true);
       this.txtNumero2.Location = new Point(725, 411);
       this.txtNumero2.Name = "txtNumero2";
       this.txtNumero2.Size = new Size(56, 20);
       this.txtNumero2.TabIndex = 244;
       this.txtNumero2.ToolTipController = this.toolTip;
       this.txtBorrar.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtBorrar.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Borrar", true);
+      this.txtBorrar.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Borrar", true);
       this.txtBorrar.Location = new Point(788, 411);
       this.txtBorrar.Name = "txtBorrar";
       this.txtBorrar.Size = new Size(24, 20);
       this.txtBorrar.TabIndex = 247;
       this.txtBorrar.ToolTipController = this.toolTip;
       this.txtIdAsiento.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtIdAsiento.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.idAsiento", true);
+      this.txtIdAsiento.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.idAsiento", true);
       this.txtIdAsiento.Location = new Point(823, 411);
       this.txtIdAsiento.Name = "txtIdAsiento";
       this.txtIdAsiento.Size = new Size(24, 20);
       this.txtIdAsiento.TabIndex = 246;
       this.txtIdAsiento.ToolTipController = this.toolTip;
       this.txtIdCompra.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-      this.txtIdCompra.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.idCompra", true);
+      this.txtIdCompra.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.idCompra", true);
       this.txtIdCompra.Location = new Point(856, 411);
       this.txtIdCompra.Name = "txtIdCompra";
       this.txtIdCompra.Size = new Size(24, 20);
@@ -572,7 +572,7 @@ namespace Garvefen
       this.txtIdCompra.ToolTipController = this.toolTip;
       this.btAuditoria.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
       this.btAuditoria.ImageOptions.ImageIndex = 18;
-      this.btAuditoria.ImageOptions.ImageList = (object) this.imageList;
+      this.btAuditoria.ImageOptions.ImageList = this.imageList;
       this.btAuditoria.Location = new Point(585, 463);
       this.btAuditoria.Name = "btAuditoria";
       this.btAuditoria.Size = new Size(25, 25);
@@ -583,14 +583,14 @@ namespace Garvefen
       this.btAuditoria.MouseUp += new MouseEventHandler(this.btAuditoria_MouseUp);
       this.btBarras.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
       this.btBarras.ImageOptions.ImageIndex = 17;
-      this.btBarras.ImageOptions.ImageList = (object) this.imageList;
+      this.btBarras.ImageOptions.ImageList = this.imageList;
       this.btBarras.Location = new Point(560, 463);
       this.btBarras.Name = "btBarras";
       this.btBarras.Size = new Size(25, 25);
       this.btBarras.TabIndex = 249;
       this.btBarras.ToolTipController = this.toolTip;
       this.btBarras.Click += new EventHandler(this.btBarras_Click);
-      this.spnNumFrecCopiarCotiz.EditValue = (object) new Decimal(new int[4]
+      this.spnNumFrecCopiarCotiz.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -626,8 +626,8 @@ namespace Garvefen
       this.spnNumFrecCopiarCotiz.ToolTip = "Frecuencia de Repetición en Meses: Cada (1,2,3,4,etc)";
       this.spnNumFrecCopiarCotiz.ToolTipController = this.toolTip;
       this.spnNumFrecCopiarCotiz.Visible = false;
-      this.txtCIF.DataBindings.Add("EditValue", (object) this.cdsCompra, "_Compra.Cif", true);
-      this.txtCIF.EditValue = (object) new Decimal(new int[4]
+      this.txtCIF.DataBindings.Add("EditValue", this.cdsCompra, "_Compra.Cif", true);
+      this.txtCIF.EditValue = new Decimal(new int[4]
       {
         0,
         0,
@@ -650,7 +650,7 @@ namespace Garvefen
       this.txtCIF.Size = new Size(100, 20);
       this.txtCIF.TabIndex = 239;
       this.txtCIF.ToolTipController = this.toolTip;
-      this.spnNumCopiarCotiz.EditValue = (object) new Decimal(new int[4]
+      this.spnNumCopiarCotiz.EditValue = new Decimal(new int[4]
       {
         0,
         0,

@@ -560,7 +560,7 @@ namespace Garvefen
             ((System.ComponentModel.ISupportInitialize)txtSubNoObjeto.Properties).BeginInit();
             ((System.ComponentModel.ISupportInitialize)cmbIdArticulo_Iva).BeginInit();
             SuspendLayout();
-            ((System.Windows.Forms.Control)txtComprobante).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "_Compra.Comprobante", true));
+            ((System.Windows.Forms.Control)txtComprobante).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "_Compra.Comprobante", true));
             ((System.Windows.Forms.Control)txtComprobante).Location = new System.Drawing.Point(403, 107);
             ((System.Windows.Forms.Control)txtComprobante).Name = "txtComprobante";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)txtComprobante.Properties).AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
@@ -568,7 +568,7 @@ namespace Garvefen
             ((System.Windows.Forms.Control)txtComprobante).Size = new System.Drawing.Size(164, 20);
             ((System.Windows.Forms.Control)txtComprobante).TabIndex = 2;
             ((DevExpress.XtraEditors.BaseControl)txtComprobante).ToolTipController = toolTip;
-            ((C1.Data.BaseFormAwareMarshalByValueComponent)cdsCompra).BindingContextCtrl = (System.Windows.Forms.Control)(object)this;
+            ((C1.Data.BaseFormAwareMarshalByValueComponent)cdsCompra).BindingContextCtrl = this;
             cdsCompra.DataLibrary = "LibFacturacion";
             cdsCompra.DataLibraryUrl = "";
             cdsCompra.DataSetDef = "dsCompra";
@@ -582,14 +582,14 @@ namespace Garvefen
             cdsCompra.PositionChanged += new C1.Data.PositionChangeEventHandler(cdsCompra_PositionChanged);
             toolTip.ToolTipType = DevExpress.Utils.ToolTipType.SuperTip;
             ((System.Windows.Forms.Control)txtNotas).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            ((System.Windows.Forms.Control)txtNotas).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "_Compra.Notas", true));
+            ((System.Windows.Forms.Control)txtNotas).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "_Compra.Notas", true));
             ((System.Windows.Forms.Control)txtNotas).Location = new System.Drawing.Point(11, 7);
             ((System.Windows.Forms.Control)txtNotas).Name = "txtNotas";
             ((System.Windows.Forms.Control)txtNotas).Size = new System.Drawing.Size(584, 89);
             ((System.Windows.Forms.Control)txtNotas).TabIndex = 0;
             ((DevExpress.XtraEditors.BaseControl)txtNotas).ToolTipController = toolTip;
             ((System.Windows.Forms.Control)txtNotas).Paint += new System.Windows.Forms.PaintEventHandler(txtNotas_Paint);
-            ((System.Windows.Forms.Control)cmbSubProyecto).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "Compra.idSubProyecto", true));
+            ((System.Windows.Forms.Control)cmbSubProyecto).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "Compra.idSubProyecto", true));
             ((System.Windows.Forms.Control)cmbSubProyecto).Location = new System.Drawing.Point(403, 136);
             ((System.Windows.Forms.Control)cmbSubProyecto).Name = "cmbSubProyecto";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)cmbSubProyecto.Properties).AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
@@ -610,7 +610,7 @@ namespace Garvefen
             ((System.Windows.Forms.Control)cmbSubProyecto).TabIndex = 4;
             ((DevExpress.XtraEditors.BaseControl)cmbSubProyecto).ToolTipController = toolTip;
             ((System.Windows.Forms.Control)cmbSubProyecto).MouseUp += new System.Windows.Forms.MouseEventHandler(cmbSubProyecto_MouseUp);
-            ((System.Windows.Forms.Control)cmbProyecto).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "Compra.idProyecto", true));
+            ((System.Windows.Forms.Control)cmbProyecto).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "Compra.idProyecto", true));
             ((System.Windows.Forms.Control)cmbProyecto).Location = new System.Drawing.Point(104, 134);
             ((System.Windows.Forms.Control)cmbProyecto).Name = "cmbProyecto";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)cmbProyecto.Properties).AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
@@ -667,7 +667,7 @@ namespace Garvefen
             ((DevExpress.XtraEditors.BaseControl)btComprobante).ToolTipController = toolTip;
             ((System.Windows.Forms.Control)btComprobante).Click += new System.EventHandler(btComprobante_Click);
             ((System.Windows.Forms.Control)btComprobante).MouseUp += new System.Windows.Forms.MouseEventHandler(btComprobante_MouseUp);
-            ((System.Windows.Forms.Control)cmbVendedor).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "Compra.idVendedor", true));
+            ((System.Windows.Forms.Control)cmbVendedor).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "Compra.idVendedor", true));
             ((System.Windows.Forms.Control)cmbVendedor).Location = new System.Drawing.Point(104, 105);
             ((System.Windows.Forms.Control)cmbVendedor).Name = "cmbVendedor";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)cmbVendedor.Properties).AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
@@ -706,7 +706,7 @@ namespace Garvefen
             ((DevExpress.XtraEditors.BaseControl)btnTarjetaPVP).ToolTipController = toolTip;
             ((System.Windows.Forms.Control)btnTarjetaPVP).Visible = false;
             ((System.Windows.Forms.Control)btnTarjetaPVP).Click += new System.EventHandler(simpleButton1_Click);
-            ((System.Windows.Forms.Control)txtNumCuenta).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "_Compra.NumCuenta", true));
+            ((System.Windows.Forms.Control)txtNumCuenta).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "_Compra.NumCuenta", true));
             ((System.Windows.Forms.Control)txtNumCuenta).Location = new System.Drawing.Point(343, 41);
             ((System.Windows.Forms.Control)txtNumCuenta).Name = "txtNumCuenta";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)txtNumCuenta.Properties).AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
@@ -714,7 +714,7 @@ namespace Garvefen
             ((System.Windows.Forms.Control)txtNumCuenta).Size = new System.Drawing.Size(116, 20);
             ((System.Windows.Forms.Control)txtNumCuenta).TabIndex = 230;
             ((DevExpress.XtraEditors.BaseControl)txtNumCuenta).ToolTipController = toolTip;
-            ((System.Windows.Forms.Control)txtCheque).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "_Compra.NumCheque", true));
+            ((System.Windows.Forms.Control)txtCheque).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "_Compra.NumCheque", true));
             ((System.Windows.Forms.Control)txtCheque).Location = new System.Drawing.Point(343, 12);
             ((System.Windows.Forms.Control)txtCheque).Name = "txtCheque";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)txtCheque.Properties).AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
@@ -722,7 +722,7 @@ namespace Garvefen
             ((System.Windows.Forms.Control)txtCheque).Size = new System.Drawing.Size(116, 20);
             ((System.Windows.Forms.Control)txtCheque).TabIndex = 229;
             ((DevExpress.XtraEditors.BaseControl)txtCheque).ToolTipController = toolTip;
-            ((System.Windows.Forms.Control)chkNoRegenera).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "_Compra.NoRegeneraAsiento", true));
+            ((System.Windows.Forms.Control)chkNoRegenera).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "_Compra.NoRegeneraAsiento", true));
             ((System.Windows.Forms.Control)chkNoRegenera).Location = new System.Drawing.Point(477, 108);
             ((System.Windows.Forms.Control)chkNoRegenera).Name = "chkNoRegenera";
             ((DevExpress.XtraEditors.Repository.BaseRepositoryItemCheckEdit)chkNoRegenera.Properties).Caption = "No Regenera Asiento";
@@ -730,7 +730,7 @@ namespace Garvefen
             ((System.Windows.Forms.Control)chkNoRegenera).TabIndex = 191;
             ((DevExpress.XtraEditors.BaseControl)chkNoRegenera).ToolTipController = toolTip;
             ((System.Windows.Forms.Control)chkNoRegenera).Visible = false;
-            ((System.Windows.Forms.Control)chkIngAfCostoNiif).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "_Compra.IngAfectaCostoNiif", true));
+            ((System.Windows.Forms.Control)chkIngAfCostoNiif).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "_Compra.IngAfectaCostoNiif", true));
             ((System.Windows.Forms.Control)chkIngAfCostoNiif).Location = new System.Drawing.Point(477, 79);
             ((System.Windows.Forms.Control)chkIngAfCostoNiif).Name = "chkIngAfCostoNiif";
             ((DevExpress.XtraEditors.Repository.BaseRepositoryItemCheckEdit)chkIngAfCostoNiif.Properties).Caption = "Af. Costo NIIF";
@@ -738,7 +738,7 @@ namespace Garvefen
             ((System.Windows.Forms.Control)chkIngAfCostoNiif).TabIndex = 190;
             ((DevExpress.XtraEditors.BaseControl)chkIngAfCostoNiif).ToolTipController = toolTip;
             ((System.Windows.Forms.Control)chkIngAfCostoNiif).Visible = false;
-            ((System.Windows.Forms.Control)chkExterior).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "_Compra.PagoExterior", true));
+            ((System.Windows.Forms.Control)chkExterior).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "_Compra.PagoExterior", true));
             ((System.Windows.Forms.Control)chkExterior).Location = new System.Drawing.Point(477, 21);
             ((System.Windows.Forms.Control)chkExterior).Name = "chkExterior";
             ((DevExpress.XtraEditors.Repository.BaseRepositoryItemCheckEdit)chkExterior.Properties).Caption = "Pago a No Residente ";
@@ -747,7 +747,7 @@ namespace Garvefen
             ((DevExpress.XtraEditors.BaseControl)chkExterior).ToolTip = "Pago al Exterior / Pago Local";
             ((DevExpress.XtraEditors.BaseControl)chkExterior).ToolTipController = toolTip;
             ((System.Windows.Forms.Control)chkExterior).Visible = false;
-            ((System.Windows.Forms.Control)rdgContadoCred).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", (object)cdsCompra, "_Compra.ContadoCredito", true));
+            ((System.Windows.Forms.Control)rdgContadoCred).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", cdsCompra, "_Compra.ContadoCredito", true));
             ((DevExpress.XtraEditors.BaseEdit)rdgContadoCred).EditValue = 1;
             InitializeComponentPart2();
             InitializeComponentPart3();

@@ -223,7 +223,7 @@ namespace Garvefen
         {
             int idCliente = 0;
             // With no client selected, 0 is sent as the client id.
-            if (cmbCliente.EditValue != (object)DBNull.Value && cmbCliente.EditValue != null)
+            if (cmbCliente.EditValue != DBNull.Value && cmbCliente.EditValue != null)
                 idCliente = (int)cmbCliente.EditValue;
             // Single quotes are doubled so the voucher text stays inside its SQL literal. A null
             // voucher is sent as an empty string.
@@ -409,7 +409,7 @@ namespace Garvefen
             {
                 // Descuento is read with IsNull(..., -1), so a missing discount returns -1 and
                 // exits at the negative check below.
-                if (((object)cmbFormaPago.EditValue).ToString() == null)
+                if (cmbFormaPago.EditValue.ToString() == null)
                     return;
                 int iD1 = (int)cmbFormaPago.EditValue;
                 string stSql = "Select IsNull(Descuento, -1) From CompraFormaPago Where idFormaPago = " + iD1.ToString();						

@@ -476,11 +476,11 @@ namespace Garvefen
             dSubTotalIva = Math.Round(dSubTotalIva + 0.0000000001, decSubTotal2);
             dSubTotalExcento = Math.Round(dSubTotalExcento + 0.0000000001, decSubTotal2);
 
-            if ((object)drCompra["DescPorcIva"] != (object)System.DBNull.Value && (object)drCompra["DescPorcIva"] != null && (double)(object)drCompra["DescPorcIva"] > 0)
+            if (drCompra["DescPorcIva"] != System.DBNull.Value && drCompra["DescPorcIva"] != null && (double)drCompra["DescPorcIva"] > 0)
             {
                 // The global percent discount applies to the taxed subtotal after line discounts.
                 // For example, 5 percent of (200 - 20) gives 9.00.
-                drCompra["Desc1"] = (object)(Math.Round((double)(object)drCompra["DescPorcIva"] * (dSubTotalIva - dDesc1) / 100 + 0.00000001, decSubTotal2));
+                drCompra["Desc1"] = Math.Round((double)drCompra["DescPorcIva"] * (dSubTotalIva - dDesc1) / 100 + 0.00000001, decSubTotal2);
             }
 
 
@@ -488,16 +488,16 @@ namespace Garvefen
             {
                 // Desc3 here is the value stored by the previous run, because this run writes it
                 // further down.
-                drCompra["Descuento"] = (object)((drCompra["Desc1"] == System.DBNull.Value ? 0 : (double)drCompra["Desc1"]) - (double)drCompra["Desc3"] - Math.Round((double)drCompra["DescuentoAd"], decSubTotal2));
+                drCompra["Descuento"] = (drCompra["Desc1"] == System.DBNull.Value ? 0 : (double)drCompra["Desc1"]) - (double)drCompra["Desc3"] - Math.Round((double)drCompra["DescuentoAd"], decSubTotal2);
             }           
 
-            if ((object)drCompra["DescPorcIva0"] != (object)System.DBNull.Value && (object)drCompra["DescPorcIva0"] != null && (double)(object)drCompra["DescPorcIva0"] > 0)
+            if (drCompra["DescPorcIva0"] != System.DBNull.Value && drCompra["DescPorcIva0"] != null && (double)drCompra["DescPorcIva0"] > 0)
             {
-                drCompra["Desc2"] = (object)(Math.Round((double)(object)drCompra["DescPorcIva0"] * (dSubTotalExcento - dDesc2) / 100 + 0.00000001, decSubTotal2));
+                drCompra["Desc2"] = Math.Round((double)drCompra["DescPorcIva0"] * (dSubTotalExcento - dDesc2) / 100 + 0.00000001, decSubTotal2);
             }
 
             // A manual ICE total is used only when it is greater than zero.
-            if ((object)txtIceTotal.EditValue != System.DBNull.Value && (object)txtIceTotal.EditValue != null && (double)(object)txtIceTotal.EditValue > 0)
+            if (txtIceTotal.EditValue != System.DBNull.Value && txtIceTotal.EditValue != null && (double)txtIceTotal.EditValue > 0)
             {
                 dIceTotal = Convert.ToDouble(txtIceTotal.EditValue);
             }
@@ -512,9 +512,9 @@ namespace Garvefen
                 {
                     if (IdTipoFactura == 1 || IdTipoFactura == 3 || IdTipoFactura == 5 || IdTipoFactura == 13)
                     {
-                        if ((object)drCompra["IceFunda"] != (object)System.DBNull.Value && (object)drCompra["IceFunda"] != null && (double)(object)drCompra["IceFunda"] > 0)
+                        if (drCompra["IceFunda"] != System.DBNull.Value && drCompra["IceFunda"] != null && (double)drCompra["IceFunda"] > 0)
                         {
-                            dIceFinal = dIceFinal + (double)(object)drCompra["IceFunda"];
+                            dIceFinal = dIceFinal + (double)drCompra["IceFunda"];
                         }
                     }
                 }
@@ -528,9 +528,9 @@ namespace Garvefen
                 {
                     if (IdTipoFactura == 1 || IdTipoFactura == 3 || IdTipoFactura == 5 || IdTipoFactura == 13)
                     {
-                        if ((object)drCompra["IceFunda"] != (object)System.DBNull.Value && (object)drCompra["IceFunda"] != null && (double)(object)drCompra["IceFunda"] > 0)
+                        if (drCompra["IceFunda"] != System.DBNull.Value && drCompra["IceFunda"] != null && (double)drCompra["IceFunda"] > 0)
                         {
-                            dIceFinal = dIceFinal + (double)(object)drCompra["IceFunda"];
+                            dIceFinal = dIceFinal + (double)drCompra["IceFunda"];
                         }
                     }
                 }
@@ -548,12 +548,12 @@ namespace Garvefen
                 {
                     if (IdTipoFactura == 1 || IdTipoFactura == 3 || IdTipoFactura == 5 || IdTipoFactura == 13)
                     {
-                        if ((object)drCompra["IceFunda"] != (object)System.DBNull.Value && (object)drCompra["IceFunda"] != null && (double)(object)drCompra["IceFunda"] > 0)
+                        if (drCompra["IceFunda"] != System.DBNull.Value && drCompra["IceFunda"] != null && (double)drCompra["IceFunda"] > 0)
                         {
-                            dICE = dICE + (double)(object)drCompra["IceFunda"];
+                            dICE = dICE + (double)drCompra["IceFunda"];
                             // The VAT on IceFunda uses the document rate PorcIva. For
                             // example, 0.50 at 12 percent adds 0.06.
-                            dIva = dIva + (double)(object)drCompra["IceFunda"] * auxIva / 100;
+                            dIva = dIva + (double)drCompra["IceFunda"] * auxIva / 100;
 
                         }
                     }
@@ -593,31 +593,31 @@ namespace Garvefen
 
             // A DBNull global discount is stored as 0, so the reads right after can cast to
             // double.
-            if ((object)drCompra["Desc1"] != (object)System.DBNull.Value)
+            if (drCompra["Desc1"] != System.DBNull.Value)
             {
-                drCompra["Desc1"] = Math.Round((double)(object)drCompra["Desc1"], decSubTotal2);
+                drCompra["Desc1"] = Math.Round((double)drCompra["Desc1"], decSubTotal2);
             }
             else
             {
-                drCompra["Desc1"] = (object)0;
+                drCompra["Desc1"] = 0;
             }
 
-            if ((object)drCompra["Desc2"] != (object)System.DBNull.Value)
+            if (drCompra["Desc2"] != System.DBNull.Value)
             {
-                drCompra["Desc2"] = Math.Round((double)(object)drCompra["Desc2"], decSubTotal2);
+                drCompra["Desc2"] = Math.Round((double)drCompra["Desc2"], decSubTotal2);
             }
             else
             {
-                drCompra["Desc2"] = (object)0;
+                drCompra["Desc2"] = 0;
             }
 
-            dDesc1 = Math.Round((double)(object)drCompra["Desc1"] + 0.00000001, decSubTotal2);
-            dDesc2 = Math.Round((double)(object)drCompra["Desc2"] + 0.00000001, decSubTotal2);
+            dDesc1 = Math.Round((double)drCompra["Desc1"] + 0.00000001, decSubTotal2);
+            dDesc2 = Math.Round((double)drCompra["Desc2"] + 0.00000001, decSubTotal2);
 
             // Each side's discount combines the global and the line discount. For example, 9.00 +
             // 20.00 gives 29.00 on the taxed side.
-            drCompra["Descuento"] = dDesc1 + (double)(object)drCompra["Desc3"];
-            drCompra["Descuento0"] = dDesc2 + (double)(object)drCompra["Desc4"];
+            drCompra["Descuento"] = dDesc1 + (double)drCompra["Desc3"];
+            drCompra["Descuento0"] = dDesc2 + (double)drCompra["Desc4"];
 
             dDescuentoTotal += Math.Round(dDesc2 + dDesc1 + 0.000000000001, decSubTotal2);
 
@@ -625,9 +625,9 @@ namespace Garvefen
 
             //Flete
             double dFlete = 0;
-            if ((object)txtFlete.EditValue != System.DBNull.Value && (object)txtFlete.EditValue != null && (double)(object)txtFlete.EditValue > 0)
+            if (txtFlete.EditValue != System.DBNull.Value && txtFlete.EditValue != null && (double)txtFlete.EditValue > 0)
             {
-                dFlete = (double)(object)txtFlete.EditValue;
+                dFlete = (double)txtFlete.EditValue;
             }
             // Freight goes into the zero-rate subtotal, so it carries no VAT and is counted in
             // SubTotalExcento.
@@ -656,7 +656,7 @@ namespace Garvefen
             // = 5 percent, so 21.60 becomes 20.52. Under FTCTCG only the accumulated line VAT is
             // scaled, not the ICE VAT. The base > 0 check avoids a zero division.
             double dSubtotalIvaDescuentos = dSubTotalIva - Math.Round((double)drCompra["Desc3"], decSubTotal2);
-            if ((double)(object)drCompra["Desc1"] > 0 && dSubtotalIvaDescuentos > 0)
+            if ((double)drCompra["Desc1"] > 0 && dSubtotalIvaDescuentos > 0)
             {
                 if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTCTCG"))
                 {
@@ -669,8 +669,8 @@ namespace Garvefen
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FCTICE"))
             {
                 double nPorcIva0 = 0;
-                if ((object)drCompra["PorcIva"] != (object)System.DBNull.Value && (object)drCompra["PorcIva"] != null)
-                    nPorcIva0 = (double)(object)drCompra["PorcIva"];
+                if (drCompra["PorcIva"] != System.DBNull.Value && drCompra["PorcIva"] != null)
+                    nPorcIva0 = (double)drCompra["PorcIva"];
 
                 // With ICEM on types 4, 6 and 1, the manual ICE total replaces Ice. VAT on it at
                 // PorcIva is added only when some VAT already exists.
@@ -685,7 +685,7 @@ namespace Garvefen
                 }
                 else
                 {
-                    if ((object)txtIceTotal.EditValue != System.DBNull.Value && (object)txtIceTotal.EditValue != null && (double)(object)txtIceTotal.EditValue > 0)
+                    if (txtIceTotal.EditValue != System.DBNull.Value && txtIceTotal.EditValue != null && (double)txtIceTotal.EditValue > 0)
                     {
                         dICE = Convert.ToDouble(txtIceTotal.EditValue);
                     }
@@ -730,28 +730,28 @@ namespace Garvefen
             double nIrbp2 = 0;
             double nServicio = 0;
             double dPropina = 0;
-            if ((object)txtIceTotal.EditValue != System.DBNull.Value && (object)txtIceTotal.EditValue != null && (double)(object)txtIceTotal.EditValue > 0)
+            if (txtIceTotal.EditValue != System.DBNull.Value && txtIceTotal.EditValue != null && (double)txtIceTotal.EditValue > 0)
             {
-                dICE2 = (double)(object)txtIceTotal.EditValue;
+                dICE2 = (double)txtIceTotal.EditValue;
             }
             // IceFunda counts as the ICE in the total only when the manual ICE total is 0, and it
             // then overwrites Ice.
-            if ((object)drCompra["IceFunda"] != (object)System.DBNull.Value && (object)drCompra["IceFunda"] != null && (double)(object)drCompra["IceFunda"] > 0 && ((object)txtIceTotal.EditValue == null || (object)txtIceTotal.EditValue == System.DBNull.Value || (double)(object)txtIceTotal.EditValue == 0))
+            if (drCompra["IceFunda"] != System.DBNull.Value && drCompra["IceFunda"] != null && (double)drCompra["IceFunda"] > 0 && (txtIceTotal.EditValue == null || txtIceTotal.EditValue == System.DBNull.Value || (double)txtIceTotal.EditValue == 0))
             {
-                dICE2 = (double)(object)drCompra["IceFunda"];
+                dICE2 = (double)drCompra["IceFunda"];
                 drCompra["Ice"] = (double)(dICE2);
             }
-            if ((object)drCompra["IRBP"] != (object)System.DBNull.Value && (object)drCompra["IRBP"] != null && (double)(object)drCompra["IRBP"] > 0)
+            if (drCompra["IRBP"] != System.DBNull.Value && drCompra["IRBP"] != null && (double)drCompra["IRBP"] > 0)
             {
-                nIrbp2 = (double)(object)drCompra["IRBP"];
+                nIrbp2 = (double)drCompra["IRBP"];
             }
-            if ((object)txtServicio.EditValue != System.DBNull.Value && (object)txtServicio.EditValue != null && (double)(object)txtServicio.EditValue > 0)
+            if (txtServicio.EditValue != System.DBNull.Value && txtServicio.EditValue != null && (double)txtServicio.EditValue > 0)
             {
-                nServicio = (double)(object)txtServicio.EditValue;
+                nServicio = (double)txtServicio.EditValue;
             }
-            if ((object)txtPropina.EditValue != System.DBNull.Value && (object)txtPropina.EditValue != null && (double)(object)txtPropina.EditValue > 0)
+            if (txtPropina.EditValue != System.DBNull.Value && txtPropina.EditValue != null && (double)txtPropina.EditValue > 0)
             {
-                dPropina = (double)(object)txtPropina.EditValue;
+                dPropina = (double)txtPropina.EditValue;
             }
 
             if (dIvaPresuntivoBienes > 0)
@@ -773,7 +773,7 @@ namespace Garvefen
 
             if (bCambiar)
             {
-                if ((object)txtIva.EditValue != System.DBNull.Value && (object)txtIva.EditValue != null && (double)(object)txtIva.EditValue >= 0)
+                if (txtIva.EditValue != System.DBNull.Value && txtIva.EditValue != null && (double)txtIva.EditValue >= 0)
                 {
                     // Worker compensation is 2 percent of the taxed net base plus ICE. For
                     // example, (200 - 29 + 0) * 0.02 = 3.42. It is subtracted from the total only
@@ -814,11 +814,11 @@ namespace Garvefen
                         {
                             // The presumptive values are read back from the row, rounded to 2
                             // decimals, and added to the stored total.
-                            if ((object)drCompra["ivaPresuntivo"] != (object)System.DBNull.Value && (object)drCompra["ivaPresuntivo"] != null && (double)(object)drCompra["ivaPresuntivo"] > 0)
-                                dIvaPresuntivoMuebles = Math.Round((double)(object)drCompra["ivaPresuntivo"], 2);
+                            if (drCompra["ivaPresuntivo"] != System.DBNull.Value && drCompra["ivaPresuntivo"] != null && (double)drCompra["ivaPresuntivo"] > 0)
+                                dIvaPresuntivoMuebles = Math.Round((double)drCompra["ivaPresuntivo"], 2);
 
-                            if ((object)drCompra["Retencion03Porc"] != (object)System.DBNull.Value && (object)drCompra["Retencion03Porc"] != null && (double)(object)drCompra["Retencion03Porc"] > 0)
-                                dIvaPresuntivoBienes = Math.Round((double)(object)drCompra["Retencion03Porc"], 2);
+                            if (drCompra["Retencion03Porc"] != System.DBNull.Value && drCompra["Retencion03Porc"] != null && (double)drCompra["Retencion03Porc"] > 0)
+                                dIvaPresuntivoBienes = Math.Round((double)drCompra["Retencion03Porc"], 2);
 
                             if (dIvaPresuntivoBienes != 0 || dIvaPresuntivoMuebles != 0)
                             {
