@@ -360,7 +360,7 @@ namespace Garvefen
             this.label41.Size = new Size(56, 13);
             this.label41.TabIndex = 56;
             this.label41.Text = "Bulto / # :";
-            ((BaseFormAwareMarshalByValueComponent)this.cdsCalvelix).BindingContextCtrl = this;
+            this.cdsCalvelix.BindingContextCtrl = this;
             this.cdsCalvelix.CaseSensitive = false;
             this.cdsCalvelix.DataLibrary = "LibFacturacion";
             this.cdsCalvelix.DataLibraryUrl = "";
@@ -370,7 +370,7 @@ namespace Garvefen
             this.cdsCalvelix.SchemaClassName = "LibFacturacion.DataClass";
             this.cdsCalvelix.SchemaDef = null;
             this.cdsCalvelix.BeforeFill += new FillEventHandler(this.cdsCalvelix_BeforeFill);
-            ((BaseFormAwareMarshalByValueComponent)this.cdsCompraTabla).BindingContextCtrl = this;
+            this.cdsCompraTabla.BindingContextCtrl = this;
             this.cdsCompraTabla.DataLibrary = "LibFacturacion";
             this.cdsCompraTabla.DataLibraryUrl = "";
             this.cdsCompraTabla.DataSetDef = "dsCompraTabla";
@@ -489,7 +489,7 @@ namespace Garvefen
             this.lblAnulado.Size = new Size(118, 25);
             this.lblAnulado.TabIndex = 41;
             this.lblAnulado.Text = "ANULADO";
-            ((BaseFormAwareMarshalByValueComponent)this.cdsSeteoF).BindingContextCtrl = this;
+            this.cdsSeteoF.BindingContextCtrl = this;
             this.cdsSeteoF.DataLibrary = "LibFacturacion";
             this.cdsSeteoF.DataLibraryUrl = "";
             this.cdsSeteoF.DataSetDef = "dsSeteoF";
@@ -730,7 +730,7 @@ namespace Garvefen
             this.barraDato1.Refresca += new EventHandler(this.barraDato1_Refresca);
             this.barraDato1.Impresora += new EventHandler(this.barraDato1_Impresora);
             this.barraDato1.Copiar += new EventHandler(this.barraDato1_Copiar);
-            ((BaseFormAwareMarshalByValueComponent)this.cdsSeteo).BindingContextCtrl = this;
+            this.cdsSeteo.BindingContextCtrl = this;
             this.cdsSeteo.DataLibrary = "LibContabilidad";
             this.cdsSeteo.DataLibraryUrl = "";
             this.cdsSeteo.DataSetDef = "dsSeteo";
@@ -766,7 +766,7 @@ namespace Garvefen
             this.lblTiempo.Size = new Size(20, 13);
             this.lblTiempo.TabIndex = 127;
             this.lblTiempo.Text = "T: ";
-            ((BaseFormAwareMarshalByValueComponent)this.cdsSeteoC).BindingContextCtrl = this;
+            this.cdsSeteoC.BindingContextCtrl = this;
             this.cdsSeteoC.DataLibrary = "LibContabilidad";
             this.cdsSeteoC.DataLibraryUrl = "";
             this.cdsSeteoC.DataSetDef = "dsSeteoC";

@@ -568,7 +568,7 @@ namespace Garvefen
             txtComprobante.Size = new System.Drawing.Size(164, 20);
             txtComprobante.TabIndex = 2;
             ((DevExpress.XtraEditors.BaseControl)txtComprobante).ToolTipController = toolTip;
-            ((C1.Data.BaseFormAwareMarshalByValueComponent)cdsCompra).BindingContextCtrl = this;
+            cdsCompra.BindingContextCtrl = this;
             cdsCompra.DataLibrary = "LibFacturacion";
             cdsCompra.DataLibraryUrl = "";
             cdsCompra.DataSetDef = "dsCompra";
