@@ -13,7 +13,7 @@ namespace Garvefen
     {
         private void txtBusca_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar== 13) //Enter
+            if (e.KeyChar== (char)Keys.Enter)
             {
                 string stCodigo = txtBusca.Text.Trim().Replace("'", "''");
                 string stHistorial;

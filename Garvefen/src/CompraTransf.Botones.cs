@@ -14,10 +14,9 @@ namespace Garvefen
         {
             try
             {
-                // KeyValue 46 is Delete and 114 is F3.
                 switch (e.KeyValue)
                 {
-                    case 46://del
+                    case (int)Keys.Delete:
                         if (!barraDato1.bEditar)
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("Debe estar en modo de Edición.", "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -42,7 +41,7 @@ namespace Garvefen
                         }
 
                         break;
-                    case 114: //F3
+                    case (int)Keys.F3:
                         if (grvTransferencia.FocusedColumn == colLote && barraDato1.bEditar)
                         {
                             int idArticulo = (int)grvTransferencia.GetRowCellValue(grvTransferencia.FocusedRowHandle, colidArticulo);

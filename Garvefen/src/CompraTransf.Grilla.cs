@@ -413,7 +413,7 @@ namespace Garvefen
 			int key = e.KeyValue;
 			switch (key)
 			{
- 				case 46:
+ 				case (int)Keys.Delete:
 				{
 					if (barraDato1.bEditar == false)
 					{
@@ -433,7 +433,7 @@ namespace Garvefen
 					}
 				}												
 					break;
-				case 114:
+				case (int)Keys.F3:
 					// F3 opens the lot picker only in the lot column and only in edit mode.
 					if ( grvTransferencia.FocusedColumn == colLote && barraDato1.bEditar == true)
 					{
