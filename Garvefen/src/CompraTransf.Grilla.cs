@@ -410,8 +410,7 @@ namespace Garvefen
 		/// </summary>
 		private void grdTransferencia_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			int key = e.KeyValue;
-			switch (key)
+			switch (e.KeyValue)
 			{
  				case (int)Keys.Delete:
 				{
