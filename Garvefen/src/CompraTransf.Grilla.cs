@@ -410,10 +410,9 @@ namespace Garvefen
 		/// </summary>
 		private void grdTransferencia_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			int key = e.KeyValue;
-			switch (key)
+			switch (e.KeyValue)
 			{
- 				case 46:
+ 				case (int)Keys.Delete:
 				{
 					if (barraDato1.bEditar == false)
 					{
@@ -433,7 +432,7 @@ namespace Garvefen
 					}
 				}												
 					break;
-				case 114:
+				case (int)Keys.F3:
 					// F3 opens the lot picker only in the lot column and only in edit mode.
 					if ( grvTransferencia.FocusedColumn == colLote && barraDato1.bEditar == true)
 					{
