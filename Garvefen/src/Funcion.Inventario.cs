@@ -4,7 +4,7 @@ using C1.Data;
 
 namespace Garvefen
 {
-    /// <summary>Helpers the inventory and production screens call (area S2).</summary>
+    /// <summary>Helpers the inventory and production screens call.</summary>
     public partial class Funcion
     {
         /// <summary>An audit row without a value (V_Precio's open and close).</summary>
