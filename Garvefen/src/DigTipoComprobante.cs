@@ -87,7 +87,7 @@ namespace Garvefen
       this.btAceptar.Click += new System.EventHandler(this.btAceptar_Click);
       this.grdTipo.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
       this.grdTipo.DataMember = "P_DigTipoComprobante";
-      this.grdTipo.DataSource = (object) this.cdsDigTComprobante;
+      this.grdTipo.DataSource = this.cdsDigTComprobante;
       this.grdTipo.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
       this.grdTipo.EmbeddedNavigator.Buttons.Edit.Visible = false;
       this.grdTipo.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
@@ -319,7 +319,7 @@ namespace Garvefen
       // on closing.
       Funcion.AuditoriaCrear(this.cdsRegion, 53, 6, "Dig.Tipo Comprobante", "", 0);
       // Rows from this procedure feed the Tipo Factura lookup, matched on idTipoFactura.
-      this.cmbTipo.DataSource = (object) Funcion.DvProcedimiento(this.cdsRegion, "exec CompraNumeroCarga");
+      this.cmbTipo.DataSource = Funcion.DvProcedimiento(this.cdsRegion, "exec CompraNumeroCarga");
     }
 
     private void DigTipoComprobante_FormClosing(object sender, FormClosingEventArgs e)
@@ -338,7 +338,7 @@ namespace Garvefen
       }
       catch (Exception ex)
       {
-        int num = (int) XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -396,7 +396,7 @@ namespace Garvefen
               Funcion.EjecutaSQL(this.cdsDigTComprobante, strSql1, true);
               if (str1.Length <= 0)
                 return;
-              int num1 = (int) XtraMessageBox.Show(str1, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+              XtraMessageBox.Show(str1, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
               // The delete already ran as SQL; the row is removed from the grid here and Handled
               // stops the navigator from removing it again.
               this.grvTipo.DeleteRow(focusedRowHandle);
@@ -405,7 +405,7 @@ namespace Garvefen
             }
             catch (Exception ex)
             {
-              int num1 = (int) XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+              XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
           }
           // After a failed delete the count is still zero or less, so this returns without the
@@ -417,12 +417,12 @@ namespace Garvefen
           {
             if (str2.Length <= 0)
               return;
-            int num1 = (int) XtraMessageBox.Show(str2, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            XtraMessageBox.Show(str2, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             e.Handled = true;
           }
           catch (Exception ex)
           {
-            int num1 = (int) XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
         }
       }

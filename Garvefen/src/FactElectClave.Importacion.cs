@@ -212,7 +212,7 @@ namespace Garvefen
             if (!VerificaFiltro()) return;
             Cursor = Cursors.WaitCursor;
             int iSucursal = 0;
-            if (((object)(cmbSucursal.EditValue) != null) && ((object)cmbSucursal.EditValue != System.DBNull.Value))
+            if ((cmbSucursal.EditValue != null) && (cmbSucursal.EditValue != System.DBNull.Value))
                 iSucursal = System.Convert.ToInt32(cmbSucursal.EditValue);
             if (webBrowserImporta.DocumentText.StartsWith("@") == false)
             {

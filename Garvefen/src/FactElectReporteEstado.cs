@@ -48,8 +48,8 @@ namespace Garvefen
       this.btError = this.chkErrores.Checked;
       // Zero, as left by the parameterless constructor, leaves no branch preselected.
       if (this.idSuc > 0)
-        this.cmbSucursal.EditValue = (object) this.idSuc;
-            ((RepositoryItemLookUpEditBase)this.cmbSucursal.Properties).DataSource = (object)Funcion.DvProcedimiento(this.cdsRegion, "exec RolSucursalCarga ");
+        this.cmbSucursal.EditValue = this.idSuc;
+            ((RepositoryItemLookUpEditBase)this.cmbSucursal.Properties).DataSource = Funcion.DvProcedimiento(this.cdsRegion, "exec RolSucursalCarga ");
     }
 
     private void btRefresca_Click(object sender, EventArgs e)
@@ -59,7 +59,7 @@ namespace Garvefen
       this.btError = this.chkErrores.Checked;
       // Unbinding first means a failed query leaves the grid empty instead of showing the previous
       // range.
-      this.grdBusca.DataSource = (object) null;
+      this.grdBusca.DataSource = null;
       int num = 0;
       // An empty combo text, as left by a right-click clear, keeps num at 0 and so queries every
       // branch.
@@ -68,8 +68,8 @@ namespace Garvefen
       // Each parameter is inlined as text: btError.ToString() gives "True" or "False", dates use
       // yyyyMMdd, and num 0 means all branches. Example: "exec FactElectLoteFacturaLee
       // 7,True,'20200727','20200727',0,0,<idTipoFactura>".
-      string str = string.Format("exec FactElectLoteFacturaLee 7,{0},'{1}','{2}',{3},0,{4} ", (object) this.btError.ToString(), (object) dtDesde.ToString("yyyyMMdd"), (object) dtHasta.ToString("yyyyMMdd"), (object) num, (object) Variables.idTipoFactura);
-      this.grdBusca.DataSource = (object) Funcion.DvProcedimiento(this.cdsRegion, str);
+      string str = string.Format("exec FactElectLoteFacturaLee 7,{0},'{1}','{2}',{3},0,{4} ", this.btError.ToString(), dtDesde.ToString("yyyyMMdd"), dtHasta.ToString("yyyyMMdd"), num, Variables.idTipoFactura);
+      this.grdBusca.DataSource = Funcion.DvProcedimiento(this.cdsRegion, str);
       this.grvBusca.BestFitColumns();
     }
 
@@ -87,7 +87,7 @@ namespace Garvefen
       printingSystem.Dispose();
       if (DialogResult.Yes != XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + fileName, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
         return;
-      Process.Start((string) fileName);
+      Process.Start(fileName);
     }
 
     private void FormatoExcel(object sender, CreateAreaEventArgs e)
@@ -114,7 +114,7 @@ namespace Garvefen
       // A right-click clears the branch so the next refresh covers all branches.
       if (e.Button != MouseButtons.Right)
         return;
-      this.cmbSucursal.EditValue = (object) null;
+      this.cmbSucursal.EditValue = null;
     }
 
         protected override void Dispose(bool disposing)
@@ -345,7 +345,7 @@ namespace Garvefen
             this.grvBusca.OptionsView.EnableAppearanceOddRow = true;
             this.grvBusca.OptionsView.ShowAutoFilterRow = true;
             this.grvBusca.OptionsView.ShowGroupPanel = false;
-            this.chkErrores.EditValue = (object)true;
+            this.chkErrores.EditValue = true;
             this.chkErrores.Location = new System.Drawing.Point(360, 35);
             this.chkErrores.Name = "chkErrores";
             this.chkErrores.Properties.Caption = "Todo / Sin Autorizar";
