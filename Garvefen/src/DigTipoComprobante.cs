@@ -379,24 +379,24 @@ namespace Garvefen
         }
         else
         {
-          string str = this.grvTipo.GetRowCellValue(focusedRowHandle, "idTipoComprobante".ToString().Trim()) == DBNull.Value ? "" : Convert.ToString(this.grvTipo.GetRowCellValue(focusedRowHandle, "idTipoComprobante"));
+          string stIdComprobante = this.grvTipo.GetRowCellValue(focusedRowHandle, "idTipoComprobante".ToString().Trim()) == DBNull.Value ? "" : Convert.ToString(this.grvTipo.GetRowCellValue(focusedRowHandle, "idTipoComprobante"));
           long idValor;
           // Only text that parses as a long is placed into the SQL; anything else becomes an empty
           // string.
-          str = long.TryParse(str, out idValor) ? idValor.ToString() : "";
-          string strSql = "Select Count(*)from P_DigDocumentos where idComprobante=" + str;
+          stIdComprobante = long.TryParse(stIdComprobante, out idValor) ? idValor.ToString() : "";
+          string strSql = "Select Count(*)from P_DigDocumentos where idComprobante=" + stIdComprobante;
           // The row is deleted only when no scanned document refers to this id.
-          int num = Funcion.IEscalarSQL(this.cdsDigTComprobante, strSql, true);
-          if (num <= 0)
+          int iDocumentos = Funcion.IEscalarSQL(this.cdsDigTComprobante, strSql, true);
+          if (iDocumentos <= 0)
           {
-            string strSql1 = "Delete P_DigComprobante where idComprobante=" + str;
-            string str1 = "Documento Borrado";
+            string strSqlBorra = "Delete P_DigComprobante where idComprobante=" + stIdComprobante;
+            string stMensajeBorrado = "Documento Borrado";
             try
             {
-              Funcion.EjecutaSQL(this.cdsDigTComprobante, strSql1, true);
-              if (str1.Length <= 0)
+              Funcion.EjecutaSQL(this.cdsDigTComprobante, strSqlBorra, true);
+              if (stMensajeBorrado.Length <= 0)
                 return;
-              XtraMessageBox.Show(str1, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+              XtraMessageBox.Show(stMensajeBorrado, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
               // The delete already ran as SQL; the row is removed from the grid here and Handled
               // stops the navigator from removing it again.
               this.grvTipo.DeleteRow(focusedRowHandle);
@@ -410,14 +410,14 @@ namespace Garvefen
           }
           // After a failed delete the count is still zero or less, so this returns without the
           // in-use message.
-          if (num <= 0)
+          if (iDocumentos <= 0)
             return;
-          string str2 = "No se puede Borrar porque es un Documento ya tiene";
+          string stMensajeEnUso = "No se puede Borrar porque es un Documento ya tiene";
           try
           {
-            if (str2.Length <= 0)
+            if (stMensajeEnUso.Length <= 0)
               return;
-            XtraMessageBox.Show(str2, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            XtraMessageBox.Show(stMensajeEnUso, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             e.Handled = true;
           }
           catch (Exception ex)

@@ -308,24 +308,24 @@ namespace Garvefen
             link.CreateReportHeaderArea += FormatoExcel;
             link.CreateDocument();
 
-            var str = MenuGarvefen.stDirExcel + "F_Reporte2.xlsx";
-            ps.ExportToXlsx(str);
+            var stArchivo = MenuGarvefen.stDirExcel + "F_Reporte2.xlsx";
+            ps.ExportToXlsx(stArchivo);
             link.Dispose();
             ps.Dispose();
-            if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + str, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+            if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
-                System.Diagnostics.Process.Start(str);
+                System.Diagnostics.Process.Start(stArchivo);
             }
         }
         private void FormatoExcel(object sender, DevExpress.XtraPrinting.CreateAreaEventArgs e)
         {
-            string text = MenuGarvefen.stEmpresa + "\nF_Reporte2";
+            string stTitulo = MenuGarvefen.stEmpresa + "\nF_Reporte2";
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
             e.Graph.Font = new Font("Tahoma", 10, FontStyle.Bold);
             // The height is four font heights plus a quarter, using integer division. A font
             // height of 16 gives 64 + 4 = 68.
             var r = new RectangleF(0, 0, e.Graph.ClientPageSize.Width, e.Graph.Font.Height * 4 + e.Graph.Font.Height / 4);
-            e.Graph.DrawString(text, r);
+            e.Graph.DrawString(stTitulo, r);
         }
     }
 

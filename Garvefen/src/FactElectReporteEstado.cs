@@ -60,16 +60,16 @@ namespace Garvefen
       // Unbinding first means a failed query leaves the grid empty instead of showing the previous
       // range.
       this.grdBusca.DataSource = null;
-      int num = 0;
-      // An empty combo text, as left by a right-click clear, keeps num at 0 and so queries every
+      int iSucursal = 0;
+      // An empty combo text, as left by a right-click clear, keeps iSucursal at 0 and so queries every
       // branch.
       if (this.cmbSucursal.Text.Length > 0)
-        num = Convert.ToInt32(this.cmbSucursal.EditValue);
+        iSucursal = Convert.ToInt32(this.cmbSucursal.EditValue);
       // Each parameter is inlined as text: btError.ToString() gives "True" or "False", dates use
-      // yyyyMMdd, and num 0 means all branches. Example: "exec FactElectLoteFacturaLee
+      // yyyyMMdd, and iSucursal 0 means all branches. Example: "exec FactElectLoteFacturaLee
       // 7,True,'20200727','20200727',0,0,<idTipoFactura>".
-      string str = string.Format("exec FactElectLoteFacturaLee 7,{0},'{1}','{2}',{3},0,{4} ", this.btError.ToString(), dtDesde.ToString("yyyyMMdd"), dtHasta.ToString("yyyyMMdd"), num, Variables.idTipoFactura);
-      this.grdBusca.DataSource = Funcion.DvProcedimiento(this.cdsRegion, str);
+      string stSQL = string.Format("exec FactElectLoteFacturaLee 7,{0},'{1}','{2}',{3},0,{4} ", this.btError.ToString(), dtDesde.ToString("yyyyMMdd"), dtHasta.ToString("yyyyMMdd"), iSucursal, Variables.idTipoFactura);
+      this.grdBusca.DataSource = Funcion.DvProcedimiento(this.cdsRegion, stSQL);
       this.grvBusca.BestFitColumns();
     }
 
@@ -92,13 +92,13 @@ namespace Garvefen
 
     private void FormatoExcel(object sender, CreateAreaEventArgs e)
     {
-      string text = MenuGarvefen.stEmpresa + "\nEstado Facturacion Electronica";
+      string stTitulo = MenuGarvefen.stEmpresa + "\nEstado Facturacion Electronica";
       e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
       e.Graph.Font = new Font("Tahoma", 10f, FontStyle.Bold);
       // The header height is four font lines plus a quarter line, e.g. Font.Height 16 gives 16*4 +
       // 16/4 = 68.
       RectangleF rect = new RectangleF(0.0f, 0.0f, (float) e.Graph.ClientPageSize.Width, (float) (e.Graph.Font.Height * 4 + e.Graph.Font.Height / 4));
-      e.Graph.DrawString(text, rect);
+      e.Graph.DrawString(stTitulo, rect);
     }
 
     private void cdsRegion_BeforeFill(object sender, FillEventArgs e)

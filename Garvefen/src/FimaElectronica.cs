@@ -447,14 +447,14 @@ namespace Garvefen
             miXML.WriteElementString("dirMatriz", Funcion.EliminaSimbolos(r[6]));
             bool retencionag = false;
             string leeretenag = "";
-            bool b = Funcion.BEjecutaSQL(cdsRegion, "Select ISNULL(MicroEmpresa,0) From Seteo");
+            bool bMicroEmpresa = Funcion.BEjecutaSQL(cdsRegion, "Select ISNULL(MicroEmpresa,0) From Seteo");
             retencionag = Funcion.BEjecutaSQL(cdsRegion, "Select ISNULL(AgenteRetencion,0) From Seteo");
             if (retencionag == true)
             {
                 leeretenag = Funcion.SEscalarSQL(cdsRegion, "Select cast(ISNULL(AgenteRetencionNro,1) as varchar) From Seteo");
             }
 
-            if (b)
+            if (bMicroEmpresa)
                 miXML.WriteElementString("regimenMicroempresas", "CONTRIBUYENTE RÉGIMEN MICROEMPRESAS");
             if (retencionag)
                 miXML.WriteElementString("agenteRetencion", leeretenag);

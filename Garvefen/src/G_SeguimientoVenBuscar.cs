@@ -61,61 +61,61 @@ namespace Garvefen
         {
             if (this.Verifica())
             {
-                string str;
-                string str2 = "";
-                string str3 = "'";
+                string stFiltro;
+                string stPrefijo = "";
+                string stSufijo = "'";
                 if ((int)this.rdgTipoBusqueda.EditValue == 0)
                 {
-                    str3 = "%'";
+                    stSufijo = "%'";
                 }
                 if ((int)this.rdgTipoBusqueda.EditValue == 2)
                 {
-                    str2 = "%";
+                    stPrefijo = "%";
                 }
                 if ((int)this.rdgTipoBusqueda.EditValue == 2)
                 {
-                    str3 = "%'";
+                    stSufijo = "%'";
                 }
                 switch ((int)this.rdgOpcion.EditValue)
                 {
                     case 0:
-                        str = "com.idCliente = " + this.cmbNombre.EditValue.ToString().Trim();
+                        stFiltro = "com.idCliente = " + this.cmbNombre.EditValue.ToString().Trim();
                         break;
 
                     case 1:
                         {
-                            string str5 = this.txtCodigo.EditValue.ToString().Trim();
-                            str5 = str5.Replace("'", "''");
-                            str = "s.Codigo LIKE '" + str2 + str5 + str3;
+                            string stCodigo = this.txtCodigo.EditValue.ToString().Trim();
+                            stCodigo = stCodigo.Replace("'", "''");
+                            stFiltro = "s.Codigo LIKE '" + stPrefijo + stCodigo + stSufijo;
                             break;
                         }
                     case 2:
                         {
                             DateTime time = (DateTime)this.txtFecha.EditValue;
-                            str = "s.Fecha >= '" + time.ToString("yyyyMMdd") + "' and s.Fecha < '" + time.AddDays(1.0).ToString("yyyyMMdd") + "'";
+                            stFiltro = "s.Fecha >= '" + time.ToString("yyyyMMdd") + "' and s.Fecha < '" + time.AddDays(1.0).ToString("yyyyMMdd") + "'";
                             break;
                         }
                     case 3:
                         {
-                            string str6 = this.txtFactura.EditValue.ToString().Trim();
-                            str6 = str6.Replace("'", "''");
-                            str = "com.Numero LIKE '" + str2 + str6 + str3;
+                            string stNumero = this.txtFactura.EditValue.ToString().Trim();
+                            stNumero = stNumero.Replace("'", "''");
+                            stFiltro = "com.Numero LIKE '" + stPrefijo + stNumero + stSufijo;
                             break;
                         }
                     case 4:
-                        str = "s.Usuario  = '" + this.cmbUsuario.EditValue.ToString().Trim().Replace("'", "''") + "' ";
+                        stFiltro = "s.Usuario  = '" + this.cmbUsuario.EditValue.ToString().Trim().Replace("'", "''") + "' ";
                         break;
 
                     case 5:
-                        str = "s.idSeguimientoTipo = " + this.cmbSeguimientoTipo.EditValue.ToString().Trim();
+                        stFiltro = "s.idSeguimientoTipo = " + this.cmbSeguimientoTipo.EditValue.ToString().Trim();
                         break;
 
                     default:
-                        str = "";
+                        stFiltro = "";
                         break;
                 }
-                str = "Exec G_SeguimientoCliBuscar '" + str.Replace("'", "''") + "' , 2 ";
-                this.grdBusca.DataSource = Funcion.DvProcedimiento(this.cdsRegion, str);
+                stFiltro = "Exec G_SeguimientoCliBuscar '" + stFiltro.Replace("'", "''") + "' , 2 ";
+                this.grdBusca.DataSource = Funcion.DvProcedimiento(this.cdsRegion, stFiltro);
                 this.GrillaFormato();
                 this.GrillaFormato();
                 if (this.grvBusca.RowCount == 0)
@@ -236,14 +236,14 @@ namespace Garvefen
             }
             else
             {
-                int num2 = (int) this.grvBusca.GetRowCellValue(focusedRowHandle, "idCompra");
-                if (num2 == 0)
+                int idCompra = (int) this.grvBusca.GetRowCellValue(focusedRowHandle, "idCompra");
+                if (idCompra == 0)
                 {
                     XtraMessageBox.Show("Fila no contiene Seguimiento Asociado", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
-                    this.idBusca.Text = num2.ToString();
+                    this.idBusca.Text = idCompra.ToString();
                 }
             }
         }
@@ -259,11 +259,11 @@ namespace Garvefen
 
         private void FormatoExcel(object sender, CreateAreaEventArgs e)
         {
-            string str = MenuGarvefen.stEmpresa + "\n" + this.Text.Trim();
+            string stTitulo = MenuGarvefen.stEmpresa + "\n" + this.Text.Trim();
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
             e.Graph.Font = new System.Drawing.Font("Tahoma", 10f, FontStyle.Bold);
             RectangleF rect = new RectangleF(0f, 0f, e.Graph.ClientPageSize.Width, ((e.Graph.Font.Height * 4) + (e.Graph.Font.Height / 4)));
-            e.Graph.DrawString(str, rect);
+            e.Graph.DrawString(stTitulo, rect);
         }
 
         private void rdgOpcion_SelectedIndexChanged(object sender, EventArgs e)
@@ -721,50 +721,50 @@ namespace Garvefen
         private bool Verifica()
         {
             this.BorraErrores();
-            bool flag = true;
+            bool valido = true;
             switch ((int) this.rdgOpcion.EditValue)
             {
                 case 0:
                     if (this.cmbNombre.EditValue == null)
                     {
                         this.errorProvider.SetError(this.cmbNombre, "Seleccione Cliente");
-                        flag = false;
+                        valido = false;
                     }
-                    return flag;
+                    return valido;
 
                 case 1:
                     if (this.txtCodigo.EditValue == null)
                     {
                         this.errorProvider.SetError(this.txtCodigo, "Ingrese Código");
-                        flag = false;
+                        valido = false;
                     }
-                    return flag;
+                    return valido;
 
                 case 3:
                     if (this.txtFactura.EditValue == null)
                     {
                         this.errorProvider.SetError(this.txtFactura, "Ingrese Nro. de Factura");
-                        flag = false;
+                        valido = false;
                     }
-                    return flag;
+                    return valido;
 
                 case 4:
                     if (this.cmbUsuario.EditValue == null)
                     {
                         this.errorProvider.SetError(this.cmbUsuario, "Seleccione Usuario");
-                        flag = false;
+                        valido = false;
                     }
-                    return flag;
+                    return valido;
 
                 case 5:
                     if (this.cmbSeguimientoTipo.EditValue == null)
                     {
                         this.errorProvider.SetError(this.cmbSeguimientoTipo, "Seleccione Tipo Seguimiento");
-                        flag = false;
+                        valido = false;
                     }
-                    return flag;
+                    return valido;
             }
-            return flag;
+            return valido;
         }
     }
 }

@@ -88,14 +88,14 @@ namespace Garvefen
         private void Abre(bool bNuevo)
         {
             // Crear passes the invoice id and Editar passes the note id, so G_SeguimientoVenta
-            // reads num according to bNuevo. int.Parse throws if the chosen text box is empty or
+            // reads id according to bNuevo. int.Parse throws if the chosen text box is empty or
             // not numeric.
-            var num = int.Parse(txtIdCompra.Text);
+            var id = int.Parse(txtIdCompra.Text);
             if (!bNuevo)
             {
-                num = int.Parse(txtIdSeguimiento.Text);
+                id = int.Parse(txtIdSeguimiento.Text);
             }
-            using (var gSeguimientoVenta = new G_SeguimientoVenta(num, bNuevo))
+            using (var gSeguimientoVenta = new G_SeguimientoVenta(id, bNuevo))
             {
                 gSeguimientoVenta.ShowDialog();
             }
@@ -343,25 +343,25 @@ namespace Garvefen
             printableComponentLink.CreateReportHeaderArea += FormatoExcel;
             printableComponentLink.CreateDocument();
             // The file name is fixed, so each export overwrites the previous file in stDirExcel.
-            var text = MenuGarvefen.stDirExcel + "SeguimientosFactura.xlsx";
-            printingSystem.ExportToXlsx(text);
+            var stArchivo = MenuGarvefen.stDirExcel + "SeguimientosFactura.xlsx";
+            printingSystem.ExportToXlsx(stArchivo);
             printableComponentLink.Dispose();
             printingSystem.Dispose();
-            if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + text, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+            if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
-                System.Diagnostics.Process.Start(text);
+                System.Diagnostics.Process.Start(stArchivo);
             }
         }
 
         private void FormatoExcel(object sender, CreateAreaEventArgs e)
         {
-            var str = MenuGarvefen.stEmpresa + "\n" + "SeguimientosFactura";
+            var stTitulo = MenuGarvefen.stEmpresa + "\n" + "SeguimientosFactura";
             e.Graph.StringFormat = new DevExpress.XtraPrinting.BrickStringFormat(StringAlignment.Near);
             e.Graph.Font = new Font("Tahoma", 10f, FontStyle.Bold);
             // The header band is four font lines plus a quarter line, using integer division. For
             // example, a font height of 16 gives 16*4 + 16/4 = 68.
             var rc = new RectangleF(0f, 0f, e.Graph.ClientPageSize.Width, e.Graph.Font.Height * 4 + e.Graph.Font.Height / 4);
-            e.Graph.DrawString(str, rc);
+            e.Graph.DrawString(stTitulo, rc);
         }
 
         private void btPago_Click(object sender, EventArgs e)

@@ -290,63 +290,63 @@ namespace Garvefen
 				if (this.IdAsiento > 0)
 				{
 					string consulta = "Select idCompra From Compra Where idAsiento = " + IdAsiento.ToString();
-					int num = Funcion.IEscalarSQL(this.cdsRegion, consulta, false);
-					if (num > 0)
+					int idCompra = Funcion.IEscalarSQL(this.cdsRegion, consulta, false);
+					if (idCompra > 0)
 					{
-						consulta = "Select idCompra From Retencion Where idCompra = " + num.ToString();
-						num = Funcion.IEscalarSQL(this.cdsRegion, consulta, false);
-						if (num > 0)
+						consulta = "Select idCompra From Retencion Where idCompra = " + idCompra.ToString();
+						idCompra = Funcion.IEscalarSQL(this.cdsRegion, consulta, false);
+						if (idCompra > 0)
 						{
 							this.IdAsiento = 0;
-							this.IdFactura = num;
+							this.IdFactura = idCompra;
 						}
 					}
 				}
 				if (this.IdFactura > 0)
 				{
-					int num2 = 0;
-					int num3 = 0;
+					int idPagoLote = 0;
+					int idPagoGrupo = 0;
 					if (this.txtIdPagoLote.EditValue != DBNull.Value && this.txtIdPagoLote.EditValue.ToString().Length > 0)
 					{
-						num2 = int.Parse(this.txtIdPagoLote.EditValue.ToString());
+						idPagoLote = int.Parse(this.txtIdPagoLote.EditValue.ToString());
 					}
 					if (this.txtIdPagoGrupo.EditValue.ToString() != "")
 					{
-						num3 = int.Parse(this.txtIdPagoGrupo.EditValue.ToString());
+						idPagoGrupo = int.Parse(this.txtIdPagoGrupo.EditValue.ToString());
 					}
 					string consulta2 = "Select IsNull(idPagoLot, 0) From Compra Where idCompra = " + this.IdFactura.ToString();
-					num2 = Funcion.IEscalarSQL(this.cdsRegion, consulta2,true);
+					idPagoLote = Funcion.IEscalarSQL(this.cdsRegion, consulta2,true);
 					// The filter matches the purchase or any retention in the same payment lot.
 					// For example, purchase 15 in lot 4 gives " And (idCompra = 15 Or idPagoLote =
 					// 4)".
-					string str = " And (idCompra = " + this.IdFactura.ToString().Trim();
-					if (num2 > 0)
+					string stFiltro = " And (idCompra = " + this.IdFactura.ToString().Trim();
+					if (idPagoLote > 0)
 					{
-						str = str + " Or idPagoLote = " + num2.ToString() + ")";
+						stFiltro = stFiltro + " Or idPagoLote = " + idPagoLote.ToString() + ")";
 					}
 					else
 					{
-						str += ")";
+						stFiltro += ")";
 					}
-					this.barraDato1.BuscaRegistro(this.barraDato1.stFiltroExt + str);
+					this.barraDato1.BuscaRegistro(this.barraDato1.stFiltroExt + stFiltro);
 					// No retention exists yet, so a stored procedure creates it, the lot version
 					// when the purchase belongs to a lot. The search is then repeated so drRet
 					// points at the new row.
 					if (this.barraDato1.IdRegistro <= 0)
 					{
 						string cmd = "EXEC RetencionCrea " + this.IdFactura.ToString();
-						if (num2 > 0)
+						if (idPagoLote > 0)
 						{
-							cmd = "EXEC RetencionCreaLote " + num2.ToString();
+							cmd = "EXEC RetencionCreaLote " + idPagoLote.ToString();
 						}
 						Funcion.EjecutaSQL(this.cdsRegion, cmd,true);
 
-						this.barraDato1.BuscaRegistro(this.barraDato1.stFiltroExt + str);
+						this.barraDato1.BuscaRegistro(this.barraDato1.stFiltroExt + stFiltro);
 
 						// Lot and group ids are written to the row found by the second search, so
 						// this must stay after it.
-						this.drRet.idPagoLote = num2;
-						this.drRet.idPagoGrupo = num3;
+						this.drRet.idPagoLote = idPagoLote;
+						this.drRet.idPagoGrupo = idPagoGrupo;
 						
 						// Hiding the navigator flags this new retention for deletion in
 						// FormClosing unless the user accepts it.
@@ -372,12 +372,12 @@ namespace Garvefen
 				}
 				else if (this.IdAsiento > 0)
 				{
-					string str2 = "idAsiento = " + this.IdAsiento.ToString().Trim();
-					string consulta3 = "Select idRetencion FROM Retencion Where " + str2;
-					int num4 = Funcion.IEscalarSQL(this.cdsRegion, consulta3, false);
+					string stCondicion = "idAsiento = " + this.IdAsiento.ToString().Trim();
+					string consulta3 = "Select idRetencion FROM Retencion Where " + stCondicion;
+					int idRetencion = Funcion.IEscalarSQL(this.cdsRegion, consulta3, false);
 					// If no retention is linked to the entry, one is built in memory with
 					// IdFactura = -1 and the whole amount as the zero-rate base.
-					if (num4 < 1)
+					if (idRetencion < 1)
 					{
 						this.IdFactura = -1;
 						this.cdvRetencion.Sort = "idRetencion";
@@ -421,7 +421,7 @@ namespace Garvefen
 					}
 					else
 					{
-						this.BuscarRetencion(num4);
+						this.BuscarRetencion(idRetencion);
 						this.barraDato1.Edicion(false);
 					}
 				}
@@ -485,7 +485,7 @@ namespace Garvefen
             else
             {
                 base.Cursor = Cursors.WaitCursor;
-                string str = "{Asiento.idAsiento} = " + this.txtIdAsiento.EditValue.ToString();
+                string stFiltro = "{Asiento.idAsiento} = " + this.txtIdAsiento.EditValue.ToString();
                 string reportName = "";
                 ParameterFields fields = new ParameterFields();
                 ParameterField valorCheque = new ParameterField();
@@ -504,7 +504,7 @@ namespace Garvefen
                 {
                     reportName = "Diario.Rpt";
                 }
-                Reporte reporte = new Reporte(reportName, str);
+                Reporte reporte = new Reporte(reportName, stFiltro);
                 reporte.MdiParent = base.MdiParent;
                 if ((int)this.rgContCredito.EditValue == 1)
                 {
@@ -530,7 +530,7 @@ namespace Garvefen
 			else
 			{
 				base.Cursor = Cursors.WaitCursor;
-				string str = "{Asiento.idAsiento} = " + this.txtIdAsiento.EditValue.ToString();
+				string stFiltro = "{Asiento.idAsiento} = " + this.txtIdAsiento.EditValue.ToString();
 				string nomReporte = "";
 				// Each bank account can name its own cheque layout. An empty name falls back to
 				// Cheque.rpt.
@@ -540,7 +540,7 @@ namespace Garvefen
                 {
                     nomReporte = "Cheque.rpt";
                 }
-				Reporte reporte = new Reporte(nomReporte, str);
+				Reporte reporte = new Reporte(nomReporte, stFiltro);
 
 				double pValorCheque = (double)this.txtTotalPagar.Value;
 				ParameterFields myParams = new ParameterFields();
@@ -648,18 +648,18 @@ namespace Garvefen
 
 		private int verificaAsientoConciliacion()
 		{
-			int num = 0;
+			int idAsiento = 0;
 			// Returns 0 when the procedure gives no positive id. Otherwise the id is also written
 			// into txtIdAsiento.
 			string consulta = string.Format("exec verificaAsientoConciliacion {0} ", this.IdRetenc.ToString().Trim());
-			int num2 = Funcion.IEscalarSQL(this.cdsRegion, consulta,false);
-			if (num2 > 0)
+			int idEncontrado = Funcion.IEscalarSQL(this.cdsRegion, consulta,false);
+			if (idEncontrado > 0)
 			{
-				num = num2;
-				this.txtIdAsiento.Text = num2.ToString();
-				this.txtIdAsiento.EditValue = num2;
+				idAsiento = idEncontrado;
+				this.txtIdAsiento.Text = idEncontrado.ToString();
+				this.txtIdAsiento.EditValue = idEncontrado;
 			}
-			return num;
+			return idAsiento;
 		}
 
 		private int iNumDec = 2;

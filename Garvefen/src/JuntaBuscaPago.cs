@@ -91,47 +91,47 @@ namespace Garvefen
         {
             if (this.Verifica())
             {
-                string str = "";
-                string str2 = "'";
+                string stPrefijo = "";
+                string stSufijo = "'";
                 // The suffix carries the closing quote of the LIKE literal. For a document typed
                 // as 12, mode 0 gives '12%', mode 1 gives '12' and mode 2 gives '%12%'.
                 if ((int) this.rdgTipoBusqueda.EditValue == 0)
                 {
-                    str2 = "%'";
+                    stSufijo = "%'";
                 }
                 if ((int) this.rdgTipoBusqueda.EditValue == 2)
                 {
-                    str = "%";
+                    stPrefijo = "%";
                 }
                 if ((int) this.rdgTipoBusqueda.EditValue == 2)
                 {
-                    str2 = "%'";
+                    stSufijo = "%'";
                 }
-                string str3 = "";
+                string stFiltro = "";
                 switch ((int) this.rdgOpcion.EditValue)
                 {
                     case 0:
                         // The customer id goes in unquoted, as a number. Verifica has already
                         // rejected a null selection.
-                        str3 = "lpl.idCliente = " + this.cmbNombre.EditValue.ToString().Trim();
+                        stFiltro = "lpl.idCliente = " + this.cmbNombre.EditValue.ToString().Trim();
                         break;
 
                     case 1:
                     {
-                        string str4 = this.txtCodigo.EditValue.ToString().Trim();
+                        string stNumero = this.txtCodigo.EditValue.ToString().Trim();
                         // Single quotes are doubled here for the LIKE literal and doubled again
                         // when the whole filter is wrapped. So O'B becomes O''B, then O''''B in
                         // the Exec text.
-                        str4 = str4.Replace("'", "''");
-                        str3 = "lpl.Numero LIKE '" + str + str4 + str2;
+                        stNumero = stNumero.Replace("'", "''");
+                        stFiltro = "lpl.Numero LIKE '" + stPrefijo + stNumero + stSufijo;
                         break;
                     }
                     case 3:
                     {
-                        DateTime date2 = (DateTime) this.txtFecha.EditValue;
+                        DateTime dtFecha = (DateTime) this.txtFecha.EditValue;
                         // This is a half-open range from the chosen day up to the next day, so
                         // rows with any time on that day match.
-                        str3 = (("lpl.Fecha >= '" + date2.ToString("yyyyMMdd")) + "' and lpl.Fecha < '") + date2.AddDays(1.0).ToString("yyyyMMdd") + "'";
+                        stFiltro = (("lpl.Fecha >= '" + dtFecha.ToString("yyyyMMdd")) + "' and lpl.Fecha < '") + dtFecha.AddDays(1.0).ToString("yyyyMMdd") + "'";
                         break;
                     }
                     case 4:
@@ -151,8 +151,8 @@ namespace Garvefen
                 }
                 // The filter travels as one quoted string argument. Every quote inside it must be
                 // doubled once more.
-                str3 = "Exec JA_BuscaPago '" + str3.Replace("'", "''") + "'";
-                this.grdBusca.DataSource = Funcion.DvProcedimiento(this.cdsRegion, str3);
+                stFiltro = "Exec JA_BuscaPago '" + stFiltro.Replace("'", "''") + "'";
+                this.grdBusca.DataSource = Funcion.DvProcedimiento(this.cdsRegion, stFiltro);
                 if (this.grvBusca.RowCount == 0)
                 {
                     XtraMessageBox.Show("No existen registros que cumplan la condicion de busqueda", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -231,13 +231,13 @@ namespace Garvefen
 
         private void FormatoExcel(object sender, CreateAreaEventArgs e)
         {
-            string text = MenuGarvefen.stEmpresa + "\nBuscaPacking";
+            string stTitulo = MenuGarvefen.stEmpresa + "\nBuscaPacking";
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
             e.Graph.Font = new Font("Tahoma", 10f, FontStyle.Bold);
             // The header height is 4¼ font lines, using integer division. A font height of 16
             // gives 64 + 4 = 68.
             RectangleF bounds = new RectangleF(0f, 0f, e.Graph.ClientPageSize.Width, (float) ((e.Graph.Font.Height * 4) + (e.Graph.Font.Height / 4)));
-            e.Graph.DrawString(text, bounds);
+            e.Graph.DrawString(stTitulo, bounds);
         }
 
         public void GrillaFormato()
@@ -278,15 +278,15 @@ namespace Garvefen
             }
             else
             {
-                int num2 = (int) this.grvBusca.GetRowCellValue(focusedRowHandle, "idpagolote");
+                int idPagoLote = (int) this.grvBusca.GetRowCellValue(focusedRowHandle, "idpagolote");
                 // An idpagolote of 0 marks a row with no linked transaction.
-                if (num2 == 0)
+                if (idPagoLote == 0)
                 {
                     XtraMessageBox.Show("Fila no contiene Transacción Asociados", "Información");
                 }
                 else
                 {
-                    this.idBusca.Text = num2.ToString();
+                    this.idBusca.Text = idPagoLote.ToString();
                     this.GrillaFormato();
                     this.GrillaFormato();
                 }
@@ -635,14 +635,14 @@ namespace Garvefen
         private bool Verifica()
         {
             this.BorraErrores();
-            bool flag = true;
+            bool valido = true;
             switch ((int) this.rdgOpcion.EditValue)
             {
                 case 0:
                     if (this.cmbNombre.EditValue == null)
                     {
                         this.errorProvider.SetError(this.cmbNombre, "Ingrese Nombre");
-                        flag = false;
+                        valido = false;
                     }
                     break;
 
@@ -650,11 +650,11 @@ namespace Garvefen
                     if (this.txtCodigo.EditValue == null)
                     {
                         this.errorProvider.SetError(this.txtCodigo, "Ingrese Código");
-                        flag = false;
+                        valido = false;
                     }
                     break;
             }
-            return flag;
+            return valido;
         }
     }
 }

@@ -76,52 +76,52 @@ namespace Garvefen
         {
             if (this.Verifica())
             {
-                string str = "";
-                string str2 = "'";
+                string stPrefijo = "";
+                string stSufijo = "'";
                 if (((int) this.rdgTipoBusqueda.EditValue) == 0)
                 {
-                    str2 = "%'";
+                    stSufijo = "%'";
                 }
                 if (((int) this.rdgTipoBusqueda.EditValue) == 2)
                 {
-                    str = "%";
+                    stPrefijo = "%";
                 }
                 if (((int) this.rdgTipoBusqueda.EditValue) == 2)
                 {
-                    str2 = "%'";
+                    stSufijo = "%'";
                 }
-                string str3 = "";
+                string stFiltro = "";
                 DateTime time;
-                string str4;
+                string stBuscado;
                 switch (((int) this.rdgOpcion.EditValue))
                 {
                     case 0:
-                        str3 = "cl.idCliente = " + this.cmbNombre.EditValue.ToString().Trim();
+                        stFiltro = "cl.idCliente = " + this.cmbNombre.EditValue.ToString().Trim();
                         break;
 
                     case 1:
-                        str4 = this.txtCodigo.EditValue.ToString().Trim();
-                        str4 = str4.Replace("'", "''");
-                        str3 = "C.Numero LIKE '" + str + str4 + str2;
+                        stBuscado = this.txtCodigo.EditValue.ToString().Trim();
+                        stBuscado = stBuscado.Replace("'", "''");
+                        stFiltro = "C.Numero LIKE '" + stPrefijo + stBuscado + stSufijo;
                         break;
 
                     case 3:
                         time = (DateTime) this.txtFecha.EditValue;
-                        str3 = "c.Fecha >= '" + time.ToString("yyyyMMdd") + "' and c.Fecha < '" + time.AddDays(1.0).ToString("yyyyMMdd") + "'";
+                        stFiltro = "c.Fecha >= '" + time.ToString("yyyyMMdd") + "' and c.Fecha < '" + time.AddDays(1.0).ToString("yyyyMMdd") + "'";
                         break;
 
                     case 4:
-                        str3 = "ll.idProyecto = " + this.cmbProyecto.EditValue?.ToString();
+                        stFiltro = "ll.idProyecto = " + this.cmbProyecto.EditValue?.ToString();
                         break;
 
                     case 5:
-                        str4 = this.txtClave.EditValue.ToString().Trim();
-                        str4 = str4.Replace("'", "''");
-                        str3 = "ll.torrebloque LIKE '" + str + str4 + str2;
+                        stBuscado = this.txtClave.EditValue.ToString().Trim();
+                        stBuscado = stBuscado.Replace("'", "''");
+                        stFiltro = "ll.torrebloque LIKE '" + stPrefijo + stBuscado + stSufijo;
                         break;
                 }
-                str3 = "Exec l_buscacontrato '" + str3.Replace("'", "''") + "'";
-                this.grdBusca.DataSource = Funcion.DvProcedimiento(this.cdsRegion, str3);
+                stFiltro = "Exec l_buscacontrato '" + stFiltro.Replace("'", "''") + "'";
+                this.grdBusca.DataSource = Funcion.DvProcedimiento(this.cdsRegion, stFiltro);
                 if (this.grvBusca.RowCount == 0)
                 {
                     XtraMessageBox.Show("No existen registros que cumplan la condicion de busqueda", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -149,13 +149,13 @@ namespace Garvefen
             link.Component = this.grdBusca;
             link.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.FormatoExcel);
             link.CreateDocument();
-            string str = MenuGarvefen.stDirExcel + @"BuscaPacking.xlsx";
-            system.ExportToXlsx(str);
+            string stArchivo = MenuGarvefen.stDirExcel + @"BuscaPacking.xlsx";
+            system.ExportToXlsx(stArchivo);
             link.Dispose();
             system.Dispose();
-            if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + str, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+            if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
-                System.Diagnostics.Process.Start(str);
+                System.Diagnostics.Process.Start(stArchivo);
             }
         }
 
@@ -233,14 +233,14 @@ namespace Garvefen
             }
             else
             {
-                int num2 = (int) this.grvBusca.GetRowCellValue(focusedRowHandle, "idContrato");
-                if (num2 == 0)
+                int idContrato = (int) this.grvBusca.GetRowCellValue(focusedRowHandle, "idContrato");
+                if (idContrato == 0)
                 {
                     XtraMessageBox.Show("Fila no contiene Transacción Asociados", "Información");
                 }
                 else
                 {
-                    this.idBusca.Text = num2.ToString();
+                    this.idBusca.Text = idContrato.ToString();
                     this.GrillaFormato();
                     this.GrillaFormato();
                 }
@@ -611,14 +611,14 @@ namespace Garvefen
         private bool Verifica()
         {
             this.BorraErrores();
-            bool flag = true;
+            bool valido = true;
             switch (((int) this.rdgOpcion.EditValue))
             {
                 case 0:
                     if (this.cmbNombre.EditValue == null)
                     {
                         this.errorProvider.SetError(this.cmbNombre, "Ingrese Nombre");
-                        flag = false;
+                        valido = false;
                     }
                     break;
 
@@ -626,7 +626,7 @@ namespace Garvefen
                     if (this.txtCodigo.EditValue == null)
                     {
                         this.errorProvider.SetError(this.txtCodigo, "Ingrese Código");
-                        flag = false;
+                        valido = false;
                     }
                     break;
 
@@ -634,7 +634,7 @@ namespace Garvefen
                     if (this.cmbProyecto.EditValue == null)
                     {
                         this.errorProvider.SetError(this.cmbProyecto, "Ingrese Proyecto");
-                        flag = false;
+                        valido = false;
                     }
                     break;
 
@@ -642,11 +642,11 @@ namespace Garvefen
                     if (this.txtClave.EditValue == null)
                     {
                         this.errorProvider.SetError(this.txtClave, "Ingrese Clave Catastral");
-                        flag = false;
+                        valido = false;
                     }
                     break;
             }
-            return flag;
+            return valido;
         }
 
         private void grvBusca_DoubleClick(object sender, EventArgs e)

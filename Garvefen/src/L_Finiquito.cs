@@ -906,13 +906,13 @@ namespace Garvefen
         {
             cdsFiniquito.Update();
             Funcion.EjecutaSQL(cdsRegion, "exec L_FiniquitoGraba " + idContra.ToString());
-            string s1 = "Exec L_FacturaNumerar " + cmbProyecto.EditValue.ToString() + ",3," + idContra.ToString();
-            string st = Funcion.SEscalarSQL(cdsRegion, s1, true);
-            if (st.Trim().Length > 0)
+            string stSQL = "Exec L_FacturaNumerar " + cmbProyecto.EditValue.ToString() + ",3," + idContra.ToString();
+            string stNumero = Funcion.SEscalarSQL(cdsRegion, stSQL, true);
+            if (stNumero.Trim().Length > 0)
             {
-                s1 = "Update l_finiquito Set nrofiniquito = '" + st.Replace("'", "''") + "' Where idfiniquito = " + txtIdFiniquito.Text;
-                Funcion.EjecutaSQL(cdsRegion, s1, true);
-                txtNumero.EditValue = st;
+                stSQL = "Update l_finiquito Set nrofiniquito = '" + stNumero.Replace("'", "''") + "' Where idfiniquito = " + txtIdFiniquito.Text;
+                Funcion.EjecutaSQL(cdsRegion, stSQL, true);
+                txtNumero.EditValue = stNumero;
             }
             Close();
         }

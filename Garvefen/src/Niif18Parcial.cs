@@ -714,11 +714,11 @@ namespace Garvefen
         {
             this.Cursor = Cursors.WaitCursor;
             //Personal
-            String str = "Exec PersonalCarga " + 0;
-            cmbPersonal.DataSource = Funcion.DvProcedimiento(cdsRegion, str);
+            String stSQL = "Exec PersonalCarga " + 0;
+            cmbPersonal.DataSource = Funcion.DvProcedimiento(cdsRegion, stSQL);
             //Motivo
-            str = "Exec MotivoCarga " + 1;
-           cmbMotivo.DataSource = Funcion.DvProcedimiento(cdsRegion, str);
+            stSQL = "Exec MotivoCarga " + 1;
+           cmbMotivo.DataSource = Funcion.DvProcedimiento(cdsRegion, stSQL);
 
             this.Cursor = Cursors.Default;
         }
