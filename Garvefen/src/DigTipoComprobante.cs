@@ -317,14 +317,14 @@ namespace Garvefen
     {
       // Opening and closing write audit entries that differ only in the action code, 6 here and 7
       // on closing.
-      Funcion.AuditoriaCrear(this.cdsRegion, 53, 6, "Dig.Tipo Comprobante", "", 0);
+      Funcion.AuditoriaCrear(this.cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Dig.Tipo Comprobante", "", 0);
       // Rows from this procedure feed the Tipo Factura lookup, matched on idTipoFactura.
       this.cmbTipo.DataSource = Funcion.DvProcedimiento(this.cdsRegion, "exec CompraNumeroCarga");
     }
 
     private void DigTipoComprobante_FormClosing(object sender, FormClosingEventArgs e)
     {
-      Funcion.AuditoriaCrear(this.cdsRegion, 53, 7, "Dig.Tipo Comprobante", "", 0);
+      Funcion.AuditoriaCrear(this.cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Dig.Tipo Comprobante", "", 0);
     }
 
     private void btAceptar_Click(object sender, EventArgs e)

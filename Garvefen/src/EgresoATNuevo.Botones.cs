@@ -81,7 +81,7 @@ namespace Garvefen
                 txtSerieRet.Properties.ReadOnly = bNumera;
 
                 
-                Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica , 6, "Egreso Lote", "", 0);
+                Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica , (int)GlobalEventoTraza.MANTENIMIENTO, "Egreso Lote", "", 0);
                 //Permisos
                 miAcceso = new Acceso("030401", cdsSeguridad.StorageDataSet.Tables["Seguridad"]);
              
@@ -133,7 +133,7 @@ namespace Garvefen
                 if (idRetencion > 0)
                 {
                     barraDato1.IdRegistro = idRetencion;
-                    barraDato1.ProximoId(5);
+                    barraDato1.ProximoId(DataAccion.Clic);
                     if (barraDato1.Visible)
                     {
                         HabilitaControles(false);

@@ -355,7 +355,7 @@ namespace Garvefen
                     XtraMessageBox.Show("Verifique Datos", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 }
-                barraDato1.ProximoId(5);
+                barraDato1.ProximoId(DataAccion.Clic);
                 this.Cursor = Cursors.Default;
             }
         #endregion

@@ -65,7 +65,7 @@ namespace Garvefen
 				if (DialogResult.No == DevExpress.XtraEditors.XtraMessageBox.Show("¿Está seguro que desea Anular la Retención?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
 					return;
 				this.barraDato1.IdRegistro = Int32.Parse(this.txtIdRet.Text);
-				this.barraDato1.ProximoId(5);
+				this.barraDato1.ProximoId(DataAccion.Clic);
 				
 				this.drRet.Borrar = true;
 				this.drRet.RentaRetenida = 0;
@@ -80,7 +80,7 @@ namespace Garvefen
 				string strs242 = "Update RetDetalle Set Retenido = 0 Where idRetencion = " + Int32.Parse(this.txtIdRet.Text);
 				Funcion.EjecutaSQL(this.cdsRegion, strs242, true);
 				
-				this.barraDato1.ProximoId(5);
+				this.barraDato1.ProximoId(DataAccion.Clic);
 				return;
 			}
 			
@@ -173,7 +173,7 @@ namespace Garvefen
 		{
 			if (!this.Grabacion())
 				return;
-			this.barraDato1.ProximoId(5);
+			this.barraDato1.ProximoId(DataAccion.Clic);
 			int idCompraGraba;
 			// The follow-up procedure runs only when the purchase id parses as an integer; a blank
 			// id skips it.
@@ -238,7 +238,7 @@ namespace Garvefen
 		                        "Where RetDetalle.idRetencion = " + (Int32) txtIdRet.EditValue;
             Funcion.EjecutaSQL(cdsRegion, sqlU, true);
 
-			this.barraDato1.ProximoId(5);
+			this.barraDato1.ProximoId(DataAccion.Clic);
 			// Totals are computed again once the detail lines have been restored.
 			this.btTotal_Click(this, e);
 		}
@@ -252,7 +252,7 @@ namespace Garvefen
 		private void BuscarRetencion(int id)
 		{
 			this.barraDato1.IdRegistro = id;
-			this.barraDato1.ProximoId(5);
+			this.barraDato1.ProximoId(DataAccion.Clic);
 		}
 
 		private bool Grabacion()

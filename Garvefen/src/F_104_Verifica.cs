@@ -42,7 +42,7 @@ namespace Garvefen
         {
             // An audit entry is written when the form opens. FormClosing writes the matching
             // closing entry.
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Formulario Verifica");
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Formulario Verifica");
             if (MenuGarvefen.iSucursales != "" && MenuGarvefen.bFiltroSucursales)
             {
                 // Only digits and commas are kept so the branch list can be spliced into the IN
@@ -59,7 +59,7 @@ namespace Garvefen
 
         private void F_104_Verifica_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Formulario Verifica");
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Formulario Verifica");
         }
 
         private void cdsRegion_BeforeFill(object sender, C1.Data.FillEventArgs e)

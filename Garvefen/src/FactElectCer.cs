@@ -227,12 +227,12 @@ namespace Garvefen
         private void FactElectCer_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // Every close writes an audit entry, including the Close call from Accept.
-            Funcion.AuditoriaCrear( cdsRegion, 53, 7, "Certificado Fact. Elect.", "", 0 );
+            Funcion.AuditoriaCrear( cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Certificado Fact. Elect.", "", 0 );
         }
         private void ProcedimientoMostrar_Load(object sender, System.EventArgs e)
         {
             this.Cursor = Cursors.Default;
-            Funcion.AuditoriaCrear( cdsRegion, 53, 6, "Certificado Fact. Elect.", "", 0 );
+            Funcion.AuditoriaCrear( cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Certificado Fact. Elect.", "", 0 );
             // The password is never loaded from storage. The user must type it again, and Accept
             // refuses an empty one.
             txtClave.Text = "";

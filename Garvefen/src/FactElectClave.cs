@@ -174,12 +174,12 @@ namespace Garvefen
                 e.Cancel = true;
                 DevExpress.XtraEditors.XtraMessageBox.Show("No puede Salir de esta pantalla.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);                
             }
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Importar con Clave", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Importar con Clave", "", 0);
         }
 
         private void FactElectClave_Load(object sender, EventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Importar con Clave", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Importar con Clave", "", 0);
             
             Personalizaciones();
 

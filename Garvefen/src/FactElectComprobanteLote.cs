@@ -206,7 +206,7 @@ namespace Garvefen
             cmbDocumento.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "select Tipo, idSeteoDirectorios from seteodirectorios");
 
             //Auditoria
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Comprobantes Electrónicos Lotes", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Comprobantes Electrónicos Lotes", "", 0);
 
             // Replaces the branch list loaded above. When branch filtering is on and the role
             // query returns ids, only those branches are listed.
@@ -235,7 +235,7 @@ namespace Garvefen
 
         private void FactElectComprobanteLote_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Comprobantes Electrónicos Lotes", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Comprobantes Electrónicos Lotes", "", 0);
         }
 
         /// <summary>

@@ -488,7 +488,7 @@ namespace Garvefen
 
         private void FimaElectronica_Load(object sender, EventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Generar documento desde Garvefen", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Generar documento desde Garvefen", "", 0);
 
             // With FEOFFEA active, the email and report steps are told to use the authorized
             // document.
@@ -661,7 +661,7 @@ namespace Garvefen
         }
         private void FimaElectronica_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Generar documento desde Garvefen", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Generar documento desde Garvefen", "", 0);
         }
 
         #region Constantes

@@ -17,14 +17,14 @@ namespace Garvefen {
         {
             // Load fires once per instance before the window first shows, so each opening logs one
             // entry.
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Formulario SuperIntendencia", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Formulario SuperIntendencia", "", 0);
         }
 
         private void FormularioSuper_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Same call as on load except the third argument (7 here, 6 there), which alone
             // separates a close entry from an open entry.
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Formulario SuperIntendencia", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Formulario SuperIntendencia", "", 0);
         }
 
         private void btGenerar_Click(object sender, EventArgs e)

@@ -1203,7 +1203,7 @@ namespace Garvefen
 		private void FrmBusqueda_Load(object sender, System.EventArgs e)
 		{                        
             this.Cursor = Cursors.WaitCursor;
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Búsqueda", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Búsqueda", "", 0);
             this.Cursor = Cursors.Default;
 
             periodo1.cmbTipoFecha.SelectedIndex = 22;
@@ -1231,7 +1231,7 @@ namespace Garvefen
 
 		private void FrmBusqueda_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{            
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Búsqueda", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Búsqueda", "", 0);
 		}
 
 		private void FrmBusqueda_Resize(object sender, System.EventArgs e)

@@ -40,7 +40,7 @@ namespace Garvefen
 
         private void G_CompraSaldo_Load(object sender, EventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "G. Saldo Cliente", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "G. Saldo Cliente", "", 0);
             // At least one SeteoS row must exist. All mail settings are read from this first row.
             drSeteo = cdsSeteo.TableViews["SeteoS"].Rows[0];
             CargarGrilla();
@@ -83,7 +83,7 @@ namespace Garvefen
         {
             // This is paired with the audit entry written in Load, so every opening and closing of
             // the window is recorded.
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "G. Saldo Cliente", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "G. Saldo Cliente", "", 0);
         }
 
         private void G_CompraSaldo_Resize(object sender, EventArgs e)

@@ -112,7 +112,7 @@ namespace Garvefen
 		{
             // Opening and closing the form are both recorded in the audit, with the same texts 53
             // and the party label and actions 6 and 7.
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, string.Format("Seguimiento {0}", stTipo));
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, string.Format("Seguimiento {0}", stTipo));
             // Zero width hides the bound id editors while keeping their data bindings. Grabar and
             // Imprimir read the record id from txtIdSeguimiento.Text.
             txtIdSeguimiento.Width = 0;
@@ -149,7 +149,7 @@ namespace Garvefen
             {
                 barraDato1.stFiltroExt = " And idSeguimientoCliente =  " + IdSeguimiento.ToString();
                 barraDato1.IdRegistro = IdSeguimiento;
-                barraDato1.ProximoId(5);
+                barraDato1.ProximoId(DataAccion.Clic);
             }
         }
 
@@ -186,7 +186,7 @@ namespace Garvefen
 
         private void G_SeguimientoCliente_FormClosing(object sender, FormClosingEventArgs e)
 		{
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, string.Format("Seguimiento {0}",stTipo));
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, string.Format("Seguimiento {0}",stTipo));
         }
 
         private void HabilitaControles(bool hab)
@@ -354,7 +354,7 @@ namespace Garvefen
             // G_Numerar 1, 57, 1".
             string stSql = string.Format("Exec G_Numerar {2}, {0}, {1}", txtIdSeguimiento.Text, i, Tipo);
             Funcion.EjecutaSQL(cdsRegion, stSql, true);
-            barraDato1.ProximoId(5);
+            barraDato1.ProximoId(DataAccion.Clic);
 			HabilitaControles(false);
 			this.Cursor = Cursors.Default;
         }

@@ -1454,7 +1454,7 @@ namespace Garvefen {
         }
 
         private void G_SeguimientoPago_Load(object sender, System.EventArgs e) {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, string.Format("Seguimiento {0}", stTipo), "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, string.Format("Seguimiento {0}", stTipo), "", 0);
 
             // The id editors only carry bindings that are read back in code, so they are shrunk to
             // zero width rather than removed.
@@ -1498,7 +1498,7 @@ namespace Garvefen {
                 // The existing record is positioned by id, and the filter limits the bar to that
                 // single follow-up row.
                 this.barraDato1.IdRegistro = IdSeguimiento;
-                this.barraDato1.ProximoId(5);
+                this.barraDato1.ProximoId(DataAccion.Clic);
             }
         }
 
@@ -1553,7 +1553,7 @@ namespace Garvefen {
             cmbSeguimientoTipo.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, fSql);            
         }
         private void G_SeguimientoPago_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, string.Format("Seguimiento {0}", stTipo), "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, string.Format("Seguimiento {0}", stTipo), "", 0);
         }
 
         private void HabilitaControles(bool hab) {
@@ -1810,7 +1810,7 @@ namespace Garvefen {
             Funcion.EjecutaSQL(cdsRegion, stSql, true);
             bNuevo = false;
 
-            this.barraDato1.ProximoId(5);
+            this.barraDato1.ProximoId(DataAccion.Clic);
 
             HabilitaControles(false);
             this.Cursor = Cursors.Default;

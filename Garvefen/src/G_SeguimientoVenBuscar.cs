@@ -212,13 +212,13 @@ namespace Garvefen
 
         private void G_SeguimientoVenBuscar_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Funcion.AuditoriaCrear(this.cdsRegion, 0x35, 7, "Seguimiento Ventas Buscar", "", 0);
+            Funcion.AuditoriaCrear(this.cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Seguimiento Ventas Buscar", "", 0);
         }
 
         private void G_SeguimientoVenBuscar_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.Default;
-            Funcion.AuditoriaCrear(this.cdsRegion, 0x35, 6, "Seguimiento Ventas Buscar", "", 0);
+            Funcion.AuditoriaCrear(this.cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Seguimiento Ventas Buscar", "", 0);
             this.idBusca.Width = 0;
             this.rdgOpcion.EditValue = 0;
             this.txtFecha.EditValue = DateTime.Today;

@@ -27,7 +27,7 @@ namespace Garvefen
             Cursor = Cursors.Default;
             // An audit entry is written on load and another on closing, both under the same screen
             // name.
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Seguimiento Ventas", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Seguimiento Ventas", "", 0);
             // Zero width hides these boxes but keeps them bound. The SQL commands, report formulas
             // and dialogs read the current ids from their text.
             txtIdSeguimiento.Width = 0;
@@ -63,7 +63,7 @@ namespace Garvefen
 
         private void G_SeguimientoVentas_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Seguimiento Ventas", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Seguimiento Ventas", "", 0);
         }
 
         private void G_SeguimientoVentas_Resize(object sender, EventArgs e)
@@ -117,7 +117,7 @@ namespace Garvefen
                 // before and 4 after the reload focuses handle 3.
                 fRow = grvSeguimiento.RowCount;
             }
-            barraDato1.ProximoId(5);
+            barraDato1.ProximoId(DataAccion.Clic);
             // After a delete or a shorter reload the old handle may be out of range. In that case
             // focus is left where the grid puts it.
             if (fRow < grvSeguimiento.RowCount)
@@ -148,7 +148,7 @@ namespace Garvefen
             // cdsGestion, so the id here follows the focused grid row checked above.
             var commandText = "Exec G_SeguimientoBorrar " + txtIdSeguimiento.Text;
             Funcion.EjecutaSQL(cdsRegion, commandText, true);
-            barraDato1.ProximoId(5);
+            barraDato1.ProximoId(DataAccion.Clic);
             Cursor = Cursors.Default;
         }
 
@@ -172,7 +172,7 @@ namespace Garvefen
         private void Busqueda(int idBusca)
         {
             barraDato1.IdRegistro = idBusca;
-            barraDato1.ProximoId(5);
+            barraDato1.ProximoId(DataAccion.Clic);
         }
 
         private void barraDato1_Copiar(object sender, EventArgs e)

@@ -35,7 +35,7 @@ namespace Garvefen
 
         private void H_MemoBusca_Load(object sender, EventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Busca Memo", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Busca Memo", "", 0);
             Cursor = Cursors.Default;
             idBusca.Width = 0;
             rdgOpcion.EditValue = 0;
@@ -271,7 +271,7 @@ namespace Garvefen
 
         private void H_MemoBusca_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Busca Memo", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Busca Memo", "", 0);
         }
 
         protected override void Dispose(bool disposing)

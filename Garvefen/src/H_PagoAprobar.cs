@@ -34,7 +34,7 @@ namespace Garvefen
 
             this.Cursor = Cursors.WaitCursor;
             // This opening audit entry pairs with the one written in FormClosing.
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Pago Aprobar", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Pago Aprobar", "", 0);
             this.Cursor = Cursors.Default;
 
             miAcceso = new Acceso(cdsRegion, "042302");
@@ -106,7 +106,7 @@ namespace Garvefen
                 XtraMessageBox.Show("No puede Salir de esta pantalla mientras edita un registro.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Pago Aprobar", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Pago Aprobar", "", 0);
         }
         private void H_PagoAprobar_Resize(object sender, System.EventArgs e)
         {
@@ -180,7 +180,7 @@ namespace Garvefen
                         int id;
                         id = int.Parse(form.idBusca.Text);
                         telriZo1.IdRegistro = id;
-                        telriZo1.ProximoId(5);
+                        telriZo1.ProximoId(DataAccion.Clic);
                     }
                     catch
                     {
@@ -261,7 +261,7 @@ namespace Garvefen
             }
             this.cdsPago.RejectChanges();
             telriZo1.DeshacerRegistro();
-            telriZo1.ProximoId(5);
+            telriZo1.ProximoId(DataAccion.Clic);
             ModificaGrilla(false);
         }
         private void barraDato1_Editar(object sender, System.EventArgs e)
@@ -306,7 +306,7 @@ namespace Garvefen
             drPago["idTipo"] = IdTipo;
             telriZo1.GrabaRegistro();
             this.ModificaGrilla(false);
-            telriZo1.ProximoId(5);
+            telriZo1.ProximoId(DataAccion.Clic);
         }
         private void NumeroPago()
         {

@@ -103,7 +103,7 @@ namespace Garvefen {
             strSql = "EXEC AsientoRetencionC " + idAsiento.ToString() + ", -" + idCompra.ToString() + ", " + this.IdTipoFactura.ToString();
             Funcion.EjecutaSQL(this.cdsRegion, strSql, true);
 
-            this.barraDato1.ProximoId(5);
+            this.barraDato1.ProximoId(DataAccion.Clic);
 
             XtraMessageBox.Show("Asiento de Retención Generado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Cursor = System.Windows.Forms.Cursors.Default;

@@ -30,7 +30,7 @@ namespace Garvefen
             DevExpress.XtraEditors.XtraMessageBox.Show(Funcion.SEscalarSQL(cdsRegion, "Exec AnulaRetencionAsiento " + drRet.idRetencion.ToString()) ?? "", "Informacion",
             MessageBoxButtons.OK, MessageBoxIcon.Information);
             barraDato1.BorraRegistro();
-            barraDato1.ProximoId(5);
+            barraDato1.ProximoId(DataAccion.Clic);
             this.Close();
         }
 
@@ -166,7 +166,7 @@ namespace Garvefen
             // The id is assigned before ProximoId and CargaGrilla so that they load the searched
             // voucher.
             barraDato1.IdRegistro = id;
-            barraDato1.ProximoId(5);
+            barraDato1.ProximoId(DataAccion.Clic);
             CargaGrilla();
         }
 

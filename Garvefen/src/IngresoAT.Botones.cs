@@ -261,7 +261,7 @@ namespace Garvefen
                 return;
             }
             // This is the opening audit entry; FormClosing writes the matching entry with code 7.
-            Funcion.AuditoriaCrear(this.cdsRegion, 0x35, 6, "Ingreso A.T.", "", 0);
+            Funcion.AuditoriaCrear(this.cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Ingreso A.T.", "", 0);
 			base.Cursor = Cursors.Default;
 			this.CargaCombos();
 			// Zero width keeps these id editors on the form while hiding them.
@@ -469,7 +469,7 @@ namespace Garvefen
 					XtraMessageBox.Show(ex.Message, "Información", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 			}
-            Funcion.AuditoriaCrear(this.cdsRegion, 0x35, 7, "Ingreso A.T.", "", 0);
+            Funcion.AuditoriaCrear(this.cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Ingreso A.T.", "", 0);
 		}
 
         private void btImprimir_Click(object sender, EventArgs e)
@@ -563,7 +563,7 @@ namespace Garvefen
         private void btAuditoria_Click(object sender, EventArgs e)
 		{
 			base.Cursor = Cursors.WaitCursor;
-			Funcion.AuditoriaImprime(this.cdsRegion, 48, int.Parse(this.txtIdRet.Text), true);
+			Funcion.AuditoriaImprime(this.cdsRegion, (int)GlobalTipoTabla.RetenCompra, int.Parse(this.txtIdRet.Text), true);
 			base.Cursor = Cursors.Default;
 		}
 
@@ -575,7 +575,7 @@ namespace Garvefen
 				return;
 			}
 			base.Cursor = Cursors.WaitCursor;
-			Funcion.AuditoriaImprime(this.cdsRegion, 48, int.Parse(this.txtIdRet.Text), false);
+			Funcion.AuditoriaImprime(this.cdsRegion, (int)GlobalTipoTabla.RetenCompra, int.Parse(this.txtIdRet.Text), false);
 			base.Cursor = Cursors.Default;
 		}
 

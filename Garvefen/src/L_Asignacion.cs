@@ -718,7 +718,7 @@ namespace Garvefen
                 barraDato1.HabilitaControles(false);
                 // Audit entry for opening the window. Closing logs the same entry with 7 in place
                 // of 6.
-                Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Asignación","",0);
+                Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Asignación","",0);
                 // miAcceso is created only when entry is allowed. Borrar and Editar read it for
                 // the Eliminar and Editar rights.
                 miAcceso = new Acceso(cdsRegion, "0410A");
@@ -727,7 +727,7 @@ namespace Garvefen
 
         private void L_Asignacion_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Asignación", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Asignación", "", 0);
         }
 
         private void UnloadMe()
@@ -767,7 +767,7 @@ namespace Garvefen
         private void BuscaGrupo(int id)
         {
             barraDato1.IdRegistro = id;
-            barraDato1.ProximoId(5);
+            barraDato1.ProximoId(DataAccion.Clic);
         }
 
         private void barraDato1_Buscar(object sender, EventArgs e)

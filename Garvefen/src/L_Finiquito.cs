@@ -862,7 +862,7 @@ namespace Garvefen
                     telriZo1.HabilitaControles(false);
                     telriZo1.Visible = true;
                     telriZo1.IdRegistro = i;
-                    telriZo1.ProximoId(5);
+                    telriZo1.ProximoId(DataAccion.Clic);
                     this.btAceptar.Visible = false;
                     this.btCancelar.Visible = false;
                 } // insertar 
@@ -1017,7 +1017,7 @@ namespace Garvefen
             string se = "Exec L_FiniquitoAsiento " + txtIdFiniquito.Text;
             Funcion.EjecutaSQL(cdsRegion, se, true);
             DevExpress.XtraEditors.XtraMessageBox.Show("Asiento de Pago Generado", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            telriZo1.ProximoId(5);
+            telriZo1.ProximoId(DataAccion.Clic);
         }
 
         private void btA2_Click(object sender, EventArgs e)
@@ -1049,7 +1049,7 @@ namespace Garvefen
             string se = "Exec L_FiniquitoAsiento2 " + txtIdFiniquito.Text;
             Funcion.EjecutaSQL(cdsRegion, se, true);
             DevExpress.XtraEditors.XtraMessageBox.Show("Asiento de Pago Generado", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            telriZo1.ProximoId(5);
+            telriZo1.ProximoId(DataAccion.Clic);
         }
 
         private void btA_MouseDown(object sender, MouseEventArgs e)

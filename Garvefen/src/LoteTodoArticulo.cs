@@ -8,10 +8,10 @@ namespace Garvefen {
 
         #region Auditoria
         private void LoteTodoArticulo_Load(object sender, EventArgs e) {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Lotes Global", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Lotes Global", "", 0);
         }
         private void LoteTodoArticulo_FormClosing(object sender, FormClosingEventArgs e) {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Lotes Global", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Lotes Global", "", 0);
         }
         #endregion
 

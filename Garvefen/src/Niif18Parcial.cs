@@ -695,13 +695,13 @@ namespace Garvefen
         {
             // FormClosing runs on every close (accept, cancel, the title bar button), so the
             // closing audit entry is written once for each close.
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Cliente NIIF18 Parcial", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Cliente NIIF18 Parcial", "", 0);
         }
 
         private void ArtMarca_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Cliente NIIF18 Parcial", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Cliente NIIF18 Parcial", "", 0);
             this.Cursor = Cursors.Default;
 
             // The lookups are filled after the opening audit, so their DataSource is set before
