@@ -91,8 +91,8 @@ namespace Garvefen
                         }
                     case 2:
                         {
-                            DateTime time = (DateTime)this.txtFecha.EditValue;
-                            stFiltro = "s.Fecha >= '" + time.ToString("yyyyMMdd") + "' and s.Fecha < '" + time.AddDays(1.0).ToString("yyyyMMdd") + "'";
+                            DateTime dtFecha = (DateTime)this.txtFecha.EditValue;
+                            stFiltro = "s.Fecha >= '" + dtFecha.ToString("yyyyMMdd") + "' and s.Fecha < '" + dtFecha.AddDays(1.0).ToString("yyyyMMdd") + "'";
                             break;
                         }
                     case 3:

@@ -91,7 +91,7 @@ namespace Garvefen
                     stSufijo = "%'";
                 }
                 string stFiltro = "";
-                DateTime time;
+                DateTime dtFecha;
                 string stBuscado;
                 switch (((int) this.rdgOpcion.EditValue))
                 {
@@ -106,8 +106,8 @@ namespace Garvefen
                         break;
 
                     case 3:
-                        time = (DateTime) this.txtFecha.EditValue;
-                        stFiltro = "c.Fecha >= '" + time.ToString("yyyyMMdd") + "' and c.Fecha < '" + time.AddDays(1.0).ToString("yyyyMMdd") + "'";
+                        dtFecha = (DateTime) this.txtFecha.EditValue;
+                        stFiltro = "c.Fecha >= '" + dtFecha.ToString("yyyyMMdd") + "' and c.Fecha < '" + dtFecha.AddDays(1.0).ToString("yyyyMMdd") + "'";
                         break;
 
                     case 4:
