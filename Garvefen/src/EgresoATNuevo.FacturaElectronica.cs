@@ -62,7 +62,6 @@ namespace Garvefen
             drSeteoDirectorio = cdsSeteo.TableViews["SeteoDirectorios"].Rows[4];
             int iIdVenta = drRet.idRetencion;
             string stSerie = "07";
-            string stSecuencial = "001";
             string stClave = "Exec FactElectClaveAcceso " + iIdVenta + ",5";
             stClave = Funcion.SEscalarSQL(cdsRegion, stClave);
             // A valid access key is exactly 49 characters; any other result is the procedure's

@@ -389,7 +389,7 @@ namespace Garvefen
             
             if (Respuesta.Length > 0)
             {                
-                string cad, cad1;
+                string cad;
 
                 if (Respuesta.StartsWith("Aviso:"))
                 {   
@@ -496,7 +496,7 @@ namespace Garvefen
                                 resp = xmlRespuesta.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriRecepcion"], "POST", stXml);
                             }
                         }
-                        catch(Exception dasd)
+                        catch(Exception)
                         {
                             resp = xmlRespuesta.UploadString(System.Configuration.ConfigurationManager.AppSettings["SriAutorizacion"], "POST", stXml);
                         }
@@ -520,7 +520,7 @@ namespace Garvefen
                                         
                     select_from_InnerXmlUsingXmlDocument.LoadXml(resp);
                 }
-                catch(Exception dasd)
+                catch(Exception)
                 {
                     if (!bLote)
                     {
@@ -596,7 +596,7 @@ namespace Garvefen
 
                     Xml1 = "<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>" + Xml1;
                 }
-                catch(Exception asdf)
+                catch(Exception)
                 {
                     if (!bLote)
                     {
@@ -666,7 +666,7 @@ namespace Garvefen
                                         
                     select_from_InnerXmlUsingXmlDocument.LoadXml(resp);
                 }
-                catch (Exception dasd)
+                catch (Exception)
                 {
                     if (!bLote)
                     {
@@ -742,7 +742,7 @@ namespace Garvefen
 
                     Xml1 = "<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>" + Xml1;
                 }
-                catch(Exception asdf)
+                catch(Exception)
                 {
                     if (!bLote)
                     {

@@ -353,7 +353,6 @@ namespace Garvefen
         }
         private bool InfoTributaria()
         {
-            DataView dv;
 
             if (idTipo < 4)
             {
