@@ -87,7 +87,7 @@ namespace Garvefen
       this.btAceptar.Click += new System.EventHandler(this.btAceptar_Click);
       this.grdTipo.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
       this.grdTipo.DataMember = "P_DigTipoComprobante";
-      this.grdTipo.DataSource = (object) this.cdsDigTComprobante;
+      this.grdTipo.DataSource = this.cdsDigTComprobante;
       this.grdTipo.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
       this.grdTipo.EmbeddedNavigator.Buttons.Edit.Visible = false;
       this.grdTipo.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
@@ -317,14 +317,14 @@ namespace Garvefen
     {
       // Opening and closing write audit entries that differ only in the action code, 6 here and 7
       // on closing.
-      Funcion.AuditoriaCrear(this.cdsRegion, 53, 6, "Dig.Tipo Comprobante", "", 0);
+      Funcion.AuditoriaCrear(this.cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Dig.Tipo Comprobante", "", 0);
       // Rows from this procedure feed the Tipo Factura lookup, matched on idTipoFactura.
-      this.cmbTipo.DataSource = (object) Funcion.DvProcedimiento(this.cdsRegion, "exec CompraNumeroCarga");
+      this.cmbTipo.DataSource = Funcion.DvProcedimiento(this.cdsRegion, "exec CompraNumeroCarga");
     }
 
     private void DigTipoComprobante_FormClosing(object sender, FormClosingEventArgs e)
     {
-      Funcion.AuditoriaCrear(this.cdsRegion, 53, 7, "Dig.Tipo Comprobante", "", 0);
+      Funcion.AuditoriaCrear(this.cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Dig.Tipo Comprobante", "", 0);
     }
 
     private void btAceptar_Click(object sender, EventArgs e)
@@ -338,7 +338,7 @@ namespace Garvefen
       }
       catch (Exception ex)
       {
-        int num = (int) XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -379,24 +379,24 @@ namespace Garvefen
         }
         else
         {
-          string str = this.grvTipo.GetRowCellValue(focusedRowHandle, "idTipoComprobante".ToString().Trim()) == DBNull.Value ? "" : Convert.ToString(this.grvTipo.GetRowCellValue(focusedRowHandle, "idTipoComprobante"));
+          string stIdComprobante = this.grvTipo.GetRowCellValue(focusedRowHandle, "idTipoComprobante".ToString().Trim()) == DBNull.Value ? "" : Convert.ToString(this.grvTipo.GetRowCellValue(focusedRowHandle, "idTipoComprobante"));
           long idValor;
           // Only text that parses as a long is placed into the SQL; anything else becomes an empty
           // string.
-          str = long.TryParse(str, out idValor) ? idValor.ToString() : "";
-          string strSql = "Select Count(*)from P_DigDocumentos where idComprobante=" + str;
+          stIdComprobante = long.TryParse(stIdComprobante, out idValor) ? idValor.ToString() : "";
+          string strSql = "Select Count(*)from P_DigDocumentos where idComprobante=" + stIdComprobante;
           // The row is deleted only when no scanned document refers to this id.
-          int num = Funcion.IEscalarSQL(this.cdsDigTComprobante, strSql, true);
-          if (num <= 0)
+          int iDocumentos = Funcion.IEscalarSQL(this.cdsDigTComprobante, strSql, true);
+          if (iDocumentos <= 0)
           {
-            string strSql1 = "Delete P_DigComprobante where idComprobante=" + str;
-            string str1 = "Documento Borrado";
+            string strSqlBorra = "Delete P_DigComprobante where idComprobante=" + stIdComprobante;
+            string stMensajeBorrado = "Documento Borrado";
             try
             {
-              Funcion.EjecutaSQL(this.cdsDigTComprobante, strSql1, true);
-              if (str1.Length <= 0)
+              Funcion.EjecutaSQL(this.cdsDigTComprobante, strSqlBorra, true);
+              if (stMensajeBorrado.Length <= 0)
                 return;
-              int num1 = (int) XtraMessageBox.Show(str1, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+              XtraMessageBox.Show(stMensajeBorrado, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
               // The delete already ran as SQL; the row is removed from the grid here and Handled
               // stops the navigator from removing it again.
               this.grvTipo.DeleteRow(focusedRowHandle);
@@ -405,24 +405,24 @@ namespace Garvefen
             }
             catch (Exception ex)
             {
-              int num1 = (int) XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+              XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
           }
           // After a failed delete the count is still zero or less, so this returns without the
           // in-use message.
-          if (num <= 0)
+          if (iDocumentos <= 0)
             return;
-          string str2 = "No se puede Borrar porque es un Documento ya tiene";
+          string stMensajeEnUso = "No se puede Borrar porque es un Documento ya tiene";
           try
           {
-            if (str2.Length <= 0)
+            if (stMensajeEnUso.Length <= 0)
               return;
-            int num1 = (int) XtraMessageBox.Show(str2, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            XtraMessageBox.Show(stMensajeEnUso, "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             e.Handled = true;
           }
           catch (Exception ex)
           {
-            int num1 = (int) XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
         }
       }

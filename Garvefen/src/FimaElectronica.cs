@@ -353,7 +353,6 @@ namespace Garvefen
         }
         private bool InfoTributaria()
         {
-            DataView dv;
 
             if (idTipo < 4)
             {
@@ -447,14 +446,14 @@ namespace Garvefen
             miXML.WriteElementString("dirMatriz", Funcion.EliminaSimbolos(r[6]));
             bool retencionag = false;
             string leeretenag = "";
-            bool b = Funcion.BEjecutaSQL(cdsRegion, "Select ISNULL(MicroEmpresa,0) From Seteo");
+            bool bMicroEmpresa = Funcion.BEjecutaSQL(cdsRegion, "Select ISNULL(MicroEmpresa,0) From Seteo");
             retencionag = Funcion.BEjecutaSQL(cdsRegion, "Select ISNULL(AgenteRetencion,0) From Seteo");
             if (retencionag == true)
             {
                 leeretenag = Funcion.SEscalarSQL(cdsRegion, "Select cast(ISNULL(AgenteRetencionNro,1) as varchar) From Seteo");
             }
 
-            if (b)
+            if (bMicroEmpresa)
                 miXML.WriteElementString("regimenMicroempresas", "CONTRIBUYENTE RÉGIMEN MICROEMPRESAS");
             if (retencionag)
                 miXML.WriteElementString("agenteRetencion", leeretenag);
@@ -488,7 +487,7 @@ namespace Garvefen
 
         private void FimaElectronica_Load(object sender, EventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 6, "Generar documento desde Garvefen", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.MANTENIMIENTO, "Generar documento desde Garvefen", "", 0);
 
             // With FEOFFEA active, the email and report steps are told to use the authorized
             // document.
@@ -661,7 +660,7 @@ namespace Garvefen
         }
         private void FimaElectronica_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Funcion.AuditoriaCrear(cdsRegion, 53, 7, "Generar documento desde Garvefen", "", 0);
+            Funcion.AuditoriaCrear(cdsRegion, GlobalTipoModulo.Generica, (int)GlobalEventoTraza.SALIDA, "Generar documento desde Garvefen", "", 0);
         }
 
         #region Constantes

@@ -862,7 +862,7 @@ namespace Garvefen
                     telriZo1.HabilitaControles(false);
                     telriZo1.Visible = true;
                     telriZo1.IdRegistro = i;
-                    telriZo1.ProximoId(5);
+                    telriZo1.ProximoId(DataAccion.Clic);
                     this.btAceptar.Visible = false;
                     this.btCancelar.Visible = false;
                 } // insertar 
@@ -906,13 +906,13 @@ namespace Garvefen
         {
             cdsFiniquito.Update();
             Funcion.EjecutaSQL(cdsRegion, "exec L_FiniquitoGraba " + idContra.ToString());
-            string s1 = "Exec L_FacturaNumerar " + cmbProyecto.EditValue.ToString() + ",3," + idContra.ToString();
-            string st = Funcion.SEscalarSQL(cdsRegion, s1, true);
-            if (st.Trim().Length > 0)
+            string stSQL = "Exec L_FacturaNumerar " + cmbProyecto.EditValue.ToString() + ",3," + idContra.ToString();
+            string stNumero = Funcion.SEscalarSQL(cdsRegion, stSQL, true);
+            if (stNumero.Trim().Length > 0)
             {
-                s1 = "Update l_finiquito Set nrofiniquito = '" + st.Replace("'", "''") + "' Where idfiniquito = " + txtIdFiniquito.Text;
-                Funcion.EjecutaSQL(cdsRegion, s1, true);
-                txtNumero.EditValue = st;
+                stSQL = "Update l_finiquito Set nrofiniquito = '" + stNumero.Replace("'", "''") + "' Where idfiniquito = " + txtIdFiniquito.Text;
+                Funcion.EjecutaSQL(cdsRegion, stSQL, true);
+                txtNumero.EditValue = stNumero;
             }
             Close();
         }
@@ -1017,7 +1017,7 @@ namespace Garvefen
             string se = "Exec L_FiniquitoAsiento " + txtIdFiniquito.Text;
             Funcion.EjecutaSQL(cdsRegion, se, true);
             DevExpress.XtraEditors.XtraMessageBox.Show("Asiento de Pago Generado", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            telriZo1.ProximoId(5);
+            telriZo1.ProximoId(DataAccion.Clic);
         }
 
         private void btA2_Click(object sender, EventArgs e)
@@ -1049,7 +1049,7 @@ namespace Garvefen
             string se = "Exec L_FiniquitoAsiento2 " + txtIdFiniquito.Text;
             Funcion.EjecutaSQL(cdsRegion, se, true);
             DevExpress.XtraEditors.XtraMessageBox.Show("Asiento de Pago Generado", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            telriZo1.ProximoId(5);
+            telriZo1.ProximoId(DataAccion.Clic);
         }
 
         private void btA_MouseDown(object sender, MouseEventArgs e)

@@ -62,7 +62,6 @@ namespace Garvefen
             drSeteoDirectorio = cdsSeteo.TableViews["SeteoDirectorios"].Rows[4];
             int iIdVenta = drRet.idRetencion;
             string stSerie = "07";
-            string stSecuencial = "001";
             string stClave = "Exec FactElectClaveAcceso " + iIdVenta + ",5";
             stClave = Funcion.SEscalarSQL(cdsRegion, stClave);
             // A valid access key is exactly 49 characters; any other result is the procedure's
@@ -355,7 +354,7 @@ namespace Garvefen
                     XtraMessageBox.Show("Verifique Datos", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 }
-                barraDato1.ProximoId(5);
+                barraDato1.ProximoId(DataAccion.Clic);
                 this.Cursor = Cursors.Default;
             }
         #endregion
