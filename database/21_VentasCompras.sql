@@ -86,7 +86,7 @@ BEGIN
 END $$;
 
 -- Exec SubProyectoCarga 0, idCliente: the sub-projects to pick from once a customer is chosen (the one-argument form is
--- in 27_S6.sql).
+-- in 27_Clientes.sql).
 DROP FUNCTION IF EXISTS facturacion.subproyectocarga(integer, integer);
 CREATE FUNCTION facturacion.subproyectocarga(p_idproyecto integer, p_idcliente integer)
 RETURNS TABLE ("idSubProyecto" integer, "Nombre" varchar, "idProyecto" integer) LANGUAGE sql STABLE AS $$

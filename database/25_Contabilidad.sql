@@ -25,7 +25,7 @@ RETURNS SETOF facturacion.compranumero LANGUAGE sql STABLE AS $$
   WHERE p_idtipofactura IS NULL OR idtipofactura = p_idtipofactura ORDER BY nombre
 $$;
 
--- Exec HerramientasCombos 'UsuariosFactElect': in 27_S6.sql (with the report types).
+-- Exec HerramientasCombos 'UsuariosFactElect': in 27_Clientes.sql (with the report types).
 
 -- The number of e-invoicing users the company settings hold (UsuarioFactElect shows it).
 UPDATE contabilidad.seteo SET usuariofe = 0 WHERE usuariofe IS NULL;

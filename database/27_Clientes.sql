@@ -4,7 +4,7 @@
 
 -- The pick lists that one procedure serves by name (ContabilidadCombos 'Cuenta', ClienteCargaCombos 'Provincia', ...):
 -- each list is the function <procedure>_<list>() with its own columns, and the procedure returns its rows as a cursor
--- (as CargaCombos in 25_S4.sql; the SQL Server stand-in fetches a returned refcursor as the result set).
+-- (as CargaCombos in 25_Contabilidad.sql; the SQL Server stand-in fetches a returned refcursor as the result set).
 -- Another area adds a list by writing its <procedure>_<list>() function.
 CREATE OR REPLACE FUNCTION facturacion.s6_lista(p_proc varchar, p_lista varchar) RETURNS refcursor LANGUAGE plpgsql AS $$
 DECLARE c refcursor;
@@ -127,8 +127,8 @@ BEGIN
 END
 $$;
 
--- Exec HerramientasCombos 'List': the users ('UsuariosFactElect' | 'Usuario', as in 25_S4.sql) or the report types
--- ('ReporteTipo', ReporteLista). Re-created here as a dispatcher (it loads after 25_S4.sql), its users' columns unchanged.
+-- Exec HerramientasCombos 'List': the users ('UsuariosFactElect' | 'Usuario', as in 25_Contabilidad.sql) or the report types
+-- ('ReporteTipo', ReporteLista). Re-created here as a dispatcher (it loads after 25_Contabilidad.sql), its users' columns unchanged.
 DROP FUNCTION IF EXISTS facturacion.herramientascombos(varchar);
 CREATE FUNCTION facturacion.herramientascombos(p_lista varchar) RETURNS refcursor LANGUAGE sql AS $$
   SELECT facturacion.s6_lista('herramientascombos', p_lista)
@@ -378,7 +378,7 @@ LANGUAGE sql STABLE AS $$
   ORDER BY v.fechainicio, v.nombre, d.nroreserva
 $$;
 
--- Exec TSP_Contratollena 'Extras' (32_S5b.sql): the kinds of extra cost of a transport contract.
+-- Exec TSP_Contratollena 'Extras' (32_TransporteCampaniasPedidos.sql): the kinds of extra cost of a transport contract.
 CREATE OR REPLACE FUNCTION facturacion.tsp_contratollena_extras()
 RETURNS TABLE ("idExtras" integer, "Descripcion" varchar, "ValorEstimado" double precision) LANGUAGE sql STABLE AS $$
   SELECT e.idextras, e.descripcion, e.valorestimado FROM facturacion.tsp_contratoextras e ORDER BY e.descripcion

@@ -20,7 +20,7 @@ FROM (VALUES ('Nuevo'), ('Editar'), ('Eliminar'), ('Anular'), ('Recuperar'), ('C
              ('CambiarFecha'), ('CambiarNumeracion'), ('CambiarPrecio'), ('CambiarDescuento')) r(nombre)
 WHERE NOT EXISTS (SELECT 1 FROM empresa.seguridad s WHERE s.padre = '0403' AND s.nombre = r.nombre);
 
--- The SRI's tax support codes a document names (CompraCredTribut), and a customer with its invoice series, and two items: one with VAT 15% and one with VAT 0% (rates of 23_S2.sql).
+-- The SRI's tax support codes a document names (CompraCredTribut), and a customer with its invoice series, and two items: one with VAT 15% and one with VAT 0% (rates of 23_Inventario.sql).
 INSERT INTO facturacion.compracredtribut (codigo, credtributario)
 SELECT v.codigo, v.nombre FROM (VALUES ('01', 'Crédito tributario para declaración de IVA'),
                                       ('02', 'Costo o gasto para declaración de IR')) v(codigo, nombre)

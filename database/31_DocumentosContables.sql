@@ -295,7 +295,7 @@ RETURNS TABLE ("Cuenta" integer) LANGUAGE sql STABLE AS $$
 $$;
 
 -- Exec CompraGrabaPosteriorNuevoRet idCompra: the purchase's withholding as a payment of it (Pago marked PagoxRet), so that
--- on credit it owes the withheld amount no more (its balance given none: the balance rule of 49_S54.sql; on cash it owes 0).
+-- on credit it owes the withheld amount no more (its balance given none: the balance rule of 49_SaldoDeDocumento.sql; on cash it owes 0).
 CREATE OR REPLACE FUNCTION facturacion.compragrabaposteriornuevoret(p_idcompra integer)
 RETURNS void LANGUAGE plpgsql AS $$
 BEGIN

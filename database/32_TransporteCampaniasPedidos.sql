@@ -402,7 +402,7 @@ END $$;
 
 -- Exec TSP_UsuarioAgencia 'user': the agency condition of the user's dispatch orders (no user is tied to an agency here, so
 -- every order, with or without agency). One condition with no Or, as the dispatch order screen appends it with And to the
--- record it moves to (replaces the form in 27_S6.sql, whose Or let that screen land on other orders).
+-- record it moves to (replaces the form in 27_Clientes.sql, whose Or let that screen land on other orders).
 CREATE OR REPLACE FUNCTION facturacion.tsp_usuarioagencia(p_usuario varchar)
 RETURNS varchar LANGUAGE sql STABLE AS $$
   SELECT 'Is Distinct From -1'::varchar

@@ -88,7 +88,7 @@ $$;
 
 -- Exec Corp_PedidoDetalle idCompra: the lines of an order with what Guardar and Asignar ubicación read back (the order and its
 -- customer, the item and its warehouse, the line's notes) and the quantity first ordered (Pedido). Replaces the form in
--- 32_S5b.sql, which lacked them.
+-- 32_TransporteCampaniasPedidos.sql, which lacked them.
 DROP FUNCTION IF EXISTS facturacion.corp_pedidodetalle(integer);
 CREATE FUNCTION facturacion.corp_pedidodetalle(p_idcompra integer)
 RETURNS TABLE ("idCompra" integer, "idCliente" integer, "idDetCompra" integer, "idArticulo" integer, "Bodega" integer,
@@ -104,7 +104,7 @@ $$;
 
 -- Exec FacturaTotal idCompra: the document's totals from its lines: each line's subtotal (quantity by price less its discount
 -- percentage), the taxed and untaxed bases, the VAT at each line's rate (Impuesto, a percentage), the total and what is still
--- owed on it on credit after its payments (the balance rule of 49_S54.sql).
+-- owed on it on credit after its payments (the balance rule of 49_SaldoDeDocumento.sql).
 CREATE OR REPLACE FUNCTION facturacion.facturatotal(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
   UPDATE facturacion.detcompra SET subtotal = round((coalesce(cantidad, 0) * coalesce(precio, 0)

@@ -3,7 +3,7 @@
 -- Exec G_Numerar idTipo, idSeguimientoCliente, automatico: with automatico 1, gives a follow-up that has no code yet the next
 -- number of its kind's numbering (G_Numeracion of idNumeracion = idTipo: its code followed by the number, kept as the last one);
 -- one already numbered keeps its code (the screens opened on a new follow-up send 1 on each of its saves). Replaces the form in
--- 32_S5b.sql, which numbered it again on each save.
+-- 32_TransporteCampaniasPedidos.sql, which numbered it again on each save.
 CREATE OR REPLACE FUNCTION facturacion.g_numerar(p_idtipo integer, p_id integer, p_automatico integer)
 RETURNS void LANGUAGE plpgsql AS $$
 DECLARE v_numero varchar;

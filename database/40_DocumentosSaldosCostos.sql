@@ -1,9 +1,9 @@
 -- The document screens (Compra, CompraPosN, ...): procedures they EXEC that no other script makes (issue 44, documents-1 of
 -- missing-database.md: AbonoCruzeVerifica to CompraPrecioCosto), as PostgreSQL functions.
--- A customer's balances follow the collections screens (26_S5.sql): what is to collect are its invoices (types 1, 12, 99),
+-- A customer's balances follow the collections screens (26_Cobranzas.sql): what is to collect are its invoices (types 1, 12, 99),
 -- what is to pay its suppliers' invoices (types 4, 11), each for its total less its payments (Pago) in force.
 
--- The balance still open of each document in force on credit (ContadoCredito 2): one on cash owes nothing (49_S54.sql).
+-- The balance still open of each document in force on credit (ContadoCredito 2): one on cash owes nothing (49_SaldoDeDocumento.sql).
 CREATE OR REPLACE FUNCTION facturacion.docs1_saldos(p_idcliente integer, p_pagar boolean)
 RETURNS TABLE (idcompra integer, saldo double precision, fechavencimiento timestamp) LANGUAGE sql STABLE AS $$
   SELECT c.idcompra, coalesce(c.total, 0) - coalesce((SELECT sum(p.pago) FROM facturacion.pago p
@@ -249,13 +249,13 @@ UPDATE facturacion.compranumero SET idtipoasientocontado = coalesce(idtipoasient
 WHERE idtipofactura IN (1, 4, 5);
 
 -- EXEC AsiGenera idCompra (SeteoG AGLOBAL: the entries written on the server): the document's entry, as AsientoAutomatico
--- (35_S5c.sql) writes it.
+-- (35_NegociacionLotes.sql) writes it.
 CREATE OR REPLACE FUNCTION facturacion.asigenera(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
   SELECT facturacion.asientoautomatico(p_idcompra)
 $$;
 
--- EXEC AsiRetGenera idCompra (AGLOBAL): the entry of the document's withholdings, as AsientoRetencionC (31_S4b.sql) writes it,
+-- EXEC AsiRetGenera idCompra (AGLOBAL): the entry of the document's withholdings, as AsientoRetencionC (31_DocumentosContables.sql) writes it,
 -- into the one it has (Compra.idAsiRet).
 CREATE OR REPLACE FUNCTION facturacion.asiretgenera(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
@@ -310,7 +310,7 @@ RETURNS void LANGUAGE sql AS $$
 $$;
 
 -- Exec CompraPrecioCosto idCompra (types 8 and 9): the document's lines priced at their items' average cost, and its totals
--- taken again from them (FacturaTotal, 35_S5c.sql).
+-- taken again from them (FacturaTotal, 35_NegociacionLotes.sql).
 CREATE OR REPLACE FUNCTION facturacion.comprapreciocosto(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
   UPDATE facturacion.detcompra d SET precio = a.costopromedio, costopromedio = a.costopromedio
@@ -319,7 +319,7 @@ RETURNS void LANGUAGE sql AS $$
 $$;
 
 -- Exec ClienteListaCuenta 'texto', tipo: how many customers (tipo 0), suppliers (1) or both (-1) carry the text in their name or
--- code, as ClienteLista (21_S1a.sql) lists them; the screen opens the search on any.
+-- code, as ClienteLista (21_VentasCompras.sql) lists them; the screen opens the search on any.
 CREATE OR REPLACE FUNCTION facturacion.clientelistacuenta(p_texto varchar, p_tipo integer)
 RETURNS integer LANGUAGE sql STABLE AS $$
   SELECT count(*)::integer FROM facturacion.cliente c
@@ -357,7 +357,7 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
                    WHERE c.idcompra = p_idcompra), 'Grabe el documento.')::varchar
 $$;
 
--- Exec AmortizaGenera n, idCompra (SeteoG FVAMOR): the document's payment table, as Corp_TablaAmortizacion (35_S5c.sql) makes it.
+-- Exec AmortizaGenera n, idCompra (SeteoG FVAMOR): the document's payment table, as Corp_TablaAmortizacion (35_NegociacionLotes.sql) makes it.
 -- n 1: 'Precaución ...' where its table already has payments (the question), else the table made; n 0 (the user said yes): its
 -- payments taken off the table and the table made again.
 CREATE OR REPLACE FUNCTION facturacion.amortizagenera(p_modo integer, p_idcompra integer)
@@ -373,7 +373,7 @@ BEGIN
 END $$;
 
 -- Exec AbonoCruzeVerificaR idCompra: the reserve's balance taken again (on credit its Total less what was paid on it), before
--- Exec AbonoCruzeVerifica idCompra: why the reserve can't pay the document its Comprobante names (AbonoCruzePago, 31_S4b.sql),
+-- Exec AbonoCruzeVerifica idCompra: why the reserve can't pay the document its Comprobante names (AbonoCruzePago, 31_DocumentosContables.sql),
 -- or ''.
 CREATE OR REPLACE FUNCTION facturacion.abonocruzeverificar(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
@@ -498,7 +498,7 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
   SELECT facturacion.balanzal(p_lectura, CASE p_que WHEN 2 THEN 3 WHEN 3 THEN 2 ELSE p_que END)
 $$;
 
--- Exec BarraFactura idCompra: the bar-code labels (BarrasCodigos, 30_S2b.sql, that BarrasArticulo.rpt prints) of the document:
+-- Exec BarraFactura idCompra: the bar-code labels (BarrasCodigos, 30_Articulos.sql, that BarrasArticulo.rpt prints) of the document:
 -- one for each unit of its lines, in place of the last ones.
 CREATE OR REPLACE FUNCTION facturacion.barrafactura(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$

@@ -6,7 +6,7 @@
 
 -- Exec AnulaRetencionAsiento idRetencion: voids the withholding and its entry; its lines go (the screen deletes the withholding next,
 -- as closing a new one deletes its lines first); the document withheld loses the withholding's payment (Pago marked PagoxRet, when
--- no other withholding of it is left) and, on credit, owes what its other payments leave (49_S54.sql). Answers what was done.
+-- no other withholding of it is left) and, on credit, owes what its other payments leave (49_SaldoDeDocumento.sql). Answers what was done.
 CREATE OR REPLACE FUNCTION facturacion.anularetencionasiento(p_idretencion integer)
 RETURNS varchar LANGUAGE plpgsql AS $$
 DECLARE r contabilidad.retencion%ROWTYPE;

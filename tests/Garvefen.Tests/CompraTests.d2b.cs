@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>The debit note's e-document (FactElectNotaDebito, database/46_Docs2b.sql), made from Compra behind the licence check.</summary>
+    /// <summary>The debit note's e-document (FactElectNotaDebito, database/46_NotaDeDebito.sql), made from Compra behind the licence check.</summary>
     public partial class CompraTests
     {
         /// <summary>
