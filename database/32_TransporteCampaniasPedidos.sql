@@ -1,4 +1,4 @@
--- Collections, sales follow-up, orders, transport and campaign screens (issue 17: T_Conductor, LiquidacionLM, ...):
+-- Collections, sales follow-up, orders, transport and campaign screens (T_Conductor, LiquidacionLM, ...):
 -- the procedures they EXEC, as PostgreSQL functions.
 
 -- Exec TSP_Transportistallena 'list'[, tipo, id]: the pick lists of the transport screens (carriers, cities, banks, forms of

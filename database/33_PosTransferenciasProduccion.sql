@@ -1,4 +1,4 @@
--- Point of sale, transfers, production plan, payroll data entry, updater (issue 18): the procedures they EXEC, as PostgreSQL.
+-- Point of sale, transfers, production plan, payroll data entry, updater: the procedures they EXEC, as PostgreSQL.
 
 -- Exec RolGeneraHEDatos mes, anio, idRolGrupo, idDepartamento, idSucursal (0 = any): the payroll data entry of that month
 -- (RolGeneraHEDatos, "Genera"). Each employee working that month gets its row of RolPago2 where it has none; each row of

@@ -84,7 +84,7 @@ RETURNS TABLE ("Cuantos" integer) LANGUAGE sql STABLE AS $$
 $$;
 
 -- Orders (CompraPedido, document type 13): the lines, totals, credit check and payment table of an order, and the entry of the
--- invoice made from it (issue 17).
+-- invoice made from it.
 
 -- Exec Corp_PedidoDetalle idCompra: the lines of an order with what Guardar and Asignar ubicación read back (the order and its
 -- customer, the item and its warehouse, the line's notes) and the quantity first ordered (Pedido). Replaces the form in

@@ -1,4 +1,4 @@
--- The follow-up screens as the Cobranzas menu starts them (issue 50).
+-- The follow-up screens as the Cobranzas menu starts them.
 
 -- Exec G_Numerar idTipo, idSeguimientoCliente, automatico: with automatico 1, gives a follow-up that has no code yet the next
 -- number of its kind's numbering (G_Numeracion of idNumeracion = idTipo: its code followed by the number, kept as the last one);

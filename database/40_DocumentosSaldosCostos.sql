@@ -1,5 +1,5 @@
--- The document screens (Compra, CompraPosN, ...): procedures they EXEC that no other script makes (issue 44, documents-1 of
--- missing-database.md: AbonoCruzeVerifica to CompraPrecioCosto), as PostgreSQL functions.
+-- The document screens (Compra, CompraPosN, ...): procedures they EXEC that no other script makes (AbonoCruzeVerifica to
+-- CompraPrecioCosto), as PostgreSQL functions.
 -- A customer's balances follow the collections screens (26_Cobranzas.sql): what is to collect are its invoices (types 1, 12, 99),
 -- what is to pay its suppliers' invoices (types 4, 11), each for its total less its payments (Pago) in force.
 

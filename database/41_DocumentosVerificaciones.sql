@@ -1,4 +1,4 @@
--- The document screens (Compra, Punto de venta): the procedures and functions of section documents-2 that their code calls.
+-- The document screens (Compra, Punto de venta): the procedures and functions that their code calls.
 -- Runs after the lower-numbered scripts, and again on top of itself.
 
 -- Exec DetCompraBorrarL idDetCompra (a line removed from a document, before the grid drops it; 0 for a line never saved):

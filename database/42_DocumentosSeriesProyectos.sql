@@ -1,5 +1,5 @@
--- The document screens (Compra, CompraPosN, EgresoATNuevo): the procedures, functions and table of section documents-3 of
--- missing-database.md (P_PresupuestoGeneraPagos to ZocaloImporta), as PostgreSQL functions written from their callers.
+-- The document screens (Compra, CompraPosN, EgresoATNuevo): the procedures, functions and table
+-- (P_PresupuestoGeneraPagos to ZocaloImporta), as PostgreSQL functions written from their callers.
 -- Runs after the lower-numbered scripts, and again on top of itself.
 
 -- A customer's balance still to collect on its sales documents on credit (invoices: their total less their payments), and how many

@@ -1,4 +1,4 @@
--- Transfers, items and their price sheet (issue 47, section transfers-items of missing-database.md): the procedures and the
+-- Transfers, items and their price sheet: the procedures and the
 -- table that CompraTransf, ArticuloPrecioProyecto, Articulo, ClienteParroquia and T_DescuentoDetalle call, as PostgreSQL.
 
 -- The serial numbers of a transfer's line (Serie): typed in the serial dialog (CompraSerie) that Serie on CompraTransf opens,

@@ -1,4 +1,4 @@
--- Accounting, collections, payroll and the updater (issue 48, section accounting-payroll): the procedures and the function that
+-- Accounting, collections, payroll and the updater: the procedures and the function that
 -- IngresoAT, EgresoATNuevo, Verifica Anexo Transaccional, Anexo SRI, L_Finiquito, RolPersonal, PagoLotes, Prov_PagoLotesCobrar,
 -- Prov_PagoLotesPagar and Actualización call, as PostgreSQL functions. Runs after the lower-numbered scripts and again on top of itself.
 

@@ -1,4 +1,4 @@
--- Issue 50: what use found (a payment removed from a saved batch).
+-- What use found: a payment removed from a saved batch.
 
 -- A payment of a batch deleted (Cuentas por Cobrar / por Pagar por Lotes: Editar, Quitar, Grabar, before PagoLotePagoAct, which
 -- sees only the payments still in the batch): its document owes again what its other payments leave, as PagoLotePagoAct and

@@ -1,4 +1,4 @@
--- The document screens (Compra, Punto de venta): the two names of section documents-2 that database/41_DocumentosVerificaciones.sql left out.
+-- The document screens (Compra, Punto de venta): the two names that database/41_DocumentosVerificaciones.sql left out.
 -- Runs after the lower-numbered scripts, and again on top of itself.
 
 -- The voucher kind a debit note is issued as: Compra and the point of sale take a document of voucher 5 as a debit note (its

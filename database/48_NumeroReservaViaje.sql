@@ -1,4 +1,4 @@
--- Issue 53 (trips): the numbering of the trip bookings (ViajeDetalle's NroReserva, CompraNumero type 57), automatic, no
+-- Trips: the numbering of the trip bookings (ViajeDetalle's NroReserva, CompraNumero type 57), automatic, no
 -- document screen of its own (not visible in Ventas/Compras).
 INSERT INTO facturacion.compranumero (idtipofactura, nombre, abrev, automatico, numero, visible)
 SELECT 57, 'Reserva de viaje', 'RVJ', true, 0, false

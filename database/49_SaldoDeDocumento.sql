@@ -1,4 +1,4 @@
--- Issue 54: a document's balance, kept by the database as SQL Server's was (nothing in the screens writes Compra.Saldo).
+-- A document's balance, kept by the database as SQL Server's was (nothing in the screens writes Compra.Saldo).
 
 -- A document saved with no balance (Compra, the point of sale, a copy made by Copiar), or whose total or payment kind changes
 -- while its balance is left as it was, owes its total less the payments recorded on it when it is on credit (ContadoCredito 2),
