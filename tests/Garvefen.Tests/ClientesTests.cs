@@ -15,7 +15,7 @@ namespace Garvefen.Tests
     /// The customer, contract, travel and settings screens (menu Clientes) on the SQL Server
     /// stand-in (scripts/start-services.sh), under xvfb-run.
     /// </summary>
-    public class S6Tests : IDisposable
+    public class ClientesTests : IDisposable
     {
         // The answering timers a test started: stopped when it ends, so none answers the next test's message boxes.
         readonly List<Timer> relojes = new List<Timer>();

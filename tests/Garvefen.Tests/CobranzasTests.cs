@@ -14,7 +14,7 @@ namespace Garvefen.Tests
     /// The collections and payments screens (menu Cobranzas) on the SQL Server stand-in
     /// (scripts/start-services.sh), under xvfb-run.
     /// </summary>
-    public class S5Tests
+    public class CobranzasTests
     {
         static T Campo<T>(object o, string nombre)
         {

@@ -24,7 +24,7 @@ namespace Garvefen.Tests
             Escalar("Update Contabilidad.dbo.SeteoDirectorios Set DirGenerado = @v0, DirFirmado = @v1, DirAutorizado = @v2, DirNoAutorizado = @v3 Where idSeteoDirectorios = 3",
                 Path.Combine(dir, "generados"), Path.Combine(dir, "firmados"), Path.Combine(dir, "autorizados"), Path.Combine(dir, "noautorizados"));
             string p12 = Path.Combine(dir, "firma.p12");
-            File.WriteAllBytes(p12, Convert.FromBase64String((string)typeof(S4Tests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
+            File.WriteAllBytes(p12, Convert.FromBase64String((string)typeof(ContabilidadTests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
             Escalar("Update Contabilidad.dbo.Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001', Empresa = 'Garvefen S.A.', RutaReporteFE = @v2",
                 p12, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")), Path.Combine(dir, "reportes"));
             string factura = "001002" + (DateTime.Now.Ticks % 1000000000).ToString("000000000");

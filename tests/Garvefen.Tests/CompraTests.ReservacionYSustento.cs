@@ -69,12 +69,12 @@ namespace Garvefen.Tests
     /// <summary>Issue 54 (b): withholdings and debit notes in the e-document batch (Comprobantes Electrónicos).</summary>
     public partial class ContaTests
     {
-        // The folder dir, made, with the company's signing certificate in it (S4Tests' test certificate, key clave123), as the
+        // The folder dir, made, with the company's signing certificate in it (ContabilidadTests' test certificate, key clave123), as the
         // e-document batches sign with it.
         internal static void ConCertificado(string dir)
         {
             Directory.CreateDirectory(dir);
-            File.WriteAllBytes(Path.Combine(dir, "firma.p12"), Convert.FromBase64String((string)typeof(S4Tests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
+            File.WriteAllBytes(Path.Combine(dir, "firma.p12"), Convert.FromBase64String((string)typeof(ContabilidadTests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
             Escalar("Contabilidad", "Update Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001'",
                 Path.Combine(dir, "firma.p12"), Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")));
         }

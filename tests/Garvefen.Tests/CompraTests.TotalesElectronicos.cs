@@ -17,8 +17,8 @@ namespace Garvefen.Tests
         public void Factura_DeDosTarifas_SuXmlLlevaLaBaseYElImpuestoDeCadaTarifa()
         {
             int idCliente = IdCliente("CCOMPRA");
-            // The company's certificate (and a document of its own), as S4Tests gives them.
-            S4Tests.DocumentoElectronico(1, "001002" + (DateTime.Now.Ticks % 1000000000).ToString("000000000"), "");
+            // The company's certificate (and a document of its own), as ContabilidadTests gives them.
+            ContabilidadTests.DocumentoElectronico(1, "001002" + (DateTime.Now.Ticks % 1000000000).ToString("000000000"), "");
             var menu = MenuAbierto();
             try
             {
@@ -29,7 +29,7 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
             int idCompra = Convert.ToInt32(Escalar("Select Max(idCompra) From Compra Where idCliente = @v0", idCliente));
 
-            var factura = S4Tests.Autoriza(1, idCompra);
+            var factura = ContabilidadTests.Autoriza(1, idCompra);
             Assert.Equal("32.00", factura.SelectSingleNode("//infoFactura/totalSinImpuestos").InnerText);
             Assert.Equal("35.00", factura.SelectSingleNode("//infoFactura/importeTotal").InnerText);
             foreach (string impuestos in new[] { "//totalConImpuestos/totalImpuesto", "//detalle/impuestos/impuesto" })

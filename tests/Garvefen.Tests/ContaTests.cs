@@ -415,7 +415,7 @@ namespace Garvefen.Tests
             return proceso;
         }
 
-        // The company's signing certificate (the one S4Tests holds), its folders, and one invoice with one line dated today.
+        // The company's signing certificate (the one ContabilidadTests holds), its folders, and one invoice with one line dated today.
         static int FacturaElectronica(string numero)
         {
             string dir = Path.Combine(Path.GetTempPath(), Unico("contafe"));
@@ -425,7 +425,7 @@ namespace Garvefen.Tests
             Escalar("Contabilidad", "Update SeteoDirectorios Set DirGenerado = @v0, DirFirmado = @v1, DirAutorizado = @v2, DirNoAutorizado = @v3 Where idSeteoDirectorios = 1",
                 Path.Combine(dir, "generados"), Path.Combine(dir, "firmados"), Path.Combine(dir, "autorizados"), Path.Combine(dir, "noautorizados"));
             string p12 = Path.Combine(dir, "firma.p12");
-            File.WriteAllBytes(p12, Convert.FromBase64String((string)typeof(S4Tests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
+            File.WriteAllBytes(p12, Convert.FromBase64String((string)typeof(ContabilidadTests).GetField("Certificado", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
             Escalar("Contabilidad", "Update Seteo Set Certificado = @v0, ClaveCer = @v1, Ruc = '1790011223001', Empresa = 'Garvefen S.A.', RutaReporteFE = @v2",
                 p12, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("clave123")), Path.Combine(dir, "reportes"));
             Escalar("Facturacion", "Insert Into Cliente (Nombre, Ruc, Email) Values ('Cliente FE', '0990011223001', 'cliente@example.com')");

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    public partial class S4Tests
+    public partial class ContabilidadTests
     {
         /// <summary>Validar pressed before a certificate is chosen (the path box empty) says to check the data.</summary>
         [Fact]

@@ -17,7 +17,7 @@ namespace Garvefen.Tests
     /// The accounting, tax and e-invoicing screens (menu Contabilidad), opened as the menu opens them, on the SQL
     /// Server stand-in (scripts/start-services.sh), under xvfb-run.
     /// </summary>
-    public partial class S4Tests : IDisposable
+    public partial class ContabilidadTests : IDisposable
     {
         // After each test, the windows it left open: under mono, closing the menu leaves open the screens that Abre made its
         // own (Show(menu)), and a report opens on its own.

@@ -14,9 +14,9 @@ namespace Garvefen.Tests
     /// The point of sale's helpers and the dialogs the sales screens open (area S1b), on the SQL
     /// Server stand-in (scripts/start-services.sh). Run under xvfb-run.
     /// </summary>
-    public class S1bTests
+    public class FuncionVentasTests
     {
-        static S1bTests()
+        static FuncionVentasTests()
         {
             new MenuGarvefen().Dispose();   // the settings the screens read (dvSeteog, databases, user level)
         }

@@ -13,9 +13,9 @@ namespace Garvefen.Tests
     /// The inventory and production screens (area S2), opened as the program opens them, on the
     /// SQL Server stand-in (scripts/start-services.sh). Run under xvfb-run.
     /// </summary>
-    public class S2Tests
+    public class InventarioTests
     {
-        static S2Tests()
+        static InventarioTests()
         {
             new MenuGarvefen().Dispose();   // the settings the screens read (dvSeteog, databases)
         }

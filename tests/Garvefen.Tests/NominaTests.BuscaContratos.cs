@@ -9,7 +9,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>Issue 78 (group 3): Busca contratos de lotes as the Clientes menu opens it.</summary>
-    public partial class S3Tests
+    public partial class NominaTests
     {
         /// <summary>
         /// Clientes → Busca contratos de lotes: a search by Proyecto with no project picked, then by Clave Catastral with no key

@@ -8,7 +8,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>Issue 78: the settlement's amount given back after an edit, and the cash sheet as the Excel driver reads it.</summary>
-    public partial class S3Tests
+    public partial class NominaTests
     {
         /// <summary>
         /// A settlement of 55 paid, 10% penalty and 20 passed to another contract: Editar, a penalty of 20% and Grabar store the penalty

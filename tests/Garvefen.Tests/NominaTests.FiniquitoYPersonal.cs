@@ -9,7 +9,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>The settlement's entries (L_Finiquito) and, on Personal (RolPersonal), deleting a person and a rehire.</summary>
-    public partial class S3Tests
+    public partial class NominaTests
     {
         static int CuentaAsignada(string stAsignacion, string stCodigo)
         {

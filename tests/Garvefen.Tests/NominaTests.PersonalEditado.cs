@@ -6,7 +6,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>Personal (RolPersonal): a person the bar moved to is edited and saved.</summary>
-    public partial class S3Tests
+    public partial class NominaTests
     {
         // Personal opens on the last of two persons; the bar's previous, Editar, the names changed, Grabar: stored on the first only.
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    public partial class S3Tests
+    public partial class NominaTests
     {
         // Nómina → Vacaciones, Detalle, Crear Vacación: Nuevo dates the new row today, and the user types only Días and Concepto
         // before Guardar; the vacation is stored with today's date.

@@ -14,7 +14,7 @@ namespace Garvefen.Tests
     /// <summary>
     /// The payroll screens (menu Nómina) on the SQL Server stand-in (scripts/start-services.sh), under xvfb-run.
     /// </summary>
-    public partial class S3Tests
+    public partial class NominaTests
     {
         static T Campo<T>(object o, string nombre)
         {

@@ -15,7 +15,7 @@ namespace Garvefen.Tests
     /// The sales and purchases screens (menu Ventas/Compras) on the SQL Server stand-in
     /// (scripts/start-services.sh), under xvfb-run.
     /// </summary>
-    public class S1aTests
+    public class VentasComprasTests
     {
         static T Campo<T>(object o, string nombre)
         {
