@@ -11,7 +11,7 @@ namespace Garvefen.Tests
     {
         /// <summary>Crédito clicked on a new invoice for a cash customer: it is stored on credit, owes its total, and Pagos opens its payments.</summary>
         [Fact]
-        public void S59_FacturaConCreditoPulsado_SeGrabaACreditoConSuSaldoYSusPagos()
+        public void FacturaConCreditoPulsado_SeGrabaACreditoConSuSaldoYSusPagos()
         {
             int idCliente = IdCliente("CCOMPRA");
             var menu = MenuAbierto();
@@ -35,7 +35,7 @@ namespace Garvefen.Tests
 
         /// <summary>A purchase's supplier invoice number, notes, seller and payment abroad given are stored, and shown again when it is reopened.</summary>
         [Fact]
-        public void S59_FacturaDeCompra_ComprobanteNotasYVendedorSeGrabanYSeMuestran()
+        public void FacturaDeCompra_ComprobanteNotasYVendedorSeGrabanYSeMuestran()
         {
             string numero = "S59" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
             int idVendedor = Convert.ToInt32(Escalar("Insert Into Personal.dbo.Personal (Nombre, Apellido, Codigo, Vendedor) Values (@v0, 'Vendedor', @v0, @v1) Select SCOPE_IDENTITY()", numero, true));

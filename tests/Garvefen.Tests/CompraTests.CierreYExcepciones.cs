@@ -13,7 +13,7 @@ namespace Garvefen.Tests
     {
         /// <summary>A saved invoice closed: no message box, and the window closes.</summary>
         [Fact]
-        public void S55b_DocumentoGrabado_SeCierraSinMensajes()
+        public void DocumentoGrabado_SeCierraSinMensajes()
         {
             var menu = MenuAbierto();
             try
@@ -40,7 +40,7 @@ namespace Garvefen.Tests
         /// exception is shown in the dialog, Ignore, and the program goes on until its window is closed.
         /// </summary>
         [Fact]
-        public void S55b_ExcepcionAlPulsarUnaTecla_SeMuestraYElProgramaSigue()
+        public void ExcepcionAlPulsarUnaTecla_SeMuestraYElProgramaSigue()
         {
             DatosDeCampania(Unico("TK"));   // a campaign saved before: the screen opens on it
             var manejador = typeof(Application).GetField("ThreadException", BindingFlags.NonPublic | BindingFlags.Static);
@@ -98,7 +98,7 @@ namespace Garvefen.Tests
     {
         /// <summary>A new transfer's line typed into the grid, which no control of the header or the buttons covers; saved.</summary>
         [Fact]
-        public void S55b_CompraTransfConFTFARMAT_LaLineaSeTecleaEnLaGrilla()
+        public void CompraTransfConFTFARMAT_LaLineaSeTecleaEnLaGrilla()
         {
             string codigo = Unico("TG");
             int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);

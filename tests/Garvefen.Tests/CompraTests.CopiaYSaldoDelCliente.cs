@@ -10,7 +10,7 @@ namespace Garvefen.Tests
     {
         /// <summary>Copiar (a right click on Nuevo) of an invoice saved on Compra: on cash the copy owes nothing, on credit its total.</summary>
         [Fact]
-        public void S58a_FacturaCopiada_DebeSoloSiEsACredito()
+        public void FacturaCopiada_DebeSoloSiEsACredito()
         {
             var menu = MenuAbierto();
             try
@@ -34,7 +34,7 @@ namespace Garvefen.Tests
 
         /// <summary>A customer with a cash invoice saved on Compra and one of 20.00 on credit: the right click on the customer owes the 20.00 only.</summary>
         [Fact]
-        public void S58a_ClicDerechoEnCliente_NoCuentaLaVentaAlContado()
+        public void ClicDerechoEnCliente_NoCuentaLaVentaAlContado()
         {
             int idCliente = ClienteNuevo(0, 1);
             DocumentoPrevio(1, idCliente, 20, 30);

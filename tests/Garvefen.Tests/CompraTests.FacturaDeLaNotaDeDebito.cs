@@ -114,7 +114,7 @@ namespace Garvefen.Tests
                 List<int> listados = null;
                 EnDialogo<FactElectComprobanteLote>(() => Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btFacturaElectronica").PerformClick(), f =>
                 {
-                    listados = S54bListados(f, 5, dia);
+                    listados = ListadosDelLote(f, 5, dia);
                     Campo<DevExpress.XtraEditors.SimpleButton>(f, "btTodo").PerformClick();
                 }, mensajes);
 

@@ -90,7 +90,7 @@ namespace Garvefen.Tests
         }
 
         // The ids the batch screen lists for the document kind (cmbDocumento) on the day, after Refrescar.
-        static List<int> S54bListados(Form lote, int tipo, DateTime dia)
+        static List<int> ListadosDelLote(Form lote, int tipo, DateTime dia)
         {
             Campo<DevExpress.XtraEditors.LookUpEdit>(lote, "cmbDocumento").EditValue = tipo;
             var periodo = Campo<LibFecha.Periodo>(lote, "periodo1");
@@ -127,7 +127,7 @@ namespace Garvefen.Tests
                 List<int> listados = null;
                 EnDialogo<FactElectComprobanteLote>(() => Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btFacturaElectronica").PerformClick(), f =>
                 {
-                    listados = S54bListados(f, 5, dia);
+                    listados = ListadosDelLote(f, 5, dia);
                     Campo<DevExpress.XtraEditors.SimpleButton>(f, "btTodo").PerformClick();
                 }, mensajes);
 
@@ -164,8 +164,8 @@ namespace Garvefen.Tests
                 var mensajes = new List<string>();
                 var lote = AbreDesdeMenu(menu, "Comprobantes Electrónicos", mensajes);
 
-                Assert.Contains(idNota, S54bListados(lote, 3, dia));
-                Assert.DoesNotContain(idNota, S54bListados(lote, 1, dia));
+                Assert.Contains(idNota, ListadosDelLote(lote, 3, dia));
+                Assert.DoesNotContain(idNota, ListadosDelLote(lote, 1, dia));
             }
             finally { Cierra(menu); }
         }

@@ -17,7 +17,7 @@ namespace Garvefen.Tests
         /// screen's KeyUp takes it through DetCompraBorrarL (its serial number goes) and the line goes from the database.
         /// </summary>
         [Fact]
-        public void S55_Factura_SuprimirEnLasFilasDeLaGrilla_BorraLaLineaGrabada()
+        public void Factura_SuprimirEnLasFilasDeLaGrilla_BorraLaLineaGrabada()
         {
             int idCliente = IdCliente("CCOMPRA");
             var menu = MenuAbierto();
@@ -54,7 +54,7 @@ namespace Garvefen.Tests
         /// the line left is stored with its own item.
         /// </summary>
         [Fact]
-        public void S55_CompraTransf_SuprimirConLaCeldaEnEdicion_LaOtraLineaGuardaSuArticulo()
+        public void CompraTransf_SuprimirConLaCeldaEnEdicion_LaOtraLineaGuardaSuArticulo()
         {
             string codigo = Unico("T5");
             int bodega = 700000 + (int)(DateTime.Now.Ticks % 200000);
@@ -90,7 +90,7 @@ namespace Garvefen.Tests
     {
         /// <summary>Precios por centro de costo, Todos: an item's code typed in the filter row under Código (a lookup column) leaves its rows.</summary>
         [Fact]
-        public void S55_PrecioProyecto_TodosFiltradoPorElCodigoQueMuestra_QuedanSusFilas()
+        public void PrecioProyecto_TodosFiltradoPorElCodigoQueMuestra_QuedanSusFilas()
         {
             string p = "F5" + DateTime.Now.Ticks % 10000000;
             int idA = 0;

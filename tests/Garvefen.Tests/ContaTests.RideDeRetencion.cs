@@ -41,10 +41,10 @@ namespace Garvefen.Tests
                 List<int> autorizadas = null;
                 EnDialogo<FactElectComprobanteLote>(() => Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btFacturaElectronica").PerformClick(), f =>
                 {
-                    S54bListados(f, 5, dia);
+                    ListadosDelLote(f, 5, dia);
                     Campo<DevExpress.XtraEditors.SimpleButton>(f, "btTodo").PerformClick();
                     Campo<DevExpress.XtraEditors.CheckEdit>(f, "chkErrores").Checked = false;
-                    autorizadas = S54bListados(f, 5, dia);
+                    autorizadas = ListadosDelLote(f, 5, dia);
                     idFactura = (int)idCompra.GetValue(null);
                     mensajeFactura = Escalar("Facturacion", "Select Mensaje1 From Compra Where idCompra = @v0", idFactura);
                     mensajeRetencion = Escalar("Contabilidad", "Select Mensaje1 From Retencion Where idRetencion = @v0", idRetencion);

@@ -15,7 +15,7 @@ namespace Garvefen.Tests
         /// that pays it, saved, leaves it owing nothing.
         /// </summary>
         [Fact]
-        public void S54_FacturaACreditoGrabadaEnCompra_SeCobraEnElLote()
+        public void FacturaACreditoGrabadaEnCompra_SeCobraEnElLote()
         {
             string numero = Unico("SK");
             Escalar("Facturacion", "Insert Into Cliente (Nombre, Codigo, Ruc, Proveedor, Ambos, Entrega, SerieFactura, idTipoRuc, idCredTribut, idFormaPago, idPlazo, idTipoPrecio, ContadoCred, Borrar) " +
@@ -49,7 +49,7 @@ namespace Garvefen.Tests
 
         /// <summary>Seguimiento de Cobros: a payment's first follow-up saved keeps its invoice's number beside its own code.</summary>
         [Fact]
-        public void S54_SeguimientoDeCobros_PrimerSeguimientoGuardaElNumeroDeLaFactura()
+        public void SeguimientoDeCobros_PrimerSeguimientoGuardaElNumeroDeLaFactura()
         {
             string numero = Unico("SN");
             int idCompra = Convert.ToInt32(Escalar("Facturacion", "Insert Into Compra (idCliente, Numero, Fecha, Total, idTipoFactura, ContadoCredito, Borrar) " +
@@ -81,7 +81,7 @@ namespace Garvefen.Tests
     {
         /// <summary>Vuelto on an invoice just saved on Compra: 100.00 received against its total gives the change.</summary>
         [Fact]
-        public void S54_FacturaGrabada_VueltoDaElCambio()
+        public void FacturaGrabada_VueltoDaElCambio()
         {
             var menu = MenuAbierto();
             try
