@@ -240,7 +240,7 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
         }
 
-        // Clientes → stItem as the program starts it (issue 53): a new customer, given the transport contract idContrato, picked in
+        // Clientes → stItem as the program starts it: a new customer, given the transport contract idContrato, picked in
         // the customer search by its name, then that contract in the list of its contracts; en runs on the dialog the item opens.
         void ContratoDesdeMenu53a<T>(MenuGarvefen menu, string stItem, int idContrato, Action<T> en) where T : Form
         {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 50: a campaign's payment invoiced to the customer of the contract's company.</summary>
+    /// <summary>A campaign's payment invoiced to the customer of the contract's company.</summary>
     public partial class CobrosTests
     {
         /// <summary>
@@ -38,9 +38,9 @@ namespace Garvefen.Tests
 
                 Assert.True(mensajes.SequenceEqual(new[] { "Información: Factura Generada" }), string.Join("\n", mensajes));
                 Assert.Equal(idCliente, Convert.ToInt32(Escalar("Select c.idCliente From Compra c Join BI_CampaniaPago g On g.idCompra = c.idCompra Where g.idCampaniaPadre = @v0", idPadre)));
-                // Numbered by the invoice's counter, as the other invoices a procedure makes (issue 67).
+                // Numbered by the invoice's counter, as the other invoices a procedure makes.
                 Assert.NotEqual("", Convert.ToString(Escalar("Select c.Numero From Compra c Join BI_CampaniaPago g On g.idCompra = c.idCompra Where g.idCampaniaPadre = @v0", idPadre)));
-                // The invoice owes its value on credit: the right click on its customer in a new invoice counts it (issue 62).
+                // The invoice owes its value on credit: the right click on its customer in a new invoice counts it.
                 var compra = CompraTests.DetrasDeLaLicencia(menu, 1);
                 CompraTests.Cabecera(compra, idCliente);
                 mensajes = Responde(() => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)

@@ -12,7 +12,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// The collections, sales follow-up, orders, transport and campaign screens of issue 17 on the SQL Server
+    /// The collections, sales follow-up, orders, transport and campaign screens on the SQL Server
     /// stand-in (scripts/start-services.sh), under xvfb-run.
     /// </summary>
     public partial class CobrosTests

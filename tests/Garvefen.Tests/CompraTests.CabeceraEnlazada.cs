@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 59: the header boxes of Compra's designer bound to the document as the sibling screens bind them; behind the licence check.</summary>
+    /// <summary>The header boxes of Compra's designer bound to the document as the sibling screens bind them; behind the licence check.</summary>
     public partial class CompraTests
     {
         /// <summary>Crédito clicked on a new invoice for a cash customer: it is stored on credit, owes its total, and Pagos opens its payments.</summary>

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 55: a window closed validates its active control only.</summary>
+    /// <summary>A window closed validates its active control only.</summary>
     public partial class CompraTests
     {
         /// <summary>A saved invoice closed: no message box, and the window closes.</summary>
@@ -32,7 +32,7 @@ namespace Garvefen.Tests
         }
     }
 
-    /// <summary>Issue 55: an exception a screen lets out while a key is processed, under the program's start.</summary>
+    /// <summary>An exception a screen lets out while a key is processed, under the program's start.</summary>
     public partial class CobrosTests
     {
         /// <summary>
@@ -93,7 +93,7 @@ namespace Garvefen.Tests
         }
     }
 
-    /// <summary>Issue 55: CompraTransf under FTFARMAT, its lines' grid where the first commit's code moves it.</summary>
+    /// <summary>CompraTransf under FTFARMAT, its lines' grid where the first commit's code moves it.</summary>
     public partial class PosTests
     {
         /// <summary>A new transfer's line typed into the grid, which no control of the header or the buttons covers; saved.</summary>

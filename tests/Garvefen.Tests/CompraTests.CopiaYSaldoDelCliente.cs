@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 58: what a copied document owes; a customer's balance weighs its credit documents only.</summary>
+    /// <summary>What a copied document owes; a customer's balance weighs its credit documents only.</summary>
     public partial class CompraTests
     {
         /// <summary>Copiar (a right click on Nuevo) of an invoice saved on Compra: on cash the copy owes nothing, on credit its total.</summary>

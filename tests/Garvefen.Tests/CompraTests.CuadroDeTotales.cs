@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 63: the box of Compra's header with the total, the discounts, freight and the VAT totals (gbDescuento) is shown whole; behind the licence check.</summary>
+    /// <summary>The box of Compra's header with the total, the discounts, freight and the VAT totals (gbDescuento) is shown whole; behind the licence check.</summary>
     public partial class CompraTests
     {
         /// <summary>An invoice with two lines: the header scrolled to its total shows it inside every box around it, and a discount typed in its box is stored with it.</summary>

@@ -10,14 +10,14 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 58 (b): a debit note names its invoice with the voucher picker (Compra behind the licence check).</summary>
+    /// <summary>A debit note names its invoice with the voucher picker (Compra behind the licence check).</summary>
     public partial class CompraTests
     {
         /// <summary>
         /// An invoice saved on Compra (dated two days before), then a saved debit note (an invoice on voucher 5), Editar: a right click
         /// on the voucher's "…" opens the picker, the customer's invoice is picked and saved; the note's Factura Electrónica batch (Todo)
         /// has the SRI stand-in authorize it, and its XML names the invoice by its own e-document's number (001-001-and its nine-digit
-        /// sequential, issue 62), with its date.
+        /// sequential), with its date.
         /// </summary>
         [Fact]
         public void NotaDeDebito_ElSelectorDaSuFacturaYSuDocumentoLaNombra()
@@ -76,7 +76,7 @@ namespace Garvefen.Tests
         }
     }
 
-    /// <summary>Issue 58 (b): a withholding typed with Egreso A.T.'s Nuevo names its invoice in its e-document.</summary>
+    /// <summary>A withholding typed with Egreso A.T.'s Nuevo names its invoice in its e-document.</summary>
     public partial class ContaTests
     {
         /// <summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// Controls of the document screen that its code names and reaches (issues 44/46 follow-up): the header's project and
+    /// Controls of the document screen that its code names and reaches: the header's project and
     /// sub-project passed to the lines by a right click on their buttons, the quotation's linked numbers and the advance's
     /// figures shown from the document, and the Farma button under its own setting; behind the licence check.
     /// </summary>

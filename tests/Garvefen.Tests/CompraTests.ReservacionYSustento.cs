@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 54 (b): a reservation's customers; a tax support kept under SeteoG FCCCTL (Compra behind the licence check).</summary>
+    /// <summary>A reservation's customers; a tax support kept under SeteoG FCCCTL (Compra behind the licence check).</summary>
     public partial class CompraTests
     {
         /// <summary>A sales reservation (type 11) lists the customers in its Cliente box; the seeded customer is picked from it and saved.</summary>
@@ -66,7 +66,7 @@ namespace Garvefen.Tests
         }
     }
 
-    /// <summary>Issue 54 (b): withholdings and debit notes in the e-document batch (Comprobantes Electrónicos).</summary>
+    /// <summary>Withholdings and debit notes in the e-document batch (Comprobantes Electrónicos).</summary>
     public partial class ContaTests
     {
         // The folder dir, made, with the company's signing certificate in it (ContabilidadTests' test certificate, key clave123), as the

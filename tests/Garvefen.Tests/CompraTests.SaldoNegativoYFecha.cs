@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>The document screen (Compra) on the faults of issue 76 that a run shows.</summary>
+    /// <summary>The document screen (Compra) on faults that a run shows.</summary>
     public partial class CompraTests
     {
         /// <summary>

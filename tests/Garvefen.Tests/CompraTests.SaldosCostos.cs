@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>The document screen's customer balances, cost centres and stock checks (the procedures of issue 44, documents-1).</summary>
+    /// <summary>The document screen's customer balances, cost centres and stock checks (the procedures of database/40_DocumentosSaldosCostos.sql).</summary>
     public partial class CompraTests
     {
         /// <summary>A customer of its own, a copy of CCOMPRA with the given credit limit and payment kind (1 cash, 2 credit).</summary>

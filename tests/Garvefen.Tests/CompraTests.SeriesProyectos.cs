@@ -10,7 +10,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// The document screen's procedures of section documents-3 (database/42_DocumentosSeriesProyectos.sql), each reached from Compra as the
+    /// The document screen's procedures of database/42_DocumentosSeriesProyectos.sql, each reached from Compra as the
     /// program opens it, behind the licence check; with the setting on where the call needs one.
     /// </summary>
     public partial class CompraTests

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>The grid as a user keys it (issue 55): Delete on a document's line, Delete while a cell is edited, a lookup column's filter.</summary>
+    /// <summary>The grid as a user keys it: Delete on a document's line, Delete while a cell is edited, a lookup column's filter.</summary>
     public partial class CompraTests
     {
         /// <summary>

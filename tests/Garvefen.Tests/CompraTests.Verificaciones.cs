@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>The procedures of section documents-2 reached from the document screen (Compra).</summary>
+    /// <summary>The procedures of database/41_DocumentosVerificaciones.sql reached from the document screen (Compra).</summary>
     public partial class CompraTests
     {
         /// <summary>The line of a saved document whose idDetCompra is given, focused in the grid and removed with the Delete key (Suprimir).</summary>
@@ -434,7 +434,7 @@ namespace Garvefen.Tests
             try
             {
                 // (GuardaTemporal first keeps the document's other unsaved lines of the item in TmpLoteGrilla, a table of
-                // section documents-3.)
+                // database/42_DocumentosSeriesProyectos.sql.)
                 Responde();
                 var frm = Nueva(menu, 1, idCliente);
                 var grv = Linea(frm, "colidArticulo", idArticulo, "colCantidad", 6.0);

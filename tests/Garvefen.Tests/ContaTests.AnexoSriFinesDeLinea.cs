@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 76: Anexo SRI's import of a listing saved on Windows.</summary>
+    /// <summary>Anexo SRI's import of a listing saved on Windows.</summary>
     public partial class ContaTests
     {
         /// <summary>The SRI's listing saved with Windows line ends, without an authorization number: its one document is read.</summary>

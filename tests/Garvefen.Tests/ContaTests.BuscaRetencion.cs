@@ -84,7 +84,7 @@ namespace Garvefen.Tests
                 Assert.True(mensajes.Count == 0 && Errores(frm) == "", string.Join("\n", mensajes) + Errores(frm));
                 Assert.Equal(numero.Substring(2) + ":2:3:10.5:0:10.5:104.5", Convert.ToString(Escalar("Contabilidad",
                     "Select Codigo + ':' + Cast(idRetIva As varchar) + ':' + Cast(idRetIva1 As varchar) + ':' + Cast(IvaRetenido As varchar) + ':' + Cast(IvaRetenido1 As varchar) + ':' + Cast(TotalRetenido As varchar) + ':' + Cast(Total As varchar) From Retencion Where idRetencion = @v0", idRetencion)));
-                // The purchase is on cash: its withholding's payment leaves it owing nothing (issue 62).
+                // The purchase is on cash: its withholding's payment leaves it owing nothing.
                 Assert.Equal(0.0, Convert.ToDouble(Escalar("Facturacion", "Select Saldo From Compra Where Numero = @v0", numero)));
             }
             finally { Cierra(menu); }

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78: the crossing of reserves in the collections batches.</summary>
+    /// <summary>The crossing of reserves in the collections batches.</summary>
     public partial class ContaTests
     {
         /// <summary>Two reserves of 30 and 50 crossed with one invoice of 115 in one instalment: the second reserve goes on paying

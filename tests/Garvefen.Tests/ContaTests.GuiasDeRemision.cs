@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78: mends of the guides' liquidation screen.</summary>
+    /// <summary>Mends of the guides' liquidation screen.</summary>
     public partial class ContaTests
     {
         /// <summary>

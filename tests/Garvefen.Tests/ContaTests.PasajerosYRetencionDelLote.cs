@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 58: a passenger's price on a trip priced by age; a batch's withholding accepted before its VAT rate is picked.</summary>
+    /// <summary>A passenger's price on a trip priced by age; a batch's withholding accepted before its VAT rate is picked.</summary>
     public partial class ContaTests
     {
         /// <summary>

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>The procedures written for issue 26, each on two rows, through the screen the menu opens.</summary>
+    /// <summary>The procedures written for the screens, each on two rows, through the screen the menu opens.</summary>
     public partial class ContaTests
     {
         // A lot contract signed a year ago for a new customer, with two instalments of 100 capital and 10 interest, the first

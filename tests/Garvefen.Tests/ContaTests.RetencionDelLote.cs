@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78: the batch withholding of the collections batches.</summary>
+    /// <summary>The batch withholding of the collections batches.</summary>
     public partial class ContaTests
     {
         /// <summary>

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78: the RIDE of a withholding printed from the e-document batch.</summary>
+    /// <summary>The RIDE of a withholding printed from the e-document batch.</summary>
     public partial class ContaTests
     {
         /// <summary>

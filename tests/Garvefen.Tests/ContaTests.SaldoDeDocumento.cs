@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 54: the balance and cash amount of a document saved by the program; a follow-up's invoice number.</summary>
+    /// <summary>The balance and cash amount of a document saved by the program; a follow-up's invoice number.</summary>
     public partial class ContaTests
     {
         /// <summary>

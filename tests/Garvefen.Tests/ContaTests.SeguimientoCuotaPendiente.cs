@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78 (group 3): the follow-up of a payment as the Cobranzas menu starts it.</summary>
+    /// <summary>The follow-up of a payment as the Cobranzas menu starts it.</summary>
     public partial class ContaTests
     {
         /// <summary>

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>The follow-up screens as the Cobranzas menu starts them (issue 50): on what the user picks.</summary>
+    /// <summary>The follow-up screens as the Cobranzas menu starts them: on what the user picks.</summary>
     public partial class ContaTests
     {
         /// <summary>

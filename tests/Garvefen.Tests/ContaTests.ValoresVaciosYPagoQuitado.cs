@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 50: amounts left empty, a payment removed from a saved batch, a withholding's batch.</summary>
+    /// <summary>Amounts left empty, a payment removed from a saved batch, a withholding's batch.</summary>
     public partial class ContaTests
     {
         /// <summary>

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    // L1: the typed rows of each data library over a data set filled from the stand-in database
+    // The typed rows of each data library over a data set filled from the stand-in database
     // (scripts/start-services.sh); the connection is the library's setting in the program's config,
     // read from this assembly's config file (the runner's own config is the one loaded under -noappdomain).
     public class DataLibraryTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// The jobs of issue 26 on the SQL Server stand-in and the database: text compared case aside, numbers with text, a batch's
+    /// The jobs on the SQL Server stand-in and the database: text compared case aside, numbers with text, a batch's
     /// variables and output parameters, the procedures written for the screens and the seed rows they need; each screen as the
     /// menu opens it.
     /// </summary>

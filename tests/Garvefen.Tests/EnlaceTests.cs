@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Values handed to a screen that must reach its row (issue 40): a dispatch order opened a second time, a withholding made from a batch.</summary>
+    /// <summary>Values handed to a screen that must reach its row: a dispatch order opened a second time, a withholding made from a batch.</summary>
     public partial class CobrosTests
     {
         // A dispatch order of a new customer u (its order number u), with its agency and contract; returns its id.

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>A fault found while trying the jobs of issues 22 to 26: two editors bound to one field.</summary>
+    /// <summary>A fault found: two editors bound to one field.</summary>
     public partial class ContaTests
     {
         [Fact]

@@ -11,7 +11,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// The point of sale's helpers and the dialogs the sales screens open (area S1b), on the SQL
+    /// The point of sale's helpers and the dialogs the sales screens open, on the SQL
     /// Server stand-in (scripts/start-services.sh). Run under xvfb-run.
     /// </summary>
     public class FuncionVentasTests

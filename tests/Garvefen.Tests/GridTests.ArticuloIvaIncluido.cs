@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 76: the item screen's save with the prices including VAT, and its correspondence grid.</summary>
+    /// <summary>The item screen's save with the prices including VAT, and its correspondence grid.</summary>
     public partial class GridTests
     {
         /// <summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// Grids as a user works them (issue 39): a list dialog's new-item row typed cell by cell with Tab after a click on a
+    /// Grids as a user works them: a list dialog's new-item row typed cell by cell with Tab after a click on a
     /// column's header.
     /// </summary>
     public partial class GridTests

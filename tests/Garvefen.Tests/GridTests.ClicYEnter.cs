@@ -9,7 +9,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// Grids as a user works them (issue 29): a click on a check box cell, Enter after a value that the screen recomputes from,
+    /// Grids as a user works them: a click on a check box cell, Enter after a value that the screen recomputes from,
     /// a grid whose columns are made as its form first binds, and a computed column.
     /// </summary>
     public partial class GridTests

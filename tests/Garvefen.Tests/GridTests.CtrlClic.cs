@@ -10,7 +10,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// Grids as a user works them (issue 68): ctrl+click on a row of a multi-select view adds it to the selection or takes it out.
+    /// Grids as a user works them: ctrl+click on a row of a multi-select view adds it to the selection or takes it out.
     /// </summary>
     public partial class GridTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// Grids as a user works them (issue 39): a row added with the navigator's "+" while a filter is typed stays shown and
+    /// Grids as a user works them: a row added with the navigator's "+" while a filter is typed stays shown and
     /// takes what is typed until its edit is over; an edited row stays shown until it is left.
     /// </summary>
     public partial class GridTests

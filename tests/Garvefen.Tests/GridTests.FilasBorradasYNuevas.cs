@@ -9,7 +9,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// Grids as a user works them (issue 23): rows deleted before saving, options a screen sets once its grid is bound,
+    /// Grids as a user works them: rows deleted before saving, options a screen sets once its grid is bound,
     /// clicks on the rows of a read-only grid, and the list dialogs' new-item row.
     /// </summary>
     public partial class GridTests

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78: several rows deleted at once, and rows added one after the other to a list.</summary>
+    /// <summary>Several rows deleted at once, and rows added one after the other to a list.</summary>
     public partial class GridTests
     {
         // Like Mensajes, each message box answered with respuesta.

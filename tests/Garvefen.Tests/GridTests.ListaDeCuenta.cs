@@ -9,7 +9,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// A grid's lookup cell (issue 39): its list opens on the cell's value and closed with no pick changes nothing.
+    /// A grid's lookup cell: its list opens on the cell's value and closed with no pick changes nothing.
     /// </summary>
     public partial class GridTests
     {

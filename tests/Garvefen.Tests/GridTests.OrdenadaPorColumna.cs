@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 64: a row added to a grid sorted by a click on a column's header takes what is typed into it alone.</summary>
+    /// <summary>A row added to a grid sorted by a click on a column's header takes what is typed into it alone.</summary>
     public partial class GridTests
     {
         // Zona sorted by a click on the Nombre header; a row from the new-item row and one with "+", typed; Aceptar stores them

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78: Personal's family grid outside edit mode.</summary>
+    /// <summary>Personal's family grid outside edit mode.</summary>
     public partial class GridTests
     {
         /// <summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// Grids as a user works them (issue 73): a list dialog's second new row, typed after a Tab and a click on it; a row deleted.
+    /// Grids as a user works them: a list dialog's second new row, typed after a Tab and a click on it; a row deleted.
     /// </summary>
     public partial class GridTests
     {

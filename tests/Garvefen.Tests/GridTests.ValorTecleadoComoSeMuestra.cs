@@ -11,7 +11,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// Grids as a user works them (issue 49): the filter row takes a number or a date as the grid shows it and stays applied to a
+    /// Grids as a user works them: the filter row takes a number or a date as the grid shows it and stays applied to a
     /// list that its screen reloads; the navigator's x drops a new row and an edited row's changes.
     /// </summary>
     public partial class GridTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// The inventory and production screens (area S2), opened as the program opens them, on the
+    /// The inventory and production screens, opened as the program opens them, on the
     /// SQL Server stand-in (scripts/start-services.sh). Run under xvfb-run.
     /// </summary>
     public class InventarioTests

@@ -145,7 +145,7 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
-        /// Issue 68: with its price grid shown (ArtVerTipoPrecios), a saved item's price typed outside Editar (the keys as the window
+        /// With its price grid shown (ArtVerTipoPrecios), a saved item's price typed outside Editar (the keys as the window
         /// system hands them on, then Enter) is not taken, and Editar → Grabar stores the price unchanged.
         /// </summary>
         [Fact]

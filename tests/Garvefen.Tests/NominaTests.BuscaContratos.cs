@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78 (group 3): Busca contratos de lotes as the Clientes menu opens it.</summary>
+    /// <summary>Busca contratos de lotes as the Clientes menu opens it.</summary>
     public partial class NominaTests
     {
         /// <summary>

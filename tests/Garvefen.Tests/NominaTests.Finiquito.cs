@@ -7,7 +7,7 @@ using Garvefen;
 
 namespace Garvefen.Tests
 {
-    /// <summary>The settlement (L_Finiquito) as the program opens it (issue 53): Clientes → Finiquito de contrato de lotes.</summary>
+    /// <summary>The settlement (L_Finiquito) as the program opens it: Clientes → Finiquito de contrato de lotes.</summary>
     public partial class NominaTests
     {
         // The contract picked in Busca contratos de lotes by its number (given to it here), the message boxes of the settlement's load

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78: the settlement's amount given back after an edit, and the cash sheet as the Excel driver reads it.</summary>
+    /// <summary>The settlement's amount given back after an edit, and the cash sheet as the Excel driver reads it.</summary>
     public partial class NominaTests
     {
         /// <summary>

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    // Job L2: a click on each of the PIN prompt's buttons reaches the prompt through its listener.
+    // A click on each of the PIN prompt's buttons reaches the prompt through its listener.
     public class PasswordPromptTests
     {
         [Fact]

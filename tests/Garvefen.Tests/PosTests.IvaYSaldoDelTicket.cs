@@ -8,7 +8,7 @@ namespace Garvefen.Tests
     {
         /// <summary>
         /// Under SeteoG FTCTCG a ticket of two lines of the VAT group code 2 stores in Iva12 the VAT of the two lines once
-        /// (issue 76: each line added the running VAT of the lines before it again).
+        /// (the fault mended: each line added the running VAT of the lines before it again).
         /// </summary>
         [Fact]
         public void CompraPosN_Iva12DeDosLineasConFTCTCG()
@@ -46,7 +46,7 @@ namespace Garvefen.Tests
 
         /// <summary>
         /// Where the settings allow no negative stock (SeteoF.SaldoNegativo off), a ticket's line asking more of an item than its
-        /// warehouse holds is refused: the quantity goes back to 0 (issue 76: a line already in the grid was checked for 0).
+        /// warehouse holds is refused: the quantity goes back to 0 (the fault mended: a line already in the grid was checked for 0).
         /// </summary>
         [Fact]
         public void CompraPosN_LineaSinSaldoSeRechaza()

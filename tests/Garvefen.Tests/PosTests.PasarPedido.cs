@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78: mends of the transfer screen.</summary>
+    /// <summary>Mends of the transfer screen.</summary>
     public partial class PosTests
     {
         /// <summary>

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78: the production plan's results saved under the country's culture (es-EC, a comma before the decimals).</summary>
+    /// <summary>The production plan's results saved under the country's culture (es-EC, a comma before the decimals).</summary>
     public partial class PosTests
     {
         /// <summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace Garvefen.Tests
 {
     /// <summary>
-    /// The point of sale, transfers, production plan, payroll data entry and updater (issue 18) on the SQL Server
+    /// The point of sale, transfers, production plan, payroll data entry and updater on the SQL Server
     /// stand-in (scripts/start-services.sh), under xvfb-run.
     /// </summary>
     public partial class PosTests

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78 (group 3): Cash de transporte as the Nómina menu opens it.</summary>
+    /// <summary>Cash de transporte as the Nómina menu opens it.</summary>
     public partial class ProvTests
     {
         /// <summary>

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Issue 78: the withholdings of a negotiated invoice.</summary>
+    /// <summary>The withholdings of a negotiated invoice.</summary>
     public partial class ProvTests
     {
         /// <summary>

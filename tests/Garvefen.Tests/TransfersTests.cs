@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>A transfer's lines and their serial numbers (issue 47), on CompraTransf as the menu opens it (Ventas/Compras → Transferencias).</summary>
+    /// <summary>A transfer's lines and their serial numbers, on CompraTransf as the menu opens it (Ventas/Compras → Transferencias).</summary>
     public partial class PosTests
     {
         const string SaldoBodega = "Select IsNull(Sum(d.Cantidad * d.Signo), 0) From DetCompra d Inner Join Compra c On c.idCompra = d.idCompra "

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>The trip screens as the Clientes menu starts them (issue 53): on a trip, or a booking of one, picked in a plain list.</summary>
+    /// <summary>The trip screens as the Clientes menu starts them: on a trip, or a booking of one, picked in a plain list.</summary>
     public partial class ContaTests
     {
         // Runs abre, which shows the menu's plain lists (FormaLista) one after another: in each, the row holding the text given
