@@ -6,7 +6,7 @@
 -- each list is the function <procedure>_<list>() with its own columns, and the procedure returns its rows as a cursor
 -- (as CargaCombos in 25_Contabilidad.sql; the SQL Server stand-in fetches a returned refcursor as the result set).
 -- Another area adds a list by writing its <procedure>_<list>() function.
-CREATE OR REPLACE FUNCTION facturacion.s6_lista(p_proc varchar, p_lista varchar) RETURNS refcursor LANGUAGE plpgsql AS $$
+CREATE OR REPLACE FUNCTION facturacion.combos_lista(p_proc varchar, p_lista varchar) RETURNS refcursor LANGUAGE plpgsql AS $$
 DECLARE c refcursor;
 BEGIN
   OPEN c FOR EXECUTE format('SELECT * FROM facturacion.%I()', p_proc || '_' || lower(trim(p_lista)));
@@ -16,7 +16,7 @@ END $$;
 -- Exec ContabilidadCombos 'List'.
 DROP FUNCTION IF EXISTS facturacion.contabilidadcombos(varchar);
 CREATE FUNCTION facturacion.contabilidadcombos(p_lista varchar) RETURNS refcursor LANGUAGE sql AS $$
-  SELECT facturacion.s6_lista('contabilidadcombos', p_lista)
+  SELECT facturacion.combos_lista('contabilidadcombos', p_lista)
 $$;
 
 -- ContabilidadCombos 'AsientoCodRapido' | 'Cuenta': the accounts that take entries (not the group accounts), value idCuenta, shown Codigo.
@@ -33,7 +33,7 @@ $$;
 -- Exec ClienteCargaCombos 'List': 'Provincia' (the provinces) | 'Canton' (the cantons).
 DROP FUNCTION IF EXISTS facturacion.clientecargacombos(varchar);
 CREATE FUNCTION facturacion.clientecargacombos(p_lista varchar) RETURNS refcursor LANGUAGE sql AS $$
-  SELECT facturacion.s6_lista('clientecargacombos', p_lista)
+  SELECT facturacion.combos_lista('clientecargacombos', p_lista)
 $$;
 CREATE OR REPLACE FUNCTION facturacion.clientecargacombos_provincia()
 RETURNS TABLE ("idProvincia" integer, "Provincia" varchar) LANGUAGE sql STABLE AS $$
@@ -59,7 +59,7 @@ $$;
 -- Exec H_CargaCombos 'List': the lists the memo search picks from: 'PersonaTipo' | 'Proveedor' | 'Personal'.
 DROP FUNCTION IF EXISTS facturacion.h_cargacombos(varchar);
 CREATE FUNCTION facturacion.h_cargacombos(p_lista varchar) RETURNS refcursor LANGUAGE sql AS $$
-  SELECT facturacion.s6_lista('h_cargacombos', p_lista)
+  SELECT facturacion.combos_lista('h_cargacombos', p_lista)
 $$;
 CREATE OR REPLACE FUNCTION facturacion.h_cargacombos_personatipo()
 RETURNS TABLE ("idTipo" integer, "Tipo" varchar) LANGUAGE sql IMMUTABLE AS $$
@@ -131,7 +131,7 @@ $$;
 -- ('ReporteTipo', ReporteLista). Re-created here as a dispatcher (it loads after 25_Contabilidad.sql), its users' columns unchanged.
 DROP FUNCTION IF EXISTS facturacion.herramientascombos(varchar);
 CREATE FUNCTION facturacion.herramientascombos(p_lista varchar) RETURNS refcursor LANGUAGE sql AS $$
-  SELECT facturacion.s6_lista('herramientascombos', p_lista)
+  SELECT facturacion.combos_lista('herramientascombos', p_lista)
 $$;
 CREATE OR REPLACE FUNCTION facturacion.herramientascombos_usuario()
 RETURNS TABLE ("idUsuario" integer, "Usuario" varchar) LANGUAGE sql STABLE AS $$
@@ -160,7 +160,7 @@ $$;
 -- Exec ViajeCargaCombos 'List': the room types ('TipoHabitacion') or age types ('TipoEdad') of a tour.
 DROP FUNCTION IF EXISTS facturacion.viajecargacombos(varchar);
 CREATE FUNCTION facturacion.viajecargacombos(p_lista varchar) RETURNS refcursor LANGUAGE sql AS $$
-  SELECT facturacion.s6_lista('viajecargacombos', p_lista)
+  SELECT facturacion.combos_lista('viajecargacombos', p_lista)
 $$;
 CREATE OR REPLACE FUNCTION facturacion.viajecargacombos_tipohabitacion()
 RETURNS TABLE ("idTipoHabitacion" integer, "Tipo" varchar, "NroPersonas" integer) LANGUAGE sql STABLE AS $$
@@ -429,7 +429,7 @@ $$;
 
 -- A condition the screens build in T-SQL for these procedures, for PostgreSQL: the accent- and case-insensitive
 -- collation goes (LIKE is case-insensitive here as in SQL Server).
-CREATE OR REPLACE FUNCTION facturacion.s6_condicion(p_condicion varchar) RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
+CREATE OR REPLACE FUNCTION facturacion.condicion_postgres(p_condicion varchar) RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
   SELECT regexp_replace(regexp_replace(p_condicion, 'COLLATE\s+\w+', '', 'gi'), '\mLike\M', 'ILIKE', 'gi')
 $$;
 
@@ -439,7 +439,7 @@ RETURNS TABLE ("idCliente" integer, "Codigo" varchar, "Nombre" varchar, "Ruc" va
                "Email" varchar) LANGUAGE plpgsql STABLE AS $$
 BEGIN
   RETURN QUERY EXECUTE 'SELECT cl.idcliente, cl.codigo::varchar, cl.nombre::varchar, cl.ruc::varchar, cl.direccion::varchar, '
-    || 'cl.telefono::varchar, cl.email::varchar FROM facturacion.cliente cl WHERE ' || facturacion.s6_condicion(p_condicion)
+    || 'cl.telefono::varchar, cl.email::varchar FROM facturacion.cliente cl WHERE ' || facturacion.condicion_postgres(p_condicion)
     || ' ORDER BY cl.nombre';
 END
 $$;
@@ -450,7 +450,7 @@ CREATE OR REPLACE FUNCTION facturacion.crmdatos(p_tipo integer, p_condicion varc
 RETURNS refcursor LANGUAGE plpgsql AS $$
 DECLARE
   c refcursor;
-  w varchar := facturacion.s6_condicion(p_condicion);
+  w varchar := facturacion.condicion_postgres(p_condicion);
   q varchar;
 BEGIN
   q := CASE

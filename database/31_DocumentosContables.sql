@@ -372,7 +372,7 @@ END $$;
 
 -- The documents a tax return of the period takes (sales 1, 27 and purchases 4, 28 not deleted), with their bases, VAT and the
 -- withholdings on them; the ids let the verification screens open each document. p_idsucursal 0 is every branch.
-CREATE OR REPLACE FUNCTION facturacion.s4b_documentosperiodo(p_desde varchar, p_hasta varchar, p_idsucursal integer, p_sinventas boolean)
+CREATE OR REPLACE FUNCTION facturacion.documentos_periodo(p_desde varchar, p_hasta varchar, p_idsucursal integer, p_sinventas boolean)
 RETURNS TABLE ("idCompra" integer, "idCliente" integer, "idRetencion" integer, "idGuiaRemision" integer, "idReembolso" integer,
                "Tipo" varchar, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar, "Ruc" varchar, "BaseIva" double precision,
                "Base0" double precision, "Iva" double precision, "Total" double precision, "IvaRetenido" double precision,
@@ -398,7 +398,7 @@ RETURNS TABLE ("idCompra" integer, "idCliente" integer, "idRetencion" integer, "
                "Tipo" varchar, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar, "Ruc" varchar, "BaseIva" double precision,
                "Base0" double precision, "Iva" double precision, "Total" double precision, "IvaRetenido" double precision,
                "RentaRetenida" double precision) LANGUAGE sql STABLE AS $$
-  SELECT * FROM facturacion.s4b_documentosperiodo(p_desde, p_hasta, p_idsucursal, false)
+  SELECT * FROM facturacion.documentos_periodo(p_desde, p_hasta, p_idsucursal, false)
 $$;
 
 -- Exec ATSVerificaXML 'desde', 'hasta', idSucursal, sinVentas (and the older ATSVerificaXML without it): what the transactional
@@ -409,7 +409,7 @@ RETURNS TABLE ("idCompra" integer, "idCliente" integer, "idRetencion" integer, "
                "Tipo" varchar, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar, "Ruc" varchar, "BaseIva" double precision,
                "Base0" double precision, "Iva" double precision, "Total" double precision, "IvaRetenido" double precision,
                "RentaRetenida" double precision) LANGUAGE sql STABLE AS $$
-  SELECT * FROM facturacion.s4b_documentosperiodo(p_desde, p_hasta, p_idsucursal, coalesce(p_sinventas, 0) = 1)
+  SELECT * FROM facturacion.documentos_periodo(p_desde, p_hasta, p_idsucursal, coalesce(p_sinventas, 0) = 1)
 $$;
 DROP FUNCTION IF EXISTS facturacion.atsverifica(varchar, varchar, integer);
 CREATE FUNCTION facturacion.atsverifica(p_desde varchar, p_hasta varchar, p_idsucursal integer)
@@ -417,7 +417,7 @@ RETURNS TABLE ("idCompra" integer, "idCliente" integer, "idRetencion" integer, "
                "Tipo" varchar, "Fecha" timestamp, "Numero" varchar, "Cliente" varchar, "Ruc" varchar, "BaseIva" double precision,
                "Base0" double precision, "Iva" double precision, "Total" double precision, "IvaRetenido" double precision,
                "RentaRetenida" double precision) LANGUAGE sql STABLE AS $$
-  SELECT * FROM facturacion.s4b_documentosperiodo(p_desde, p_hasta, p_idsucursal, false)
+  SELECT * FROM facturacion.documentos_periodo(p_desde, p_hasta, p_idsucursal, false)
 $$;
 
 -- Exec FactElectProcesaArchivo @COMPROBANTE = ..., @SERIE_COMPROBANTE = ..., ...: one line of the SRI's listing of the documents
@@ -680,7 +680,7 @@ END $$;
 
 -- A reserve (a reservation of a sale, 11, or of a purchase, 26) crosses what was paid on it (its Total less its Saldo) less what
 -- it already crossed (the payments that name it as idCompraCruce).
-CREATE OR REPLACE FUNCTION facturacion.s4b_reservadisponible(p_idcompra integer)
+CREATE OR REPLACE FUNCTION facturacion.reserva_disponible(p_idcompra integer)
 RETURNS double precision LANGUAGE sql STABLE AS $$
   SELECT round((coalesce(c.total, 0) - coalesce(c.saldo, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
                  WHERE p.idcompracruce = c.idcompra AND coalesce(p.cruce, false) AND coalesce(p.borrar, false) = false), 0))::numeric, 2)::double precision
@@ -703,12 +703,12 @@ DROP FUNCTION IF EXISTS facturacion.pagoloten_compras(integer, varchar, integer)
 CREATE FUNCTION facturacion.pagoloten_compras(p_idcliente integer, p_comprobante varchar, p_modo integer DEFAULT 2)
 RETURNS TABLE ("idCompra" integer, "idCliente" integer, "Numero" varchar, "Fecha" timestamp, "Cliente" varchar,
                "Total" double precision, "Saldo" double precision) LANGUAGE sql STABLE AS $$
-  SELECT c.idcompra, c.idcliente, c.numero, c.fecha, cl.nombre, c.total, facturacion.s4b_reservadisponible(c.idcompra)
+  SELECT c.idcompra, c.idcliente, c.numero, c.fecha, cl.nombre, c.total, facturacion.reserva_disponible(c.idcompra)
   FROM facturacion.compra c LEFT JOIN facturacion.cliente cl ON cl.idcliente = c.idcliente
   WHERE c.idtipofactura IN (11, 26) AND coalesce(c.borrar, false) = false
     AND (coalesce(p_idcliente, 0) = 0 OR c.idcliente = p_idcliente)
     AND (trim(coalesce(p_comprobante, '')) = '' OR trim(c.comprobante) = trim(p_comprobante))
-    AND facturacion.s4b_reservadisponible(c.idcompra) > 0.005
+    AND facturacion.reserva_disponible(c.idcompra) > 0.005
   ORDER BY c.fecha, c.idcompra
 $$;
 
@@ -727,8 +727,8 @@ BEGIN
      AND coalesce(c.borrar, false) = false
    ORDER BY coalesce(c.saldo, 0) DESC, c.idcompra LIMIT 1;
   IF NOT FOUND THEN RETURN 'No existe el documento ' || coalesce(r.comprobante, '') || ' del cliente.'; END IF;
-  v_valor := least(coalesce(nullif(r.vuelto, 0), facturacion.s4b_reservadisponible(r.idcompra)),
-                   facturacion.s4b_reservadisponible(r.idcompra), coalesce(d.saldo, 0));
+  v_valor := least(coalesce(nullif(r.vuelto, 0), facturacion.reserva_disponible(r.idcompra)),
+                   facturacion.reserva_disponible(r.idcompra), coalesce(d.saldo, 0));
   IF v_valor <= 0.001 THEN RETURN 'Sin saldo para cruzar la reserva ' || coalesce(r.numero, '') || ' con ' || coalesce(d.numero, '') || '.'; END IF;
   INSERT INTO facturacion.pago (idcompra, idpagolote, fecha, fechaingreso, pago, nombre, concepto, cruce, idcompracruce, idsucursal,
                                 idproyecto, nuevo, borrar)
@@ -759,7 +759,7 @@ ALTER TABLE contabilidad.retencion ALTER COLUMN idasiento SET DEFAULT 0;
 -- The lines of the entry of a set of withholdings: a received one (of a sale) debits the accounts its VAT and income-tax rates
 -- name for received ones (idCuentaI) and credits its customer's 'Cuentas por Cobrar'; an issued one (of a purchase) debits
 -- 'Cuentas por Pagar' and credits the accounts of the issued ones (idCuentaE).
-CREATE OR REPLACE FUNCTION contabilidad.s4b_lineasretencion(p_ids integer[])
+CREATE OR REPLACE FUNCTION contabilidad.retenciones_lineasasiento(p_ids integer[])
 RETURNS TABLE (idcuenta integer, detalle varchar, debe double precision, haber double precision, idcliente integer) LANGUAGE sql STABLE AS $$
   WITH r AS (SELECT *, coalesce(ingresoegreso, 1) = 1 AS ingreso FROM contabilidad.retencion WHERE idretencion = ANY(p_ids)),
   l AS (SELECT CASE WHEN r.ingreso THEN i.idcuentai ELSE i.idcuentae END AS idcuenta, coalesce(i.detalle, 'Retención IVA')::varchar AS detalle,
@@ -782,13 +782,13 @@ $$;
 
 -- Writes the entry of a set of withholdings into p_idasiento when that entry exists, else into a new journal entry (Origen
 -- 'Retencion'), and keeps its id in each withholding; answers the entry's id (null when the set is empty).
-CREATE OR REPLACE FUNCTION contabilidad.s4b_asientoretenciones(p_idasiento integer, p_ids integer[], p_descripcion varchar, p_referencia varchar)
+CREATE OR REPLACE FUNCTION contabilidad.retenciones_asiento(p_idasiento integer, p_ids integer[], p_descripcion varchar, p_referencia varchar)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE r record; v_idasiento integer; v_total double precision;
 BEGIN
   SELECT * INTO r FROM contabilidad.retencion WHERE idretencion = ANY(p_ids) ORDER BY idretencion LIMIT 1;
   IF NOT FOUND THEN RETURN NULL; END IF;
-  SELECT coalesce(sum(l.debe), 0) INTO v_total FROM contabilidad.s4b_lineasretencion(p_ids) l;
+  SELECT coalesce(sum(l.debe), 0) INTO v_total FROM contabilidad.retenciones_lineasasiento(p_ids) l;
   v_idasiento := (SELECT a.idasiento FROM contabilidad.asiento a WHERE a.idasiento = p_idasiento AND p_idasiento > 0);
   IF v_idasiento IS NULL THEN
     INSERT INTO contabilidad.asiento (fecha, fechaingreso, descripcion, total, totalh, idtipoasiento, codasiento, idsucursal, idproyecto,
@@ -801,7 +801,7 @@ BEGIN
     DELETE FROM contabilidad.asientodetalle WHERE idasiento = v_idasiento;
   END IF;
   INSERT INTO contabilidad.asientodetalle (idasiento, idcuenta, detalle, debe, haber, idcliente, idsucursal, idproyecto)
-  SELECT v_idasiento, l.idcuenta, l.detalle, l.debe, l.haber, l.idcliente, r.idsucursal, r.idproyecto FROM contabilidad.s4b_lineasretencion(p_ids) l;
+  SELECT v_idasiento, l.idcuenta, l.detalle, l.debe, l.haber, l.idcliente, r.idsucursal, r.idproyecto FROM contabilidad.retenciones_lineasasiento(p_ids) l;
   UPDATE contabilidad.retencion SET idasiento = v_idasiento, codasiento = (SELECT codasiento FROM contabilidad.asiento WHERE idasiento = v_idasiento)
   WHERE idretencion = ANY(p_ids);
   RETURN v_idasiento;
@@ -811,7 +811,7 @@ END $$;
 -- it exists), its id kept in Compra.idAsiRet.
 CREATE OR REPLACE FUNCTION facturacion.asientoretencionc(p_idasiento integer, p_id integer, p_idtipofactura integer)
 RETURNS void LANGUAGE sql AS $$
-  UPDATE facturacion.compra c SET idasiret = coalesce(contabilidad.s4b_asientoretenciones(p_idasiento,
+  UPDATE facturacion.compra c SET idasiret = coalesce(contabilidad.retenciones_asiento(p_idasiento,
            ARRAY(SELECT r.idretencion FROM contabilidad.retencion r WHERE r.idcompra = c.idcompra AND coalesce(r.borrar, false) = false),
            'Retención de ' || coalesce(c.numero, ''), c.idcompra::varchar), c.idasiret)
   WHERE c.idcompra = abs(p_id)
@@ -826,7 +826,7 @@ DECLARE v_ids integer[]; v_idasiento integer;
 BEGIN
   v_ids := ARRAY(SELECT r.idretencion FROM contabilidad.retencion r
                  WHERE p_idpagolote IN (r.idpagogrupo, r.idpagolote) AND coalesce(r.borrar, false) = false);
-  v_idasiento := contabilidad.s4b_asientoretenciones(coalesce(nullif(p_idasiento, 0), (SELECT idasiretl FROM facturacion.pagolote WHERE idpagolote = p_idpagolote)),
+  v_idasiento := contabilidad.retenciones_asiento(coalesce(nullif(p_idasiento, 0), (SELECT idasiretl FROM facturacion.pagolote WHERE idpagolote = p_idpagolote)),
                    v_ids, 'Retenciones del pago por lotes ' || coalesce((SELECT codigo FROM facturacion.pagolote WHERE idpagolote = p_idpagolote), ''),
                    p_idpagolote::varchar);
   IF v_idasiento IS NULL THEN RETURN; END IF;

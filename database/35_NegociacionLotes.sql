@@ -217,9 +217,9 @@ SELECT v.a FROM (VALUES ('Ventas'), ('IVA en Ventas'), ('Compras'), ('IVA en Com
                         ('Provisiones por Pagar')) v(a)
 WHERE NOT EXISTS (SELECT 1 FROM contabilidad.asignacuenta c WHERE c.asignacion = v.a);
 
--- The entries these procedures write: s5c_asiento starts one (or empties the lines of p_idasiento to write them again) and
--- returns its id; s5c_asientocierra totals its lines into its header.
-CREATE OR REPLACE FUNCTION contabilidad.s5c_asiento(p_idasiento integer, p_fecha timestamp, p_descripcion varchar, p_tipo integer,
+-- The entries these procedures write: asiento_inicia starts one (or empties the lines of p_idasiento to write them again) and
+-- returns its id; asiento_cierra totals its lines into its header.
+CREATE OR REPLACE FUNCTION contabilidad.asiento_inicia(p_idasiento integer, p_fecha timestamp, p_descripcion varchar, p_tipo integer,
                                                     p_origen varchar, p_referencia varchar, p_idsucursal integer, p_idproyecto integer)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE v_id integer := (SELECT idasiento FROM contabilidad.asiento WHERE idasiento = p_idasiento);
@@ -237,7 +237,7 @@ BEGIN
   RETURN v_id;
 END $$;
 
-CREATE OR REPLACE FUNCTION contabilidad.s5c_asientocierra(p_idasiento integer)
+CREATE OR REPLACE FUNCTION contabilidad.asiento_cierra(p_idasiento integer)
 RETURNS void LANGUAGE sql AS $$
   UPDATE contabilidad.asiento SET total = t.d, totalh = t.h
   FROM (SELECT coalesce(sum(debe), 0) AS d, coalesce(sum(haber), 0) AS h FROM contabilidad.asientodetalle WHERE idasiento = p_idasiento) t
@@ -258,7 +258,7 @@ BEGIN
   v_prov := c.idtipofactura IN (2, 4, 6, 9, 14, 25, 26, 28, 36);
   v_total := coalesce(c.total, 0);
   v_iva := coalesce(c.iva, 0);
-  v_id := contabilidad.s5c_asiento(c.idasiento, coalesce(c.fecha, localtimestamp),
+  v_id := contabilidad.asiento_inicia(c.idasiento, coalesce(c.fecha, localtimestamp),
                                    CASE WHEN v_prov THEN 'Compra ' ELSE 'Venta ' END || coalesce(c.numero, '') || ' ' || coalesce(c.cliente, ''),
                                    1, 'Compra', p_idcompra::varchar, c.idsucursal, c.idproyecto);
   INSERT INTO contabilidad.asientodetalle (idasiento, idcuenta, detalle, debe, haber, idcliente, idsucursal, idproyecto)
@@ -269,7 +269,7 @@ BEGIN
                (CASE WHEN v_prov THEN 'Compras' ELSE 'Ventas' END, v_total - v_iva, v_prov),
                (CASE WHEN v_prov THEN 'IVA en Compras' ELSE 'IVA en Ventas' END, v_iva, v_prov)) x(asignacion, valor, debe)
   WHERE x.valor <> 0;
-  PERFORM contabilidad.s5c_asientocierra(v_id);
+  PERFORM contabilidad.asiento_cierra(v_id);
   UPDATE facturacion.compra SET idasiento = v_id WHERE idcompra = p_idcompra;
 END $$;
 
@@ -400,14 +400,14 @@ BEGIN
     SELECT p_idasiento, (SELECT idcuenta FROM contabilidad.asignacuenta WHERE asignacion = 'Provisiones por Pagar' ORDER BY idasignacion LIMIT 1),
            'Provisión de requisiciones', 0, sum(coalesce(debe, 0))
     FROM contabilidad.asientodetalle WHERE idasiento = p_idasiento HAVING sum(coalesce(debe, 0)) <> 0;
-    PERFORM contabilidad.s5c_asientocierra(p_idasiento);
+    PERFORM contabilidad.asiento_cierra(p_idasiento);
     RETURN p_idasiento;
   END IF;
   SELECT co.numero, co.idcliente, co.idsucursal, co.idproyecto, cl.nombre INTO c
   FROM facturacion.compra co LEFT JOIN facturacion.cliente cl ON cl.idcliente = co.idcliente WHERE co.idcompra = p_idcompra;
   IF NOT FOUND THEN RETURN coalesce(p_idasiento, 0); END IF;
   IF NOT EXISTS (SELECT 1 FROM contabilidad.asiento WHERE idasiento = p_idasiento) THEN
-    v_id := contabilidad.s5c_asiento(NULL, localtimestamp, 'Provisión de requisiciones', 1, 'RequisicionProvision', NULL,
+    v_id := contabilidad.asiento_inicia(NULL, localtimestamp, 'Provisión de requisiciones', 1, 'RequisicionProvision', NULL,
                                      c.idsucursal, c.idproyecto);
   END IF;
   INSERT INTO contabilidad.asientodetalle (idasiento, idcuenta, detalle, debe, haber, idcliente, idsucursal, idproyecto)
@@ -457,7 +457,7 @@ DECLARE v_id integer; v_total double precision;
 BEGIN
   SELECT sum(saldo) INTO v_total FROM facturacion.compra WHERE idcompra = ANY (p_ids) AND coalesce(saldo, 0) > 0.005;
   IF v_total IS NULL THEN RETURN NULL; END IF;
-  v_id := contabilidad.s5c_asiento(NULL, localtimestamp, p_descripcion, 3, 'TSP_Cash', p_descripcion,
+  v_id := contabilidad.asiento_inicia(NULL, localtimestamp, p_descripcion, 3, 'TSP_Cash', p_descripcion,
                                    (SELECT min(idsucursal) FROM facturacion.compra WHERE idcompra = ANY (p_ids)),
                                    (SELECT min(idproyecto) FROM facturacion.compra WHERE idcompra = ANY (p_ids)));
   INSERT INTO contabilidad.asientodetalle (idasiento, idcuenta, detalle, debe, haber, idcliente, idproyecto)
@@ -467,7 +467,7 @@ BEGIN
   WHERE c.idcompra = ANY (p_ids) AND coalesce(c.saldo, 0) > 0.005 GROUP BY c.idcliente;
   INSERT INTO contabilidad.asientodetalle (idasiento, idcuenta, detalle, debe, haber)
   VALUES (v_id, (SELECT idcuenta FROM contabilidad.cuentacorriente WHERE idcuentacorriente = p_idcuentacorriente), p_descripcion, 0, v_total);
-  PERFORM contabilidad.s5c_asientocierra(v_id);
+  PERFORM contabilidad.asiento_cierra(v_id);
   INSERT INTO facturacion.pago (idcompra, fecha, fechaingreso, pago, nombre, concepto, referencia, idcuentacorriente, idasiento, idproyecto, nuevo, borrar)
   SELECT c.idcompra, localtimestamp, localtimestamp, c.saldo, cl.nombre, p_descripcion, c.cashreferencia, p_idcuentacorriente, v_id,
          c.idproyecto, true, false

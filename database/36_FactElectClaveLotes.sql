@@ -155,7 +155,7 @@ BEGIN
 END $$;
 
 -- The text of the first element at path (no namespaces) of an e-document.
-CREATE OR REPLACE FUNCTION facturacion.s4c_texto(p_doc xml, p_ruta text) RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
+CREATE OR REPLACE FUNCTION facturacion.xml_texto(p_doc xml, p_ruta text) RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
   SELECT ((xpath(p_ruta || '/text()', p_doc))[1])::varchar
 $$;
 
@@ -178,30 +178,30 @@ BEGIN
     CONTINUE WHEN EXISTS (SELECT 1 FROM facturacion.compra c WHERE c.claveacceso = v.clave_acceso AND c.xml_importado)
       OR NOT xml_is_well_formed_document(regexp_replace(coalesce(v.xml, ''), '^\s*<\?xml[^>]*\?>\s*', ''));
     d := regexp_replace(v.xml, '^\s*<\?xml[^>]*\?>\s*', '')::xml;
-    f := facturacion.s4c_texto(d, '/*/infoFactura/fechaEmision');
-    v_res := facturacion.factelectimportasri(ambiente => facturacion.s4c_texto(d, '/*/infoTributaria/ambiente'),
-        tipoemision => facturacion.s4c_texto(d, '/*/infoTributaria/tipoEmision'),
-        razonsocial => facturacion.s4c_texto(d, '/*/infoTributaria/razonSocial'),
-        ruc => facturacion.s4c_texto(d, '/*/infoTributaria/ruc'), claveacceso => v.clave_acceso,
-        coddoc => facturacion.s4c_texto(d, '/*/infoTributaria/codDoc'), estab => facturacion.s4c_texto(d, '/*/infoTributaria/estab'),
-        ptoemi => facturacion.s4c_texto(d, '/*/infoTributaria/ptoEmi'),
-        secuencial => facturacion.s4c_texto(d, '/*/infoTributaria/secuencial'),
-        dirmatriz => facturacion.s4c_texto(d, '/*/infoTributaria/dirMatriz'),
+    f := facturacion.xml_texto(d, '/*/infoFactura/fechaEmision');
+    v_res := facturacion.factelectimportasri(ambiente => facturacion.xml_texto(d, '/*/infoTributaria/ambiente'),
+        tipoemision => facturacion.xml_texto(d, '/*/infoTributaria/tipoEmision'),
+        razonsocial => facturacion.xml_texto(d, '/*/infoTributaria/razonSocial'),
+        ruc => facturacion.xml_texto(d, '/*/infoTributaria/ruc'), claveacceso => v.clave_acceso,
+        coddoc => facturacion.xml_texto(d, '/*/infoTributaria/codDoc'), estab => facturacion.xml_texto(d, '/*/infoTributaria/estab'),
+        ptoemi => facturacion.xml_texto(d, '/*/infoTributaria/ptoEmi'),
+        secuencial => facturacion.xml_texto(d, '/*/infoTributaria/secuencial'),
+        dirmatriz => facturacion.xml_texto(d, '/*/infoTributaria/dirMatriz'),
         fechaemision => substring(f from 7 for 4) || substring(f from 4 for 2) || substring(f from 1 for 2),
-        totalsinimpuestos => facturacion.s4c_texto(d, '/*/infoFactura/totalSinImpuestos'),
-        totaldescuento => facturacion.s4c_texto(d, '/*/infoFactura/totalDescuento'),
-        propina => facturacion.s4c_texto(d, '/*/infoFactura/propina'),
-        importetotal => facturacion.s4c_texto(d, '/*/infoFactura/importeTotal'), idtipofactura => '1');
+        totalsinimpuestos => facturacion.xml_texto(d, '/*/infoFactura/totalSinImpuestos'),
+        totaldescuento => facturacion.xml_texto(d, '/*/infoFactura/totalDescuento'),
+        propina => facturacion.xml_texto(d, '/*/infoFactura/propina'),
+        importetotal => facturacion.xml_texto(d, '/*/infoFactura/importeTotal'), idtipofactura => '1');
     IF v_res LIKE 'Aviso:%' THEN
       INSERT INTO personal.errorsalida (mensaje, proceso, severidad) VALUES (v_res, '1', 1);
       CONTINUE;
     END IF;
     FOREACH l IN ARRAY xpath('/*/detalles/detalle', d) LOOP
-      PERFORM facturacion.factelectimportasridetalle(codigoprincipal => facturacion.s4c_texto(l, '/detalle/codigoPrincipal'),
-          descripcion => facturacion.s4c_texto(l, '/detalle/descripcion'), cantidad => facturacion.s4c_texto(l, '/detalle/cantidad'),
-          preciounitario => facturacion.s4c_texto(l, '/detalle/precioUnitario'), descuento => facturacion.s4c_texto(l, '/detalle/descuento'),
-          preciototalsinimpuesto => facturacion.s4c_texto(l, '/detalle/precioTotalSinImpuesto'),
-          tarifa => facturacion.s4c_texto(l, '/detalle/impuestos/impuesto/tarifa'), idcompra => v_res::integer);
+      PERFORM facturacion.factelectimportasridetalle(codigoprincipal => facturacion.xml_texto(l, '/detalle/codigoPrincipal'),
+          descripcion => facturacion.xml_texto(l, '/detalle/descripcion'), cantidad => facturacion.xml_texto(l, '/detalle/cantidad'),
+          preciounitario => facturacion.xml_texto(l, '/detalle/precioUnitario'), descuento => facturacion.xml_texto(l, '/detalle/descuento'),
+          preciototalsinimpuesto => facturacion.xml_texto(l, '/detalle/precioTotalSinImpuesto'),
+          tarifa => facturacion.xml_texto(l, '/detalle/impuestos/impuesto/tarifa'), idcompra => v_res::integer);
     END LOOP;
   END LOOP;
 END $$;

@@ -4,7 +4,7 @@
 -- what is to pay its suppliers' invoices (types 4, 11), each for its total less its payments (Pago) in force.
 
 -- The balance still open of each document in force on credit (ContadoCredito 2): one on cash owes nothing (49_SaldoDeDocumento.sql).
-CREATE OR REPLACE FUNCTION facturacion.docs1_saldos(p_idcliente integer, p_pagar boolean)
+CREATE OR REPLACE FUNCTION facturacion.documentos_saldos(p_idcliente integer, p_pagar boolean)
 RETURNS TABLE (idcompra integer, saldo double precision, fechavencimiento timestamp) LANGUAGE sql STABLE AS $$
   SELECT c.idcompra, coalesce(c.total, 0) - coalesce((SELECT sum(p.pago) FROM facturacion.pago p
                                                       WHERE p.idcompra = c.idcompra AND NOT coalesce(p.borrar, false)), 0),
@@ -20,7 +20,7 @@ $$;
 CREATE OR REPLACE FUNCTION facturacion.clientesaldo(p_idcliente integer, p_idtipofactura integer, p_idcompra integer DEFAULT 0,
                                                     p_total double precision DEFAULT 0, p_contadocredito integer DEFAULT 0)
 RETURNS double precision LANGUAGE sql STABLE AS $$
-  SELECT round((coalesce((SELECT sum(s.saldo) FROM facturacion.docs1_saldos(p_idcliente, p_idtipofactura IN (4, 11)) s
+  SELECT round((coalesce((SELECT sum(s.saldo) FROM facturacion.documentos_saldos(p_idcliente, p_idtipofactura IN (4, 11)) s
                           WHERE s.idcompra <> coalesce(p_idcompra, 0)), 0)
                 + CASE WHEN p_contadocredito = 2 THEN coalesce(p_total, 0) ELSE 0 END)::numeric, 2)::double precision
 $$;
@@ -29,7 +29,7 @@ $$;
 CREATE OR REPLACE FUNCTION facturacion.clientesaldovencido(p_idcliente integer, p_idtipofactura integer)
 RETURNS double precision LANGUAGE sql STABLE AS $$
   SELECT round(coalesce(sum(s.saldo), 0)::numeric, 2)::double precision
-  FROM facturacion.docs1_saldos(p_idcliente, p_idtipofactura IN (4, 11)) s
+  FROM facturacion.documentos_saldos(p_idcliente, p_idtipofactura IN (4, 11)) s
   WHERE s.fechavencimiento < current_date AND s.saldo > 0.005
 $$;
 
@@ -383,7 +383,7 @@ $$;
 CREATE OR REPLACE FUNCTION facturacion.abonocruzeverifica(p_idcompra integer)
 RETURNS varchar LANGUAGE sql STABLE AS $$
   SELECT coalesce((SELECT CASE WHEN d.idcompra IS NULL THEN 'No existe el documento ' || coalesce(r.comprobante, '') || ' del cliente.'
-                               WHEN least(facturacion.s4b_reservadisponible(r.idcompra), coalesce(d.saldo, 0)) <= 0.001
+                               WHEN least(facturacion.reserva_disponible(r.idcompra), coalesce(d.saldo, 0)) <= 0.001
                                THEN 'Sin saldo para cruzar la reserva ' || coalesce(r.numero, '') || ' con ' || coalesce(d.numero, '') || '.'
                                ELSE '' END
                    FROM facturacion.compra r
@@ -396,7 +396,7 @@ $$;
 -- A purchase whose cost another document affects (the freight, customs, ... invoice names it in Compra.idCompraCosto).
 -- What affects a purchase's cost: its own freight (Compra.Flete) and the subtotals (without VAT) of the documents in force
 -- that name it.
-CREATE OR REPLACE FUNCTION facturacion.docs1_costoafecta(p_idcompra integer)
+CREATE OR REPLACE FUNCTION facturacion.compra_costoafecta(p_idcompra integer)
 RETURNS double precision LANGUAGE sql STABLE AS $$
   SELECT coalesce((SELECT c.flete FROM facturacion.compra c WHERE c.idcompra = p_idcompra), 0)
        + coalesce((SELECT sum(coalesce(a.total, 0) - coalesce(a.iva, 0)) FROM facturacion.compra a
@@ -409,7 +409,7 @@ CREATE OR REPLACE FUNCTION facturacion.compracostorecalcula(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
   WITH l AS (SELECT d.iddetcompra, d.cantidad, coalesce(d.precio, 0) * coalesce(d.cantidad, 0) - coalesce(d.descuentoart, 0) AS valor
              FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false)),
-       t AS (SELECT sum(valor) AS valor, facturacion.docs1_costoafecta(p_idcompra) AS afecta FROM l)
+       t AS (SELECT sum(valor) AS valor, facturacion.compra_costoafecta(p_idcompra) AS afecta FROM l)
   UPDATE facturacion.detcompra d SET flete = round((t.afecta * l.valor / t.valor)::numeric, 4),
          costomedio = round(((l.valor + t.afecta * l.valor / t.valor) / nullif(l.cantidad, 0))::numeric, 6)
   FROM l, t WHERE d.iddetcompra = l.iddetcompra AND t.valor > 0
@@ -475,7 +475,7 @@ END $$;
 
 -- A weighing scale's label (EAN-13 that begins with 2: 2, a digit, the item's code in 5 digits, the weight in grams in 5
 -- digits, a check digit): the item whose code it carries (Articulo.Codigo, leading zeros aside), its name and the kilos.
-CREATE OR REPLACE FUNCTION facturacion.docs1_balanza(p_lectura varchar)
+CREATE OR REPLACE FUNCTION facturacion.balanza_lectura(p_lectura varchar)
 RETURNS TABLE (idarticulo integer, articulo varchar, cantidad double precision) LANGUAGE sql STABLE AS $$
   WITH l AS (SELECT regexp_replace(coalesce(p_lectura, ''), '\D', '', 'g') AS d)
   SELECT a.idarticulo, a.articulo, substr(l.d, 8, 5)::integer / 1000.0
@@ -489,9 +489,9 @@ $$;
 -- the same, with 2 the kilos and 3 the note.
 CREATE OR REPLACE FUNCTION facturacion.balanzal(p_codigo varchar, p_que integer)
 RETURNS varchar LANGUAGE sql STABLE AS $$
-  SELECT CASE p_que WHEN 1 THEN coalesce((SELECT b.idarticulo FROM facturacion.docs1_balanza(p_codigo) b), 0)::varchar
-                    WHEN 2 THEN coalesce((SELECT b.articulo FROM facturacion.docs1_balanza(p_codigo) b), '')
-                    ELSE coalesce((SELECT b.cantidad FROM facturacion.docs1_balanza(p_codigo) b), 0)::varchar END
+  SELECT CASE p_que WHEN 1 THEN coalesce((SELECT b.idarticulo FROM facturacion.balanza_lectura(p_codigo) b), 0)::varchar
+                    WHEN 2 THEN coalesce((SELECT b.articulo FROM facturacion.balanza_lectura(p_codigo) b), '')
+                    ELSE coalesce((SELECT b.cantidad FROM facturacion.balanza_lectura(p_codigo) b), 0)::varchar END
 $$;
 CREATE OR REPLACE FUNCTION facturacion.balanza(p_lectura varchar, p_que integer)
 RETURNS varchar LANGUAGE sql STABLE AS $$

@@ -4,7 +4,7 @@
 
 -- A customer's balance still to collect on its sales documents on credit (invoices: their total less their payments), and how many
 -- of those are overdue (due before today).
-CREATE OR REPLACE FUNCTION facturacion.docs3_cartera(p_idcliente integer, OUT saldo double precision, OUT vencidas integer)
+CREATE OR REPLACE FUNCTION facturacion.cliente_cartera(p_idcliente integer, OUT saldo double precision, OUT vencidas integer)
 LANGUAGE sql STABLE AS $$
   SELECT coalesce(sum(s.saldo), 0), count(*) FILTER (WHERE s.fechavencimiento::date < current_date)::integer
   FROM (SELECT c.fechavencimiento, coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0)) FROM facturacion.pago p
@@ -17,7 +17,7 @@ $$;
 
 -- A SeteoG switch's date (its Valor as yyyymmdd) against a date: 1 when the switch's rule applies from that date on (a
 -- switch with no date applies always), else 0.
-CREATE OR REPLACE FUNCTION facturacion.docs3_desdefecha(p_codigo varchar, p_fecha date)
+CREATE OR REPLACE FUNCTION facturacion.seteo_desdefecha(p_codigo varchar, p_fecha date)
 RETURNS integer LANGUAGE sql STABLE AS $$
   SELECT CASE WHEN coalesce(max(g.valor), 0) <= 0 THEN 1
               WHEN p_fecha >= to_date(max(g.valor)::bigint::text, 'YYYYMMDD') THEN 1 ELSE 0 END
@@ -26,7 +26,7 @@ $$;
 
 -- A copy of a document (its header and its lines in force; only those of one quotation line kind, DetCompra.idS_TipoArticulo,
 -- where given) as a new document of the type given, dated today and not yet printed; the new document's id.
-CREATE OR REPLACE FUNCTION facturacion.docs3_copia(p_idcompra integer, p_idtipofactura integer, p_tipoarticulo integer DEFAULT NULL)
+CREATE OR REPLACE FUNCTION facturacion.compra_copia(p_idcompra integer, p_idtipofactura integer, p_tipoarticulo integer DEFAULT NULL)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE cols text; dcols text; v_nuevo integer;
 BEGIN
@@ -47,7 +47,7 @@ BEGIN
 END $$;
 
 -- A document's totals from its lines (subtotal with VAT, without VAT, VAT, total) after its lines changed.
-CREATE OR REPLACE FUNCTION facturacion.docs3_totales(p_idcompra integer)
+CREATE OR REPLACE FUNCTION facturacion.compra_totales(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
   UPDATE facturacion.compra c SET subtotaliva = t.coniva, subtotalexcento = t.siniva, iva = t.iva, subtotal = t.coniva + t.siniva,
          total = t.coniva + t.siniva + t.iva, saldo = NULL
@@ -228,7 +228,7 @@ RETURNS double precision LANGUAGE sql STABLE AS $$
                    - coalesce((SELECT sum(coalesce(o.total, 0)) FROM facturacion.compra o
                                WHERE o.idcliente = p_idcliente AND o.idtipofactura = 13 AND o.idcompra <> coalesce(p_idcompra, 0)
                                  AND NOT coalesce(o.borrar, false) AND coalesce(o.idestado, 0) < 3), 0) END
-  FROM facturacion.docs3_cartera(p_idcliente) k LEFT JOIN facturacion.cliente cl ON cl.idcliente = p_idcliente
+  FROM facturacion.cliente_cartera(p_idcliente) k LEFT JOIN facturacion.cliente cl ON cl.idcliente = p_idcliente
 $$;
 
 -- Exec TV_ControlSaldosVentas idCliente, modo (SeteoG AG_FVPG and the customer picked on a new invoice): modo 1 how many
@@ -240,7 +240,7 @@ RETURNS integer LANGUAGE sql STABLE AS $$
                       AND c.contadocredito = 2
                       AND NOT coalesce(c.borrar, false) AND coalesce(c.total, 0) - coalesce((SELECT sum(coalesce(p.pago, 0))
                           FROM facturacion.pago p WHERE p.idcompra = c.idcompra AND NOT coalesce(p.borrar, false)), 0) > 0.005) END
-  FROM facturacion.docs3_cartera(p_idcliente) k
+  FROM facturacion.cliente_cartera(p_idcliente) k
 $$;
 
 -- Exec TV_VerificaFecha idCliente (SeteoG TV_VFECHA, another customer given to a saved document): 1 when the customer's
@@ -256,15 +256,15 @@ $$;
 -- rule applies to that date (from the setting's Valor, a yyyymmdd date, on; always where it has none), else 0.
 CREATE OR REPLACE FUNCTION facturacion.verificafecha(p_fecha varchar)
 RETURNS integer LANGUAGE sql STABLE AS $$
-  SELECT facturacion.docs3_desdefecha('RCTVSBT', to_date(p_fecha, 'YYYYMMDD'))
+  SELECT facturacion.seteo_desdefecha('RCTVSBT', to_date(p_fecha, 'YYYYMMDD'))
 $$;
 CREATE OR REPLACE FUNCTION facturacion.verificafechatotal(p_fecha varchar)
 RETURNS integer LANGUAGE sql STABLE AS $$
-  SELECT facturacion.docs3_desdefecha('CMDTOTALNUEVO', to_date(p_fecha, 'YYYYMMDD'))
+  SELECT facturacion.seteo_desdefecha('CMDTOTALNUEVO', to_date(p_fecha, 'YYYYMMDD'))
 $$;
 CREATE OR REPLACE FUNCTION facturacion.verificafechainterna(p_idcompra integer)
 RETURNS integer LANGUAGE sql STABLE AS $$
-  SELECT facturacion.docs3_desdefecha('FRDINT', coalesce((SELECT c.fecha::date FROM facturacion.compra c WHERE c.idcompra = p_idcompra), current_date))
+  SELECT facturacion.seteo_desdefecha('FRDINT', coalesce((SELECT c.fecha::date FROM facturacion.compra c WHERE c.idcompra = p_idcompra), current_date))
 $$;
 
 -- Exec VerificaFechaCaducidad (a new sales invoice's screen, SeteoG FVVFCFS): the notice that the company's SRI
@@ -400,7 +400,7 @@ $$;
 -- A customer's points: a sale (type 1) earns one point for each whole amount of SeteoG FCPPV's Valor (1 where it has none),
 -- and one paid with points (its payment form is named for them, "Puntos") spends its total; each sale keeps what it earned
 -- or spent (Compra.NumPuntos, spent as negative), and the customer what its sales in force leave (Cliente.NumPuntos).
-CREATE OR REPLACE FUNCTION facturacion.docs3_pagaconpuntos(p_idformapago integer)
+CREATE OR REPLACE FUNCTION facturacion.formapago_conpuntos(p_idformapago integer)
 RETURNS boolean LANGUAGE sql STABLE AS $$
   SELECT EXISTS (SELECT 1 FROM facturacion.compraformapago f WHERE f.idformapago = p_idformapago AND f.formapago ILIKE '%punto%')
 $$;
@@ -408,7 +408,7 @@ $$;
 -- Exec VentaClientesPuntos idCompra (SeteoG FCPPV, a sale saved): the points the sale earns or spends, and the customer's.
 CREATE OR REPLACE FUNCTION facturacion.ventaclientespuntos(p_idcompra integer)
 RETURNS void LANGUAGE sql AS $$
-  UPDATE facturacion.compra c SET numpuntos = CASE WHEN facturacion.docs3_pagaconpuntos(c.idformapago) THEN -coalesce(c.total, 0)
+  UPDATE facturacion.compra c SET numpuntos = CASE WHEN facturacion.formapago_conpuntos(c.idformapago) THEN -coalesce(c.total, 0)
            ELSE floor(coalesce(c.total, 0) / coalesce((SELECT nullif(max(g.valor), 0) FROM contabilidad.seteog g WHERE g.codigo = 'FCPPV'), 1)) END
   WHERE c.idcompra = p_idcompra AND c.idtipofactura = 1;
   UPDATE facturacion.cliente cl SET numpuntos = (SELECT coalesce(sum(coalesce(c.numpuntos, 0)), 0) FROM facturacion.compra c
@@ -422,7 +422,7 @@ $$;
 CREATE OR REPLACE FUNCTION facturacion.ventaclientespuntosverifica(idtipofactura integer, idformapago integer, idcliente integer,
   total double precision, idcompra integer, puntos double precision, contadocredito integer)
 RETURNS varchar LANGUAGE sql STABLE AS $$
-  SELECT CASE WHEN NOT facturacion.docs3_pagaconpuntos(idformapago) OR coalesce(total, 0) <= d.disponibles + 0.005 THEN ''
+  SELECT CASE WHEN NOT facturacion.formapago_conpuntos(idformapago) OR coalesce(total, 0) <= d.disponibles + 0.005 THEN ''
               ELSE 'El cliente tiene ' || to_char(d.disponibles, 'FM999999990') || ' puntos disponibles.' END::varchar
   FROM (SELECT coalesce((SELECT cl.numpuntos FROM facturacion.cliente cl WHERE cl.idcliente = ventaclientespuntosverifica.idcliente), 0)
              - coalesce(puntos, 0) AS disponibles) d
@@ -494,7 +494,7 @@ BEGIN
   SELECT CASE WHEN c.idtipofactura = 3 AND coalesce((SELECT f.cotizareserva FROM facturacion.seteof f LIMIT 1), true) THEN 13 ELSE 1 END
   INTO v_tipo FROM facturacion.compra c WHERE c.idcompra = p_idcompra;
   IF v_tipo IS NULL THEN RETURN 0; END IF;
-  v_nuevo := facturacion.docs3_copia(p_idcompra, v_tipo);
+  v_nuevo := facturacion.compra_copia(p_idcompra, v_tipo);
   UPDATE facturacion.compra n SET comprobante = o.numero, numero = coalesce(facturacion.facturanumeroestacion(v_tipo), ''),
          idestado = 1, borrar = false
   FROM facturacion.compra o WHERE o.idcompra = p_idcompra AND n.idcompra = v_nuevo;
@@ -538,13 +538,13 @@ BEGIN
   FOR k IN SELECT * FROM (VALUES (2, 15), (1, 18)) v(tipo, comprobante) LOOP
     IF EXISTS (SELECT 1 FROM facturacion.detcompra d WHERE d.idcompra = p_idcompra AND NOT coalesce(d.borrar, false)
                AND coalesce(d.ids_tipoarticulo, 0) = k.tipo) THEN
-      v_nuevo := facturacion.docs3_copia(p_idcompra, 1, k.tipo);
+      v_nuevo := facturacion.compra_copia(p_idcompra, 1, k.tipo);
       UPDATE facturacion.compra n SET idcomprobante = k.comprobante, comprobante = o.numero,
              numero = coalesce(facturacion.facturanumeroestacion(1), ''),
              s_idcotizacion = o.idcompra, s_numcotizacion = o.numero, s_idservicio = NULL, s_numservicio = NULL,
              s_idreembolso = NULL, s_numreembolso = NULL, borrar = false
       FROM facturacion.compra o WHERE o.idcompra = p_idcompra AND n.idcompra = v_nuevo;
-      PERFORM facturacion.docs3_totales(v_nuevo);
+      PERFORM facturacion.compra_totales(v_nuevo);
       IF k.tipo = 2 THEN
         UPDATE facturacion.compra SET s_idservicio = v_nuevo WHERE idcompra = p_idcompra;
       ELSE
@@ -586,7 +586,7 @@ BEGIN
                     FROM facturacion.detcompra d WHERE d.idcompra = $2 AND NOT coalesce(d.borrar, false)
                       AND coalesce(d.ids_tipoarticulo, 0) = $3 ORDER BY d.iddetcompra', cols, dcols)
       USING k.iddestino, p_idcompra, k.tipo;
-    PERFORM facturacion.docs3_totales(k.iddestino);
+    PERFORM facturacion.compra_totales(k.iddestino);
   END LOOP;
 END $$;
 

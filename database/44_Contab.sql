@@ -168,7 +168,7 @@ SELECT setval(pg_get_serial_sequence('facturacion.clientetiporuc', 'idtiporuc'),
 -- not checked): an identity card (ClienteTipoRuc 05) as Funcion.VerificaCedula checks it; a RUC (04) of 13 digits ending in 001
 -- whose first ten are a natural person's identity card (third digit below 6), or a company's (9: modulo 11 of the nine first
 -- digits, coefficients 4 3 2 7 6 5 4 3 2) or a public body's (6: of the eight first, 3 2 7 6 5 4 3 2).
-CREATE OR REPLACE FUNCTION facturacion.s48_verificacedula(p_cedula varchar)
+CREATE OR REPLACE FUNCTION facturacion.cedula_verifica(p_cedula varchar)
 RETURNS varchar LANGUAGE plpgsql IMMUTABLE AS $$
 DECLARE v_suma integer := 0; v_d integer;
 BEGIN
@@ -188,12 +188,12 @@ RETURNS varchar LANGUAGE plpgsql STABLE AS $$
 DECLARE v_codigo varchar; v_ruc varchar := trim(coalesce(p_ruc, '')); v_pesos integer[]; v_n integer; v_suma integer := 0; v_dv integer;
 BEGIN
   SELECT codigo INTO v_codigo FROM facturacion.clientetiporuc WHERE idtiporuc = p_idtiporuc;
-  IF v_codigo = '05' THEN RETURN facturacion.s48_verificacedula(v_ruc); END IF;
+  IF v_codigo = '05' THEN RETURN facturacion.cedula_verifica(v_ruc); END IF;
   IF v_codigo IS DISTINCT FROM '04' THEN RETURN ''; END IF;
   IF v_ruc !~ '^[0-9]{13}$' THEN RETURN 'El RUC debe tener 13 dígitos'; END IF;
   IF right(v_ruc, 3) <> '001' THEN RETURN 'El RUC debe terminar en 001'; END IF;
   IF substr(v_ruc, 3, 1) < '6' THEN
-    RETURN replace(facturacion.s48_verificacedula(left(v_ruc, 10)), 'cédula', 'cédula del RUC');
+    RETURN replace(facturacion.cedula_verifica(left(v_ruc, 10)), 'cédula', 'cédula del RUC');
   END IF;
   IF NOT (left(v_ruc, 2)::integer BETWEEN 1 AND 24 OR left(v_ruc, 2) = '30') THEN RETURN 'Código de provincia del RUC incorrecto'; END IF;
   IF substr(v_ruc, 3, 1) = '9' THEN v_pesos := ARRAY[4, 3, 2, 7, 6, 5, 4, 3, 2]; v_n := 9;
@@ -208,7 +208,7 @@ END $$;
 -- Exec ClienteCedulaRepara [1]: the ids of the customers of the kinds checked (RUC 04, identity card 05) typed with spaces, dashes
 -- or dots are left with their digits alone. With 1 it repairs nothing and lists those it would repair (Nombre, Ruc, Reparado);
 -- without, it repairs them and answers how many.
-CREATE OR REPLACE FUNCTION facturacion.s48_reparables()
+CREATE OR REPLACE FUNCTION facturacion.cedulas_reparables()
 RETURNS TABLE ("Nombre" varchar, "Ruc" varchar, "Reparado" varchar, "idCliente" integer) LANGUAGE sql STABLE AS $$
   SELECT cl.nombre, cl.ruc, regexp_replace(cl.ruc, '[ .\-]', '', 'g')::varchar, cl.idcliente
   FROM facturacion.cliente cl JOIN facturacion.clientetiporuc t ON t.idtiporuc = cl.idtiporuc AND t.codigo IN ('04', '05')
@@ -222,9 +222,9 @@ RETURNS refcursor LANGUAGE plpgsql AS $$
 DECLARE c refcursor; n integer;
 BEGIN
   IF p_lista = 1 THEN
-    OPEN c FOR SELECT * FROM facturacion.s48_reparables();
+    OPEN c FOR SELECT * FROM facturacion.cedulas_reparables();
   ELSE
-    UPDATE facturacion.cliente cl SET ruc = r."Reparado" FROM facturacion.s48_reparables() r WHERE cl.idcliente = r."idCliente";
+    UPDATE facturacion.cliente cl SET ruc = r."Reparado" FROM facturacion.cedulas_reparables() r WHERE cl.idcliente = r."idCliente";
     GET DIAGNOSTICS n = ROW_COUNT;
     OPEN c FOR SELECT (n || ' identificaciones reparadas')::varchar AS "Mensaje";
   END IF;
@@ -272,7 +272,7 @@ RETURNS integer LANGUAGE sql STABLE AS $$
 $$;
 
 -- The lines of a settlement's entry (p_cual 1: the settlement, 2: what it returns), the account of each by its assignment.
-CREATE OR REPLACE FUNCTION facturacion.s48_finiquitolineas(p_idfiniquito integer, p_cual integer)
+CREATE OR REPLACE FUNCTION facturacion.finiquito_lineas(p_idfiniquito integer, p_cual integer)
 RETURNS TABLE (asignacion varchar, idcuenta integer, debe double precision, haber double precision) LANGUAGE sql STABLE AS $$
   SELECT v.a, (SELECT c.idcuenta FROM contabilidad.asignacuenta c WHERE c.asignacion = v.a ORDER BY c.idasignacion LIMIT 1), v.d, v.h
   FROM facturacion.l_finiquito f CROSS JOIN LATERAL (VALUES
@@ -287,14 +287,14 @@ $$;
 
 -- Exec L_FiniquitoVerificaAsiento[2] idFiniquito: '' when the entry may be written; 'Precaución: ...' when it has one already (the
 -- screen asks before writing it again); else why not: nothing to post, or an account not assigned.
-CREATE OR REPLACE FUNCTION facturacion.s48_finiquitoverifica(p_idfiniquito integer, p_cual integer)
+CREATE OR REPLACE FUNCTION facturacion.finiquito_verifica(p_idfiniquito integer, p_cual integer)
 RETURNS varchar LANGUAGE sql STABLE AS $$
   SELECT coalesce(
     (SELECT 'No existe el finiquito.' WHERE NOT EXISTS (SELECT 1 FROM facturacion.l_finiquito WHERE idfiniquito = p_idfiniquito)),
     (SELECT CASE p_cual WHEN 1 THEN 'El finiquito no tiene valores abonados.' ELSE 'El finiquito no tiene valores a devolver ni a transferir.' END
-     WHERE NOT EXISTS (SELECT 1 FROM facturacion.s48_finiquitolineas(p_idfiniquito, p_cual))),
+     WHERE NOT EXISTS (SELECT 1 FROM facturacion.finiquito_lineas(p_idfiniquito, p_cual))),
     (SELECT 'Asigne la cuenta ' || string_agg(DISTINCT l.asignacion, ', ') || ' en Asignación de cuentas.'
-     FROM facturacion.s48_finiquitolineas(p_idfiniquito, p_cual) l WHERE l.idcuenta IS NULL HAVING count(*) > 0),
+     FROM facturacion.finiquito_lineas(p_idfiniquito, p_cual) l WHERE l.idcuenta IS NULL HAVING count(*) > 0),
     (SELECT 'Precaución: el finiquito ya tiene el asiento ' || coalesce(a.codasiento, '') || '. '
      FROM facturacion.l_finiquito f JOIN contabilidad.asiento a ON a.idasiento = CASE p_cual WHEN 1 THEN f.idasiento ELSE f.idasiento2 END
      WHERE f.idfiniquito = p_idfiniquito AND coalesce(a.borrar, false) = false),
@@ -302,35 +302,35 @@ RETURNS varchar LANGUAGE sql STABLE AS $$
 $$;
 
 CREATE OR REPLACE FUNCTION facturacion.l_finiquitoverificaasiento(p_idfiniquito integer)
-RETURNS varchar LANGUAGE sql STABLE AS $$ SELECT facturacion.s48_finiquitoverifica(p_idfiniquito, 1) $$;
+RETURNS varchar LANGUAGE sql STABLE AS $$ SELECT facturacion.finiquito_verifica(p_idfiniquito, 1) $$;
 CREATE OR REPLACE FUNCTION facturacion.l_finiquitoverificaasiento2(p_idfiniquito integer)
-RETURNS varchar LANGUAGE sql STABLE AS $$ SELECT facturacion.s48_finiquitoverifica(p_idfiniquito, 2) $$;
+RETURNS varchar LANGUAGE sql STABLE AS $$ SELECT facturacion.finiquito_verifica(p_idfiniquito, 2) $$;
 
 -- Exec L_FiniquitoAsiento[2] idFiniquito: writes (or rewrites) the settlement's journal entry (Origen 'L_Finiquito', Referencia its
 -- id), kept in L_Finiquito.idAsiento: 'Anticipos de Clientes' debited what the customer paid, 'Penalizaciones' credited the
 -- penalty and 'Devoluciones por Pagar' what is owed back; or the entry of what is given back (idAsiento2): 'Devoluciones por
 -- Pagar' debited, 'Caja' credited what is returned and 'Anticipos de Clientes' what passes to another contract (Transferir).
-CREATE OR REPLACE FUNCTION facturacion.s48_finiquitoasiento(p_idfiniquito integer, p_cual integer)
+CREATE OR REPLACE FUNCTION facturacion.finiquito_asiento(p_idfiniquito integer, p_cual integer)
 RETURNS void LANGUAGE plpgsql AS $$
 DECLARE f facturacion.l_finiquito%ROWTYPE; v_id integer;
 BEGIN
   SELECT * INTO f FROM facturacion.l_finiquito WHERE idfiniquito = p_idfiniquito;
   IF NOT FOUND THEN RETURN; END IF;
-  v_id := contabilidad.s5c_asiento(CASE p_cual WHEN 1 THEN f.idasiento ELSE f.idasiento2 END, coalesce(f.fecha, getdate()),
+  v_id := contabilidad.asiento_inicia(CASE p_cual WHEN 1 THEN f.idasiento ELSE f.idasiento2 END, coalesce(f.fecha, getdate()),
             CASE p_cual WHEN 1 THEN 'Finiquito ' ELSE 'Devolución del finiquito ' END || coalesce(f.nrofiniquito, f.idfiniquito::varchar),
             1, 'L_Finiquito', p_idfiniquito::varchar, NULL, NULL);
   UPDATE contabilidad.asiento SET idcliente = f.idcliente WHERE idasiento = v_id;
   INSERT INTO contabilidad.asientodetalle (idasiento, idcuenta, detalle, debe, haber, idcliente)
-  SELECT v_id, l.idcuenta, l.asignacion, l.debe, l.haber, f.idcliente FROM facturacion.s48_finiquitolineas(p_idfiniquito, p_cual) l;
-  PERFORM contabilidad.s5c_asientocierra(v_id);
+  SELECT v_id, l.idcuenta, l.asignacion, l.debe, l.haber, f.idcliente FROM facturacion.finiquito_lineas(p_idfiniquito, p_cual) l;
+  PERFORM contabilidad.asiento_cierra(v_id);
   IF p_cual = 1 THEN UPDATE facturacion.l_finiquito SET idasiento = v_id WHERE idfiniquito = p_idfiniquito;
   ELSE UPDATE facturacion.l_finiquito SET idasiento2 = v_id WHERE idfiniquito = p_idfiniquito; END IF;
 END $$;
 
 CREATE OR REPLACE FUNCTION facturacion.l_finiquitoasiento(p_idfiniquito integer)
-RETURNS void LANGUAGE sql AS $$ SELECT facturacion.s48_finiquitoasiento(p_idfiniquito, 1) $$;
+RETURNS void LANGUAGE sql AS $$ SELECT facturacion.finiquito_asiento(p_idfiniquito, 1) $$;
 CREATE OR REPLACE FUNCTION facturacion.l_finiquitoasiento2(p_idfiniquito integer)
-RETURNS void LANGUAGE sql AS $$ SELECT facturacion.s48_finiquitoasiento(p_idfiniquito, 2) $$;
+RETURNS void LANGUAGE sql AS $$ SELECT facturacion.finiquito_asiento(p_idfiniquito, 2) $$;
 
 -- ===== Personal (RolPersonal)
 
@@ -435,7 +435,7 @@ DECLARE l facturacion.pagolote%ROWTYPE; v_id integer;
 BEGIN
   SELECT * INTO l FROM facturacion.pagolote WHERE idpagolote = p_idpagolote;
   IF NOT FOUND THEN RETURN; END IF;
-  v_id := contabilidad.s5c_asiento(l.idasiento, l.fecha, 'Pago por lotes ' || coalesce(l.codigo, ''), 3, 'PagoLote', p_idpagolote::varchar,
+  v_id := contabilidad.asiento_inicia(l.idasiento, l.fecha, 'Pago por lotes ' || coalesce(l.codigo, ''), 3, 'PagoLote', p_idpagolote::varchar,
                                    l.idsucursal, l.idproyecto);
   INSERT INTO contabilidad.asientodetalle (idasiento, idcuenta, detalle, debe, haber, idcliente, idsucursal, idproyecto)
   SELECT v_id, (SELECT idcuenta FROM contabilidad.asignacuenta WHERE asignacion = 'Cuentas por Pagar' ORDER BY idasignacion LIMIT 1),
@@ -447,7 +447,7 @@ BEGIN
   SELECT v_id, (SELECT idcuenta FROM contabilidad.cuentacorriente WHERE idcuentacorriente = l.idcuentacorriente),
          'Lote ' || coalesce(l.codigo, ''), 0, sum(debe), l.idsucursal, l.idproyecto
   FROM contabilidad.asientodetalle WHERE idasiento = v_id;
-  PERFORM contabilidad.s5c_asientocierra(v_id);
+  PERFORM contabilidad.asiento_cierra(v_id);
   UPDATE facturacion.pagolote SET idasiento = v_id, codasiento = (SELECT codasiento FROM contabilidad.asiento WHERE idasiento = v_id)
   WHERE idpagolote = p_idpagolote;
 END $$;
