@@ -92,13 +92,13 @@ namespace Garvefen
 
         private void FormatoExcel(object sender, CreateAreaEventArgs e)
         {
-            string text1 = MenuGarvefen.stEmpresa + "\nContrato y Horas";
+            string titulo = MenuGarvefen.stEmpresa + "\nContrato y Horas";
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
             e.Graph.Font = new Font("Tahoma", 10f, FontStyle.Bold);
             // The header is four font lines plus a quarter line high; a font height of 16 gives 64
             // + 4 = 68.
             RectangleF rec = new RectangleF(0f, 0f, (float) e.Graph.ClientPageSize.Width, (float) ((e.Graph.Font.Height * 4) + (e.Graph.Font.Height / 4)));
-            e.Graph.DrawString(text1, rec);
+            e.Graph.DrawString(titulo, rec);
         }
 
         private void grdDireccion_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)

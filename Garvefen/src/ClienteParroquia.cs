@@ -340,12 +340,12 @@ namespace Garvefen
 			// grid changes were saved without error.
 			if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FCLAER"))
 			{
-				string text = Funcion.SEscalarSQL(this.cdsClienteParroquia, "Exec GIM_ClienteCiudad '" + MenuGarvefen.stDirFacturacion + "'");
+				string mensaje = Funcion.SEscalarSQL(this.cdsClienteParroquia, "Exec GIM_ClienteCiudad '" + MenuGarvefen.stDirFacturacion + "'");
 				// Any text returned by the procedure is shown and keeps the dialog open, even
 				// though the save itself has already been committed.
-				if (text.Length > 0)
+				if (mensaje.Length > 0)
 				{
-					XtraMessageBox.Show(text, "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					XtraMessageBox.Show(mensaje, "Información", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return;
 				}
 			}
@@ -360,11 +360,11 @@ namespace Garvefen
 			// Opening writes an audit entry with action 6, and closing writes one with action 7,
 			// under the same module 53.
 			Funcion.AuditoriaCrear(this.cdsRegion, 53, 6, "Parroquia", "", 0);
-			string text = "Exec ClienteCargaCombos ";
+			string sqlCombos = "Exec ClienteCargaCombos ";
 			// Both lookup lists come from one procedure, chosen by its argument. A grid row stores
 			// the ids, and each list shows the names.
-			this.cmbProvincia.DataSource = Funcion.DvProcedimiento(this.cdsRegion, text + "'Provincia'");
-			this.cmbCanton.DataSource = Funcion.DvProcedimiento(this.cdsRegion, text + "'Canton'");
+			this.cmbProvincia.DataSource = Funcion.DvProcedimiento(this.cdsRegion, sqlCombos + "'Provincia'");
+			this.cmbCanton.DataSource = Funcion.DvProcedimiento(this.cdsRegion, sqlCombos + "'Canton'");
 			Funcion.FormatoGrilla(this.grvCliente);
 		}
 		private void ClienteParroquia_FormClosing(object sender, FormClosingEventArgs e)
@@ -386,16 +386,16 @@ namespace Garvefen
 		{
 			if (e.KeyValue == 46)
 			{
-				string text = " Parroquias";
+				string etiqueta = " Parroquias";
 				if (this.grvCliente.SelectedRowsCount == 1)
 				{
-					text = " Parroquia";
+					etiqueta = " Parroquia";
 				}
 				if (XtraMessageBox.Show(string.Concat(new object[]
 				{
 					"¿Desea Borrar ",
 					this.grvCliente.SelectedRowsCount,
-					text,
+					etiqueta,
 					" ?"
 				}), "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
@@ -409,21 +409,21 @@ namespace Garvefen
 						int rowHandle = selectedRows[i];
 						// A new row with no id yet reads as 0, so the usage count is taken for id
 						// 0.
-						int num = (this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia) == DBNull.Value) ? 0 : ((this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia) == null) ? 0 : ((int)this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia)));
-						string stSql = "SELECT COUNT(*) FROM Cliente WHERE idParroquia = " + num.ToString();
-						int num2 = Funcion.IEscalarSQL(this.cdsRegion, stSql);
-						text = " Cliente ";
-						if (num2 > 0)
+						int idParroquia = (this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia) == DBNull.Value) ? 0 : ((this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia) == null) ? 0 : ((int)this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia)));
+						string stSql = "SELECT COUNT(*) FROM Cliente WHERE idParroquia = " + idParroquia.ToString();
+						int clientes = Funcion.IEscalarSQL(this.cdsRegion, stSql);
+						etiqueta = " Cliente ";
+						if (clientes > 0)
 						{
-							if (num2 > 1)
+							if (clientes > 1)
 							{
-								text = " Clientes ";
+								etiqueta = " Clientes ";
 							}
 							XtraMessageBox.Show(string.Concat(new object[]
 							{
 								"Existen ",
-								num2,
-								text,
+								clientes,
+								etiqueta,
 								" con esta Parroquia."
 							}), "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 							return;
@@ -437,16 +437,16 @@ namespace Garvefen
 		{
 			if (e.Button.ButtonType == NavigatorButtonType.Remove)
 			{
-				string text = " Parroquias";
+				string etiqueta = " Parroquias";
 				if (this.grvCliente.SelectedRowsCount == 1)
 				{
-					text = " Parroquia";
+					etiqueta = " Parroquia";
 				}
 				if (XtraMessageBox.Show(string.Concat(new object[]
 				{
 					"¿Desea Borrar ",
 					this.grvCliente.SelectedRowsCount,
-					text,
+					etiqueta,
 					" ?"
 				}), "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 				{
@@ -460,21 +460,21 @@ namespace Garvefen
 				for (int i = 0; i < selectedRows.Length; i++)
 				{
 					int rowHandle = selectedRows[i];
-					int num = (this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia) == DBNull.Value) ? 0 : ((this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia) == null) ? 0 : ((int)this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia)));
-					string stSql = "SELECT COUNT(*) FROM Cliente WHERE idParroquia = " + num.ToString();
-					int num2 = Funcion.IEscalarSQL(this.cdsRegion, stSql);
-					text = " Cliente ";
-					if (num2 > 0)
+					int idParroquia = (this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia) == DBNull.Value) ? 0 : ((this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia) == null) ? 0 : ((int)this.grvCliente.GetRowCellValue(rowHandle, this.colidParroquia)));
+					string stSql = "SELECT COUNT(*) FROM Cliente WHERE idParroquia = " + idParroquia.ToString();
+					int clientes = Funcion.IEscalarSQL(this.cdsRegion, stSql);
+					etiqueta = " Cliente ";
+					if (clientes > 0)
 					{
-						if (num2 > 1)
+						if (clientes > 1)
 						{
-							text = " Clientes ";
+							etiqueta = " Clientes ";
 						}
 						XtraMessageBox.Show(string.Concat(new object[]
 						{
 							"Existen ",
-							num2,
-							text,
+							clientes,
+							etiqueta,
 							" con esta Parroquia."
 						}), "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						// Handled set to true cancels the navigator's removal for all selected

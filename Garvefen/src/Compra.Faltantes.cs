@@ -21,18 +21,18 @@ namespace Garvefen
         /// </summary>
         private bool CambiosBotrosa()
         {
-            bool flag = true;
+            bool valido = true;
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTRPB"))
             {
                 for (int i = 0; i < grvCompra.RowCount; i++)
                 {
                     object valor = grvCompra.GetRowCellValue(i, "idProyecto");
-                    int num2 = valor == null || valor == System.DBNull.Value ? 0 : (int)valor;
-                    if (num2 <= 0)
-                        flag = false;
+                    int idProyecto = valor == null || valor == System.DBNull.Value ? 0 : (int)valor;
+                    if (idProyecto <= 0)
+                        valido = false;
                 }
             }
-            return flag;
+            return valido;
         }
     }
 }

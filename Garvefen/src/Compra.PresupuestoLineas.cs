@@ -68,14 +68,14 @@ namespace Garvefen
    // and price use the "us" format, as Promocion does, so the decimal separator never follows the user's culture.
    string strSQL=string.Format("Exec H_PresupuestoVerificaCom '{0}', {1}, {2}, {3}, {4}, {5}, {6}", fecha.ToString("yyyyMMdd"),idArticulo.ToString(), idProyecto.ToString(),
     idSubProyecto.ToString(),cantidad.ToString("0.000000", us) ,precio.ToString("0.000000", us), System.Convert.ToInt32(txtIdCompra.EditValue).ToString());
-   string str= Funcion.SEscalarSQL(cdsRegion,strSQL); 
+   string mensaje= Funcion.SEscalarSQL(cdsRegion,strSQL); 
    // A non-empty result is a budget message. The line's quantity and price are reset to 0 so it
    // cannot be kept over budget.
-   if (str.Length>0)
+   if (mensaje.Length>0)
    {
     grvCompra.SetRowCellValue(i, colCantidad,0 );
     grvCompra.SetRowCellValue(i, colPrecio,0 );
-    XtraMessageBox.Show(str,"Información",MessageBoxButtons.OK ,MessageBoxIcon.Error);
+    XtraMessageBox.Show(mensaje,"Información",MessageBoxButtons.OK ,MessageBoxIcon.Error);
     return;
    }   
 
