@@ -42,7 +42,7 @@ namespace Garvefen
             // Reprinting needs its own permission; this check reads the stored printed flag, so it
             // applies before any number is assigned.
             if(!miAcceso.ReImprimir){
-                if((bool)(object)drCompra["impreso"]){
+                if((bool)drCompra["impreso"]){
                     DevExpress.XtraEditors.XtraMessageBox.Show("No tiene acceso a ReImprimir "+ this.Text.Trim(), "Seguridad", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
                 }
@@ -74,7 +74,7 @@ namespace Garvefen
             {
                 // Numbers are assigned only on the first print; a reprint keeps the number already
                 // stored, so a document is never renumbered.
-                if (!(bool)(object)drCompra["impreso"])
+                if (!(bool)drCompra["impreso"])
                 {
                     int iNumera = 1;
                     if (cmbComprobante1.GetColumnValue("idCompraNumero")!=DBNull.Value && cmbComprobante1.GetColumnValue("idCompraNumero") != null)
@@ -100,7 +100,7 @@ namespace Garvefen
                     // The number is written to the database before the report is built, so a
                     // document keeps its number even if printing is cancelled or fails afterwards;
                     // quotes in the returned value are doubled so the literal stays intact.
-                    string sSQL = string.Format("Update Compra Set Numero = '{0}' Where idCompra = {1}", (stNumero ?? "").Replace("'", "''"), (int)(object)drCompra["idCompra"]);
+                    string sSQL = string.Format("Update Compra Set Numero = '{0}' Where idCompra = {1}", (stNumero ?? "").Replace("'", "''"), (int)drCompra["idCompra"]);
                     Funcion.EjecutaSQL(cdsRegion, sSQL);
                     drCompra["Numero"] = stNumero;
                 }

@@ -540,7 +540,7 @@ namespace Garvefen
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            string stSql = string.Format("Exec CompraGeneraIngresoVenta {0}", ((object)txtIdCompra.EditValue).ToString());
+            string stSql = string.Format("Exec CompraGeneraIngresoVenta {0}", txtIdCompra.EditValue.ToString());
             string stMsg = Funcion.SEscalarSQL(cdsRegion, stSql);
             if (stMsg.StartsWith("Aviso"))
             {
