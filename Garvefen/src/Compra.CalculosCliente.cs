@@ -590,7 +590,7 @@ namespace Garvefen
             // stfiltroSuc is appended to the Where clause. If it excludes the customer, the
             // returned name is what gets stored.
             string cSQL = "Select Nombre From Cliente Where idCliente = " + System.Convert.ToInt32(drCompra["idCliente"].ToString()).ToString() + stfiltroSuc;
-            drCompra["Nombre"] = (string)Funcion.SEscalarSQL(cdsRegion, cSQL, false);
+            drCompra["Nombre"] = Funcion.SEscalarSQL(cdsRegion, cSQL, false);
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FCCCTL"))
             {
                 string cSQL1 = "Select IsNull(tr.Codigo, '') From Cliente cl Left Join ClienteTipoRuc tr On cl.idTipoRuc = tr.idTipoRuc Where idCliente = " + drCompra["idCliente"]?.ToString();

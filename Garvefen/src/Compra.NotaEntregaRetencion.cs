@@ -131,11 +131,11 @@ namespace Garvefen
 
                     // The second argument of EnviaCuerpoCorreo selects the part returned: 1 is
                     // used as the subject here, and 2 becomes the body.
-                    stSQLCorreo = "Exec EnviaCuerpoCorreo " + ((string)drCompra["idCompra"].ToString()) + ",1";
+                    stSQLCorreo = "Exec EnviaCuerpoCorreo " + drCompra["idCompra"].ToString() + ",1";
                     stSQLCorreo = Funcion.SEscalarSQL(cdsSeteo, stSQLCorreo);
                     mensaje.Subject = stSQLCorreo;
 
-                    stSQLPCorreo = "Exec EnviaCuerpoCorreo " + ((string)drCompra["idCompra"].ToString()) + ",2";
+                    stSQLPCorreo = "Exec EnviaCuerpoCorreo " + drCompra["idCompra"].ToString() + ",2";
                     stSQLPCorreo = Funcion.SEscalarSQL(cdsSeteo, stSQLPCorreo);
 
                     // FVEPCD appends the footer from EnviaPieCorreo to the body. Without it, only
@@ -247,7 +247,7 @@ namespace Garvefen
             if (drCompra == null)
                 return;
 
-            string stSQL = "Exec CompraLlenaFormasPago " + ((string)drCompra["idCompra"].ToString());
+            string stSQL = "Exec CompraLlenaFormasPago " + drCompra["idCompra"].ToString();
             Funcion.EjecutaSQL(cdsSeteo, stSQL);
 
             ImprimeNota(0);
