@@ -470,10 +470,10 @@ namespace Garvefen
 								int idDetalle = (int) grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, this.colidDetCompra);
 								string sCon=string.Format("Exec Corp_VerificaMinimo {0},{1},{2},{3}",
 									new string[] {idArticulo.ToString(),dCantidad.ToString(),idBodega.ToString(),idDetalle.ToString()});
-								string s = Funcion.SEscalarSQL(cdsRegion,sCon);
-								if (s.Length>0)
+								string mensaje = Funcion.SEscalarSQL(cdsRegion,sCon);
+								if (mensaje.Length>0)
 								{
-									DevExpress.XtraEditors.XtraMessageBox.Show(s, "Información Minimo", MessageBoxButtons.OK, MessageBoxIcon.Information );
+									DevExpress.XtraEditors.XtraMessageBox.Show(mensaje, "Información Minimo", MessageBoxButtons.OK, MessageBoxIcon.Information );
 									// If Corp_VerificaMinimo returns any message, the quantity is
 									// set to 0.
 									grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, this.colCantidad, 0);
