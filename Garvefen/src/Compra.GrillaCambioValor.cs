@@ -604,7 +604,6 @@ namespace Garvefen
 				}
 
 				if (Funcion.FSeteoG(MenuGarvefen.dvSeteog,"DPFCPC")) {// Calcula Precio, Cantidad para Consistencia
-					double rCantidadI;
 					double rPrecioI;
 					// The cast runs before the null check below, so an empty item cell throws here
 					// and ends the handler.
