@@ -314,10 +314,10 @@ namespace Garvefen
 
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-            int focusedRowHandle = ((ColumnView) this.grvHoras).FocusedRowHandle;
+            int focusedRowHandle = this.grvHoras.FocusedRowHandle;
             // The grid row must carry an "idArticulo" column; with nothing in it the user gets a
             // message and no window opens.
-            object valorArticulo = ((ColumnView) this.grvHoras).GetRowCellValue(focusedRowHandle, "idArticulo");
+            object valorArticulo = this.grvHoras.GetRowCellValue(focusedRowHandle, "idArticulo");
             if (valorArticulo == null || valorArticulo == DBNull.Value)
             {
                 XtraMessageBox.Show("No tiene un Ítem relacionado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -491,7 +491,7 @@ namespace Garvefen
 					+" and codigo like 'FIBIMPCYS%'  ";
 				int iim = Funcion.IEscalarSQL(cdsRegion, cST);
 				int iImpFisc= 0 ;
-				if (iim==1) iImpFisc=(int)IdTipoFactura ;  
+				if (iim==1) iImpFisc=IdTipoFactura ;  
 				if (Funcion.FSeteoG(MenuGarvefen.dvSeteog,"FVVMult")) {
 					// Factura, Liquidación V, Cotizacion
 					if (IdTipoFactura==13 || IdTipoFactura==3 || IdTipoFactura==iImpFisc)

@@ -233,13 +233,13 @@ namespace Garvefen
                             DateTime tFeAp = Convert.ToDateTime(Funcion.SEscalarSQL(cdsRegion, "Select Nombre From SeteoG Where Codigo='FCENTAVOS'"));
                             if (tFecha >= tFeAp)
                             {
-                                ValorIva += (Math.Round((double)(IvaLinea) + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
+                                ValorIva += (Math.Round(IvaLinea + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
                                 if (sqlIva == "2")
                                 {
-                                    Iva12 += (Math.Round((double)(IvaLinea) + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
+                                    Iva12 += (Math.Round(IvaLinea + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
                                 } else if (sqlIva == "8")
                                 {
-                                    IvaDiferenciado += (Math.Round((double)(IvaLinea) + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
+                                    IvaDiferenciado += (Math.Round(IvaLinea + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
                                 }
                             }
                             else
@@ -256,13 +256,13 @@ namespace Garvefen
                         }
                         else
                         {
-                            ValorIva += (Math.Round(((double)(IvaLinea) + 0.0000000001), DecT) - Math.Round(PorDescuento + +0.0000000001, DecT)) * IvaPorc / 100;
+                            ValorIva += (Math.Round((IvaLinea + 0.0000000001), DecT) - Math.Round(PorDescuento + +0.0000000001, DecT)) * IvaPorc / 100;
                             if (sqlIva == "2")
                             {
-                                Iva12 += (Math.Round(((double)(IvaLinea) + 0.0000000001), DecT) - Math.Round(PorDescuento + +0.0000000001, DecT)) * IvaPorc / 100;
+                                Iva12 += (Math.Round((IvaLinea + 0.0000000001), DecT) - Math.Round(PorDescuento + +0.0000000001, DecT)) * IvaPorc / 100;
                             } else if (sqlIva == "8")
                             {
-                                IvaDiferenciado += (Math.Round(((double)(IvaLinea) + 0.0000000001), DecT) - Math.Round(PorDescuento + +0.0000000001, DecT)) * IvaPorc / 100;
+                                IvaDiferenciado += (Math.Round((IvaLinea + 0.0000000001), DecT) - Math.Round(PorDescuento + +0.0000000001, DecT)) * IvaPorc / 100;
                             }
                         }
                         }
@@ -346,13 +346,13 @@ namespace Garvefen
                             DateTime tFeAp = Convert.ToDateTime(Funcion.SEscalarSQL(cdsRegion, "Select Nombre From SeteoG Where Codigo='FCENTAVOS'"));
                             if (tFecha >= tFeAp)
                             {
-                                ValorIva += (Math.Round((double)(TemporalPrecio) + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
+                                ValorIva += (Math.Round(TemporalPrecio + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
                                 if (sqlIva == "2")
                                 {
-                                    Iva12 += (Math.Round((double)(TemporalPrecio) + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
+                                    Iva12 += (Math.Round(TemporalPrecio + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
                                 } else if (sqlIva == "8")
                                 {
-                                    IvaDiferenciado += (Math.Round((double)(TemporalPrecio) + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
+                                    IvaDiferenciado += (Math.Round(TemporalPrecio + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT)) * IvaPorc / 100;
                                 }
                             }
                             else
@@ -369,13 +369,13 @@ namespace Garvefen
                         }
                         else
                         {
-                            ValorIva += ((Math.Round((double)(TemporalPrecio) + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT))) * IvaPorc / 100;
+                            ValorIva += ((Math.Round(TemporalPrecio + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT))) * IvaPorc / 100;
                             if (sqlIva == "2")
                             {
-                                Iva12 += ((Math.Round((double)(TemporalPrecio) + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT))) * IvaPorc / 100;
+                                Iva12 += ((Math.Round(TemporalPrecio + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT))) * IvaPorc / 100;
                             } else if (sqlIva == "8")
                             {
-                                IvaDiferenciado += ((Math.Round((double)(TemporalPrecio) + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT))) * IvaPorc / 100;
+                                IvaDiferenciado += ((Math.Round(TemporalPrecio + 0.0000000001, DecT) - Math.Round(PorDescuento + 0.0000000001, DecT))) * IvaPorc / 100;
                             }
                         }
                         }
@@ -740,7 +740,7 @@ namespace Garvefen
             if (drCompra["IceFunda"] != DBNull.Value && drCompra["IceFunda"] != null && (double)drCompra["IceFunda"] > 0 && (txtIceTotal.EditValue == null || txtIceTotal.EditValue == DBNull.Value || (double)txtIceTotal.EditValue == 0))
             {
                 TemporalIce = (double)drCompra["IceFunda"];
-                drCompra["Ice"] = (double)TemporalIce;
+                drCompra["Ice"] = TemporalIce;
             }
             if (drCompra["IRBP"] != DBNull.Value && drCompra["IRBP"] != null && (double)drCompra["IRBP"] > 0)
             {

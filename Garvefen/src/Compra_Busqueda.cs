@@ -49,7 +49,7 @@ namespace Garvefen
             }
 
             if (Permitido)
-                drCompra["DescPorcIva"] = (double)Porc;
+                drCompra["DescPorcIva"] = Porc;
 
 
 
@@ -85,7 +85,7 @@ namespace Garvefen
                 }
             }
 
-            drCompra["DescPorcIva0"] = (double)Porc0;
+            drCompra["DescPorcIva0"] = Porc0;
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace Garvefen
                 }
 
                 if (Permitido)
-                    drCompra["DescPorcIva"] = (double)Porc;
+                    drCompra["DescPorcIva"] = Porc;
 
 
 
@@ -166,7 +166,7 @@ namespace Garvefen
                     }
                 }
 
-                drCompra["DescPorcIva0"] = (double)Porc0;
+                drCompra["DescPorcIva0"] = Porc0;
 
 
             }
