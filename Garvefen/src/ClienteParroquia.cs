@@ -314,7 +314,7 @@ namespace Garvefen
 			base.Name = "ClienteParroquia";
 			this.Text = "Parroquias";
 			base.FormClosing += new FormClosingEventHandler(this.ClienteParroquia_FormClosing);
-			base.Load += new EventHandler(this.ClienteCiudad_Load);
+			base.Load += new EventHandler(this.ClienteParroquia_Load);
 			((ISupportInitialize)this.cdsClienteParroquia).EndInit();
 			((ISupportInitialize)this.cdvCiudad).EndInit();
 			((ISupportInitialize)this.grdCliente).EndInit();
@@ -355,7 +355,7 @@ namespace Garvefen
 		{
 			base.Close();
 		}
-		private void ClienteCiudad_Load(object sender, EventArgs e)
+		private void ClienteParroquia_Load(object sender, EventArgs e)
 		{
 			// Opening writes an audit entry with action 6, and closing writes one with action 7,
 			// under the same module 53.

@@ -259,7 +259,7 @@ namespace Garvefen
             this.Name = "ClienteTipo";
             this.Text = "Cliente Tipo";
             this.FormClosing += new FormClosingEventHandler(this.ClienteTipo_FormClosing);
-            this.Load += new EventHandler(this.ClienteCiudad_Load);
+            this.Load += new EventHandler(this.ClienteTipo_Load);
             ((ISupportInitialize)this.cdsClienteTipo).EndInit();
             ((ISupportInitialize)this.grdClienteTipo).EndInit();
             ((ISupportInitialize)this.grvClienteTipo).EndInit();
@@ -296,7 +296,7 @@ namespace Garvefen
             this.InitializeComponent();
         }
 
-        private void ClienteCiudad_Load(object sender, EventArgs e)
+        private void ClienteTipo_Load(object sender, EventArgs e)
         {
             // The opening audit entry uses code 7 on close, so the two can be paired.
             Funcion.AuditoriaCrear(this.cdsRegion, 53, 6, "Cliente Tipo", "", 0);
