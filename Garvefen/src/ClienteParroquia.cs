@@ -384,7 +384,7 @@ namespace Garvefen
 		}
 		private void grdCliente_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyValue == 46)
+			if (e.KeyValue == (int)Keys.Delete)
 			{
 				string etiqueta = " Parroquias";
 				if (this.grvCliente.SelectedRowsCount == 1)

@@ -328,7 +328,7 @@ namespace Garvefen
         {
             // Only the Delete key (46) starts a deletion; every other key passes through
             // untouched.
-            if (e.KeyValue != 46)
+            if (e.KeyValue != (int)Keys.Delete)
                 return;
             string sufijoTipo = " Tipos";
             if (this.grvClienteTipo.SelectedRowsCount == 1)

@@ -27,7 +27,7 @@ namespace Garvefen
             {
                 switch (e.KeyValue)
                 {
-                    case 118://F7 Presupuestos
+                    case (int)Keys.F7://F7 Presupuestos
                         // Auditing is suspended only while the budgets are loaded, and restored
                         // right after.
                         bActualiza = false; //Para que no afecte la auditoria
@@ -40,7 +40,7 @@ namespace Garvefen
                             bActualiza = true;
                         }
                         break;
-                    case 114: //F3 LOTES
+                    case (int)Keys.F3: //F3 LOTES
                         if (grvCompra.FocusedColumn == colRefCodigo)
                         {
                             if (barraDato1.bEditar)
@@ -243,7 +243,7 @@ namespace Garvefen
                         #endregion
                         // This break ends the F3 case for all three columns.
                         break;
-                    case 46: //Suprimir
+                    case (int)Keys.Delete: //Suprimir
                         {
                             // Deleting is allowed only in edit mode; the return also skips the
                             // confirmation.
@@ -307,7 +307,7 @@ namespace Garvefen
                             }
                             break;
                         }
-                    case 116: //Kardex Lote F5
+                    case (int)Keys.F5: //Kardex Lote F5
                         // The lot history opens only when FPCLOT is on, the lot column has focus,
                         // and the form is in edit mode.
                         if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FPCLOT"))
