@@ -393,7 +393,7 @@ namespace Garvefen
 			string sComando = "Exec CompraVErificaZonaAfectada";
 			// The result is cast directly to bool, so the procedure is expected to return a
 			// boolean.
-			bool bZonaAfectada = (bool)Funcion.BEjecutaSQL(cdsRegion, sComando);
+			bool bZonaAfectada = Funcion.BEjecutaSQL(cdsRegion, sComando);
             
 
             // Types 1, 3, 5 and 27 need the affected-zone condition. Types 4, 6, 28 and 2 continue
