@@ -8,7 +8,7 @@ namespace Garvefen
 {
     public partial class Compra : DevExpress.XtraEditors.XtraForm
     {
-        private void Compra_Load(object sender, EventArgs e)
+        private void Compra2_Load(object sender, EventArgs e)
         {
             //AUDITATIEMPO
 

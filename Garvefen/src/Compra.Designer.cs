@@ -4341,7 +4341,7 @@ base.Dispose(disposing);
             this.btImport.MouseUp += this.btImport_MouseUp;
             this.btRepEspecial.Click += this.btRepEspecial_Click;
             this.cmbImportacionNombre.MouseDown += this.cmbImportacionNombre_MouseDown;
-            this.Load += this.Compra_Load;
+            this.Load += this.Compra2_Load;
             this.FormClosing += this.Compra_FormClosing;
             this.Resize += this.Compra_Resize;
             this.barraDato1.Buscar += this.barraDato1_Buscar;

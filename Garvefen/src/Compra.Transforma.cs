@@ -446,7 +446,7 @@ namespace Garvefen
                     XtraMessageBox.Show("Reservación Transformada en factura.", "Información", System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Asterisk, System.Windows.Forms.MessageBoxDefaultButton.Button1);
                     // The form reloads itself to show the renumbered record.
-                    Compra_Load(this, e);
+                    Compra2_Load(this, e);
                 }
                 else
                 {
