@@ -296,15 +296,15 @@ namespace Garvefen
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             PrintingSystem ps = new PrintingSystem();
-            PrintableComponentLink printableComponentLink1 = new PrintableComponentLink(ps);
-            printableComponentLink1.Component = this.grdHoras;
-            printableComponentLink1.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
-            printableComponentLink1.CreateDocument();
+            PrintableComponentLink enlace = new PrintableComponentLink(ps);
+            enlace.Component = this.grdHoras;
+            enlace.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
+            enlace.CreateDocument();
             // The path is joined without a separator, so stDirExcel must end with one; each export
             // replaces the previous file.
             string stArchivo = MenuGarvefen.stDirExcel + @"ContratoyHoras.xlsx";
             ps.ExportToXlsx(stArchivo);
-            printableComponentLink1.Dispose();
+            enlace.Dispose();
             ps.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {

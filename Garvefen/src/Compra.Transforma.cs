@@ -138,8 +138,8 @@ namespace Garvefen
                     // is shown.
                     if (!Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTNMND"))
                     {
-                        Compra nr2 = new Compra(iIdTransforma, idTransforma) { MdiParent = this.MdiParent };
-                        nr2.Show();
+                        Compra nuevaCompra = new Compra(iIdTransforma, idTransforma) { MdiParent = this.MdiParent };
+                        nuevaCompra.Show();
                     }
                     else
                     {

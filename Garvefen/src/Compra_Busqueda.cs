@@ -198,9 +198,9 @@ namespace Garvefen
 
                 // The form is built with the negated id, the same way the other branch below opens
                 // a purchase.
-                Compra n1 = new Compra(-(int)drCompra["idCompraCosto"]);
-                n1.MdiParent = this.MdiParent;
-                n1.Show();
+                Compra compraCosto = new Compra(-(int)drCompra["idCompraCosto"]);
+                compraCosto.MdiParent = this.MdiParent;
+                compraCosto.Show();
 
                 return;
             }
