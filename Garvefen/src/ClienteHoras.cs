@@ -92,13 +92,13 @@ namespace Garvefen
 
         private void FormatoExcel(object sender, CreateAreaEventArgs e)
         {
-            string text1 = MenuGarvefen.stEmpresa + "\nContrato y Horas";
+            string titulo = MenuGarvefen.stEmpresa + "\nContrato y Horas";
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
             e.Graph.Font = new Font("Tahoma", 10f, FontStyle.Bold);
             // The header is four font lines plus a quarter line high; a font height of 16 gives 64
             // + 4 = 68.
             RectangleF rec = new RectangleF(0f, 0f, (float) e.Graph.ClientPageSize.Width, (float) ((e.Graph.Font.Height * 4) + (e.Graph.Font.Height / 4)));
-            e.Graph.DrawString(text1, rec);
+            e.Graph.DrawString(titulo, rec);
         }
 
         private void grdDireccion_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
@@ -296,15 +296,15 @@ namespace Garvefen
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             PrintingSystem ps = new PrintingSystem();
-            PrintableComponentLink printableComponentLink1 = new PrintableComponentLink(ps);
-            printableComponentLink1.Component = this.grdHoras;
-            printableComponentLink1.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
-            printableComponentLink1.CreateDocument();
+            PrintableComponentLink enlace = new PrintableComponentLink(ps);
+            enlace.Component = this.grdHoras;
+            enlace.CreateReportHeaderArea += new CreateAreaEventHandler(this.FormatoExcel);
+            enlace.CreateDocument();
             // The path is joined without a separator, so stDirExcel must end with one; each export
             // replaces the previous file.
             string stArchivo = MenuGarvefen.stDirExcel + @"ContratoyHoras.xlsx";
             ps.ExportToXlsx(stArchivo);
-            printableComponentLink1.Dispose();
+            enlace.Dispose();
             ps.Dispose();
             if (DialogResult.Yes == XtraMessageBox.Show(" ¿Desea Ver Archivo Generado? \n" + stArchivo, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
@@ -314,10 +314,10 @@ namespace Garvefen
 
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-            int focusedRowHandle = ((ColumnView) this.grvHoras).FocusedRowHandle;
+            int focusedRowHandle = this.grvHoras.FocusedRowHandle;
             // The grid row must carry an "idArticulo" column; with nothing in it the user gets a
             // message and no window opens.
-            object valorArticulo = ((ColumnView) this.grvHoras).GetRowCellValue(focusedRowHandle, "idArticulo");
+            object valorArticulo = this.grvHoras.GetRowCellValue(focusedRowHandle, "idArticulo");
             if (valorArticulo == null || valorArticulo == DBNull.Value)
             {
                 XtraMessageBox.Show("No tiene un Ítem relacionado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -49,7 +49,7 @@ namespace Garvefen
             }
 
             if (Permitido)
-                drCompra["DescPorcIva"] = (double)Porc;
+                drCompra["DescPorcIva"] = Porc;
 
 
 
@@ -85,7 +85,7 @@ namespace Garvefen
                 }
             }
 
-            drCompra["DescPorcIva0"] = (double)Porc0;
+            drCompra["DescPorcIva0"] = Porc0;
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace Garvefen
                 }
 
                 if (Permitido)
-                    drCompra["DescPorcIva"] = (double)Porc;
+                    drCompra["DescPorcIva"] = Porc;
 
 
 
@@ -166,7 +166,7 @@ namespace Garvefen
                     }
                 }
 
-                drCompra["DescPorcIva0"] = (double)Porc0;
+                drCompra["DescPorcIva0"] = Porc0;
 
 
             }
@@ -198,9 +198,9 @@ namespace Garvefen
 
                 // The form is built with the negated id, the same way the other branch below opens
                 // a purchase.
-                Compra n1 = new Compra(-(int)drCompra["idCompraCosto"]);
-                n1.MdiParent = this.MdiParent;
-                n1.Show();
+                Compra compraCosto = new Compra(-(int)drCompra["idCompraCosto"]);
+                compraCosto.MdiParent = this.MdiParent;
+                compraCosto.Show();
 
                 return;
             }

@@ -470,10 +470,10 @@ namespace Garvefen
 								int idDetalle = (int) grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, this.colidDetCompra);
 								string sCon=string.Format("Exec Corp_VerificaMinimo {0},{1},{2},{3}",
 									new string[] {idArticulo.ToString(),dCantidad.ToString(),idBodega.ToString(),idDetalle.ToString()});
-								string s = Funcion.SEscalarSQL(cdsRegion,sCon);
-								if (s.Length>0)
+								string mensaje = Funcion.SEscalarSQL(cdsRegion,sCon);
+								if (mensaje.Length>0)
 								{
-									DevExpress.XtraEditors.XtraMessageBox.Show(s, "Información Minimo", MessageBoxButtons.OK, MessageBoxIcon.Information );
+									DevExpress.XtraEditors.XtraMessageBox.Show(mensaje, "Información Minimo", MessageBoxButtons.OK, MessageBoxIcon.Information );
 									// If Corp_VerificaMinimo returns any message, the quantity is
 									// set to 0.
 									grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, this.colCantidad, 0);
@@ -491,7 +491,7 @@ namespace Garvefen
 					+" and codigo like 'FIBIMPCYS%'  ";
 				int iim = Funcion.IEscalarSQL(cdsRegion, cST);
 				int iImpFisc= 0 ;
-				if (iim==1) iImpFisc=(int)IdTipoFactura ;  
+				if (iim==1) iImpFisc=IdTipoFactura ;  
 				if (Funcion.FSeteoG(MenuGarvefen.dvSeteog,"FVVMult")) {
 					// Factura, Liquidación V, Cotizacion
 					if (IdTipoFactura==13 || IdTipoFactura==3 || IdTipoFactura==iImpFisc)
@@ -604,7 +604,6 @@ namespace Garvefen
 				}
 
 				if (Funcion.FSeteoG(MenuGarvefen.dvSeteog,"DPFCPC")) {// Calcula Precio, Cantidad para Consistencia
-					double rCantidadI;
 					double rPrecioI;
 					// The cast runs before the null check below, so an empty item cell throws here
 					// and ends the handler.
