@@ -1,4 +1,4 @@
--- Point of sale (CompraPosN) and the sales helpers of Funcion.S1b.cs: the procedures they EXEC, as PostgreSQL functions.
+-- Point of sale (CompraPosN) and the sales helpers of Funcion.Ventas.cs: the procedures they EXEC, as PostgreSQL functions.
 
 -- Exec FacturaNumeroEstacion idTipoFactura[, estacion, 0, 0, idProyecto]: the next number of a document type with automatic
 -- numbering (CompraNumero.Automatico), taken from CompraNumero.Numero, which moves on by one; '' when the type numbers by hand.
