@@ -462,7 +462,7 @@ namespace Garvefen
             this.txtPorc30.Properties.MinValue = new decimal(new[] {int.MinValue, 0, 0, int.MinValue});
             this.txtPorc30.Size = new Size(121, 20);
             this.txtPorc30.TabIndex = 2;
-            this.txtPorcCont.DataBindings.Add(new Binding("EditValue", this.cdsArticulo, "Articulo.ComisionValor", true));
+            this.txtPorcCont.DataBindings.Add(new Binding("EditValue", this.cdsArticulo, "Articulo.ComisionPorcentaje", true));
             this.txtPorcCont.EditValue = new decimal(new[] {0, 0, 0, 0});
             this.txtPorcCont.Location = new Point(249, 66);
             this.txtPorcCont.Name = "txtPorcCont";

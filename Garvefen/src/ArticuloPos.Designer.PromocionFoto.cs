@@ -257,7 +257,7 @@ namespace Garvefen
             // 
             // txtPorcCont
             // 
-            this.txtPorcCont.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsArticulo, "Articulo.ComisionValor", true));
+            this.txtPorcCont.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.cdsArticulo, "Articulo.ComisionPorcentaje", true));
             this.txtPorcCont.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.txtPorcCont.Location = new System.Drawing.Point(249, 66);
             this.txtPorcCont.Name = "txtPorcCont";

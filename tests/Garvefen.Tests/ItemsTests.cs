@@ -94,6 +94,40 @@ namespace Garvefen.Tests
             Assert.Equal(7.5, Convert.ToDouble(Escalar("Select Precio1 From Articulo Where Codigo = @p0", codigo)));
         }
 
+        /// <summary>On Artículos and Artículos POS (SeteoF ArtVerComision), a new item's commission value and cash percentage are saved each in its own field.</summary>
+        [Fact]
+        public void ArticuloYArticuloPos_ComisionValorYPorcentajeAlContado_SeGrabanCadaUnoEnSuCampo()
+        {
+            string codigo = Unico("AC");
+            int idGrupo = Convert.ToInt32(Escalar("Insert Into ArticuloGrupo (Codigo, Grupo) Values (@p0, @p1) Select SCOPE_IDENTITY()", codigo, "Grupo " + codigo));
+            Escalar("Update SeteoF Set ArtVerComision = 1");
+            try
+            {
+                foreach (var pantalla in new[] { "Artículos", "Artículos POS" })
+                    using (var menu = new MenuGarvefen())
+                    {
+                        menu.Show();
+                        var frm = AbreDesdeMenu(menu, pantalla);
+                        Pulsa(frm, "barraDato1_Crear");
+                        Escribe(frm, "txtCodigo", codigo + pantalla.Length);
+                        Escribe(frm, "txtNombre", "Taladro " + codigo);
+                        Escribe(frm, "cmbGrupo", idGrupo);
+                        var pagina = Campo<DevExpress.XtraTab.XtraTabPage>(frm, "xtpComision");
+                        ((DevExpress.XtraTab.XtraTabControl)pagina.Parent).SelectedTabPage = pagina;
+                        Application.DoEvents();
+                        Escribe(frm, "txtValor", 5.0);
+                        Escribe(frm, "txtPorcCont", 3.0);
+                        Pulsa(frm, "barraDato1_Grabar");
+                    }
+            }
+            finally { Escalar("Update SeteoF Set ArtVerComision = 0"); }
+            foreach (var pantalla in new[] { "Artículos", "Artículos POS" })
+            {
+                Assert.Equal(5.0, Convert.ToDouble(Escalar("Select ComisionValor From Articulo Where Codigo = @p0", codigo + pantalla.Length)));
+                Assert.Equal(3.0, Convert.ToDouble(Escalar("Select ComisionPorcentaje From Articulo Where Codigo = @p0", codigo + pantalla.Length)));
+            }
+        }
+
         // A new item with two stock movements in lot <codigo> (expiring on the 20th): 10 in on the 5th (type 9001, sign 1), 4 out on the 12th (type 9002, sign -1).
         static int ArticuloConDosMovimientos(string codigo, DateTime mes)
         {
