@@ -753,7 +753,7 @@ namespace Garvefen
             int idGrupoArt;
             // If the id does not parse, TryParse leaves 0, so the count below runs with id 0.
             int.TryParse(txtIdGrupoArt.EditValue.ToString().Trim(), out idGrupoArt);
-            var stSql = "SELECT COUNT(*) FROM Articulo WHERE Articulo.idGrupoArticulo = " + idGrupoArt.ToString();
+            var stSql = "SELECT COUNT(*) FROM L_Lote WHERE L_Lote.idProyecto = " + idGrupoArt.ToString();
             var inRegistros = Funcion.IEscalarSQL(cdsRegion, stSql);
             // Any related row, even one, cancels the delete and shows the count.
             if (inRegistros > 0)

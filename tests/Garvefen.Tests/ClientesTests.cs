@@ -330,6 +330,23 @@ namespace Garvefen.Tests
             }
             finally { menu.Dispose(); }
         }
+        /// <summary>A project without lots is deleted, though an item's group has the project's number.</summary>
+        [Fact]
+        public void LAsignacion_BorraUnProyectoSinLotes()
+        {
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                int idProyecto = Convert.ToInt32(Escalar("Insert Into L_Proyecto (Proyecto) Values (@v0) Select Scope_Identity()", Unico("Proyecto ")));
+                Escalar("Insert Into Articulo (Codigo, Articulo, idGrupoArticulo) Values (@v0, @v0, @v1)", Unico("AR"), idProyecto);
+                var frm = AbreDesdeMenu(menu, "Asignación de cuentas de proyectos");
+                Responde(DialogResult.Yes, DialogResult.OK);
+                Campo<TelriZo.TelriZo>(frm, "barraDato1").sbtBorrar.PerformClick();
+                Assert.Equal(0, Escalar("Select count(*) From L_Proyecto Where idProyecto = @v0", idProyecto));
+            }
+            finally { menu.Dispose(); }
+        }
         [Fact]
         public void HMSeteoA_CalculaCuotaFondoEIvaDeLaConfiguracionYLaGraba()
         {
