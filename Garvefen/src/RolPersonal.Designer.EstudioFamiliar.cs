@@ -302,9 +302,9 @@ namespace Garvefen
             this.optVivienda.Location = new Point(515, 143);
             this.optVivienda.Name = "optVivienda";
             this.optVivienda.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-                        new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Propia"),
-                        new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Arrendada"),
-                        new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Familiar")});
+                        new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Propia"),
+                        new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "Arrendada"),
+                        new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "Familiar")});
             this.optVivienda.Size = new Size(236, 31);
             this.optVivienda.TabIndex = 10;
 

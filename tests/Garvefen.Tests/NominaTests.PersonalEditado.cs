@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Garvefen.Tests
 {
-    /// <summary>Personal (RolPersonal): a person the bar moved to is edited and saved.</summary>
+    /// <summary>Personal (RolPersonal): a person edited and saved (the one the bar moved to; the housing type picked).</summary>
     public partial class NominaTests
     {
         // Personal opens on the last of two persons; the bar's previous, Editar, the names changed, Grabar: stored on the first only.
@@ -32,6 +32,29 @@ namespace Garvefen.Tests
 
                 Assert.Equal("D Ana Maria", Escalar("Select Nombre From Personal Where idPersonal = @v0", primero));
                 Assert.Equal("D Luis", Escalar("Select Nombre From Personal Where idPersonal = @v0", segundo));
+            }
+            finally { menu.Close(); }
+        }
+
+        // Personal: the housing type picked (Arrendada, the second option) is saved as its number.
+        [Fact]
+        public void RolPersonal_TipoDeViviendaElegidoSeGraba()
+        {
+            string codigo = Unico("V");
+            int id = Convert.ToInt32(Escalar("Insert Into Personal (Codigo, Apellido, Nombres, Nombre, Cedula, FechaIngreso, RegEntrada, idRolGrupo, idCargo, idDepartamento, idRolSucursal) " +
+                "Values (@v0, 'V', 'Eva', 'V Eva', '1710034065', '20200106', 'R1', 1, 1, 1, (Select Min(idRolSucursal) From RolSucursal)); Select Scope_Identity()", codigo));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var frm = AbreDesdeMenu(menu, "Personal");
+                var bar = Campo<Control>(frm, "barraDato1");
+                frm.Activate();
+                Pulsa(bar, "sbtEditar");
+                Escribe(frm, "optVivienda", c => ((DevExpress.XtraEditors.RadioGroup)c).SelectedIndex = 1);
+                Pulsa(bar, "sbtGrabar");
+
+                Assert.Equal(2, Escalar("Select TipoVivienda From Personal Where idPersonal = @v0", id));
             }
             finally { menu.Close(); }
         }
