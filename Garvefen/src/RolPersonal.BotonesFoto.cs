@@ -64,10 +64,8 @@ namespace Garvefen
             fTal.MdiParent = this.MdiParent;
             fTal.Show();
 
-            // The size list is assigned to cmbPrenda, the same combo that the garment button
-            // fills.
             DataView dv = Funcion.DvProcedimiento(cdsRegion, "Exec RolCargaCombos 'RolTalla'");
-            cmbPrenda.DataSource = dv;
+            cmbTalla.DataSource = dv;
 
             this.Cursor = Cursors.Default;
         }
