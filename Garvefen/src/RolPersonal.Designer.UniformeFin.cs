@@ -101,7 +101,7 @@ namespace Garvefen
             this.colidPersonalUniforme.FieldName = "idPersonal";
             this.colidPersonalUniforme.Name = "colidPersonalUniforme";
             this.colidPrenda.Caption = "Prenda";
-            this.colidPrenda.ColumnEdit = this.cmbPrendaU;
+            this.colidPrenda.ColumnEdit = this.cmbPrenda;
             this.colidPrenda.FieldName = "idPrenda";
             this.colidPrenda.Name = "colidPrenda";
             this.colidPrenda.Visible = true;
@@ -115,7 +115,7 @@ namespace Garvefen
             this.colidRolUniforme.FieldName = "idRolUniforme";
             this.colidRolUniforme.Name = "colidRolUniforme";
             this.colidTalla.Caption = "Talla";
-            this.colidTalla.ColumnEdit = this.cmbTallaU;
+            this.colidTalla.ColumnEdit = this.cmbTalla;
             this.colidTalla.FieldName = "idTalla";
             this.colidTalla.Name = "colidTalla";
             this.colidTalla.Visible = true;
