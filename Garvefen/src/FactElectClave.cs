@@ -311,14 +311,14 @@ namespace Garvefen
                             format = grvVista.GetRowCellValue(i, "xml").ToString();
                             int ini = format.ToUpper().IndexOf("<FORMAPAGO>") + 11;
                             int fin = format.ToUpper().IndexOf("</FORMAPAGO>");
-                            format = " @formapago = '" + format.Substring(ini, fin - ini).ToString().Replace("'", "''") + "'," ;
+                            format = fin < 0 ? "" : " @formapago = '" + format.Substring(ini, fin - ini).ToString().Replace("'", "''") + "'," ;
                         }
                         if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "AIFECFPP")) 
                         {
                             format = grvVista.GetRowCellValue(i, "xml").ToString();
                             int ini = format.ToUpper().IndexOf("<FORMAPAGO>") + 11;
                             int fin = format.ToUpper().IndexOf("</FORMAPAGO>");
-                            format = " @formapago = '" + format.Substring(ini, fin - ini).ToString().Replace("'", "''") + "'," ;
+                            format = fin < 0 ? "" : " @formapago = '" + format.Substring(ini, fin - ini).ToString().Replace("'", "''") + "'," ;
                             
                         }
                     }

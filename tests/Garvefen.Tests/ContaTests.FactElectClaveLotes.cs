@@ -151,6 +151,38 @@ namespace Garvefen.Tests
             }
         }
 
+        /// <summary>With SeteoG AIFECFP (the payment form from the other system's XML), a document whose XML holds no formaPago
+        /// (a credit note, a withholding) is imported as one without it: the import goes on to the SRI's answer.</summary>
+        [Fact]
+        public void FactElectClave_ImportaConFEYFormaDePagoUnDocumentoSinFormaDePago()
+        {
+            DateTime dia = DiaUnico();
+            string clave = Clave(dia, "16" + (DateTime.Now.Ticks % 100000000).ToString("00000000") + "001", "000000008");
+            VentaDelOtroSistema(clave, "", dia);
+            Escalar("Facturacion", "Insert Into SeteoG (Codigo, Nombre, Activado) Values ('AIFECFP', 'Forma de pago del XML', 1)");
+            var sri = SriStandIn();
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = ImportarConClave(menu, dia, mensajes);
+                Campo<CheckBox>(frm, "chkFE").Checked = true;
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btLee").PerformClick()));
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btImporta").PerformClick(), DialogResult.OK));
+
+                var grv = Campo<GridView>(frm, "grvMensaje");
+                Assert.Equal(new[] { "Aviso: Documento no autorizado, anulado o fuera de los tres meses" + clave },
+                    Enumerable.Range(0, grv.DataRowCount).Select(i => Convert.ToString(grv.GetRowCellValue(i, "Mensaje"))));
+            }
+            finally
+            {
+                QuitaSeteoG("AIFECFP");
+                Cierra(menu);
+                if (sri != null) sri.Kill();
+            }
+        }
+
         // A SeteoG setting a test turned on goes, from the database and from the program's copy of the settings.
         static void QuitaSeteoG(string codigo)
         {
