@@ -242,14 +242,11 @@ namespace Garvefen
 
             }
 
-            string stBrowse = this.webBrowserImporta.DocumentText.Replace("'", "''");
-            stBrowse = stBrowse.Replace("=''", "='");
-            stBrowse = stBrowse.Replace("'',", "',");
             int vcredTributario = 0;
             if (cmbCredTribut.Text.Length > 0)
                 vcredTributario = (int)cmbCredTribut.EditValue;
-            string stSQL = "Exec FactElectImportaSRI " + stBrowse + "@idTipoFactura = '4', @ClaveAcceso = '" + txtClave.Text.Replace("'", "''") + "', @idSucursal = " + iSucursal.ToString() + ", @CreditoTributario = " + vcredTributario.ToString();
-            string resultado = Funcion.SEscalarSQL(cdsRegion, stSQL);
+            string stSQL = "@idTipoFactura = '4', @ClaveAcceso = '" + txtClave.Text.Replace("'", "''") + "', @idSucursal = " + iSucursal.ToString() + ", @CreditoTributario = " + vcredTributario.ToString();
+            string resultado = EscalarImportaSRI("FactElectImportaSRI", this.webBrowserImporta.DocumentText, stSQL);
 
             if (resultado.Length > 15)
             {
@@ -278,6 +275,26 @@ namespace Garvefen
             Cursor = Cursors.Default;
          }
 
+        // Exec stProcedimiento with each @name='value', of the SRI page's text as a parameter, then stResto; its first value as text
+        // ("" with the error shown, as Funcion.SEscalarSQL).
+        private string EscalarImportaSRI(string stProcedimiento, string stTexto, string stResto)
+        {
+            SqlCommand cmd = new SqlCommand();
+            string stSQL = "Exec " + stProcedimiento + " ";
+            foreach (Match m in Regex.Matches(stTexto, @"@(\w+)\s*=\s*'(.*?)',", RegexOptions.Singleline))
+            {
+                stSQL += "@" + m.Groups[1].Value + " = @p" + cmd.Parameters.Count + ", ";
+                cmd.Parameters.AddWithValue("@p" + cmd.Parameters.Count, m.Groups[2].Value);
+            }
+            cmd.CommandText = stSQL + stResto;
+            try { return Convert.ToString(Funcion.Consulta(cdsRegion, cmd).Rows[0][0]); }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message + cmd.CommandText, "sEscalarSQL");
+                return "";
+            }
+        }
+
         private void webBrowser3_DocumentCompleted(object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
         {
             Cursor = Cursors.WaitCursor;
@@ -301,17 +318,7 @@ namespace Garvefen
                 }
 
                 string stQuery = "";
-                if (st.Contains("'''"))
-                {
-                    stQuery = "Exec FactElectImportaSRIDetalle " + st.Replace("'''", "'''''") + " @idCompra = " + idCompra.ToString();
-                    stResultado = Funcion.SEscalarSQL(cdsRegion, stQuery);
-                }
-                else
-                {
-                    stQuery = "Exec FactElectImportaSRIDetalle " + st.Replace("''", "'''") + " @idCompra = " + idCompra.ToString();
-                    stResultado = Funcion.SEscalarSQL(cdsRegion, stQuery);
-
-                }
+                stResultado = EscalarImportaSRI("FactElectImportaSRIDetalle", st, "@idCompra = " + idCompra.ToString());
 
 
                 if (stResultado.Length > 15)
