@@ -105,7 +105,7 @@ namespace Garvefen
                 }
                 else
                 {
-                    objdoc = new XmlTextWriter(stDirGenerado + ".xml", null);
+                    objdoc = new XmlTextWriter(stDirGenerado + stClave + ".xml", null);
                 }
 
                 objdoc.Formatting = Formatting.Indented;
@@ -174,8 +174,8 @@ namespace Garvefen
                     stSerie = Funcion.SEscalarSQL(cdsRegion, stSql);
                     objdoc.WriteElementString("ptoEmi", stSerie);
                 }
-                // secuencial is always cut from the key, including when FERPN is set.
-                objdoc.WriteElementString("secuencial", stClave.Substring(30, 9));
+                // secuencial is cut from the key; with FERPN a text that is no key gives the withholding's number.
+                objdoc.WriteElementString("secuencial", stClave.Length == 49 ? stClave.Substring(30, 9) : drRet.Codigo.PadLeft(9, '0'));
                 objdoc.WriteElementString("dirMatriz", Funcion.EliminaSimbolos((drSeteo["Direccion"]).ToString().ToUpper().Trim()));
                 objdoc.WriteEndElement();
 

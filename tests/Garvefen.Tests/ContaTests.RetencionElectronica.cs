@@ -64,6 +64,46 @@ namespace Garvefen.Tests
             }
         }
 
+        /// <summary>
+        /// With FEDLat on and FERPN off, the e-document button of a saved withholding writes its XML in the generated folder under
+        /// its access key, the file the batch dialog is then given.
+        /// </summary>
+        [Fact]
+        public void EgresoATNuevo_RetencionElectronica_SinFERPNLaEscribeConSuClave()
+        {
+            string numero = Unico("RK");
+            string dir = Path.Combine(Path.GetTempPath(), Unico("contaret"));
+            Directory.CreateDirectory(dir);
+            var antes = Enumerable.Range(1, Convert.ToInt32(Escalar("Contabilidad", "Select Max(idSeteoDirectorios) From SeteoDirectorios")))
+                .ToDictionary(i => i, i => Escalar("Contabilidad", "Select DirGenerado From SeteoDirectorios Where idSeteoDirectorios = @v0", i) ?? DBNull.Value);
+            Escalar("Contabilidad", "Update SeteoDirectorios Set DirGenerado = @v0", dir);
+            ConSeteoG("FEDLat", "Documentos electrónicos");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Escalar("Contabilidad", "Insert Into UsuarioFE (Nombre) Values (@v0)", MenuGarvefen.stUsuario);
+                var mensajes = new List<string>();
+                int idRetencion;
+                var frm = RetencionDeUnaCompra(menu, numero, mensajes, out idRetencion, true);
+                Escalar("Facturacion", "Update Cliente Set EMail = 'proveedor@garvefen.ec' Where Codigo = @v0", numero);
+                EnDialogo<FactElectComprobanteLote>(() => Campo<SimpleButton>(frm, "btFacturaElectronica").PerformClick(), f => { }, mensajes);
+
+                var xmls = Directory.GetFiles(dir);
+                Assert.True(xmls.Length == 1, string.Join("\n", mensajes) + string.Join(";", xmls));
+                string clave = (string)XDocument.Load(xmls[0]).Root.Element("infoTributaria").Element("claveAcceso");
+                Assert.Equal(clave + ".xml", Path.GetFileName(xmls[0]));
+            }
+            finally
+            {
+                foreach (var a in antes)
+                    Escalar("Contabilidad", "Update SeteoDirectorios Set DirGenerado = @v0 Where idSeteoDirectorios = @v1", a.Value, a.Key);
+                Escalar("Contabilidad", "Delete From UsuarioFE Where Nombre = @v0", MenuGarvefen.stUsuario ?? "");
+                QuitaSeteoG("FEDLat");
+                Cierra(menu);
+            }
+        }
+
         /// <summary>IngresoAT's load with a withholding line whose withholding is gone: the line is deleted and the screen opens.</summary>
         [Fact]
         public void IngresoAT_AlAbrir_BorraLasLineasSinRetencion()
