@@ -800,6 +800,16 @@ namespace Garvefen
             IVersionUsa = (int)spnIdActual.Value - 1;
             string sDatos = LeeCambios(IVersionUsa, 4);
             List<string> lstArchivos = System.Text.RegularExpressions.Regex.Split(sDatos, "<br>").Where(d => d.Trim().Length > 0).Select(d => d.Trim()).Distinct().ToList();
+            // Each name is a file of the program's folder that ActualizaVersion.bat names: one with a folder, a drive or a character
+            // that the batch file would take as a command stops the download.
+            string stNoValido = lstArchivos.FirstOrDefault(d => d.IndexOfAny("\\/:*?\"<>|&^%\r\n".ToCharArray()) >= 0);
+            if (stNoValido != null)
+            {
+                Cursor = Cursors.Default;
+                XtraMessageBox.Show("Nombre de archivo no válido: " + stNoValido, "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                EjecutaEstructura = false;
+                return;
+            }
             string stArchivosExistentes = "";
             int iExistentes = 0;
             sDatos = "";
