@@ -83,14 +83,14 @@ namespace Garvefen
             }
 
             barraDato1.Focus();
-            // Only a failed save of a new invoice stops here.
+            // A failed save stops here, before the follow-up procedures.
             if (!barraDato1.GrabaRegistro())
             {
                 if (bNuevo)
                 {
                     XtraMessageBox.Show("No se puede grabar la factura sistema ocupado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return;
                 }
+                return;
             }
             HabilitaTab();
             ModificaGrilla(false);

@@ -424,6 +424,46 @@ namespace Garvefen.Tests
             finally { menu.Dispose(); }
         }
 
+        // A saved ticket edited and saved again when the database refuses the save (the check stands in for a refusal): the
+        // save stops there, the edit stays on the screen to save again, and the ticket is not shown as saved.
+        [Fact]
+        public void CompraPosN_TicketEditadoQueNoSeGraba_ConservaLoEditado()
+        {
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
+            int idArt1 = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
+            int idArt2 = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA2"));
+            string nota = Unico("NG");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Escalar("Facturacion", "Alter Table Compra Add Constraint compra_notarechazada Check (Notas Is Null Or Notas <> '" + nota + "')");
+                CompraPosN frm = null;
+                var mensajes = Responde(DialogResult.OK, () =>
+                {
+                    frm = TicketNuevo(menu, idCliente);
+                    Escribe(frm, "cmbComprobante1", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = 15);
+                    Valida(frm, "cmbComprobante1");
+                    DosLineasYGrabaPos(frm, idArt1, idArt2);
+                    Campo<TelriZo.TelriZo>(frm, "barraDato1").sbtEditar.PerformClick();
+                    Application.DoEvents();
+                    Escribe(frm, "txtNotas", c => ((DevExpress.XtraEditors.BaseEdit)c).EditValue = nota);
+                    Campo<Control>(frm, "grdCompra").Focus();
+                    Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGrabarPos").PerformClick();
+                    Application.DoEvents();
+                });
+
+                Assert.Contains(mensajes, m => m.Contains("compra_notarechazada"));
+                Assert.Equal(nota, Convert.ToString(((DevExpress.XtraEditors.BaseEdit)Campo<Control>(frm, "txtNotas")).EditValue));
+                Assert.True(Campo<DevExpress.XtraEditors.SimpleButton>(frm, "btGrabarPos").Enabled);
+            }
+            finally
+            {
+                Escalar("Facturacion", "Alter Table Compra Drop Constraint If Exists compra_notarechazada");
+                menu.Dispose();
+            }
+        }
+
         static void Valida(Form frm, string campo)
         {
             typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<Control>(frm, campo), new object[] { EventArgs.Empty });
