@@ -441,15 +441,15 @@ namespace Garvefen
                 barraDato1.EditarRegistro();
             }
 
-            // A failed save is reported only for new documents. An existing one carries on with
-            // the post-save steps.
+            // A failed save stops here, before the post-save steps; the busy message is for new
+            // documents.
             if (!barraDato1.GrabaRegistro())
             {
                 if (bEsNuevo)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("No se puede grabar la factura sistema ocupado.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
                 }
+                return;
             }
 
             HabilitaTab();
