@@ -664,11 +664,11 @@ namespace Garvefen
                     return;
                 }
                 this.barraDato1.Focus();
-                // A failed save stops only for new invoices. For an existing invoice the follow-up
-                // postings still run.
-                if (!this.barraDato1.GrabaRegistro() && bNuevo)
+                // A failed save stops here, before the follow-up postings.
+                if (!this.barraDato1.GrabaRegistro())
                 {
-                    DevExpress.XtraEditors.XtraMessageBox.Show("No se puede grabar la factura sistema ocupado.", "Información");
+                    if (bNuevo)
+                        DevExpress.XtraEditors.XtraMessageBox.Show("No se puede grabar la factura sistema ocupado.", "Información");
                     return;
                 }
                 this.HabilitaTab();
