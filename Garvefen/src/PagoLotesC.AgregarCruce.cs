@@ -160,9 +160,11 @@ namespace Garvefen
             }
             catch (Exception ex)
             {
-                // A read error stops further lines, but the lines already added are still saved
-                // below, so the entry can end up unbalanced.
+                // A read error stops further lines and the save below, so no partial entry is
+                // written.
                 XtraMessageBox.Show(ex.Message, "Detalle de asiento", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                drLocal11.Close();
+                throw;
             }
 
             drLocal11.Close();
