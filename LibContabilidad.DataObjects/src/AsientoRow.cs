@@ -461,16 +461,17 @@ namespace LibContabilidad.DataObjects {
             return objs;
         }
         /// <summary>
-        /// The withholding record is reached through GetParentRow. On this relation the Retencion
-        /// row is the parent, so an entry links to at most one withholding record.
+        /// The withholding records are reached through GetChildRows. On this relation the Asiento
+        /// row is the parent (Retencion.idAsiento), so an entry may hold several withholdings.
         /// </summary>
-        public RetencionRow GetRetencionRow() {
+        public RetencionRow[] GetRetencionRows() {
             // The relation name must match the schema string exactly, the same as the detail
             // relation.
-            C1.Data.C1DataRow r = _c1DataRow.GetParentRow("Asiento - Retencion");
-            // Returns null when the entry has no linked withholding record, so callers must check
-            // the result before using it.
-            return r == null ? null : new RetencionRow(r);
+            C1.Data.C1DataRow[] rows = _c1DataRow.GetChildRows("Asiento - Retencion");
+            // An entry with no linked withholding record gives an empty array.
+            RetencionRow[] objs = new RetencionRow[rows.Length];
+            for (int i = 0; i < rows.Length; i++) { objs[i] = new RetencionRow(rows[i]); }
+            return objs;
         }
     }
 }
