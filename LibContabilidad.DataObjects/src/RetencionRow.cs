@@ -1586,24 +1586,15 @@ namespace LibContabilidad.DataObjects {
         }
         
         /// <summary>
-        /// Returns the rows of the "Asiento - Retencion" relation as seen from this row; the
-        /// relation name must match the schema string exactly, since a misspelt name is only caught
-        /// at run time.
+        /// Follows the "Asiento - Retencion" relation to the parent entry; the relation name must
+        /// match the schema string exactly, since a misspelt name is only caught at run time.
         /// </summary>
-        public LibContabilidad.DataObjects.AsientoRow[] GetAsientoRows() {
-            C1.Data.C1DataRow[] rows = this._c1DataRow.GetChildRows("Asiento - Retencion");
-            // An empty result gives a zero-length array rather than null, so callers can loop over
-            // the result without a null check.
-            int count = rows.Length;
-            LibContabilidad.DataObjects.AsientoRow[] objs = new LibContabilidad.DataObjects.AsientoRow[count];
-            for (int i = 0; (i < count); i = (i + 1)) {
-                // Builds the typed child wrappers directly through their constructors with no
-                // rowset-name check, so this relies on the relation returning only Asiento rows.
-                objs[i] = new LibContabilidad.DataObjects.AsientoRow(rows[i]);
-            }
-            // The array is a snapshot taken at the time of the call; child rows added or removed
-            // later are not reflected in it.
-            return objs;
+        public LibContabilidad.DataObjects.AsientoRow GetAsientoRow() {
+            C1.Data.C1DataRow row = this._c1DataRow.GetParentRow("Asiento - Retencion");
+            // Null when the withholding has no entry loaded, so callers must check the result.
+            return ((row == null)
+                        ? null
+                        : new LibContabilidad.DataObjects.AsientoRow(row));
         }
         
         /// <summary>
