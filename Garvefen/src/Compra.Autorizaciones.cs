@@ -122,8 +122,8 @@ public partial class Compra : DevExpress.XtraEditors.XtraForm {
 
         int idCliente = 0;
         // Whenever the search finds at least one match, the picker dialog is shown, even for a
-        // single match. Cancelling it sets e.Cancel, which keeps focus in the name box, but
-        // execution still falls through and stores idCliente as 0 below.
+        // single match. Cancelling it sets e.Cancel, which keeps focus in the name box, and
+        // leaves the document's supplier as it was.
         if (iReg > 0) {
             using (BuscaClientes o = new BuscaClientes(sFiltro, IdTipoFactura)) {
                 if (System.Windows.Forms.DialogResult.OK == o.ShowDialog()) {
@@ -132,6 +132,7 @@ public partial class Compra : DevExpress.XtraEditors.XtraForm {
                     drCompra["Nombre"] = o.Nombre;
                 } else {
                     e.Cancel = true;
+                    return;
                 }
             }
             if (tabla != "") {
@@ -151,8 +152,7 @@ public partial class Compra : DevExpress.XtraEditors.XtraForm {
             drCompra["Nombre"] = Funcion.SEscalarSQL(cdsRegion, sSql, true);
         }
 
-        // This runs even in browse mode, before the bEditar check. A cancelled dialog leaves
-        // idCliente at 0, which makes every later "> 0" guard skip the supplier defaults.
+        // This runs even in browse mode, before the bEditar check.
         drCompra["idCliente"] = idCliente;
         if (tabla != "") {
             Funcion.EjecutaSQL(cdsRegion, String.Format(" Insert into auditoriatiempo (mensaje, tiempo, Pantalla) values('txtNombre_Validating coincicencias ','{0}','{1}')", Funcion.Tiempo(""), tabla));
@@ -162,9 +162,8 @@ public partial class Compra : DevExpress.XtraEditors.XtraForm {
             return;
         }
 
-        // miProveedor is only reloaded for a positive id. Otherwise the previous supplier object
-        // stays in place, and the Copia_Dist block below still reads its discounts and
-        // salesperson.
+        // miProveedor is only reloaded for a positive id, which a supplier picked in the dialog
+        // always has.
         if (drCompra["idCliente"] != DBNull.Value && drCompra["idCliente"] != null &&
             (int)drCompra["idCliente"] > 0) {
             miProveedor = new Proveedor(cdsRegion, (int)drCompra["idCliente"]);

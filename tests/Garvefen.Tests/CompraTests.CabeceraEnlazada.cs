@@ -66,5 +66,37 @@ namespace Garvefen.Tests
             }
             finally { menu.Dispose(); }
         }
+
+        /// <summary>
+        /// The supplier typed by name (SeteoF VerNombreLista off): a name that two suppliers share opens the search; cancelled,
+        /// the purchase keeps the supplier it had.
+        /// </summary>
+        [Fact]
+        public void CompraConNombreTecleado_BusquedaCancelada_ConservaSuProveedor()
+        {
+            string marca = "NP" + (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            foreach (string nombre in new[] { marca + " Uno", marca + " Dos" })
+                Escalar("Insert Into Cliente (Nombre, Codigo, Proveedor, Borrar) Values (@v0, @v0, true, false)", nombre);
+            int idProveedor = IdCliente("PCOMPRA");
+            object lista = Escalar("Select VerNombreLista From SeteoF");
+            Escalar("Update SeteoF Set VerNombreLista = @v0", false);
+            var menu = MenuAbierto();
+            try
+            {
+                Responde();
+                var frm = Nueva(menu, 4, idProveedor);
+                var busquedas = Cierra<BuscaClientes>();
+                var txtNombre = Campo<TextEdit>(frm, "txtNombre");
+                txtNombre.Focus();
+                txtNombre.Text = marca;
+                var e = new System.ComponentModel.CancelEventArgs();
+                typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(txtNombre, new object[] { e });
+
+                Assert.Equal(1, busquedas());
+                Assert.True(e.Cancel);
+                Assert.Equal(idProveedor, Campo<C1.Data.C1DataRow>(frm, "drCompra")["idCliente"]);
+            }
+            finally { menu.Dispose(); Escalar("Update SeteoF Set VerNombreLista = @v0", lista); }
+        }
     }
 }
