@@ -265,8 +265,7 @@ namespace Garvefen
             {
                 // With setting FTRPCOMUPI1 on, the item is chosen first from a dialog that is not
                 // scoped to any parent, and the subchapter, chapter and work are then filled
-                // upward from the item's key. This branch always returns, so the subproject
-                // columns below are never handled while it is on.
+                // upward from the item's key.
                 if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTRPCOMUPI1"))
                 {
                     if (grvCompra.FocusedColumn == colPresupuestoCDet && barraDato1.bEditar)
@@ -322,9 +321,6 @@ namespace Garvefen
                             }
                         }
                     }
-
-                    bActualiza = true;
-                    return;
                 }
                 else if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FTRPCOSERR"))
                 {

@@ -578,5 +578,32 @@ namespace Garvefen.Tests
             }
             finally { menu.Dispose(); Apaga("FTRPCO"); }
         }
+
+        /// <summary>
+        /// Under SeteoG FTRPCOMUPI1 (a line's budget item picked first), F7 on a line's sub-project (its column shown, SeteoF
+        /// VerSubProyecto) finds the only sub-project of the line's project and puts it and its id on the line.
+        /// </summary>
+        [Fact]
+        public void Compra_F7EnElSubproyecto_TraeElSubproyectoDelProyecto()
+        {
+            int idProveedor = IdCliente("PCOMPRA");
+            string sufijo = (DateTime.Now.Ticks % 100000000).ToString();
+            int idProyecto = Convert.ToInt32(Escalar("Insert Into Proyecto (CentroCosto, Nombre, Visible) Values (@v0, @v0, 1) Returning idProyecto", "P" + sufijo));
+            int idSub = Convert.ToInt32(Escalar("Insert Into SubProyecto (CodSubProyecto, idProyecto, Nombre, Visible) Values (@v0, @v1, @v0, 1) Returning idSubProyecto", "S" + sufijo, idProyecto));
+            Enciende("FTRPCOMUPI1");
+            Escalar("Update SeteoF Set VerSubProyecto = 1");
+            var menu = MenuAbierto();
+            try
+            {
+                Responde();
+                var frm = Nueva(menu, 4, idProveedor);
+                var grv = Linea(frm, "colidArticulo", IdArticulo("ACOMPRA1"), "colidProyecto", idProyecto);
+                grv.FocusedColumn = Campo<GridColumn>(frm, "colidSubProyecto");
+                Dispara(Campo<Control>(frm, "grdCompra"), "OnKeyUp", new KeyEventArgs(Keys.F7));
+
+                Assert.Equal("S" + sufijo + ":" + idSub, grv.GetRowCellValue(grv.FocusedRowHandle, "ProyectoBR") + ":" + grv.GetRowCellValue(grv.FocusedRowHandle, "idSubProyecto"));
+            }
+            finally { menu.Dispose(); Escalar("Update SeteoF Set VerSubProyecto = 0"); Apaga("FTRPCOMUPI1"); }
+        }
     }
 }
