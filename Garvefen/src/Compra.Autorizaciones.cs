@@ -324,12 +324,11 @@ public partial class Compra : DevExpress.XtraEditors.XtraForm {
             if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "M_FVL")) {
                 string col = grvCompra.FocusedColumn.ToString();
                 int row = grvCompra.FocusedRowHandle;
-                // Only the salesperson column is cleared. Any other focused column returns here,
-                // which also skips the lot and technician checks below.
-                if (col != colidVendedor.ToString()) {
-                    return;
+                // Only the salesperson column is cleared; the lot and technician checks below still
+                // run for the other columns.
+                if (col == colidVendedor.ToString()) {
+                    grvCompra.SetRowCellValue(row, grvCompra.FocusedColumn, 0);
                 }
-                grvCompra.SetRowCellValue(row, grvCompra.FocusedColumn, 0);
             }
         }
         if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FVGILLOTE")) {

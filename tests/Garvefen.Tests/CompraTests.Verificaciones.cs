@@ -580,6 +580,36 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// Under SeteoG M_FVL (a right click clears a line's salesperson), a right click on a line's Lote still gives the line its
+        /// item's lot (FPCLOT, FVGILLOTE).
+        /// </summary>
+        [Fact]
+        public void Factura_ConM_FVL_ClicDerechoEnElLote_TomaElLote()
+        {
+            int idCliente = IdCliente("CCOMPRA");
+            int idArticulo = ArticuloNuevo(0);
+            int idIngreso = Convert.ToInt32(Escalar("Insert Into Compra (idTipoFactura, Fecha, Numero, Bodega, Borrar) Values (4, getdate(), 'LOTES', 1, 0); Select SCOPE_IDENTITY()"));
+            Escalar("Insert Into DetCompra (idCompra, idArticulo, Cantidad, Precio, Bodega, Signo, RefCodigo, Elaboracion, Vencimiento, Borrar) Values "
+                + "(@v0, @v1, 10, 6, 1, 1, 'LA', getdate(), @v2, 0)", idIngreso, idArticulo, DateTime.Today.AddDays(10));
+            Enciende("FPCLOT");
+            Enciende("FVGILLOTE");
+            Enciende("M_FVL");
+            var menu = MenuAbierto();
+            try
+            {
+                Responde();
+                var frm = Nueva(menu, 1, idCliente);
+                var grv = Linea(frm, "colidArticulo", idArticulo, "colCantidad", 6.0);
+                grv.FocusedColumn = Campo<GridColumn>(frm, "colRefCodigo");
+                var grilla = Campo<Control>(frm, "grdCompra").Controls.OfType<DataGridView>().Single();
+                Dispara(grilla, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+
+                Assert.Equal("LA:6", grv.GetRowCellValue(0, "RefCodigo") + ":" + grv.GetRowCellValue(0, "Cantidad"));
+            }
+            finally { menu.Dispose(); Apaga("M_FVL"); Apaga("FVGILLOTE"); Apaga("FPCLOT"); }
+        }
+
+        /// <summary>
         /// Under SeteoG FTRPCOMUPI1 (a line's budget item picked first), F7 on a line's sub-project (its column shown, SeteoF
         /// VerSubProyecto) finds the only sub-project of the line's project and puts it and its id on the line.
         /// </summary>
