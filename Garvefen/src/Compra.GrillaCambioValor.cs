@@ -131,10 +131,9 @@ namespace Garvefen
 					}
 					if (e.Column == colProyectoBR) { // Active on enter
 						try {
-							// On an empty grid this returns without setting bActualiza back to
-							// true. Inside a try, the return still skips the reset at the end of
-							// the method.
-							if (grvCompra.DataRowCount < 1) return;
+							// On an empty grid there is no line to fill, so the handler ends
+							// here, setting bActualiza back to true first.
+							if (grvCompra.DataRowCount < 1) { bActualiza = true; return; }
 							string sd = grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle, colCentroCostoBR).ToString();
 							string PrimosCCostroP = codCC(sd);
 							PrimosCCostroP = PrimosCCostroP.Substring(0, 5);
@@ -561,7 +560,7 @@ namespace Garvefen
 							DateTime dFecha = (DateTime) drCompra["Fecha"] ; 
 							// A line cannot stay without a warehouse, because the stock lookup
 							// below needs one.
-							if (cmbBodega.EditValue == DBNull.Value || cmbBodega.EditValue.ToString() == "" || cmbBodega.EditValue == null) 
+							if (cmbBodega.EditValue == DBNull.Value || cmbBodega.EditValue == null || cmbBodega.EditValue.ToString() == "") 
 							{
 								DevExpress.XtraEditors.XtraMessageBox.Show("Verifique Bodega", "Información", MessageBoxButtons.OK, MessageBoxIcon.Information );
 								grvCompra.DeleteSelectedRows();
