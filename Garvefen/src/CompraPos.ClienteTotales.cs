@@ -214,7 +214,7 @@ namespace Garvefen
                         this.txtNombre.Text = frm.Nombre;
                         drCompra["Nombre"] = frm.Nombre;
                     }
-                    else e.Cancel = true;
+                    else { e.Cancel = true; return; }
                 }
             }
             else
@@ -224,7 +224,6 @@ namespace Garvefen
                 drCompra["Nombre"] = Funcion.sEscalarSQL(cdsRegion, stSQL, true);
             }
 
-            // This also runs when the dialog is cancelled, and then the party id becomes 0.
             drCompra["idCliente"] = iCliente;
             if (!barraDato1.bEditar)
                 return;

@@ -502,6 +502,7 @@ namespace Garvefen
                     else
                     {
                         e.Cancel = true;
+                        return;
                     }
                 }
             }

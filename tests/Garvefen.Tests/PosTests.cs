@@ -464,6 +464,34 @@ namespace Garvefen.Tests
             }
         }
 
+        // Point of sale: a name typed in the customer box that opens the search list, which is cancelled: the ticket keeps its customer.
+        [Fact]
+        public void CompraPosN_BusquedaDeClienteCancelada_ConservaSuCliente()
+        {
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
+            string marca = Unico("NC");
+            foreach (string nombre in new[] { marca + " Uno", marca + " Dos" })
+                Escalar("Facturacion", "Insert Into Cliente (Nombre, Codigo, Proveedor, Borrar) Values (@v0, @v0, false, false)", nombre);
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var e = new System.ComponentModel.CancelEventArgs();
+                CompraPosN frm = null;
+                var mensajes = Responde(DialogResult.Cancel, () =>
+                {
+                    frm = TicketNuevo(menu, idCliente);
+                    var txtNombre = Campo<DevExpress.XtraEditors.TextEdit>(frm, "txtNombre");
+                    txtNombre.Text = marca;
+                    typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtNombre, new object[] { e });
+                });
+
+                Assert.True(e.Cancel);
+                Assert.Equal(idCliente, Campo<C1.Data.C1DataRow>(frm, "drCompra")["idCliente"]);
+            }
+            finally { menu.Dispose(); }
+        }
+
         static void Valida(Form frm, string campo)
         {
             typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<Control>(frm, campo), new object[] { EventArgs.Empty });
