@@ -188,8 +188,9 @@ namespace Garvefen
 
             barraDato1.Focus();
             // The record is saved before the inventory procedures run, because they take the saved
-            // transfer id from txtidCompraTransf.
-            barraDato1.GrabaRegistro();
+            // transfer id from txtidCompraTransf; a failed save stops here.
+            if (!barraDato1.GrabaRegistro())
+                return;
 
             var sSql1 = "";
             // Exactly one of the two procedures posts the movements, chosen by FTRIEB.

@@ -302,6 +302,50 @@ namespace Garvefen.Tests
             finally { menu.Close(); }
         }
 
+        // Transferencias: a new transfer that the database refuses to save stays on the screen as typed.
+        [Fact]
+        public void CompraTransf_TransferenciaQueNoSeGraba_ConservaLoTecleado()
+        {
+            string codigo = Unico("TN");
+            int bOrigen = 500000 + (int)(DateTime.Now.Ticks % 400000);
+            Escalar("Facturacion", "Insert Into Bodega (Codigo, Nombre, Bodega) Values (@v0, 'Origen', @v1), (@v2, 'Destino', @v3)", codigo + "O", bOrigen, codigo + "D", bOrigen + 1);
+            int idArticulo = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Escalar("Facturacion", "Insert Into CompraTransf (Codigo, Fecha, Bodega, Bodega1, Borrar) Select @v0, getdate(), 1, 2, 0 Where Not Exists (Select 1 From CompraTransf)", codigo + "P");
+                Escalar("Facturacion", "Alter Table CompraTransf Add Constraint compratransf_rechazada Check (Codigo <> '" + codigo + "')");
+                Form frm = null;
+                var mensajes = Responde(DialogResult.OK, () =>
+                {
+                    frm = AbreDesdeMenu(menu, "Transferencias");
+                    var bar = Campo<Control>(frm, "barraDato1");
+                    ((Button)bar.Controls["sbtNuevo"]).PerformClick();
+                    frm.Activate();
+                    Escribe(frm, "txtCodigo", c => c.Text = codigo);
+                    Escribe(frm, "dtFechaT", c => ((DevExpress.XtraEditors.DateEdit)c).EditValue = DateTime.Today);
+                    Escribe(frm, "spnBodega", c => ((NumericUpDown)c).Value = bOrigen);
+                    Escribe(frm, "spnBodega1", c => ((NumericUpDown)c).Value = bOrigen + 1);
+                    Escribe(frm, "cmbCliente", c => ((DevExpress.XtraEditors.SearchLookUpEdit)c).EditValue = Convert.ToInt32(Escalar("Facturacion", "Select min(idCliente) From Cliente")));
+                    Campo<Control>(frm, "grdTransferencia").Focus();
+                    var grv = Campo<GridView>(frm, "grvTransferencia");
+                    grv.AddNewRow();
+                    grv.SetRowCellValue(grv.FocusedRowHandle, "idArticulo", idArticulo);
+                    grv.SetRowCellValue(grv.FocusedRowHandle, "Cantidad", 2.0);
+                    ((Button)bar.Controls["sbtGrabar"]).PerformClick();
+                });
+
+                Assert.True(mensajes.Any(m => m.Contains("compratransf_rechazada")), string.Join(" | ", mensajes));
+                Assert.Equal(codigo, Campo<Control>(frm, "txtCodigo").Text);
+            }
+            finally
+            {
+                Escalar("Facturacion", "Alter Table CompraTransf Drop Constraint If Exists compratransf_rechazada");
+                menu.Dispose();
+            }
+        }
+
         static object Llama(object o, string metodo, params object[] args)
         {
             return o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null,
