@@ -268,7 +268,7 @@ namespace Garvefen
                         int iPuesto = 21;
 
 
-                        string stFuente = stDirGenerado.ToString();
+                        string stFuente = Funcion.FSeteoG(MenuGarvefen.dvSeteog, "FERPN") ? stDirGenerado : stDirGenerado + stClave + ".xml";
 
                         string stPrueba = (string)(drSeteoDirectorio["FtpHost"]);
                         if (stPrueba == "")

@@ -104,6 +104,52 @@ namespace Garvefen.Tests
             }
         }
 
+        /// <summary>
+        /// With FEDLat on, FERPN off and ESFTP on at valor 0, the e-document button of a saved withholding uploads the XML it wrote
+        /// under its access key to the FTP server of SeteoDirectorios (the one start-services.sh runs on GARVEFEN_FTP_PORT).
+        /// </summary>
+        [Fact]
+        public void EgresoATNuevo_RetencionElectronica_SinFERPNSubeSuXmlPorFTP()
+        {
+            string numero = Unico("RF");
+            string dir = Path.Combine(Path.GetTempPath(), Unico("contaret"));
+            Directory.CreateDirectory(dir);
+            var antes = Enumerable.Range(1, Convert.ToInt32(Escalar("Contabilidad", "Select Max(idSeteoDirectorios) From SeteoDirectorios")))
+                .ToDictionary(i => i, i => Escalar("Contabilidad", "Select DirGenerado From SeteoDirectorios Where idSeteoDirectorios = @v0", i) ?? DBNull.Value);
+            string puerto = Environment.GetEnvironmentVariable("GARVEFEN_FTP_PORT") ?? "21";
+            Escalar("Contabilidad", "Update SeteoDirectorios Set DirGenerado = @v0, FtpHost = @v1, FtpUsuario = 'anonymous', FtpClave = 'garvefen@', " +
+                "Puerto = @v2, FtpRutaDestino = 'ftpdestino'", dir, "127.0.0.1:" + puerto, Convert.ToInt32(puerto));
+            ConSeteoG("FEDLat", "Documentos electrónicos");
+            ConSeteoG("ESFTP", "Envío por FTP");
+            Escalar("Contabilidad", "Update SeteoG Set Valor = 0 Where Codigo = 'ESFTP'");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                Escalar("Contabilidad", "Insert Into UsuarioFE (Nombre) Values (@v0)", MenuGarvefen.stUsuario);
+                var mensajes = new List<string>();
+                int idRetencion;
+                var frm = RetencionDeUnaCompra(menu, numero, mensajes, out idRetencion, true);
+                Escalar("Facturacion", "Update Cliente Set EMail = 'proveedor@garvefen.ec' Where Codigo = @v0", numero);
+                mensajes.AddRange(Responde(() => Campo<SimpleButton>(frm, "btFacturaElectronica").PerformClick()));
+
+                var xmls = Directory.GetFiles(dir);
+                Assert.True(xmls.Length == 1 && mensajes.Count == 0, string.Join("\n", mensajes) + string.Join(";", xmls));
+                var ftp = new System.Net.WebClient { Credentials = new System.Net.NetworkCredential("anonymous", "garvefen@") };
+                Assert.Equal(File.ReadAllBytes(xmls[0]), ftp.DownloadData("ftp://127.0.0.1:" + puerto + "/ftpdestino/" + Path.GetFileName(xmls[0])));
+            }
+            finally
+            {
+                foreach (var a in antes)
+                    Escalar("Contabilidad", "Update SeteoDirectorios Set DirGenerado = @v0, FtpHost = Null, FtpUsuario = Null, FtpClave = Null, Puerto = Null, " +
+                        "FtpRutaDestino = Null Where idSeteoDirectorios = @v1", a.Value, a.Key);
+                Escalar("Contabilidad", "Delete From UsuarioFE Where Nombre = @v0", MenuGarvefen.stUsuario ?? "");
+                QuitaSeteoG("FEDLat");
+                QuitaSeteoG("ESFTP");
+                Cierra(menu);
+            }
+        }
+
         /// <summary>IngresoAT's load with a withholding line whose withholding is gone: the line is deleted and the screen opens.</summary>
         [Fact]
         public void IngresoAT_AlAbrir_BorraLasLineasSinRetencion()
