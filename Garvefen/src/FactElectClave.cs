@@ -192,7 +192,7 @@ namespace Garvefen
                 if (stSuc != "")
                 {
                     cmbSucursal.Properties.DataSource = Funcion.DvProcedimiento(cdsRegion, "Select idRolSucursal, Sucursal from RolSucursal where idRolSucursal in (" + stSuc + ")");
-                    cmbSucursal.EditValue = stSuc;
+                    cmbSucursal.EditValue = Convert.ToInt32(stSuc.Split(',')[0]);
                 }
             }
 

@@ -122,6 +122,39 @@ namespace Garvefen.Tests
             finally { Cierra(menu); }
         }
 
+        /// <summary>With the branch filter on and a role of two branches (VerificaUsuarioRol answers the new one, then 1), Lee and
+        /// Importa import the other system's invoice into the first branch of the list.</summary>
+        [Fact]
+        public void FactElectClave_ConDosSucursalesEnElRolImportaALaPrimera()
+        {
+            DateTime dia = DiaUnico();
+            string ruc = "15" + (DateTime.Now.Ticks % 100000000).ToString("00000000") + "001";
+            string clave = Clave(dia, ruc, "000000003");
+            VentaDelOtroSistema(clave, FacturaXml(clave, ruc, dia), dia);
+            int idSucursal = Convert.ToInt32(Escalar("Facturacion", "Insert Into RolSucursal (Codigo, Sucursal) Values ('002', 'Norte') Select Scope_Identity()"));
+            Escalar("Facturacion", "Create Or Replace Function facturacion.verificausuariorol() Returns varchar Language sql Immutable As $$ Select '" + idSucursal + ",1'::varchar $$");
+            MenuGarvefen.bFiltroSucursales = true;
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                var mensajes = new List<string>();
+                var frm = ImportarConClave(menu, dia, mensajes);
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btLee").PerformClick()));
+                mensajes.AddRange(Responde(() => Campo<Button>(frm, "btImporta").PerformClick(), DialogResult.OK));
+
+                Assert.True(mensajes.SequenceEqual(new[] { "Información: Proceso Terminado" }), string.Join("\n", mensajes));
+                Assert.Equal(idSucursal, Escalar("Facturacion", "Select idSucursal From Compra Where ClaveAcceso = @v0 And idTipoFactura = 4", clave));
+            }
+            finally
+            {
+                MenuGarvefen.bFiltroSucursales = false;
+                Escalar("Facturacion", "Create Or Replace Function facturacion.verificausuariorol() Returns varchar Language sql Immutable As $$ Select ''::varchar $$");
+                Escalar("Facturacion", "Delete From RolSucursal Where idRolSucursal = @v0", idSucursal);
+                Cierra(menu);
+            }
+        }
+
         [Fact]
         public void FactElectClave_ImportaConFEUnaClaveQueElSRINoAutorizoLoDiceUnaVez()
         {
