@@ -36,8 +36,8 @@ namespace Garvefen
 
         private bool bActualiza = true;
         private int iUnidadesCambio = 2;
-        private DateTime dtFechaIniIva = Convert.ToDateTime("01/06/2016");
-        private DateTime dtFechaFinIva = Convert.ToDateTime("01/06/2017");
+        private DateTime dtFechaIniIva = new DateTime(2016, 6, 1);
+        private DateTime dtFechaFinIva = new DateTime(2017, 6, 1);
         private int tipoCaja = 1;
         private string tabla = "";
         private PrintDocument printDoc = new PrintDocument();

@@ -25,11 +25,11 @@ namespace Garvefen
         int iUnidadesCambio = 2;
 
         /// <summary>
-        /// Convert.ToDateTime parses these strings with the current thread culture, so day and
-        /// month order follow the machine settings.
+        /// The default IVA period, 1 June 2016 to 1 June 2017, whatever the machine's date
+        /// culture.
         /// </summary>
-        DateTime dtFechaIniIva = System.Convert.ToDateTime("01/06/2016");
-        DateTime dtFechaFinIva = System.Convert.ToDateTime("01/06/2017");
+        DateTime dtFechaIniIva = new DateTime(2016, 6, 1);
+        DateTime dtFechaFinIva = new DateTime(2017, 6, 1);
 
         /// <summary>
         /// Fills the budget chain of the focused purchase line (project, chapter, subchapter, item)

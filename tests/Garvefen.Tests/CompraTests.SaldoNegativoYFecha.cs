@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using Xunit;
@@ -48,6 +49,39 @@ namespace Garvefen.Tests
                 Assert.False(dtFecha.EditValue is System.DateTime);
             }
             finally { menu.Dispose(); }
+        }
+
+        /// <summary>
+        /// With no VAT period in SeteoF, a sale opened under a month-first culture (en-US) and dated 15 March 2016, before the
+        /// default period's first day (1 June 2016), takes no compensated value ("01/06/2016" read month-first was 6 January).
+        /// </summary>
+        [Fact]
+        public void Factura_FechaAntesDelPeriodoIvaEnCulturaMesPrimero_NoCompensa()
+        {
+            // A series in the zone whose sales take the compensation (Exec CompraVErificaZonaAfectada).
+            Escalar("Insert Into FacturaNumero (idTipoFactura, ZonaAfectada) Values (0, @v0)", true);
+            int idNumero = Convert.ToInt32(Escalar("Select Max(idDocumento) From FacturaNumero"));
+            System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var menu = MenuAbierto();
+            try
+            {
+                Responde();
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                var frm = Nueva(menu, 1, IdCliente("CCOMPRA"));
+                var drCompra = Campo<C1.Data.C1DataRow>(frm, "drCompra");
+                drCompra["Fecha"] = new DateTime(2016, 3, 15);
+                drCompra["bCompensado"] = true;
+                Linea(frm, "colidArticulo", IdArticulo("ACOMPRA1"), "colCantidad", 2.0);
+                Llama(frm, "cmdTotal");
+
+                Assert.Equal(0.0, Convert.ToDouble(drCompra["Compensado"]), 2);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+                Escalar("Delete From FacturaNumero Where idDocumento = @v0", idNumero);
+                menu.Dispose();
+            }
         }
     }
 }

@@ -79,5 +79,46 @@ namespace Garvefen.Tests
                 menu.Dispose();
             }
         }
+
+        /// <summary>
+        /// With no VAT period in SeteoF, a ticket opened under a month-first culture (en-US) and dated 15 March 2016, before the
+        /// default period's first day (1 June 2016), takes no compensated value (the fault mended: "01/06/2016" read month-first
+        /// made the period start on 6 January).
+        /// </summary>
+        [Fact]
+        public void CompraPosN_FechaAntesDelPeriodoIvaEnCulturaMesPrimeroNoCompensa()
+        {
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
+            int idArt = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
+            // A series in the zone whose sales take the compensation (Exec CompraVErificaZonaAfectada).
+            Escalar("Facturacion", "Insert Into FacturaNumero (idTipoFactura, ZonaAfectada) Values (0, @v0)", true);
+            int idNumero = Convert.ToInt32(Escalar("Facturacion", "Select Max(idDocumento) From FacturaNumero"));
+            System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                object compensado = null;
+                Responde(DialogResult.OK, () =>
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                    var frm = TicketNuevo(menu, idCliente);
+                    var drCompra = Campo<C1.Data.C1DataRow>(frm, "drCompra");
+                    drCompra["Fecha"] = new DateTime(2016, 3, 15);
+                    drCompra["bCompensado"] = true;
+                    LineaPos(frm, "colidArticulo", idArt, "colCantidad", 2.0);
+                    Llama(frm, "cmdTotal");
+                    compensado = drCompra["Compensado"];
+                });
+
+                Assert.Equal(0.0, Convert.ToDouble(compensado), 2);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+                Escalar("Facturacion", "Delete From FacturaNumero Where idDocumento = @v0", idNumero);
+                menu.Dispose();
+            }
+        }
     }
 }
