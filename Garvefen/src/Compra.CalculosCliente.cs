@@ -486,8 +486,8 @@ namespace Garvefen
                 ClientePredefinidos();
 
             // Prices on an existing record change only when the customer differs from the one
-            // loaded.
-            if ((int)cmbCliente.EditValue != idClienteActual)
+            // loaded. An empty customer counts as 0, as btCliente_Click counts it.
+            if ((cmbCliente.EditValue == System.DBNull.Value || cmbCliente.EditValue == null ? 0 : (int)cmbCliente.EditValue) != idClienteActual)
             {
                 // An authorization 49 characters long keeps the current prices. Null or any other
                 // length lets them be updated.

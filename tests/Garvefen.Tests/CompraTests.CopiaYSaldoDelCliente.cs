@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Garvefen;
 using Xunit;
@@ -47,6 +48,31 @@ namespace Garvefen.Tests
                 ClicDerecho(Campo<Control>(frm, "btCliente"));
 
                 Assert.Contains("Información de Saldos: Saldo por cobrar: 20.00\n", vistos);
+            }
+            finally { menu.Dispose(); }
+        }
+
+        /// <summary>A saved invoice opened, Editar, its customer cleared and the box left: the screen goes on (the address box is reset to 0) and the lines keep their prices.</summary>
+        [Fact]
+        public void FacturaEditada_ClienteBorrado_SigueYConservaLosPrecios()
+        {
+            int idCliente = ClienteNuevo(0, 1);
+            var menu = MenuAbierto();
+            try
+            {
+                Responde();
+                int idCompra = FacturaGrabada(DetrasDeLaLicencia(menu, 1), idCliente);
+                var frm = DetrasDeLaLicencia(menu, -idCompra);
+                Boton(frm, "sbtEditar");
+                var cmbCliente = Campo<DevExpress.XtraEditors.SearchLookUpEdit>(frm, "cmbCliente");
+                cmbCliente.Focus();
+                cmbCliente.EditValue = null;
+                typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(cmbCliente, new object[] { EventArgs.Empty });
+
+                Assert.Equal(0, Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cmbClienteDireccion").EditValue);
+                var grv = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvCompra");
+                var colPrecio = Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colPrecio");
+                Assert.Equal(new[] { 10.0, 4.0 }, new[] { 0, 1 }.Select(i => Convert.ToDouble(grv.GetRowCellValue(i, colPrecio))));
             }
             finally { menu.Dispose(); }
         }
