@@ -269,7 +269,7 @@ namespace Garvefen
 						if (Funcion.FSeteoG(MenuGarvefen.dvSeteog,"FVFAPCC") ) {
 							sConsulta = string.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0,{2}", sCodigoSql, IdTipoFactura, idProyecto);
 						} else if (Funcion.FSeteoG(MenuGarvefen.dvSeteog,"FFSUCART") ) {// Fec: 21-10-2011 Feature_9643
-							sConsulta = string.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0,{2}", sCodigoSql, IdTipoFactura, this.cmbProyecto.EditValue.ToString());
+							sConsulta = string.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0,{2}", sCodigoSql, IdTipoFactura, CentroCosto);
 						} else {
 							sConsulta = string.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0", sCodigoSql, IdTipoFactura);
 						}
