@@ -591,14 +591,14 @@ namespace Garvefen
 						try {
 							// Factor is the number of base units in the chosen unit. The unit
 							// price equals the reference price divided by Factor, for example 12 /
-							// 6 = 2. If the lookup throws, Factor stays 0 and the division gives
-							// infinity or NaN.
+							// 6 = 2. If the lookup fails (-1) or throws (Factor stays 0), the price
+							// is left as it is.
 							Factor = Funcion.DEscalarSQL(cdsCompra,"select isnull(cantidad,1) from articulounidad where idUnidad = " + nAux.ToString());
 						} catch {}
 						double rPrecioR=0;
 						if(((grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle,colPrecioR)).ToString().Length!=0))rPrecioR=(double)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle,colPrecioR);
 						double rCantidad=(((grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle,colCantidad)).ToString().Length!=0)?(double)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle,colCantidad):0);		
-						grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colPrecio, (rPrecioR / Factor) );
+						if (Factor > 0) grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colPrecio, (rPrecioR / Factor) );
 					}
 				}
 

@@ -170,5 +170,27 @@ namespace Garvefen.Tests
                 menu.Dispose();
             }
         }
+
+        /// <summary>
+        /// With the price by volume (SeteoG ROTAMP) the line's unit is the item's second unit, which ACOMPRA1 lacks (0): its
+        /// content is not found (the error is shown) and the reference price typed leaves the line's price as it was.
+        /// </summary>
+        [Fact]
+        public void Factura_PrecioPorVolumenSinUnidad_ElPrecioNoSeVuelveNegativo()
+        {
+            int idCliente = IdCliente("CCOMPRA");
+            Enciende("ROTAMP");
+            var menu = MenuAbierto();
+            try
+            {
+                var vistos = Responde();
+                var frm = Nueva(menu, 1, idCliente);
+                var grv = Linea(frm, "colidArticulo", IdArticulo("ACOMPRA1"), "colCantidad", 2.0, "colPrecioR", 12.0);
+
+                Assert.Contains(vistos, v => v.StartsWith("dEscalarSQL"));
+                Assert.Equal(10.0, Convert.ToDouble(grv.GetRowCellValue(grv.FocusedRowHandle, Campo<GridColumn>(frm, "colPrecio"))));
+            }
+            finally { menu.Dispose(); Apaga("ROTAMP"); }
+        }
     }
 }
