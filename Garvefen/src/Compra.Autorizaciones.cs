@@ -257,7 +257,7 @@ public partial class Compra : DevExpress.XtraEditors.XtraForm {
         if (drCompra == null) {
             return;
         }
-        if ((bool)drSeteoF["SaldoPorBodega"] && cmbBodega.EditValue != DBNull.Value) {
+        if ((bool)drSeteoF["SaldoPorBodega"] && cmbBodega.EditValue != DBNull.Value && cmbBodega.EditValue != null) {
             int idBodega = (int)cmbBodega.EditValue;
             drCompra["Bodega"] = idBodega;
             // With FVCBL set, lines keep their own warehouse and only Limites is recomputed per
@@ -271,10 +271,9 @@ public partial class Compra : DevExpress.XtraEditors.XtraForm {
         }
         if (Funcion.FSeteoG(MenuGarvefen.dvSeteog, "BUBICACIONES")) {
             if (IdTipoFactura == 1 || IdTipoFactura == 4 || IdTipoFactura == 8 || IdTipoFactura == 9 || IdTipoFactura == 13) {
-                // EditValue is read without a DBNull or null check, so an empty combo throws here
-                // once BUBICACIONES is on. Because drCompra was checked non-null above, the query
-                // always uses the selected warehouse.
-                if (cmbBodega.EditValue.ToString().Length > 0) {
+                // An empty combo (null or DBNull) loads no locations. Because drCompra was checked
+                // non-null above, the query always uses the selected warehouse.
+                if (cmbBodega.EditValue != null && cmbBodega.EditValue.ToString().Length > 0) {
                     string sSql = string.Format("Select * From Ub_BodegaUbicacion Where Bodega={0}", (drCompra == null ? 0 : (int)cmbBodega.EditValue));
                     cmbBodegaUbicaciones.DataSource = Funcion.DvProcedimiento(cdsRegion, sSql);
                     // Locations belong to a warehouse, so every line's location is reset to 0 when
