@@ -269,7 +269,7 @@ namespace Garvefen
 						if (Funcion.FSeteoG(MenuGarvefen.dvSeteog,"FVFAPCC") ) {
 							sConsulta = string.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0,{2}", sCodigoSql, IdTipoFactura, idProyecto);
 						} else if (Funcion.FSeteoG(MenuGarvefen.dvSeteog,"FFSUCART") ) {// Fec: 21-10-2011 Feature_9643
-							sConsulta = string.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0,{2}", sCodigoSql, IdTipoFactura, this.cmbProyecto.EditValue.ToString());
+							sConsulta = string.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0,{2}", sCodigoSql, IdTipoFactura, CentroCosto);
 						} else {
 							sConsulta = string.Format("Exec VentaArticuloEncontrado '{0}', {1}, '', '', 0, 0, 0", sCodigoSql, IdTipoFactura);
 						}
@@ -591,14 +591,14 @@ namespace Garvefen
 						try {
 							// Factor is the number of base units in the chosen unit. The unit
 							// price equals the reference price divided by Factor, for example 12 /
-							// 6 = 2. If the lookup throws, Factor stays 0 and the division gives
-							// infinity or NaN.
+							// 6 = 2. If the lookup fails (-1) or throws (Factor stays 0), the price
+							// is left as it is.
 							Factor = Funcion.DEscalarSQL(cdsCompra,"select isnull(cantidad,1) from articulounidad where idUnidad = " + nAux.ToString());
 						} catch {}
 						double rPrecioR=0;
 						if(((grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle,colPrecioR)).ToString().Length!=0))rPrecioR=(double)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle,colPrecioR);
 						double rCantidad=(((grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle,colCantidad)).ToString().Length!=0)?(double)grvCompra.GetRowCellValue(grvCompra.FocusedRowHandle,colCantidad):0);		
-						grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colPrecio, (rPrecioR / Factor) );
+						if (Factor > 0) grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colPrecio, (rPrecioR / Factor) );
 					}
 				}
 
