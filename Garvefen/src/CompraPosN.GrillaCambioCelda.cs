@@ -759,8 +759,8 @@ namespace Garvefen
                         double dContenidoDeUnidad = 0;
                         try
                         {
-                            // A unit without a content value counts as 1. If the query throws, the
-                            // content stays 0.
+                            // A unit without a content value counts as 1. If the query fails (-1) or
+                            // throws (the content stays 0), the price is left as it is.
                             dContenidoDeUnidad = Funcion.DEscalarSQL(cdsCompra, "select isnull(cantidad,1) from articulounidad where idUnidad = " + idUnidad.ToString());
                         }
                         catch { }
@@ -777,7 +777,7 @@ namespace Garvefen
                         }
                         // The line price is the reference price divided by the unit content.
                         // Example: PrecioR 12 with a unit of 6 gives a price of 2.
-                        if (dContenidoDeUnidad != 0)
+                        if (dContenidoDeUnidad > 0)
                             grvCompra.SetRowCellValue(grvCompra.FocusedRowHandle, colPrecio, (prePR / dContenidoDeUnidad));
                     }
                 }

@@ -81,6 +81,39 @@ namespace Garvefen.Tests
         }
 
         /// <summary>
+        /// With the price by volume (SeteoG ROTAMP) the ticket line's unit is one ACOMPRA1 lacks (0): its content is not found
+        /// (the error is shown) and the reference price typed leaves the line's price as it was, not negative.
+        /// </summary>
+        [Fact]
+        public void CompraPosN_PrecioPorVolumenSinUnidad_ElPrecioNoSeVuelveNegativo()
+        {
+            int idCliente = Convert.ToInt32(Escalar("Facturacion", "Select idCliente From Cliente Where Codigo = @v0", "CCOMPRA"));
+            int idArticulo = Convert.ToInt32(Escalar("Facturacion", "Select idArticulo From Articulo Where Codigo = @v0", "ACOMPRA1"));
+            CompraTests.Enciende("ROTAMP");
+            var menu = new MenuGarvefen();
+            menu.Show();
+            try
+            {
+                object precio = null;
+                var vistos = Responde(DialogResult.OK, () =>
+                {
+                    var frm = TicketNuevo(menu, idCliente);
+                    LineaPos(frm, "colidArticulo", idArticulo, "colCantidad", 2.0, "colPrecioR", 12.0);
+                    var grv = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvCompra");
+                    precio = grv.GetRowCellValue(grv.FocusedRowHandle, Campo<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colPrecio"));
+                });
+
+                Assert.Contains(vistos, v => v.EndsWith("from articulounidad where idUnidad = 0"));
+                Assert.True(Convert.ToDouble(precio) >= 0, Convert.ToString(precio));
+            }
+            finally
+            {
+                CompraTests.Apaga("ROTAMP");
+                menu.Dispose();
+            }
+        }
+
+        /// <summary>
         /// With no VAT period in SeteoF, a ticket opened under a month-first culture (en-US) and dated 15 March 2016, before the
         /// default period's first day (1 June 2016), takes no compensated value (the fault mended: "01/06/2016" read month-first
         /// made the period start on 6 January).
