@@ -658,11 +658,11 @@ namespace Garvefen
             drArticulo["TipoPromocion"] = 0;
             drArticulo["gramos"] = 1; //Sirve para que se calcule el IVA
             txtPrecioActual.EditValue = "0";
-            // An empty iSuc means no branch is assigned and idSucursal is left untouched. The
-            // combo is set only when the list starts with a comma.
+            // An empty iSuc means no branch is assigned and idSucursal is left untouched. The item
+            // takes the first branch of the list. The combo is set only when the list starts with a comma.
             if (iSuc != "")
             {
-                drArticulo["idSucursal"] = iSuc;
+                drArticulo["idSucursal"] = iSuc.Split(',')[0];
                 if (iSuc.IndexOf(",") == 0)
                 {
                     cmbSucursal.EditValue = iSuc;

@@ -215,6 +215,42 @@ namespace Garvefen.Tests
             finally { Escalar("Update SeteoF Set ArtVerTipoPrecios = 0"); }
         }
 
+        /// <summary>
+        /// With branches by item (SeteoG FFSUCART) and the branch filter on, a user whose role has two branches (VerificaUsuarioRol
+        /// answers the new one, then 1) creates an item: it is saved in the first branch of the list.
+        /// </summary>
+        [Fact]
+        public void Articulo_ConDosSucursalesEnElRol_GrabaElItemNuevoEnLaPrimera()
+        {
+            string codigo = Unico("AS");
+            int idGrupo = Convert.ToInt32(Escalar("Insert Into ArticuloGrupo (Codigo, Grupo) Values (@p0, @p1) Select SCOPE_IDENTITY()", codigo, "Grupo " + codigo));
+            int idSucursal = Convert.ToInt32(Escalar("Insert Into RolSucursal (Codigo, Sucursal) Values ('003', 'Sur') Select Scope_Identity()"));
+            Escalar("Create Or Replace Function facturacion.verificausuariorol() Returns varchar Language sql Immutable As $$ Select '" + idSucursal + ",1'::varchar $$");
+            CompraTests.Enciende("FFSUCART");
+            MenuGarvefen.bFiltroSucursales = true;
+            try
+            {
+                using (var menu = new MenuGarvefen())
+                {
+                    menu.Show();
+                    var frm = AbreDesdeMenu(menu, "Artículos");
+                    Pulsa(frm, "barraDato1_Crear");
+                    Escribe(frm, "txtCodigo", codigo);
+                    Escribe(frm, "txtNombre", "Serrucho " + codigo);
+                    Escribe(frm, "cmbGrupo", idGrupo);
+                    Pulsa(frm, "barraDato1_Grabar");
+                }
+                Assert.Equal(idSucursal, Convert.ToInt32(Escalar("Select idSucursal From Articulo Where Codigo = @p0", codigo)));
+            }
+            finally
+            {
+                MenuGarvefen.bFiltroSucursales = false;
+                CompraTests.Apaga("FFSUCART");
+                Escalar("Create Or Replace Function facturacion.verificausuariorol() Returns varchar Language sql Immutable As $$ Select ''::varchar $$");
+                Escalar("Delete From RolSucursal Where idRolSucursal = @p0", idSucursal);
+            }
+        }
+
         [Fact]
         public void Articulo_SinCodigoNiNombre_MarcaLosCamposYNoGraba()
         {
